@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+// Cell value that holds the row number a grid row was created with.
+
+public partial class BWRowNumberCell : System.IComparable
+{
+	public int fOriginalRow;
+
+	public BWRowNumberCell(int inRowNumber) 
+	{ 
+		fOriginalRow = inRowNumber;
+	}
+	
+	/// <summary>
+	/// Reads and writes fOriginalRow directly, so setting it changes the remembered row.
+	/// </summary>
+	public int Value
+	{
+		get {int aValue = fOriginalRow; return aValue;}
+
+		set {fOriginalRow = value;}
+	}
+}

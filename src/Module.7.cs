@@ -1,0 +1,1824 @@
+internal partial class Module
+{
+    /// <summary>
+    /// bwtc runs before bwte, and the order is part of the result.
+    /// </summary>
+    public static unsafe void bwtd(std.n* ioString)
+    {
+        bwtc(ioString);
+        bwte(ioString);
+    }
+    
+    
+    public static unsafe std.n* bwtg(std.n* a, std.n* src)
+    {
+        uint b = 0u;
+        bwti(a, src);
+        b = b | 1u;
+        std.n* c = a;
+        return c;
+    }
+    
+    
+    /// <summary>
+    /// Counts characters accepted by isdigit. An empty string gives 0.
+    /// </summary>
+    public static unsafe int bwtm(std.n* inString)
+    {
+        int digitCount = 0;
+        uint index = 0u;
+        
+        while (index < cesf(inString))
+        {
+            if (isdigit(*ceev(inString, index)) != 0)
+            {
+                digitCount = digitCount + 1;
+            }
+            index = index + 1u;
+        }
+        
+        return digitCount;
+    }
+    
+    /// <summary>
+    /// Character 32 is the ASCII space.
+    /// </summary>
+    public static unsafe int bwtn(std.n* inString)
+    {
+        int spaceCount = bwto(inString, 32);
+        return spaceCount;
+    }
+    
+    /// <summary>
+    /// Counts exact matches of inChar over the whole string length.
+    /// </summary>
+    public static unsafe int bwto(std.n* inString,
+                                  sbyte inChar)
+    {
+        int charCount = 0;
+        uint index = 0u;
+        
+        while (index < cesf(inString))
+        {
+            if (*ceev(inString, index) == inChar)
+            {
+                charCount = charCount + 1;
+            }
+            index = index + 1u;
+        }
+        
+        return charCount;
+    }
+    
+    
+    /// <summary>
+    /// The wide-character buffer is held at offset 4 of the transcoder.
+    /// </summary>
+    public static unsafe ushort* bwua(UTF8ToXMLCh* a)
+    {
+        ushort* b = *(ushort**)((nint)a + 4);
+        return b;
+    }
+    
+    
+    public static unsafe void bwuc(XMLChToUTF8* a)
+    {
+        cefh(*(int*)a);
+    }
+    
+    public static unsafe sbyte* bwud(XMLChToUTF8* a)
+    {
+        sbyte* b = *(sbyte**)a;
+        return b;
+    }
+    
+    public static unsafe void bwue()
+    {
+        ajtq = (uint)(*(int*)bjwh);
+    }
+    
+    
+    public static unsafe sbyte* bwuj(std.n.iterator* a)
+    {
+        sbyte* b = bwul((std.n.const_iterator*)a);
+        return b;
+    }
+    
+    public static unsafe sbyte* bwul(std.n.const_iterator* a)
+    {
+        sbyte* b = *(sbyte**)a;
+        return b;
+    }
+    
+    /// <summary>
+    /// Moves by _Off elements of 28 bytes each.
+    /// </summary>
+    public static unsafe std.dd.const_iterator* bwum(std.dd.const_iterator* a, int _Off)
+    {
+        *(int*)a = *(int*)a + _Off * 28;
+        std.dd.const_iterator* b = a;
+        return b;
+    }
+    
+    public static unsafe std.n.iterator* bwup(std.n.iterator* a)
+    {
+        *(int*)a = *(int*)a + 1;
+        std.n.iterator* b = a;
+        return b;
+    }
+    
+    /// <summary>
+    /// Two iterators are equal only when they hold the same address.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool bwuq(std.n.const_iterator* a, std.n.const_iterator* _Right)
+    {
+        byte b = (byte)(*(int*)a == *(int*)_Right ? 1 : 0);
+        return b != 0;
+    }
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool bwur(std.n.const_iterator* a, std.n.const_iterator* _Right)
+    {
+        byte b = (byte)(!bwuq(a, _Right) ? 1 : 0);
+        return b != 0;
+    }
+    
+    /// <summary>
+    /// The derived unit constants below read values set earlier, so this initialisation order must
+    /// be kept.
+    /// </summary>
+    public static void bwuu()
+    {
+        akpb = akrf / 60d;
+    }
+    
+    public static void bwuv()
+    {
+        akqs = 60d * akrm;
+    }
+    
+    public static void bwuw()
+    {
+        akrz = 1d / akse;
+    }
+    
+    public static void bwux()
+    {
+        akqt = akqb * 60d;
+    }
+    
+    public static void bwuy()
+    {
+        akqe = 1d / akrw;
+    }
+    
+    public static void bwuz()
+    {
+        aksi = 1d / akrq;
+    }
+    
+    /// <summary>
+    /// Needs aksi, so bwuz has to run first.
+    /// </summary>
+    public static void bwva()
+    {
+        akoz = aksi * akre;
+    }
+    
+    public static void bwvb()
+    {
+        akqh = 1d / akqa;
+    }
+    
+    /// <summary>
+    /// Needs akqh from bwvb. bwvd and bwve then both depend on akpl.
+    /// </summary>
+    public static void bwvc()
+    {
+        akpl = akqh / akrw;
+    }
+    
+    public static void bwvd()
+    {
+        akpq = 1d / akpl;
+    }
+    
+    public static void bwve()
+    {
+        akrh = akpl * akrq;
+    }
+    
+    /// <summary>
+    /// Needs akrh from bwve, as bwvk does.
+    /// </summary>
+    public static void bwvf()
+    {
+        akpk = 1d / akrh;
+    }
+    
+    public static void bwvg()
+    {
+        akpx = aksk * 10d;
+    }
+    
+    /// <summary>
+    /// Needs akpx from bwvg.
+    /// </summary>
+    public static void bwvh()
+    {
+        akrk = 1d / akpx;
+    }
+    
+    public static void bwvi()
+    {
+        akpt = aksk * 12d / 100d;
+    }
+    
+    /// <summary>
+    /// Needs akpt from bwvi.
+    /// </summary>
+    public static void bwvj()
+    {
+        akpw = akpt * 5280d;
+    }
+    
+    public static void bwvk()
+    {
+        akqn = akrh * akrw;
+    }
+    
+    public static void bwvr()
+    {
+        akps = 1d - akpz;
+    }
+    
+    public static unsafe int bwvs(OblarelDateTime* a)
+    {
+        int b = *(int*)((nint)a + 40);
+        return b;
+    }
+    
+    
+    public static unsafe OblarelDateTime* bwwh(OblarelDateTime* a,
+                                                 OblarelDateTime* inDateTimeLocal)
+    {
+        uint b = 0u;
+        bwwf(a, bscv(inDateTimeLocal), bscw(inDateTimeLocal), bscx(inDateTimeLocal),
+             bscy(inDateTimeLocal), bscz(inDateTimeLocal), bsda(inDateTimeLocal));
+        b = b | 1u;
+        OblarelDateTime* c = a;
+        return c;
+    }
+    
+    public static unsafe double bwwi(OblarelDateTime* inDateTime1,
+                                     OblarelDateTime* inDateTime2)
+    {
+        double a = bwye(inDateTime1) - bwye(inDateTime2);
+        return a;
+    }
+    
+    /// <summary>
+    /// Current time as a Julian date, built from bwwv the same way bwyd does it.
+    /// </summary>
+    public static double bwwu()
+    {
+        double a = bwwv();
+        
+        double b = a / akpe + akpg;
+        return b;
+    }
+    
+    /// <summary>
+    /// Returns the next step of a transition. The remaining amount is spread evenly over the frames
+    /// left before the time at +8. When 0.01 or less remains, the whole amount is returned so the
+    /// transition ends.
+    /// </summary>
+    public static unsafe double bwww(TTransitionTimer* a,
+                                     double inRemainingAmount,
+                                     double inAverageFrameTime)
+    {
+        double b = inRemainingAmount;
+        
+        double c = *(double*)((nint)a + 8) - bpdz((TTimer*)a);
+        
+        if (c > 0.01)
+        {
+            // Frame times are floored at 0.001 so the division below never goes by zero or blows
+            // up.
+            if (inAverageFrameTime < 0.001)
+            {
+                inAverageFrameTime = 0.001;
+            }
+            
+            // Example: 0.5 remaining with 0.1 per frame gives 6 frames. For a remaining amount of
+            // 10, the step is about 1.667.
+            double d = c / inAverageFrameTime + 1d;
+            
+            b = inRemainingAmount / d;
+            
+            // The step may never go past the remaining amount, in either direction of sign.
+            if (inRemainingAmount > 0d)
+            {
+                if (b > inRemainingAmount)
+                {
+                    b = inRemainingAmount;
+                }
+            }
+            else
+            {
+                if (b < inRemainingAmount)
+                {
+                    b = inRemainingAmount;
+                }
+            }
+        }
+        
+        double e = b;
+        
+        return e;
+    }
+    
+    /// <summary>
+    /// Returns 0 when cfix holds, 1 when cjfm holds, and -1 otherwise. cfix is tested first.
+    /// </summary>
+    public static unsafe int bwxd(std.n* inXmlDate1,
+                                  std.n* inXmlDate2)
+    {
+        int a;
+        if (cfix(inXmlDate1, inXmlDate2))
+        {
+            a = 0;
+        }
+        else if (cjfm(inXmlDate1, inXmlDate2))
+        {
+            a = 1;
+        }
+        else
+        {
+            a = -1;
+        }
+        return a;
+    }
+    
+    /// <summary>
+    /// Computes a Julian date from calendar parts, with the day starting at noon. Months and days
+    /// outside the normal range fall through the formula. That is what lets bwyr normalise them:
+    /// month 13 of a year gives the same value as January of the next year.
+    /// </summary>
+    public static double bwxf(double y,
+                              double m,
+                              double d,
+                              double h,
+                              double mn,
+                              double s)
+    {
+        // Years are counted with no year zero. 0 is treated as -1, then every negative year moves
+        // up by one, so -1 and 0 both become 0 in the arithmetic.
+        if (y == 0d)
+        {
+            y = -1d;
+        }
+        
+        if (y < 0d)
+        {
+            y = y + 1d;
+        }
+        
+        double a, b, c, e, g;
+        
+        // January and February are handled as months 13 and 14 of the previous year. This puts the
+        // leap day at the end of the counted year.
+        if (m > 2d)
+        {
+            c = y;
+            g = m + 1d;
+        }
+        else
+        {
+            c = y - 1d;
+            g = m + 13d;
+        }
+        
+        a = floor(floor(365.25 * c) + floor(30.6001 * g) + d + 1.720995e+06);
+        
+        double r, t;
+        
+        double @as = 588829d;
+        
+        // The correction 2 - e + floor(e / 4) is added only when d + 31 * (m + 12 * y) reaches
+        // 588829. The test uses the adjusted y, not c.
+        if (d + 31d * (m + 12d * y) >= @as)
+        {
+            e = floor(0.01 * c);
+            a = a + (2d - e + floor(0.25 * e));
+        }
+        
+        // The Julian day begins at noon. Times before noon borrow one day. Example: h = 6 gives
+        // -0.25, which becomes 0.75 with a reduced by one.
+        b = h / 24d - 0.5;
+        
+        if (b < 0d)
+        {
+            b = b + 1d;
+            a = a - 1d;
+        }
+        
+        t = b + (mn + s / 60d) / 60d / 24d;
+        r = a + t;
+        
+        double by = r;
+        
+        return by;
+    }
+    
+    /// <summary>
+    /// Converts a Julian date into the year, month, day, hour, minute, second and weekday fields.
+    /// Only values in [0, 1e9] are converted here; anything else goes to bwxg.
+    /// </summary>
+    public static unsafe void bwxh(OblarelDateTime* a,
+                                   double inJulianDate)
+    {
+        if (inJulianDate < 0d || inJulianDate > 1e+09)
+        {
+            bwxg(a, inJulianDate);
+        }
+        else
+        {
+            int b;
+            
+            // Rounding at +0.5 moves the day boundary from noon to midnight. For example,
+            // 2451545.25 becomes day 2451545 with a fraction of 0.75.
+            int c = (int)(inJulianDate + 0.5);
+            
+            int d, e, g, h, m, r;
+            
+            double s;
+            
+            int t;
+            
+            double y;
+            
+            int @as, by, @do, id;
+            
+            double @if;
+            
+            // This is the part of the civil day since midnight, always in [0, 1). Hours, minutes
+            // and seconds are all taken from it.
+            double @in = inJulianDate + 0.5 - c;
+            
+            @do = c;
+            
+            // The century correction is applied only from this day number onward. Below it, @do
+            // stays equal to c. This mirrors the 588829 test in bwxf.
+            if (c >= 2299161)
+            {
+                by = (int)((c - 1.86721625e+06) / 36524.25);
+                @do = c + 1 + by - (by >> 2);
+            }
+            
+            m = @do + 1524;
+            
+            h = (int)((m - 122.1) / 365.25);
+            
+            @as = (int)(h * 365.25);
+            
+            e = (int)((m - @as) / 30.6001);
+            
+            g = m - @as - (int)(e * 30.6001);
+            
+            // e counts months from March, so e of 14 or 15 gives January or February. This is why
+            // the year below is one higher for those months.
+            if (e > 13)
+            {
+                d = e - 13;
+            }
+            else
+            {
+                d = e - 1;
+            }
+            
+            // February days are limited to 29 before the year is chosen. The e == 3 case then
+            // keeps a February 29 in the same year as the other months after February.
+            if (d == 2 && g > 28)
+            {
+                g = 29;
+            }
+            
+            if (d == 2 && g == 29 && e == 3)
+            {
+                b = h - 4716;
+            }
+            else
+            {
+                if (d > 2)
+                {
+                    b = h - 4716;
+                }
+                else
+                {
+                    b = h - 4715;
+                }
+            }
+            
+            // There is no year zero. Year 0 and earlier are shifted down by one, so 0 becomes -1.
+            // This undoes the mapping at the start of bwxf.
+            if (b <= 0)
+            {
+                b = b - 1;
+            }
+            
+            // Example: a fraction of 0.75 gives 18.0 hours, so t = 18, r = 0 and seconds = 0.
+            // Seconds keep their fraction as a double.
+            y = @in * 24d;
+            
+            t = (int)y;
+            
+            s = (y - t) * 60d;
+            
+            r = (int)s;
+            
+            @if = (s - r) * 60d;
+            
+            // Weekday is (day number + 1) mod 7. c is never negative here, so id is always in
+            // 0..6. The fields are then written at +8 year, +12 month, +16 day, +20 hour, +24
+            // minute, +32 seconds and +40 weekday.
+            id = (c + 1) % 7;
+            
+            *(int*)((nint)a + 8) = b;
+            
+            *(int*)((nint)a + 12) = d;
+            
+            *(int*)((nint)a + 16) = g;
+            
+            *(int*)((nint)a + 20) = t;
+            
+            *(int*)((nint)a + 24) = r;
+            
+            *(double*)((nint)a + 32) = @if;
+            
+            *(int*)((nint)a + 40) = id;
+        }
+    }
+    
+    
+    /// <summary>
+    /// Copies all seven fields and then normalises, so the copy never keeps out-of-range values.
+    /// </summary>
+    public static unsafe OblarelDateTime* bwxl(OblarelDateTime* a,
+                                                 OblarelDateTime* inDateTime)
+    {
+        *(int*)((nint)a + 8) = *(int*)((nint)inDateTime + 8);
+        
+        *(int*)((nint)a + 12) = *(int*)((nint)inDateTime + 12);
+        
+        *(int*)((nint)a + 16) = *(int*)((nint)inDateTime + 16);
+        
+        *(int*)((nint)a + 20) = *(int*)((nint)inDateTime + 20);
+        
+        *(int*)((nint)a + 24) = *(int*)((nint)inDateTime + 24);
+        
+        *(double*)((nint)a + 32) = *(double*)((nint)inDateTime + 32);
+        
+        *(int*)((nint)a + 40) = *(int*)((nint)inDateTime + 40);
+        
+        bwyr(a);
+        
+        OblarelDateTime* b = a;
+        
+        return b;
+    }
+    
+    public static unsafe OblarelDateTime* bwxl(OblarelDateTime* a,
+                                                 double inJulian)
+    {
+        bwxh(a, inJulian);
+        OblarelDateTime* b = a;
+        return b;
+    }
+    
+    /// <summary>
+    /// Sets the tolerance that bwxn uses. It must run before any equality test, or akqc is still at
+    /// its default.
+    /// </summary>
+    public static void bwxm()
+    {
+        akqc = 0.001 * akru;
+    }
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool bwxn(OblarelDateTime* a,
+                                   OblarelDateTime* inDateTime)
+    {
+        double b;
+        double c = bwye(a);
+        
+        b = bwye(inDateTime);
+        
+        int d;
+        // Two instants count as equal when their Julian dates differ by less than akqc days.
+        if (fabs(c - b) < akqc)
+        {
+            d = 1;
+        }
+        else
+        {
+            d = 0;
+        }
+        return d != 0;
+    }
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool bwxn(OblarelDateTime* a,
+                                   double inJulian)
+    {
+        double b = bwye(a);
+        
+        int c;
+        if (fabs(b - inJulian) < akqc)
+        {
+            c = 1;
+        }
+        else
+        {
+            c = 0;
+        }
+        return c != 0;
+    }
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool bwxo(OblarelDateTime* a,
+                                   OblarelDateTime* inDateTime)
+    {
+        byte b = (byte)(!bwxn(a, inDateTime) ? 1 : 0);
+        return b != 0;
+    }
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool bwxo(OblarelDateTime* a,
+                                   double inJulian)
+    {
+        byte b = (byte)(!bwxn(a, inJulian) ? 1 : 0);
+        return b != 0;
+    }
+    
+    public static unsafe std.n* bwxr(OblarelDateTime* a,
+                                     std.n* b,
+                                     std.n* inDateAccuracy)
+    {
+        uint c = 0u;
+        bwxb(b, a, inDateAccuracy);
+        c = c | 1u;
+        std.n* d = b;
+        return d;
+    }
+    
+    /// <summary>
+    /// Only years from 500 to 3000 inclusive count as valid. Other fields are not checked.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool bwxx(OblarelDateTime* a)
+    {
+        int b;
+        
+        if (*(int*)((nint)a + 8) > 3000 || *(int*)((nint)a + 8) < 500)
+        {
+            b = 0;
+        }
+        else
+        {
+            b = 1;
+        }
+        return b != 0;
+    }
+    
+    /// <summary>
+    /// Sets the year to 1 and normalises the other fields against it.
+    /// </summary>
+    public static unsafe void bwxy(OblarelDateTime* a)
+    {
+        bwys(a, 1);
+    }
+    
+    /// <summary>
+    /// Rounds half away from zero, but an exact .5 stays truncated because the tests are strict. So
+    /// 2.5 gives 2, 2.6 gives 3 and -2.6 gives -3.
+    /// </summary>
+    public static unsafe int bwya(OblarelDateTime* a)
+    {
+        int b;
+        
+        double c = bsda(a);
+        
+        b = (int)c;
+        
+        if (c > 0d && c - b > 0.5)
+        {
+            b = b + 1;
+        }
+        
+        if (c < 0d && c - b < -0.5)
+        {
+            b = b - 1;
+        }
+        
+        int d = b;
+        return d;
+    }
+    
+    /// <summary>
+    /// Uses the same rounding as bwya, applied to the value from bwyc.
+    /// </summary>
+    public static unsafe int bwyb(OblarelDateTime* a)
+    {
+        int b;
+        
+        double c = bwyc(a);
+        
+        b = (int)c;
+        
+        if (c > 0d && c - b > 0.5)
+        {
+            b = b + 1;
+        }
+        
+        if (c < 0d && c - b < -0.5)
+        {
+            b = b - 1;
+        }
+        
+        int d = b;
+        return d;
+    }
+    
+    /// <summary>
+    /// The inverse of bwyd: (JD - akpg) * akpe. Both must use the same akpe and akpg pair to
+    /// round-trip.
+    /// </summary>
+    public static unsafe double bwyc(OblarelDateTime* a)
+    {
+        double b = bwye(a);
+        double c = (b - akpg) * akpe;
+        return c;
+    }
+    
+    public static unsafe void bwyd(OblarelDateTime* a,
+                                   double inSecondsSince1970)
+    {
+        double b = inSecondsSince1970 / akpe + akpg;
+        bwxh(a, b);
+    }
+    
+    public static unsafe double bwye(OblarelDateTime* a)
+    {
+        double b = bwxf(*(int*)((nint)a + 8), *(int*)((nint)a + 12), *(int*)((nint)a + 16), *(int*)((nint)a + 20), *(int*)((nint)a + 24), *(double*)((nint)a + 32));
+        double c = b;
+        return c;
+    }
+    
+    public static unsafe void bwyf(OblarelDateTime* a)
+    {
+        double b = bwwu();
+        bwxh(a, b);
+    }
+    
+    /// <summary>
+    /// Compares only the bscv, bscw and bscx values. Any other fields are ignored.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool bwyh(OblarelDateTime* a,
+                                   OblarelDateTime* inDate)
+    {
+        int b;
+        
+        if (bscv(inDate) == bscv(a) && bscw(inDate) == bscw(a) &&
+            bscx(inDate) == bscx(a))
+        {
+            b = 1;
+        }
+        else
+        {
+            b = 0;
+        }
+        
+        byte c = (byte)b;
+        
+        return c != 0;
+    }
+    
+    /// <summary>
+    /// Order matters: take the current time, clear the time of day, then normalise so the weekday
+    /// is consistent with the new fields again.
+    /// </summary>
+    public static unsafe void bwyj(OblarelDateTime* a)
+    {
+        bwyf(a);
+        
+        bwyk(a);
+        
+        bwyr(a);
+    }
+    
+    /// <summary>
+    /// Leaves the weekday unchanged. Callers renormalise afterwards.
+    /// </summary>
+    public static unsafe void bwyk(OblarelDateTime* a)
+    {
+        *(int*)((nint)a + 20) = 0;
+        
+        *(int*)((nint)a + 24) = 0;
+        
+        *(double*)((nint)a + 32) = 0d;
+    }
+    
+    /// <summary>
+    /// Adds inDelta to the year, then normalises. February 29 in a non-leap result rolls over to
+    /// March 1.
+    /// </summary>
+    public static unsafe void bwyl(OblarelDateTime* a,
+                                   int inDelta)
+    {
+        *(int*)((nint)a + 8) = *(int*)((nint)a + 8) + inDelta;
+        
+        bwyr(a);
+    }
+    
+    /// <summary>
+    /// Example: adding 3 to November of 2020 gives month 14, which normalises to February 2021.
+    /// </summary>
+    public static unsafe void bwym(OblarelDateTime* a,
+                                   int inDelta)
+    {
+        *(int*)((nint)a + 12) = *(int*)((nint)a + 12) + inDelta;
+        
+        bwyr(a);
+    }
+    
+    /// <summary>
+    /// inDelta is in days, fractions included. The whole value goes through a Julian date, so the
+    /// time of day carries over.
+    /// </summary>
+    public static unsafe void bwyn(OblarelDateTime* a,
+                                   double inDelta)
+    {
+        double b = bwye(a);
+        
+        b = b + inDelta;
+        
+        bwxh(a, b);
+    }
+    
+    /// <summary>
+    /// inDelta is turned into days by dividing by akso before it is added.
+    /// </summary>
+    public static unsafe void bwyo(OblarelDateTime* a,
+                                   int inDelta)
+    {
+        double b = inDelta / akso;
+        bwyn(a, b);
+    }
+    
+    /// <summary>
+    /// inDelta is turned into days by dividing by akrb before it is added.
+    /// </summary>
+    public static unsafe void bwyp(OblarelDateTime* a,
+                                   int inDelta)
+    {
+        double b = inDelta / akrb;
+        bwyn(a, b);
+    }
+    
+    /// <summary>
+    /// inDelta is divided by akpe, the same divisor bwyd uses for seconds.
+    /// </summary>
+    public static unsafe void bwyq(OblarelDateTime* a,
+                                   double inDelta)
+    {
+        double b = inDelta / akpe;
+        bwyn(a, b);
+    }
+    
+    /// <summary>
+    /// Normalises the fields by going through a Julian date and back. This also recomputes the
+    /// weekday at +40. Every setter below depends on it, so writing month 14 or day 0 rolls into a
+    /// neighbouring month.
+    /// </summary>
+    public static unsafe void bwyr(OblarelDateTime* a)
+    {
+        double b = bwye(a);
+        bwxh(a, b);
+    }
+    
+    public static unsafe void bwys(OblarelDateTime* a,
+                                   int inYear)
+    {
+        *(int*)((nint)a + 8) = inYear;
+        
+        bwyr(a);
+    }
+    
+    public static unsafe void bwyt(OblarelDateTime* a,
+                                   int inMonth)
+    {
+        *(int*)((nint)a + 12) = inMonth;
+        
+        bwyr(a);
+    }
+    
+    public static unsafe void bwyu(OblarelDateTime* a,
+                                   int inDay)
+    {
+        *(int*)((nint)a + 16) = inDay;
+        
+        bwyr(a);
+    }
+    
+    public static unsafe void bwyv(OblarelDateTime* a,
+                                   int inHour)
+    {
+        *(int*)((nint)a + 20) = inHour;
+        
+        bwyr(a);
+    }
+    
+    public static unsafe void bwyw(OblarelDateTime* a,
+                                   int inMinute)
+    {
+        *(int*)((nint)a + 24) = inMinute;
+        
+        bwyr(a);
+    }
+    
+    public static unsafe void bwyx(OblarelDateTime* a,
+                                   double inFractionalSecond)
+    {
+        *(double*)((nint)a + 32) = inFractionalSecond;
+        
+        bwyr(a);
+    }
+    
+    /// <summary>
+    /// The same dependency chain as the akrf block: each reciprocal or product has to follow the
+    /// value it reads.
+    /// </summary>
+    public static void bwzd()
+    {
+        aldt = alku / 60d;
+    }
+    
+    public static void bwze()
+    {
+        alil = 60d * allg;
+    }
+    
+    public static void bwzf()
+    {
+        alnc = 1d / alnl;
+    }
+    
+    public static void bwzg()
+    {
+        alio = alha * 60d;
+    }
+    
+    public static void bwzh()
+    {
+        alhe = 1d / almu;
+    }
+    
+    public static void bwzi()
+    {
+        alnt = 1d / almk;
+    }
+    
+    public static void bwzj()
+    {
+        alcx = alnt * alks;
+    }
+    
+    public static void bwzk()
+    {
+        alhp = 1d / algz;
+    }
+    
+    public static void bwzl()
+    {
+        alfg = alhp / almu;
+    }
+    
+    public static void bwzm()
+    {
+        alfr = 1d / alfg;
+    }
+    
+    public static void bwzn()
+    {
+        alky = alfg * almk;
+    }
+    
+    public static void bwzo()
+    {
+        aleu = 1d / alky;
+    }
+    
+    public static void bwzp()
+    {
+        algu = aloa * 10d;
+    }
+    
+    public static void bwzq()
+    {
+        alle = 1d / algu;
+    }
+    
+    public static void bwzr()
+    {
+        alfu = aloa * 12d / 100d;
+    }
+    
+    public static void bwzs()
+    {
+        algk = alfu * 5280d;
+    }
+    
+    public static void bwzt()
+    {
+        alid = alky * almu;
+    }
+    
+    public static void bxak()
+    {
+        alft = 1d - algx;
+    }
+    
+    public static unsafe void* bxel(TCurl* a)
+    {
+        void* b = *(void**)a;
+        return b;
+    }
+    
+    
+    public static unsafe std.n* bxem(TCurl* a,
+                                     std.n* b)
+    {
+        uint c = 0u;
+        ceec(b, *(int*)((nint)a + 28));
+        c = c | 1u;
+        std.n* d = b;
+        return d;
+    }
+    
+    public static unsafe void bxeu(TCurlGlobal* a)
+    {
+        curl_global_cleanup();
+    }
+    
+    
+    /// <summary>
+    /// The buffers at +8 and +20 are freed only when their flags at +4 and +16 are set. The block
+    /// at +28 is always freed.
+    /// </summary>
+    public static unsafe void bxew(TCurl* a)
+    {
+        curl_easy_cleanup(*(int*)a);
+        
+        if (*(byte*)((nint)a + 4) != 0)
+        {
+            free(*(void**)((nint)a + 8));
+        }
+        
+        if (*(byte*)((nint)a + 16) != 0)
+        {
+            free(*(void**)((nint)a + 20));
+        }
+        
+        free(*(void**)((nint)a + 28));
+    }
+    
+    /// <summary>
+    /// libcurl write callback that appends each chunk to the buffer at TCurl + 8, with its length
+    /// at + 12. It returns size * nmemb, the count libcurl needs to keep the transfer going.
+    /// </summary>
+    public static unsafe uint bxex(void* ptr,
+                                   uint size,
+                                   uint nmemb,
+                                   void* data)
+    {
+        structMemoryStruct* a;
+        uint b;
+        
+        TCurl* c = (TCurl*)data;
+        
+        b = size * nmemb;
+        
+        a = (structMemoryStruct*)((nint)c + 8);
+        
+        *(void**)a = realloc(*(void**)a, (uint)(*(int*)((nint)a + 4)) + b);
+        
+        // The length grows only when the reallocation produced a buffer.
+        if (*(int*)a != 0)
+        {
+            memcpy((byte*)*(void**)a + *(int*)((nint)a + 4), ptr, b);
+            *(int*)((nint)a + 4) = *(int*)((nint)a + 4) + (int)b;
+        }
+        
+        uint d = b;
+        return d;
+    }
+    
+    public static unsafe void bxfs(TDownloadTopicLinks* a)
+    {
+        bxfj((TDownloadRequest*)a);
+    }
+    
+    /// <summary>
+    /// Bit 0 of b decides whether the object memory itself is also deleted after cleanup.
+    /// </summary>
+    public static unsafe void* bxfw(TCurl* a,
+                                    uint b)
+    {
+        bxew(a);
+        
+        if ((b & 1u) != 0u)
+        {
+            delete((void*)a);
+        }
+        
+        TCurl* c = a;
+        return (void*)c;
+    }
+    
+    /// <summary>
+    /// The same convention for the document list: cleanup first, then delete only if bit 0 is set.
+    /// </summary>
+    public static unsafe void* bxga(std.os* a,
+                                    uint b)
+    {
+        bxgd(a);
+        
+        if ((b & 1u) != 0u)
+        {
+            delete((void*)a);
+        }
+        
+        std.os* c = a;
+        return (void*)c;
+    }
+    
+    
+    public static unsafe std.n* bxgb(std.dd.iterator* a)
+    {
+        std.n* b = bkud(a);
+        return b;
+    }
+    
+    public static unsafe void bxgd(std.os* a)
+    {
+        bxgm(a);
+    }
+    
+    /// <summary>
+    /// The list stores first, last and end at +4, +8 and +12, with elements of 8 bytes. A null
+    /// first pointer means empty, so the size is 0.
+    /// </summary>
+    public static unsafe uint bxge(std.os* a)
+    {
+        int b;
+        
+        if (*(int*)((nint)a + 4) == 0)
+        {
+            b = 0;
+        }
+        else
+        {
+            b = *(int*)((nint)a + 8) - *(int*)((nint)a + 4) >> 3;
+        }
+        return (uint)b;
+    }
+    
+    /// <summary>
+    /// The same layout as bxge, measured to the end of storage instead of the last element.
+    /// </summary>
+    public static unsafe uint bxgh(std.os* a)
+    {
+        int b;
+        
+        if (*(int*)((nint)a + 4) == 0)
+        {
+            b = 0;
+        }
+        else
+        {
+            b = *(int*)((nint)a + 12) - *(int*)((nint)a + 4) >> 3;
+        }
+        return (uint)b;
+    }
+    
+    public static unsafe std.os.iterator* bxgi(std.os* a,
+                                               std.os.iterator* b)
+    {
+        bxgz(b, *(DbXml.XmlDocument**)((nint)a + 4));
+        std.os.iterator* c = b;
+        return c;
+    }
+    
+    public static unsafe std.os.iterator* bxgj(std.os* a,
+                                               std.os.iterator* b)
+    {
+        bxgz(b, *(DbXml.XmlDocument**)((nint)a + 8));
+        std.os.iterator* c = b;
+        return c;
+    }
+    
+    
+    /// <summary>
+    /// Always starts from an empty list. A capacity of 0 allocates nothing and returns false.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool bxgl(std.os* a,
+                                   uint _Capacity)
+    {
+        *(int*)((nint)a + 4) = 0;
+        
+        *(int*)((nint)a + 8) = 0;
+        
+        *(int*)((nint)a + 12) = 0;
+        
+        int b;
+        
+        if (_Capacity == 0u)
+        {
+            b = 0;
+        }
+        else
+        {
+            // Storage is allocated only when the capacity is within bxgt. The new list is then
+            // empty with room for _Capacity documents.
+            if (bxgt(a) < _Capacity)
+            {
+                bxgw(a);
+            }
+            else
+            {
+                *(DbXml.XmlDocument**)((nint)a + 4) = bxgy((std.ot*)a, _Capacity);
+                *(int*)((nint)a + 8) = *(int*)((nint)a + 4);
+                *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 8;
+            }
+            
+            b = 1;
+        }
+        
+        return b != 0;
+    }
+    
+    /// <summary>
+    /// Destroys the elements before freeing the storage, then zeroes all three pointers so a second
+    /// call does nothing.
+    /// </summary>
+    public static unsafe void bxgm(std.os* a)
+    {
+        if (*(int*)((nint)a + 4) != 0)
+        {
+            bxgu(a, *(DbXml.XmlDocument**)((nint)a + 4), *(DbXml.XmlDocument**)((nint)a + 8));
+            bxgx((std.ot*)a, *(DbXml.XmlDocument**)((nint)a + 4), (uint)(*(int*)((nint)a + 12) - *(int*)((nint)a + 4) >> 3));
+        }
+        
+        *(int*)((nint)a + 4) = 0;
+        
+        *(int*)((nint)a + 8) = 0;
+        
+        *(int*)((nint)a + 12) = 0;
+    }
+    
+    /// <summary>
+    /// Fills _Count slots starting at _Ptr and returns the address just past the last one.
+    /// </summary>
+    public static unsafe DbXml.XmlDocument* bxgn(std.os* a,
+                                                 DbXml.XmlDocument* _Ptr,
+                                                 uint _Count,
+                                                 DbXml.XmlDocument* _Val)
+    {
+        bxhg(_Ptr, _Count, _Val, (std.ot*)a);
+        
+        nint b = (nint)_Ptr + (int)(_Count * 8u);
+        
+        return (DbXml.XmlDocument*)b;
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName]
+    public static unsafe std.ou* bxgp(std.ou* a,
+                                      std.ot* _Al)
+    {
+        bxgq((std.ot*)a, _Al);
+        
+        return a;
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName]
+    public static unsafe std.ot* bxgq(std.ot* a)
+    {
+        return a;
+    }
+    
+    public static unsafe DbXml.XmlDocument* bxgr(std.os.iterator* a)
+    {
+        DbXml.XmlDocument* b = bxhc((std.os.const_iterator*)a);
+        return b;
+    }
+    
+    public static unsafe uint bxgt(std.os* a)
+    {
+        uint b = bxhd((std.ot*)a);
+        
+        return b;
+    }
+    
+    public static unsafe void bxgu(std.os* a,
+                                   DbXml.XmlDocument* _First,
+                                   DbXml.XmlDocument* _Last)
+    {
+        bxhh(_First, _Last, (std.ot*)a);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName]
+    public static unsafe std.ot* bxgq(std.ot* a,
+                                      std.ot* __unnamed000)
+    {
+        return a;
+    }
+    
+    public static unsafe void bxgx(std.ot* a,
+                                   DbXml.XmlDocument* _Ptr,
+                                   uint __unnamed001)
+    {
+        delete((void*)_Ptr);
+    }
+    
+    
+    public static unsafe DbXml.XmlDocument* bxgy(std.ot* a,
+                                                 uint _Count)
+    {
+        DbXml.XmlDocument* b = bxhl(_Count, null);
+        
+        return b;
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName]
+    public static unsafe std.os.iterator* bxgz(std.os.iterator* a,
+                                               DbXml.XmlDocument* _Ptr)
+    {
+        bxhe((std.os.const_iterator*)a, _Ptr);
+        return a;
+    }
+    
+    /// <summary>
+    /// Moves by _Off elements of 8 bytes.
+    /// </summary>
+    public static unsafe std.os.iterator* bxha(std.os.iterator* a,
+                                               int _Off)
+    {
+        *(int*)a = *(int*)a + _Off * 8;
+        std.os.iterator* b = a;
+        return b;
+    }
+    
+    public static unsafe DbXml.XmlDocument* bxhc(std.os.const_iterator* a)
+    {
+        DbXml.XmlDocument* b = *(DbXml.XmlDocument**)a;
+        return b;
+    }
+    
+    /// <summary>
+    /// 536870911 * 8 = 4294967288, the largest element count whose byte size still fits in 32 bits.
+    /// The 0u &lt; b test always picks it.
+    /// </summary>
+    public static unsafe uint bxhd(std.ot* a)
+    {
+        uint b = 536870911u;
+        uint c;
+        if (0u < b)
+        {
+            c = b;
+        }
+        else
+        {
+            c = 1u;
+        }
+        return c;
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName]
+    public static unsafe std.os.const_iterator* bxhe(std.os.const_iterator* a,
+                                                     DbXml.XmlDocument* _Ptr)
+    {
+        *(DbXml.XmlDocument**)a = _Ptr;
+        
+        return a;
+    }
+    
+    /// <summary>
+    /// Distance in elements: the byte difference divided by 8.
+    /// </summary>
+    public static unsafe int bxhf(std.os.const_iterator* a,
+                                  std.os.const_iterator* _Right)
+    {
+        int b = *(int*)a - *(int*)_Right >> 3;
+        return b;
+    }
+    
+    public static unsafe DbXml.XmlDocument* bxhi(std.os* a,
+                                                 DbXml.XmlDocument* _First,
+                                                 DbXml.XmlDocument* _Last,
+                                                 DbXml.XmlDocument* _Ptr)
+    {
+        DbXml.XmlDocument* b = bxho(_First, _Last, _Ptr, (std.ot*)a);
+        return b;
+    }
+    
+    
+    public static unsafe void bxhj(DbXml.XmlDocument* _First,
+                                   DbXml.XmlDocument* _Last,
+                                   DbXml.XmlDocument* _Val)
+    {
+        while ((nint)_First != (nint)_Last)
+        {
+            cifb(_First, _Val);
+            _First = (DbXml.XmlDocument*)((nint)_First + 8);
+        }
+    }
+    
+    /// <summary>
+    /// Allocates raw storage only. No document is constructed here.
+    /// </summary>
+    public static unsafe DbXml.XmlDocument* bxhl(uint _Count,
+                                                 DbXml.XmlDocument* __unnamed001)
+    {
+        void* a = @new(_Count * 8u);
+        return (DbXml.XmlDocument*)a;
+    }
+    
+    public static unsafe std._Nonscalar_ptr_iterator_tag bxhm(DbXml.XmlDocument** __unnamed000,
+                                                              DbXml.XmlDocument** __unnamed001)
+    {
+        std._Nonscalar_ptr_iterator_tag a;
+        std._Nonscalar_ptr_iterator_tag b = a;
+        return b;
+    }
+    
+    
+    /// <summary>
+    /// Destroys each document in [_First, _Last). The range is not freed.
+    /// </summary>
+    public static unsafe void bxhh(DbXml.XmlDocument* _First,
+                                   DbXml.XmlDocument* _Last,
+                                   std.ot* _Al,
+                                   std._Nonscalar_ptr_iterator_tag __unnamed003)
+    {
+        while ((nint)_First != (nint)_Last)
+        {
+            bxhr(_Al, _First);
+            _First = (DbXml.XmlDocument*)((nint)_First + 8);
+        }
+    }
+    
+    /// <summary>
+    /// Copies from the back toward the front, so a range can move to higher, overlapping addresses
+    /// without overwriting unread elements. Returns the new start.
+    /// </summary>
+    public static unsafe DbXml.XmlDocument* bxhp(DbXml.XmlDocument* _First,
+                                                 DbXml.XmlDocument* _Last,
+                                                 DbXml.XmlDocument* _Dest,
+                                                 std._Nonscalar_ptr_iterator_tag __unnamed003)
+    {
+        while ((nint)_First != (nint)_Last)
+        {
+            _Last = (DbXml.XmlDocument*)((nint)_Last - 8);
+            _Dest = (DbXml.XmlDocument*)((nint)_Dest - 8);
+            
+            cifb(_Dest, _Last);
+        }
+        
+        DbXml.XmlDocument* a = _Dest;
+        
+        return a;
+    }
+    
+    public static unsafe void bxhq(std.ot* a,
+                                   DbXml.XmlDocument* _Ptr,
+                                   DbXml.XmlDocument* _Val)
+    {
+        bxht(_Ptr, _Val);
+    }
+    
+    public static unsafe void bxhr(std.ot* a,
+                                   DbXml.XmlDocument* _Ptr)
+    {
+        bxhu(_Ptr);
+    }
+    
+    /// <summary>
+    /// Returns -1 and sets errno to 9 (EBADF) for a null stream or a handle that was never opened.
+    /// The pattern and the stream memory are freed whenever the pointer is non-null.
+    /// </summary>
+    public static unsafe int closedir(DIR* __unnamed000)
+    {
+        int a = -1;
+        
+        if (__unnamed000 != null)
+        {
+            if (*(int*)__unnamed000 != -1)
+            {
+                a = _findclose(*(int*)__unnamed000);
+            }
+            
+            free(*(void**)((nint)__unnamed000 + 292));
+            
+            free((void*)__unnamed000);
+        }
+        
+        if (a == -1)
+        {
+            *_errno() = 9;
+        }
+        
+        int b = a;
+        
+        return b;
+    }
+    
+    /// <summary>
+    /// Emulates readdir on _findfirst/_findnext. The first call returns the entry _findfirst
+    /// already loaded. The name pointer at +284 is still zero until that first return.
+    /// </summary>
+    public static unsafe dirent* readdir(DIR* __unnamed000)
+    {
+        dirent* a = null;
+        
+        if (__unnamed000 != null && *(int*)__unnamed000 != -1)
+        {
+            // Once +284 has been written, every later call advances with _findnext. The end of the
+            // listing returns null without setting errno.
+            if (*(int*)((nint)__unnamed000 + 284) == 0 ||
+                _findnext(*(int*)__unnamed000, (_finddata_t*)((nint)__unnamed000 + 4)) != -1)
+            {
+                a = (dirent*)((nint)__unnamed000 + 284);
+                
+                *(int*)a = (int)((nint)__unnamed000 + 24);
+                
+                // Attribute bit 16 marks a directory and gives type 1. Everything else is type 2.
+                if ((*(int*)((nint)__unnamed000 + 4) & 16) != 0)
+                {
+                    *(int*)((nint)a + 4) = 1;
+                }
+                else
+                {
+                    *(int*)((nint)a + 4) = 2;
+                }
+            }
+        }
+        else
+        {
+            *_errno() = 9;
+        }
+        
+        dirent* b = a;
+        
+        return b;
+    }
+    
+    
+    /// <summary>
+    /// Restarts the search from the pattern kept at +292. It clears +284 and +288 so the next
+    /// readdir again returns the first match.
+    /// </summary>
+    public static unsafe void rewinddir(DIR* __unnamed000)
+    {
+        if (__unnamed000 != null && *(int*)__unnamed000 != -1)
+        {
+            _findclose(*(int*)__unnamed000);
+            
+            *(int*)__unnamed000 = _findfirst(*(sbyte**)((nint)__unnamed000 + 292),
+                                             (_finddata_t*)((nint)__unnamed000 + 4));
+            
+            *(int*)((nint)__unnamed000 + 284) = 0;
+            
+            *(int*)((nint)__unnamed000 + 288) = 0;
+        }
+        else
+        {
+            *_errno() = 9;
+        }
+    }
+    
+    /// <summary>
+    /// The same ordered chain again, with amkj before amdb and amex before amcq, amgg and amhx.
+    /// </summary>
+    public static void bxhx()
+    {
+        amba = amho / 60d;
+    }
+    
+    public static void bxhy()
+    {
+        ameo = 60d * amib;
+    }
+    
+    public static void bxhz()
+    {
+        amkf = 1d / amjz;
+    }
+    
+    public static void bxia()
+    {
+        amad = amek * 60d;
+    }
+    
+    public static void bxib()
+    {
+        amkd = 1d / amjl;
+    }
+    
+    public static void bxic()
+    {
+        amkj = 1d / amjd;
+    }
+    
+    public static void bxid()
+    {
+        amdb = amkj * amhm;
+    }
+    
+    public static void bxie()
+    {
+        amex = 1d / amej;
+    }
+    
+    public static void bxif()
+    {
+        amcq = amex / amjl;
+    }
+    
+    public static void bxig()
+    {
+        amgg = 1d / amcq;
+    }
+    
+    public static void bxih()
+    {
+        amhx = amcq * amjd;
+    }
+    
+    public static void bxii()
+    {
+        amch = 1d / amhx;
+    }
+    
+    public static void bxij()
+    {
+        amed = amkm * 10d;
+    }
+    
+    public static void bxik()
+    {
+        amim = 1d / amed;
+    }
+    
+    public static void bxil()
+    {
+        amby = amkm * 12d / 100d;
+    }
+    
+    public static void bxim()
+    {
+        amdw = amby * 5280d;
+    }
+    
+    public static void bxin()
+    {
+        amfm = amhx * amjl;
+    }
+    
+    public static void bxje()
+    {
+        amde = 1d - ameh;
+    }
+    
+    /// <summary>
+    /// The same ordered chain, with anec before anba and anba before anbt and anho.
+    /// </summary>
+    public static void bxnl()
+    {
+        amzg = anhm / 60d;
+    }
+    
+    public static void bxnm()
+    {
+        aney = 60d * anhx;
+    }
+    
+    public static void bxnn()
+    {
+        anjv = 1d / anke;
+    }
+    
+    public static void bxno()
+    {
+        anfb = andj * 60d;
+    }
+    
+    public static void bxnp()
+    {
+        andn = 1d / anjm;
+    }
+    
+    public static void bxnq()
+    {
+        ankl = 1d / anjc;
+    }
+    
+    public static void bxnr()
+    {
+        amyh = ankl * anhk;
+    }
+    
+    public static void bxns()
+    {
+        anec = 1d / andi;
+    }
+    
+    public static void bxnt()
+    {
+        anba = anec / anjm;
+    }
+    
+    public static void bxnu()
+    {
+        anbt = 1d / anba;
+    }
+    
+    public static void bxnv()
+    {
+        anho = anba * anjc;
+    }
+    
+    public static void bxnw()
+    {
+        anar = 1d / anho;
+    }
+    
+    public static void bxnx()
+    {
+        andc = anks * 10d;
+    }
+    
+    public static void bxny()
+    {
+        anht = 1d / andc;
+    }
+    
+    public static void bxnz()
+    {
+        anbx = anks * 12d / 100d;
+    }
+    
+    public static void bxoa()
+    {
+        ancs = anbx * 5280d;
+    }
+    
+    public static void bxob()
+    {
+        aneo = anho * anjm;
+    }
+    
+    public static void bxos()
+    {
+        anbw = 1d - andg;
+    }
+    
+    public static unsafe DbXml.XmlModify* bxtu(TDOMNodeXPathQueryMachine* a,
+                                               DbXml.XmlModify* b)
+    {
+        uint c = 0u;
+        clws((DbXml.XmlManager*)((nint)a + 52), b);
+        c = c | 1u;
+        DbXml.XmlModify* d = b;
+        return d;
+    }
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static unsafe bool XmlValueIsDocument(DbXml.XmlValue* inValue)
+    {
+        bool a = ciei(inValue);
+        return a;
+    }
+    
+    public static unsafe DbXml.XmlDocument* bxvn(DbXml.XmlDocument* a)
+    {
+        uint b = 0u;
+        cifs(anfr, a);
+        b = b | 1u;
+        DbXml.XmlDocument* c = a;
+        return c;
+    }
+}
