@@ -21,4 +21,10 @@ public partial class BWRowNumberCell : System.IComparable
 
 		set {fOriginalRow = value;}
 	}
+
+	public int CompareTo(object inOther)
+	{
+		BWRowNumberCell other = inOther as BWRowNumberCell;
+		return other == null ? 1 : fOriginalRow.CompareTo(other.fOriginalRow);
+	}
 }

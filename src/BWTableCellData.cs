@@ -7,6 +7,9 @@ using System.Windows.Forms;
 
 partial class BWTableCellData: System.IComparable
 {
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	extern string GetStringForDisplay();
+
 	protected CStringRef fRecordIDCStr;
 	unsafe protected TFieldDescription* fField = null;
 
@@ -24,5 +27,10 @@ partial class BWTableCellData: System.IComparable
     {
 		string aValueStr = GetStringForDisplay();
 		return aValueStr;
+	}
+
+	public int CompareTo(object inOther)
+	{
+		return string.Compare(ToString(), inOther == null ? null : inOther.ToString(), StringComparison.CurrentCultureIgnoreCase);
 	}
 }

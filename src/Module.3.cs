@@ -3,33 +3,6 @@ using System.Windows.Forms;
 
 internal partial class Module
 {
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	[System.Runtime.CompilerServices.MethodImpl(
-		System.Runtime.CompilerServices.MethodImplOptions.PreserveSig
-		| System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	public static extern unsafe void delete(void* p);
-
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	[System.Runtime.CompilerServices.MethodImpl(
-		System.Runtime.CompilerServices.MethodImplOptions.PreserveSig
-		| System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	public static extern unsafe std.n*
-			cesd(std.n* ret, std.n* f);
-
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	[System.Runtime.CompilerServices.MethodImpl(
-		System.Runtime.CompilerServices.MethodImplOptions.PreserveSig
-		| System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	public static extern unsafe std.n*
-			cesd(std.n* ret, sbyte* s);
-
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	[System.Runtime.CompilerServices.MethodImpl(
-		System.Runtime.CompilerServices.MethodImplOptions.PreserveSig
-		| System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	public static extern unsafe std.n*
-			cesd(std.n* ret, sbyte ch);
-
 	public static unsafe uint bsml(std.mp* a)
 	{
 		return a->_Myhead == null ? 0U : (uint)(a->_Myend - a->_Myhead);

@@ -5,14 +5,6 @@ using System.Security;
 
 internal partial class Module
 {
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void delete(void* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    public static extern Double sqrt(Double p0);
-
     public unsafe static bool PointNotEqual(FPoint* p1, FPoint* p2)
     {
         return p1->x != p2->x || p1->y != p2->y;

@@ -15,23 +15,10 @@ internal partial class Module
 {
 	// native string access
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool NULL_STRINGP(std.StdString* inStdString);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe sbyte* StdStringCStr(std.StdString* inStdString);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint StdStringSize(std.StdString* inStdString);
-
 
 	// string OS methods
 
-	public unsafe static String StdToOSString(std.StdString* inStdString){
+	public unsafe static String StdToOSString(std.n* inStdString){
 		byte[] byteBuffer;
 		String outOSString;
 		Encoding encoding;
@@ -55,7 +42,7 @@ internal partial class Module
 		return outOSString;
 	}
 
-	public unsafe static String StdToNullOSString(std.StdString* inStdString){
+	public unsafe static String StdToNullOSString(std.n* inStdString){
 		if (NULL_STRINGP(inStdString)){
 			return null;
 		}else{
@@ -65,7 +52,7 @@ internal partial class Module
 
 	// UI methods
 
-	public unsafe static int NotifyUser(std.StdString* inDialogTitle, std.StdString* inDialogMessage, std.StdString* inPathToPictureIcon, std.StdString* inOKButton, std.StdString* inCancelButton, std.StdString* inThirdButton){
+	public unsafe static int NotifyUser(std.n* inDialogTitle, std.n* inDialogMessage, std.n* inPathToPictureIcon, std.n* inOKButton, std.n* inCancelButton, std.n* inThirdButton){
 		int result;
 
 		result = UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
@@ -73,7 +60,7 @@ internal partial class Module
 		return result;
 	}
 
-	public unsafe static int AlertUser(std.StdString* inDialogTitle, std.StdString* inDialogMessage, std.StdString* inPathToPictureIcon, std.StdString* inOKButton, std.StdString* inCancelButton, std.StdString* inThirdButton){
+	public unsafe static int AlertUser(std.n* inDialogTitle, std.n* inDialogMessage, std.n* inPathToPictureIcon, std.n* inOKButton, std.n* inCancelButton, std.n* inThirdButton){
 		int result;
 
 		result = UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
@@ -81,7 +68,7 @@ internal partial class Module
 		return result;
 	}
 
-	public unsafe static int AlertUserCritical(std.StdString* inDialogTitle, std.StdString* inDialogMessage, std.StdString* inPathToPictureIcon, std.StdString* inOKButton, std.StdString* inCancelButton, std.StdString* inThirdButton){
+	public unsafe static int AlertUserCritical(std.n* inDialogTitle, std.n* inDialogMessage, std.n* inPathToPictureIcon, std.n* inOKButton, std.n* inCancelButton, std.n* inThirdButton){
 		int result;
 
 		result = UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
@@ -228,7 +215,7 @@ internal partial class Module
 	}
 
 
-	public unsafe static void LaunchNotepad(std.StdString* inFilePath)
+	public unsafe static void LaunchNotepad(std.n* inFilePath)
 	{
 		Process.Start("Notepad.exe", new String(StdStringCStr(inFilePath)));
 	}

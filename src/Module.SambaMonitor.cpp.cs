@@ -18,7 +18,7 @@ internal partial class Module {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool HasOpenManager (TBerkeleyDBXML *a) {
         int b;
-        if (*(int *)((nint)a + 36) != 0 && !bpjf(*(int *)((nint)a + 36)))
+        if (*(int *)((nint)a + 36) != 0 && !bpjf((TDBEnvironment *)*(int *)((nint)a + 36)))
             b = 1;
         else
             b = 0;
@@ -27,7 +27,7 @@ internal partial class Module {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool IsContainerOpen (TBerkeleyDBXML *a) {
         int b;
-        if (*(int *)((nint)a + 36) != 0 && bpjg(*(int *)((nint)a + 36)) && *(int *)((nint)a + 40) != 0 && bpjd(*(int *)((nint)a + 40)))
+        if (*(int *)((nint)a + 36) != 0 && bpjg((TDBEnvironment *)*(int *)((nint)a + 36)) && *(int *)((nint)a + 40) != 0 && bpjd((TDBContainer *)*(int *)((nint)a + 40)))
             b = 1;
         else
             b = 0;

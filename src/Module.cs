@@ -237,7 +237,7 @@ internal partial class Module
         {
             ComboBox comboBox = bouc(editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
             comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            bnek(*(int*)((byte*)editor + 116) + 68).AddSelectedCallback(comboBox);
+            GetEditorWindow((gf*)(*(int*)((byte*)editor + 116) + 68)).AddSelectedCallback(comboBox);
             boup(editor, comboBox, inField, outBottomY, inTooltipString, true, true, inTagValue);
             *outBottomY = *outBottomY + qhy;
         }
@@ -252,7 +252,7 @@ internal partial class Module
         else
         {
             ComboBox comboBox = bouc(editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
-            bnek(*(int*)((byte*)editor + 116) + 68).AddLeaveCallback(comboBox);
+            GetEditorWindow((gf*)(*(int*)((byte*)editor + 116) + 68)).AddLeaveCallback(comboBox);
             boup(editor, comboBox, inField, outBottomY, inTooltipString, true, true,
                 inTagValue);
             *outBottomY = *outBottomY + qhy;

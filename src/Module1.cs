@@ -951,12 +951,12 @@ internal partial class Module
 
 	public static unsafe void bmjo(TTopicController* self)
 	{
-		cccd(*(int*)((long)self + 60L), *(int*)((long)self + 8L));
+		cccd((TFolderController*)*(int*)((long)self + 60L), (TTopic*)*(int*)((long)self + 8L));
 	}
 
 	public static unsafe void bmjp(TTopicController* self)
 	{
-		cccc(*(int*)((long)self + 60L), *(int*)((long)self + 8L));
+		cccc((TFolderController*)*(int*)((long)self + 60L), (TTopic*)*(int*)((long)self + 8L));
 	}
 
 	public static unsafe BWApplicationDelegate bmjq(bt* self)
@@ -1232,7 +1232,7 @@ internal partial class Module
 
 	public static unsafe void bmvw(WPickerController* self, std.n* inHTML, std.n* inFileBasePath)
 	{
-		bmwf((fz*)((long)self + 92L)).setupWebView(inHTML, inFileBasePath);
+		GetTopicPickerController((fz*)((long)self + 92L)).setupWebView(inHTML, inFileBasePath);
 	}
 
 	public static unsafe void bmvy(WPickerController* self, std.n* inExternalURL)
@@ -1242,12 +1242,12 @@ internal partial class Module
 
 	public static unsafe void bmvz(WPickerController* self)
 	{
-		bmwf((fz*)((long)self + 92L)).ShowDialog();
+		GetTopicPickerController((fz*)((long)self + 92L)).ShowDialog();
 	}
 
 	public static unsafe void bmwb(WPickerController* self)
 	{
-		bmwf((fz*)((long)self + 92L)).enableDisableNavButtons();
+		GetTopicPickerController((fz*)((long)self + 92L)).enableDisableNavButtons();
 	}
 
 	public static unsafe fz* bmwc(fz* self)

@@ -179,6 +179,19 @@ namespace Oblarel
 		/// <summary>
 		/// Runs after InitializeComponent has built the controls, so setup may touch them.
 		/// </summary>
+		/// <summary>
+		/// Fills the licence text and shows either OK alone or Agree and Disagree.
+		/// </summary>
+		protected void awakeFromNib()
+		{
+			textView.Text = System.IO.File.ReadAllText(BWDataFiles.PathTo("License.txt"));
+			okButton.Visible = useOkOnly;
+			agreeButton.Visible = !useOkOnly;
+			disagreeButton.Visible = !useOkOnly;
+			if (!useOkOnly)
+				AcceptButton = agreeButton;
+		}
+
 		private void BWLicenseController_Load(object sender, System.EventArgs e)
 		{
 			awakeFromNib();

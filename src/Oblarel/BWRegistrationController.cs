@@ -233,6 +233,32 @@ namespace Oblarel
 			Close();
 		}
 		
+		/// <summary>
+		/// Records the registration; a missing name or email is reported and the window stays open.
+		/// </summary>
+		protected void nowAction()
+		{
+			if (firstNameField.Text.Trim().Length == 0 || secondNameField.Text.Trim().Length == 0 || emailField.Text.Trim().Length == 0)
+			{
+				MessageBox.Show(this, "Please enter your first name, last name and email.", "Registration");
+				return;
+			}
+			BWGlobals.setRegistered(firstNameField.Text.Trim(), secondNameField.Text.Trim(), emailField.Text.Trim(), receiveNewsCheckbox.Checked);
+			Close();
+		}
+
+		protected void privacyPolicyAction()
+		{
+			MessageBox.Show(this, System.IO.File.ReadAllText(BWDataFiles.PathTo("PrivacyPolicy.txt")), "Privacy Policy");
+		}
+
+		protected void awakeFromNib()
+		{
+			firstNameField.Text = BWGlobals.getPref("registeredFirstName");
+			secondNameField.Text = BWGlobals.getPref("registeredLastName");
+			emailField.Text = BWGlobals.getPref("registeredEmail");
+		}
+
 		private void privacyPolicyButton_Click(object sender, System.EventArgs e)
 		{
 			privacyPolicyAction();

@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Oblarel;
+
+// The application: its start and the core's first topic window.
+internal partial class Module
+{
+	public static unsafe BWApplicationDelegate ApplicationDelegate(TApplication* inApplication)
+	{
+		ApplicationDelegateReference* delegateReference = (ApplicationDelegateReference*)inApplication;
+		return (BWApplicationDelegate)GCHandle.FromIntPtr(new IntPtr(delegateReference->headPointer)).Target;
+	}
+
+	/// <summary>
+	/// Shows the splash, then the licence agreement until it is accepted (Disagree quits), then
+	/// registration unless the user registered or chose to register later, then the main topic
+	/// window; runs the message loop until that window closes.
+	/// </summary>
+	public static unsafe void TApplicationInitialize(TApplication* inApplication)
+	{
+		BWApplicationDelegate applicationDelegate = ApplicationDelegate(inApplication);
+		gMainThread = GetCurrentThreadId();
+		applicationDelegate.showSplash();
+
+		while (!BWGlobals.licenseAccepted())
+		{
+			applicationDelegate.closeSplash();
+			WApplicationShowLicense((WApplication*)inApplication);
+			if (BWGlobals.licenseRefused)
+				return;
+		}
+
+		if (!BWGlobals.registered() && !BWGlobals.registerLater())
+		{
+			applicationDelegate.closeSplash();
+			applicationDelegate.registerAction();
+		}
+
+		WTopicController* topicController = NewTopicWindow();
+		applicationDelegate.MainForm = bmpv((fp*)((int)topicController + 64));
+		ShowTopicWindow(topicController);
+		applicationDelegate.closeSplash();
+		Application.Run(applicationDelegate);
+	}
+
+	/// <summary>
+	/// Makes a topic window controller and its window.
+	/// </summary>
+	public static unsafe WTopicController* NewTopicWindow()
+	{
+		WTopicController* controller = (WTopicController*)@new((uint)sizeof(WTopicController));
+		InitTopicWindowHandle((fp*)((int)controller + 64));
+		AssignTopicWindowController((fp*)((int)controller + 64), new BWTopicWindowController(controller));
+		return controller;
+	}
+
+	public static unsafe FPoint* InitPoint(FPoint* a, double inX, double inY)
+	{
+		a->x = inX;
+		a->y = inY;
+		return a;
+	}
+}

@@ -1,0 +1,14 @@
+// Runs one download request on its own thread (html.aspx.cs StartDownloadThread).
+public class TWorkerThread
+{
+	unsafe TDownloadRequest* fRequest;
+
+	unsafe public TWorkerThread(TDownloadRequest* inRequest)
+	{
+		fRequest = inRequest;
+	}
+
+	unsafe public void DoWork()
+	{
+	}
+}
