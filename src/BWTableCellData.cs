@@ -7,8 +7,6 @@ using System.Windows.Forms;
 
 partial class BWTableCellData: System.IComparable
 {
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-	extern string GetStringForDisplay();
 
 	protected CStringRef fRecordIDCStr;
 	unsafe protected TFieldDescription* fField = null;
@@ -31,6 +29,7 @@ partial class BWTableCellData: System.IComparable
 
 	public int CompareTo(object inOther)
 	{
-		return string.Compare(ToString(), inOther == null ? null : inOther.ToString(), StringComparison.CurrentCultureIgnoreCase);
+		BWTableCellData other = inOther as BWTableCellData;
+		return other == null ? 1 : CompareValue(other);
 	}
 }

@@ -49,9 +49,18 @@ internal partial class Module
 	/// </summary>
 	public static unsafe WTopicController* NewTopicWindow()
 	{
+		ResetTopics();
 		WTopicController* controller = (WTopicController*)@new((uint)sizeof(WTopicController));
 		InitTopicWindowHandle((fp*)((int)controller + 64));
 		AssignTopicWindowController((fp*)((int)controller + 64), new BWTopicWindowController(controller));
+		TFolderController* folder = (TFolderController*)@new(8);
+		*(int*)((int)folder + 4) = *(int*)((int)controller + 64);
+		bmjm((TTopicController*)controller, folder);
+		string home = TStore.Named("Topics").fDocument.DocumentElement.GetAttribute("home");
+		std.n* homeName = NewStdString(home);
+		SetHomeTopic((TCommonController*)controller, homeName);
+		DeleteStdString(homeName);
+		GoToTopic((TCommonController*)controller, TopicNamed(home), 0);
 		return controller;
 	}
 

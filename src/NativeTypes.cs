@@ -6,6 +6,7 @@ public unsafe struct ApplicationDelegateReference
 {
 	public int headPointer;
 }
+[StructLayout(LayoutKind.Explicit, Size = 4)]
 public unsafe struct CStringRef { }
 public unsafe struct FPoint
 {
@@ -43,11 +44,13 @@ public unsafe struct TCurlGlobal { }
 public unsafe struct TDBContainer { }
 public unsafe struct TDBEnvironment { }
 public unsafe struct TDOMNodeXPathQueryMachine { }
+[StructLayout(LayoutKind.Explicit, Size = 760)]
 public unsafe struct TDataBrowserModel { }
 public unsafe struct TDataSource { }
 public unsafe struct TDownloadRequest { }
 public unsafe struct TDownloadTopicLinks { }
 public unsafe struct TFieldDesciptionSorter { }
+[StructLayout(LayoutKind.Explicit, Size = 600)]
 public unsafe struct TFieldDescription { }
 public unsafe struct TFilePort { }
 public unsafe struct TFolderController { }
@@ -82,11 +85,13 @@ public unsafe struct TPickerController { }
 public unsafe struct TPort { }
 public unsafe struct TPrefsRecord { }
 public unsafe struct TRecentRecordsList { }
+[StructLayout(LayoutKind.Explicit, Size = 8)]
 public unsafe struct TRecord { }
 public unsafe struct TRecordCache { }
 public unsafe struct TRecordCacheEntry { }
 public unsafe struct TRecordEditor { }
 public unsafe struct TRecordExtraStuff { }
+[StructLayout(LayoutKind.Explicit, Size = 192)]
 public unsafe struct TRecordSchema { }
 public unsafe struct TRecordSchemaCache { }
 public unsafe struct TRecordSorter { }
@@ -137,6 +142,7 @@ public unsafe struct TSeries
 public unsafe struct TSeriesPoint { }
 public unsafe struct TTabDeimitedFile { }
 public unsafe struct TTimer { }
+[StructLayout(LayoutKind.Explicit, Size = 1360)]
 public unsafe struct TTopic { }
 [StructLayout(LayoutKind.Explicit, Size = 68)]
 public unsafe struct TTopicController { }

@@ -13,8 +13,10 @@ public unsafe class basic
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_bloodSugarMeterSetup(WTopicController* inController);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_deleteSelectedRecords(WTopicController* inController);
+	public static void BWTopicWindowController_deleteSelectedRecords(WTopicController* inController)
+	{
+		Module.DeleteSelectedRecords(inController);
+	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_demoModeOnNextRelaunch(WTopicController* inController);
@@ -46,17 +48,25 @@ public unsafe class basic
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_newEntryByTag(WTopicController* inController, int inTag);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_openRecordsFolder(WTopicController* inController);
+	public static void BWTopicWindowController_openRecordsFolder(WTopicController* inController)
+	{
+		Module.bmjo((TTopicController*)inController);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_closeRecordsFolder(WTopicController* inController);
+	public static void BWTopicWindowController_closeRecordsFolder(WTopicController* inController)
+	{
+		Module.bmjp((TTopicController*)inController);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern bool BWTopicWindowController_shouldHideTimeRangePopupMenu(TTopic* inTopic);
+	public static bool BWTopicWindowController_shouldHideTimeRangePopupMenu(TTopic* inTopic)
+	{
+		return inTopic == null || Module.TopicRecordKinds(inTopic).Length == 0;
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern bool BWTopicWindowController_shouldOffsetRecordsTable(TTopic* inTopic);
+	public static bool BWTopicWindowController_shouldOffsetRecordsTable(TTopic* inTopic)
+	{
+		return false;
+	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_showComprehensiveReport(WTopicController* inController);
@@ -67,27 +77,41 @@ public unsafe class basic
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_showUserManual(WTopicController* inController);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern WTopicController* BWTopicWindowController_webViewController(WTopicController* inController);
+	public static WTopicController* BWTopicWindowController_webViewController(WTopicController* inController)
+	{
+		return inController;
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern bool BWWebViewController_canShowTopicInGraphTab(WTopicController* inWebViewController);
+	public static bool BWWebViewController_canShowTopicInGraphTab(WTopicController* inWebViewController)
+	{
+		return false;
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWWebViewController_downArrowAction(WTopicController* inWebViewController, TTopic* inTopic);
+	public static void BWWebViewController_downArrowAction(WTopicController* inWebViewController, TTopic* inTopic)
+	{
+		Module.bmpv((fp*)((int)inWebViewController + 64)).scrollPageDown();
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWWebViewController_setTopicVisibleInGraphTab(WTopicController* inWebViewController, TTopic* inTopic);
+	public static void BWWebViewController_setTopicVisibleInGraphTab(WTopicController* inWebViewController, TTopic* inTopic)
+	{
+		Module.InvalidateGraphView(inWebViewController);
+	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void TApplication_checkForUpdates(WApplication* inApplication);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern int TCommonController_backTopicWindowStackCount(TCommonController* inController);
+	public static int TCommonController_backTopicWindowStackCount(TCommonController* inController)
+	{
+		return Module.BackTopicCount(inController);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern int TCommonController_forwardTopicWindowStackCount(TCommonController* inController);
+	public static int TCommonController_forwardTopicWindowStackCount(TCommonController* inController)
+	{
+		return Module.ForwardTopicCount(inController);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern int TDataBrowserModel_numberOfVisibleRows(TDataBrowserModel* inModel);
+	public static int TDataBrowserModel_numberOfVisibleRows(TDataBrowserModel* inModel)
+	{
+		return Module.DataBrowserRowCount(inModel);
+	}
 }

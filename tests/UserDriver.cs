@@ -2,9 +2,12 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Xunit;
 
 // Drives the program's windows as a user would: each tick finds the open form that the script
 // waits for and acts on it. Every test starts with a fresh HOME.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 class UserDriver
 {
 	public static string FreshHome()
@@ -19,6 +22,62 @@ class UserDriver
 	public static T FindControl<T>(Control inParent, string inName) where T : Control
 	{
 		return inParent.Controls.Find(inName, true).OfType<T>().First();
+	}
+
+	public static T Field<T>(object inObject, string inName)
+	{
+		return (T)inObject.GetType().GetField(inName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(inObject);
+	}
+
+	public static void Call(object inObject, string inName, params object[] inArguments)
+	{
+		inObject.GetType().GetMethod(inName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(inObject, inArguments);
+	}
+
+	// Writes the records of the current person's Main Database store before the program starts.
+	public static void Records(string inRecordsXML)
+	{
+		string folder = Path.Combine(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "Oblarel");
+		Directory.CreateDirectory(folder);
+		File.WriteAllText(Path.Combine(folder, "Main Database.xml"), "<store>" + inRecordsXML + "</store>");
+	}
+
+	/// <summary>
+	/// Starts the program as a user does (the licence agreed to, registration put off) and runs
+	/// inScript on the main window once it shows; then closes everything.
+	/// </summary>
+	public static void WithMainWindow(Action<Oblarel.BWTopicWindowController> inScript)
+	{
+		Exception failure = null;
+		bool ran = false;
+		Run(() => Program.Start(), forms =>
+		{
+			foreach (Form form in forms)
+			{
+				if (form is Oblarel.BWLicenseController)
+					FindControl<Button>(form, "agreeButton").PerformClick();
+				else if (form is Oblarel.BWRegistrationController)
+					FindControl<Button>(form, "laterButton").PerformClick();
+				else if (form is Oblarel.BWTopicWindowController && !ran)
+				{
+					ran = true;
+					try { inScript((Oblarel.BWTopicWindowController)form); }
+					catch (Exception e) { failure = e; }
+					return true;
+				}
+			}
+			return false;
+		});
+		Assert.True(ran, "the main window never showed");
+		if (failure != null)
+			throw new Exception("script failed", failure);
+	}
+
+	// Lets the window handle its pending messages (painting included).
+	public static void Settle()
+	{
+		for (int i = 0; i < 5; i++)
+			Application.DoEvents();
 	}
 
 	// Runs inStart; inStep is called on every tick with the open forms until it returns true

@@ -15,22 +15,25 @@ namespace Oblarel
 		{
 		}
 
-		/// <summary>
-		/// The topic that the controller shows (TCommonController +8).
-		/// </summary>
 		unsafe static TTopic* rv_current_topic(TCommonController* inController)
 		{
-			return (TTopic*)*(int*)((int)inController + 8);
+			return Module.rv_current_topic(inController);
 		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		unsafe static extern void tell_current_view_navigate_to_home(TCommonController* inController);
+		unsafe static void tell_current_view_navigate_to_home(TCommonController* inController)
+		{
+			Module.CommonControllerNavigateHome(inController);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		unsafe static extern void tell_current_view_navigate_to_back(TCommonController* inController);
+		unsafe static void tell_current_view_navigate_to_back(TCommonController* inController)
+		{
+			Module.CommonControllerNavigateBack(inController);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		unsafe static extern void tell_current_view_navigate_to_forward(TCommonController* inController);
+		unsafe static void tell_current_view_navigate_to_forward(TCommonController* inController)
+		{
+			Module.CommonControllerNavigateForward(inController);
+		}
 
 		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 		unsafe static extern void launchBKnowWizzard(TTopic* inTopic);

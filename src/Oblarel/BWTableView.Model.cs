@@ -1,27 +1,89 @@
 namespace Oblarel
 {
 	using System;
-	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 
 	public partial class BWTableView
 	{
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		unsafe extern TDataBrowserModel* GetDataBrowserModel();
+		/// <summary>
+		/// Delete and Backspace go to the KeyDown handlers (which delete the selected records)
+		/// instead of the grid's own row deletion.
+		/// </summary>
+		protected override bool ProcessKeyPreview(ref Message m)
+		{
+			Keys key = (Keys)(int)m.WParam & Keys.KeyCode;
+			if (m.Msg == 0x100 && (key == Keys.Delete || key == Keys.Back))
+			{
+				OnKeyDown(new KeyEventArgs(key | Control.ModifierKeys));
+				return true;
+			}
+			return base.ProcessKeyPreview(ref m);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		unsafe static extern bool rv_row_is_selected(TDataBrowserModel* inModel, int inRow);
+		protected override bool ProcessDialogKey(Keys keyData)
+		{
+			Keys key = keyData & Keys.KeyCode;
+			if (key == Keys.Delete || key == Keys.Back)
+			{
+				OnKeyDown(new KeyEventArgs(keyData));
+				return true;
+			}
+			return base.ProcessDialogKey(keyData);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		unsafe static extern void tell_data_browser_model_to_deselect_all_rows(TDataBrowserModel* inModel);
+		unsafe TDataBrowserModel* GetDataBrowserModel()
+		{
+			return basic.BWTopicWindowController_dataBrowserModelForCurrentTopic(fController.currentTopic());
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		unsafe static extern int tell_data_browser_model_most_recent_manipulated_row(TDataBrowserModel* inModel);
+		unsafe static bool rv_row_is_selected(TDataBrowserModel* inModel, int inRow)
+		{
+			return Module.DataBrowserRows(inModel).fSelected.Contains(inRow);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void SyncSelectionsFromDataBrowserToUI();
+		unsafe static void tell_data_browser_model_to_deselect_all_rows(TDataBrowserModel* inModel)
+		{
+			Module.DataBrowserRows(inModel).fSelected.Clear();
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void bw_Select(int inRow);
+		unsafe static int tell_data_browser_model_most_recent_manipulated_row(TDataBrowserModel* inModel)
+		{
+			return inModel == null ? -1 : Module.DataBrowserRows(inModel).fMostRecentRow;
+		}
+
+		/// <summary>
+		/// Selects the rows of the grid that the model has selected.
+		/// </summary>
+		unsafe void SyncSelectionsFromDataBrowserToUI()
+		{
+			System.Data.DataTable table = this.DataSource as System.Data.DataTable;
+			if (table == null)
+				return;
+			for (int i = 0; i < table.DefaultView.Count; i++)
+			{
+				if (bw_IsSelected(i))
+					this.Select(i);
+				else
+					this.UnSelect(i);
+			}
+			Module.EnableDeleteRecordButton(fController.fTopicController, Module.DataBrowserRows(GetDataBrowserModel()).fSelected.Count > 0);
+		}
+
+		/// <summary>
+		/// Selects a row of the grid (inRow counts the grid's rows as sorted) and its record in the
+		/// model.
+		/// </summary>
+		unsafe void bw_Select(int inRow)
+		{
+			System.Data.DataTable table = this.DataSource as System.Data.DataTable;
+			TDataBrowserModel* model = GetDataBrowserModel();
+			if (table == null || model == null || inRow < 0 || inRow >= table.DefaultView.Count)
+				return;
+			int row = fController.UIRowToDataTableRow(inRow);
+			Module.DataBrowserRows(model).fSelected.Add(row);
+			Module.DataBrowserRows(model).fMostRecentRow = row;
+			this.Select(inRow);
+			Module.EnableDeleteRecordButton(fController.fTopicController, true);
+		}
 	}
 }

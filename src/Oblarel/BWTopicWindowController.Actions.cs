@@ -5,18 +5,136 @@ namespace Oblarel
 	using System.Drawing;
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
+	using TDataBrowserRows = Module.TDataBrowserRows;
 
 	public partial class BWTopicWindowController
 	{
 		unsafe void initWithController(WTopicController* inWinController)
 		{
 			this.fTopicController = inWinController;
+			fillTimeRangePopup();
 		}
 
 		/// <summary>
 		/// A button bar button shows its hover look while the mouse is over it; the selected one
 		/// keeps its selected look.
 		/// </summary>
+		/// <summary>
+		/// Shows a page of HTML in the web view (through a page file, as a browser loads pages).
+		/// </summary>
+		public void showPage(string inHTML)
+		{
+			string path = System.IO.Path.Combine(BWGlobals.DataFolder(), "Page.html");
+			System.IO.File.WriteAllText(path, inHTML);
+			this._webView.Navigate(path);
+		}
+
+		/// <summary>
+		/// A topic link opens that topic; a link that leaves the program goes to DoExternalLink.
+		/// </summary>
+		unsafe void webView_BeforeNavigate2(Object sender, AxInterop.SHDocVw.DWebBrowserEvents2_BeforeNavigate2Event e)
+		{
+			string url = (string)e.uRL;
+			if (url.StartsWith("topic:"))
+			{
+				e.cancel = true;
+				Module.GoToTopic(this.fCommonController, Module.TopicNamed(url.Substring(6)), 1);
+			}
+			else if (url.Contains("://") && !url.StartsWith("file://"))
+			{
+				e.cancel = true;
+				std.n* link = Module.NewStdString(url);
+				Module.DoExternalLink(link);
+				Module.DeleteStdString(link);
+			}
+		}
+
+		public void scrollPageDown()
+		{
+			int y = -this._webView.AutoScrollPosition.Y + this._webView.ClientSize.Height;
+			this._webView.AutoScrollPosition = new Point(0, y);
+		}
+
+		unsafe void goToTopic(string inName)
+		{
+			Module.GoToTopic(this.fCommonController, Module.TopicNamed(inName), 1);
+		}
+
+		void conditionsAction() { goToTopic("conditions"); }
+		void eventsAction() { goToTopic("events"); }
+		void medicationsAction() { goToTopic("medications"); }
+		void monitoringAction() { goToTopic("monitoring"); }
+		void documentsAction() { goToTopic("documents"); }
+		void contactsAction() { goToTopic("contacts"); }
+		void reportsAction() { goToTopic("reports"); }
+		void tbjHelp() { goToTopic("help"); }
+
+		unsafe void parentButtonAction()
+		{
+			goToTopic(Module.TopicParentName(this.currentTopic()));
+		}
+
+		/// <summary>
+		/// Switches the page between the detailed and the non-detailed view; the parent button is
+		/// marked while the non-detailed view shows.
+		/// </summary>
+		unsafe void nonDetailedAction()
+		{
+			Module.SetParentButtonSelected(this.fTopicController, !Module.IsParentButtonSelected(this.fTopicController));
+			showPage(Module.TopicPageHTML(this.currentTopic(), !Module.IsParentButtonSelected(this.fTopicController)));
+		}
+
+		/// <summary>
+		/// Marks the button bar button of the category that holds inTopic.
+		/// </summary>
+		unsafe public void selectButtonForTopic(TTopic* inTopic)
+		{
+			Wiseworx.Windows.UI.XButton[] buttons = { homeButton, conditionsButton2, eventsButton, medicationsButton, monitoringButton, documentsButton, contactsButton, reportsButton, helpButton };
+			string[] names = { "home", "conditions", "events", "medications", "monitoring", "documents", "contacts", "reports", "help" };
+			Wiseworx.Windows.UI.XButton selected = null;
+			for (TTopic* topic = inTopic; topic != null && selected == null; topic = Module.TopicNamed(Module.TopicParentName(topic)))
+			{
+				int index = Array.IndexOf(names, Module.TopicName(topic));
+				if (index >= 0)
+					selected = buttons[index];
+			}
+			this._currentlySelectedButtonBarButton = selected;
+			foreach (Wiseworx.Windows.UI.XButton button in buttons)
+			{
+				button.BackColor = button == selected ? this.recordsTable.SelectionBackColor : SystemColors.Control;
+				button.ForeColor = button == selected ? Color.White : SystemColors.ControlText;
+			}
+			this.parentButton.Enabled = Module.TopicNamed(Module.TopicParentName(inTopic)) != null;
+			showAndHideAppropriateTabButtons();
+		}
+
+		/// <summary>
+		/// The index and graph tabs show for a topic that keeps records.
+		/// </summary>
+		unsafe public void showAndHideAppropriateTabButtons()
+		{
+			bool hasRecords = !basic.BWTopicWindowController_shouldHideTimeRangePopupMenu(this.currentTopic());
+			this.indexTabButton.Visible = hasRecords;
+			this.graphTabButton.Visible = hasRecords;
+			this.recordsFolderTitle.Text = Module.TopicTitle(this.currentTopic()) + " Records";
+			indexTabActionWithoutOpeningFolder();
+		}
+
+		/// <summary>
+		/// Lists the visited topics, most recent first; choosing one goes there.
+		/// </summary>
+		unsafe public void updateHistoryMenu()
+		{
+			this.historyMenu.MenuItems.Clear();
+			foreach (string name in Module.VisitedTopicNames(this.fCommonController))
+			{
+				string topicName = name;
+				MenuItem item = new MenuItem(Module.TopicTitle(Module.TopicNamed(name)));
+				item.Click += delegate { goToTopic(topicName); };
+				this.historyMenu.MenuItems.Add(item);
+			}
+		}
+
 		/// <summary>
 		/// Rebuilds the records table when its data was invalidated (InvalidateRecordsTableData).
 		/// </summary>
@@ -39,8 +157,16 @@ namespace Oblarel
 			table.Columns.Add("RowNumber", typeof(BWRowNumberCell));
 			TDataBrowserModel* model = basic.BWTopicWindowController_dataBrowserModelForCurrentTopic(this.currentTopic());
 			if (model != null)
-				Module.FillRecordsTable(model, table);
+			{
+				*(int*)((int)model + 8) = Math.Max(0, Module.GetSelectedTimeRangeTag(this.fTopicController));
+				Module.FillRecordsTable(model, table, this.recordsTable);
+				TDataBrowserRows rows = Module.DataBrowserRows(model);
+				if (rows.fSortField.Length > 0 && table.Columns.Contains(rows.fSortField))
+					table.DefaultView.Sort = rows.fSortField + (rows.fSortAscending ? " ASC" : " DESC");
+				this.numberOfItemsShown.Text = Module.DataBrowserRowCount(model) + " items";
+			}
 			this.recordsTable.DataSource = table;
+			Module.EnableDeleteRecordButton(this.fTopicController, false);
 		}
 
 		void Hover(Wiseworx.Windows.UI.XButton inButton, bool inHovering)
@@ -114,38 +240,14 @@ namespace Oblarel
 		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 		extern void fMenuItemToolsShop_Click(Object sender, EventArgs e);
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void recordsTableMouseUpAction(Object sender, MouseEventArgs e);
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void conditionsAction();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void eventsAction();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void medicationsAction();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void monitoringAction();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void documentsAction();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void contactsAction();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void reportsAction();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void tbjHelp();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void parentButtonAction();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void nonDetailedAction();
+		/// <summary>
+		/// The delete button follows the selection.
+		/// </summary>
+		unsafe void recordsTableMouseUpAction(Object sender, MouseEventArgs e)
+		{
+			TDataBrowserModel* model = basic.BWTopicWindowController_dataBrowserModelForCurrentTopic(this.currentTopic());
+			Module.EnableDeleteRecordButton(this.fTopicController, model != null && Module.DataBrowserRows(model).fSelected.Count > 0);
+		}
 
 		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 		extern void doSearch();
@@ -174,17 +276,44 @@ namespace Oblarel
 		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 		public extern void showNewUserDialog();
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		public unsafe extern void selectButtonForTopic(TTopic* inTopic);
+		/// <summary>
+		/// Sorts the model by the column that the grid was sorted by; a second click reverses it.
+		/// </summary>
+		unsafe public void SyncSortingFromUIColumn()
+		{
+			DataTable table = this.recordsTable.DataSource as DataTable;
+			TDataBrowserModel* model = basic.BWTopicWindowController_dataBrowserModelForCurrentTopic(this.currentTopic());
+			DataGrid.HitTestInfo hit = this.recordsTable.HitTest(this.recordsTable.PointToClient(Control.MousePosition));
+			if (table == null || model == null || hit.Column < 1 || this.recordsTable.TableStyles.Count == 0)
+				return;
+			string field = this.recordsTable.TableStyles[0].GridColumnStyles[hit.Column].MappingName;
+			TDataBrowserRows rows = Module.DataBrowserRows(model);
+			rows.fSortAscending = rows.fSortField != field || !rows.fSortAscending;
+			rows.fSortField = field;
+			this.recordsTable.fDataValid = false;
+			this.recordsTable.Invalidate();
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		public extern void showAndHideAppropriateTabButtons();
+		/// <summary>
+		/// The time range popup's items: a tag of days back, 0 for all.
+		/// </summary>
+		void fillTimeRangePopup()
+		{
+			this.timeRangePopup.Items.Clear();
+			this.timeRangePopup.Items.Add(new BWTaggedObject("All", 0));
+			this.timeRangePopup.Items.Add(new BWTaggedObject("Last week", 7));
+			this.timeRangePopup.Items.Add(new BWTaggedObject("Last month", 31));
+			this.timeRangePopup.Items.Add(new BWTaggedObject("Last 3 months", 92));
+			this.timeRangePopup.Items.Add(new BWTaggedObject("Last year", 365));
+			this.timeRangePopup.SelectedIndex = 0;
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		public extern void updateHistoryMenu();
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		public extern void SyncSortingFromUIColumn();
+		void timeRangePopup_SelectedIndexChanged(Object sender, EventArgs e)
+		{
+			this.recordsTable.fDataValid = false;
+			this.recordsTable.Invalidate();
+			this.graphView.Invalidate();
+		}
 
 	}
 }

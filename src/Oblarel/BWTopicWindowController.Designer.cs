@@ -373,6 +373,7 @@ namespace Oblarel
 			this._webView.Name = "_webView";
 			this._webView.Size = new System.Drawing.Size(900, 341);
 			this._webView.TabIndex = 0;
+			this._webView.BeforeNavigate2 += new AxInterop.SHDocVw.DWebBrowserEvents2_BeforeNavigate2EventHandler(this.webView_BeforeNavigate2);
 			// 
 			// flapView
 			// 
@@ -492,6 +493,7 @@ namespace Oblarel
 			// 
 			// indexTabButton
 			// 
+			this.indexTabButton.BackColor = System.Drawing.SystemColors.ControlDark;
 			this.indexTabButton.Location = new System.Drawing.Point(2, 3);
 			this.indexTabButton.Name = "indexTabButton";
 			this.indexTabButton.Size = new System.Drawing.Size(80, 24);
@@ -501,6 +503,7 @@ namespace Oblarel
 			// 
 			// graphTabButton
 			// 
+			this.graphTabButton.BackColor = System.Drawing.SystemColors.ControlDark;
 			this.graphTabButton.Location = new System.Drawing.Point(86, 3);
 			this.graphTabButton.Name = "graphTabButton";
 			this.graphTabButton.Size = new System.Drawing.Size(80, 24);
@@ -613,6 +616,7 @@ namespace Oblarel
 			this.timeRangePopup.Name = "timeRangePopup";
 			this.timeRangePopup.Size = new System.Drawing.Size(160, 21);
 			this.timeRangePopup.TabIndex = 4;
+			this.timeRangePopup.SelectedIndexChanged += new System.EventHandler(this.timeRangePopup_SelectedIndexChanged);
 			// 
 			// addButton
 			// 

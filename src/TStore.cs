@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+
+// A store of records: one XML document on disk in the program's folder of the user's application
+// data (Main Database, Attachments, Prefs, Links, Topics, Layout, Current Record, Shared). A store
+// that ships with the program (Topics) starts as a copy of its data file.
+public class TStore
+{
+	public readonly string fName;
+	public readonly string fPath;
+	public readonly XmlDocument fDocument = new XmlDocument();
+
+	static readonly Dictionary<string, TStore> sStores = new Dictionary<string, TStore>();
+
+	TStore(string inName, string inPath)
+	{
+		fName = inName;
+		fPath = inPath;
+		if (!File.Exists(inPath) && File.Exists(BWDataFiles.PathTo(inName + ".xml")))
+			File.Copy(BWDataFiles.PathTo(inName + ".xml"), inPath);
+		if (File.Exists(inPath))
+			fDocument.Load(inPath);
+		else
+			fDocument.AppendChild(fDocument.CreateElement("store"));
+	}
+
+	public static TStore Named(string inName)
+	{
+		string path = Path.Combine(BWGlobals.DataFolder(), inName + ".xml");
+		TStore store;
+		if (!sStores.TryGetValue(path, out store))
+		{
+			store = new TStore(inName, path);
+			sStores[path] = store;
+		}
+		return store;
+	}
+
+	// Forgets every loaded store, so the next use reads them from disk again.
+	public static void Reset()
+	{
+		sStores.Clear();
+	}
+
+	public void Save()
+	{
+		fDocument.Save(fPath);
+	}
+}

@@ -1,0 +1,77 @@
+using System.Linq;
+using System.Windows.Forms;
+using Oblarel;
+using Xunit;
+
+public class TopicTests
+{
+	static string PageText(BWTopicWindowController inWindow)
+	{
+		return UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(inWindow, "_webView").PageText;
+	}
+
+	static Button Button(BWTopicWindowController inWindow, string inName)
+	{
+		return UserDriver.Field<Button>(inWindow, inName);
+	}
+
+	[Fact]
+	public void CategoryButtonBackForwardAndHistory()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			Assert.StartsWith("Home", PageText(window));
+			Button(window, "conditionsButton2").PerformClick();
+			Assert.StartsWith("Conditions", PageText(window));
+			Assert.Equal(window.recordsTable.SelectionBackColor, Button(window, "conditionsButton2").BackColor);
+			Assert.Contains("Conditions", window.Text);
+
+			Button(window, "backControl").PerformClick();
+			Assert.StartsWith("Home", PageText(window));
+			Assert.False(Button(window, "backControl").Enabled);
+			Button(window, "forwardControl").PerformClick();
+			Assert.StartsWith("Conditions", PageText(window));
+			Assert.False(Button(window, "forwardControl").Enabled);
+
+			Assert.Equal(new[] { "Conditions", "Home" }, window.historyMenu.MenuItems.Cast<MenuItem>().Select(m => m.Text).ToArray());
+			window.historyMenu.MenuItems[1].PerformClick();
+			Assert.StartsWith("Home", PageText(window));
+		});
+	}
+
+	[Fact]
+	public void TopicLinkOpensChildAndParentGoesBackUp()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			Button(window, "conditionsButton2").PerformClick();
+			Assert.Contains("Allergies", PageText(window));
+			UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView").Navigate("topic:allergies");
+			Assert.StartsWith("Allergies", PageText(window));
+			Assert.Equal(window.recordsTable.SelectionBackColor, Button(window, "conditionsButton2").BackColor);
+			window.parentButton.PerformClick();
+			Assert.StartsWith("Conditions", PageText(window));
+		});
+	}
+
+	[Fact]
+	public void RecordsFolderShowsForTopicsWithRecordsAndOpensAndCloses()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			Assert.False(window.folderView.Visible);
+			Button(window, "medicationsButton").PerformClick();
+			Assert.True(window.folderView.Visible);
+			UserDriver.Call(window, "BWTopicWindowController_KeyDown", window, new KeyEventArgs(Keys.Alt | Keys.Down));
+			int closed = window.folderView.Height;
+			UserDriver.Call(window, "BWTopicWindowController_KeyDown", window, new KeyEventArgs(Keys.Alt | Keys.Up));
+			int opened = window.folderView.Height;
+			Assert.Equal(30, closed);
+			Assert.True(opened > 200, "open height " + opened);
+			Assert.True(window.webView.Bottom <= window.folderView.Top);
+		});
+	}
+}
