@@ -222,6 +222,14 @@ internal partial class Module
 		EnableDisableNavButtons(inController);
 		UpdateHistoryMenu(inController);
 		SetFolderViewHidden(inController, TopicRecordKinds(topic).Length == 0);
+		window.fAddRecordPopupMenu.MenuItems.Clear();
+		string[] kinds = TopicRecordKinds(topic);
+		for (int i = 0; i < kinds.Length; i++)
+		{
+			BWTaggedMenuItem item = new BWTaggedMenuItem("New " + SchemaTitle(SchemaNamed(kinds[i])), i, kinds[i]);
+			window.AddAddRecordPopupActionToMenuItem(item);
+			window.fAddRecordPopupMenu.MenuItems.Add(item);
+		}
 		if (TopicRecordKinds(topic).Length == 0)
 			window.webView.Height = window.flapView.Bottom - window.webView.Top;
 		else

@@ -157,6 +157,7 @@ public unsafe struct WPickerController { }
 public unsafe struct WRecordEditor { }
 [StructLayout(LayoutKind.Explicit, Size = 96)]
 public unsafe struct WTopicController { }
+[StructLayout(LayoutKind.Explicit, Size = 16)]
 public unsafe struct _XRect { }
 public unsafe struct TApplication { }
 public unsafe struct TCachedField { }

@@ -36,17 +36,30 @@ public unsafe class basic
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_downloadOnlineRecords(WTopicController* inController);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_editSelected(WTopicController* inController);
+	public static void BWTopicWindowController_editSelected(WTopicController* inController)
+	{
+		TDataBrowserModel* model = Module.blkx(Module.rv_current_topic((TCommonController*)inController));
+		System.Xml.XmlElement record = Module.DataBrowserRecord(model, Module.DataBrowserRows(model).fMostRecentRow);
+		if (record != null)
+			Module.RunRecordEditor(Module.NewRecordEditor(inController, record, false));
+	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_importBloodSugarReadingsFromMeter(WTopicController* inController);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_newEntry(WTopicController* inController);
+	public static void BWTopicWindowController_newEntry(WTopicController* inController)
+	{
+		string[] kinds = Module.TopicRecordKinds(Module.rv_current_topic((TCommonController*)inController));
+		if (kinds.Length > 0)
+			Module.NewRecordOfKind(inController, kinds[0]);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_newEntryByTag(WTopicController* inController, int inTag);
+	public static void BWTopicWindowController_newEntryByTag(WTopicController* inController, int inTag)
+	{
+		string[] kinds = Module.TopicRecordKinds(Module.rv_current_topic((TCommonController*)inController));
+		if (inTag >= 0 && inTag < kinds.Length)
+			Module.NewRecordOfKind(inController, kinds[inTag]);
+	}
 
 	public static void BWTopicWindowController_openRecordsFolder(WTopicController* inController)
 	{

@@ -12,6 +12,8 @@ class UserDriver
 {
 	public static string FreshHome()
 	{
+		sDialogHandlers.Clear();
+		sMessages.Clear();
 		string home = Path.Combine(Path.GetTempPath(), "oblarel-test-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(home);
 		Environment.SetEnvironmentVariable("HOME", home);
@@ -73,6 +75,55 @@ class UserDriver
 			throw new Exception("script failed", failure);
 	}
 
+	static readonly System.Collections.Generic.List<Func<Form, bool>> sDialogHandlers = new System.Collections.Generic.List<Func<Form, bool>>();
+
+	/// <summary>
+	/// The next dialog of type T that shows is handed to inHandler (which closes it); the text of
+	/// a message box shown meanwhile is added to sMessages and the box closed.
+	/// </summary>
+	public static void WhenDialog<T>(Action<T> inHandler) where T : Form
+	{
+		sDialogHandlers.Add(form =>
+		{
+			if (!(form is T))
+				return false;
+			inHandler((T)form);
+			return true;
+		});
+	}
+
+	public static readonly System.Collections.Generic.List<string> sMessages = new System.Collections.Generic.List<string>();
+
+	// A timer does not tick again while its own tick runs, so whatever may open a modal window
+	// runs with a new timer standing by to handle the dialogs that show meanwhile.
+	static T WithDialogTimer<T>(Func<T> inAction)
+	{
+		Timer timer = new Timer();
+		timer.Interval = 200;
+		timer.Tick += delegate
+		{
+			foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray())
+			{
+				if (form.GetType().Name.Contains("MessageBox"))
+				{
+					System.Reflection.FieldInfo text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+					sMessages.Add(form.Text + ": " + (text == null ? "" : text.GetValue(form)));
+					form.Close();
+				}
+				else if (sDialogHandlers.Count > 0)
+				{
+					Func<Form, bool> handler = sDialogHandlers[0];
+					sDialogHandlers.RemoveAt(0);
+					if (!WithDialogTimer(() => handler(form)))
+						sDialogHandlers.Insert(0, handler);
+				}
+			}
+		};
+		timer.Start();
+		try { return inAction(); }
+		finally { timer.Stop(); timer.Dispose(); }
+	}
+
 	// Lets the window handle its pending messages (painting included).
 	public static void Settle()
 	{
@@ -92,7 +143,7 @@ class UserDriver
 		{
 			Form[] forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray();
 			if (!done)
-				done = inStep(forms);
+				done = WithDialogTimer(() => inStep(forms));
 			if (done || DateTime.Now > end)
 			{
 				timer.Stop();

@@ -6,32 +6,74 @@ namespace Oblarel
 
 	public partial class BWEditorWindow
 	{
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void checkboxWasChangedAction(object sender, EventArgs e);
+		void checkboxWasChangedAction(object sender, EventArgs e)
+		{
+			Module.RecordEditorControlChanged((Control)sender);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void textWasChangedAction(object sender, EventArgs e);
+		void textWasChangedAction(object sender, EventArgs e)
+		{
+			Module.RecordEditorControlChanged((Control)sender);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void dateChangedAction(object sender, EventArgs e);
+		/// <summary>
+		/// A date that cannot be read is reported and not written into the record.
+		/// </summary>
+		void dateChangedAction(object sender, EventArgs e)
+		{
+			if (!Module.RecordEditorControlChanged((Control)sender))
+			{
+				fDateFailedDialogShownCount++;
+				MessageBox.Show(this, "\"" + ((Control)sender).Text + "\" is not a date that can be read. Please type a date such as " + DateTime.Today.ToString("d") + ".", "Date");
+			}
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void trackBarWasChangedAction(object sender, EventArgs e);
+		void trackBarWasChangedAction(object sender, EventArgs e)
+		{
+			Module.RecordEditorControlChanged((Control)sender);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void radioButtonWasChangedAction(object sender, EventArgs e);
+		void radioButtonWasChangedAction(object sender, EventArgs e)
+		{
+			Module.RecordEditorControlChanged((Control)sender);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void unitWasChangedAction(object sender, EventArgs e);
+		void unitWasChangedAction(object sender, EventArgs e)
+		{
+			Module.RecordEditorControlChanged((Control)sender);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void whenWasChangedAction(object sender, EventArgs e);
+		void whenWasChangedAction(object sender, EventArgs e)
+		{
+			Module.RecordEditorControlChanged((Control)sender);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void setImageAction(object sender, EventArgs e);
+		/// <summary>
+		/// Chooses the image file that the field shows.
+		/// </summary>
+		void setImageAction(object sender, EventArgs e)
+		{
+			OpenFileDialog dialog = new OpenFileDialog();
+			dialog.Filter = "Images|*.png;*.jpg;*.jpeg;*.gif;*.bmp|All files|*.*";
+			if (dialog.ShowDialog(this) != DialogResult.OK)
+				return;
+			((Control)sender).Text = dialog.FileName;
+			Module.RecordEditorControlChanged((Control)sender);
+			((Control)sender).Text = System.IO.Path.GetFileName(dialog.FileName);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void imageDoubleClickedAction(object sender, EventArgs e);
+		unsafe void imageDoubleClickedAction(object sender, EventArgs e)
+		{
+			int valueIndex;
+			BWFieldTag tag = (BWFieldTag)((Control)sender).Tag;
+			string path = Module.RecordValue(Module.EditedRecord(tag.fRecordEditor), Module.FieldName(Module.TaggedField(tag, &valueIndex)));
+			if (path.Length > 0)
+			{
+				std.n* link = Module.NewStdString(path);
+				Module.DoExternalLink(link);
+				Module.DeleteStdString(link);
+			}
+		}
 
 		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 		extern void commandExecutedAction(object sender, EventArgs e);

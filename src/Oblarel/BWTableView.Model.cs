@@ -20,9 +20,14 @@ namespace Oblarel
 			return base.ProcessKeyPreview(ref m);
 		}
 
-		protected override bool ProcessDialogKey(Keys keyData)
+		protected override unsafe bool ProcessDialogKey(Keys keyData)
 		{
 			Keys key = keyData & Keys.KeyCode;
+			if (key == Keys.Enter || key == Keys.Return)
+			{
+				basic.BWTopicWindowController_editSelected(fController.fTopicController);
+				return true;
+			}
 			if (key == Keys.Delete || key == Keys.Back)
 			{
 				OnKeyDown(new KeyEventArgs(keyData));

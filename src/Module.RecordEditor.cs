@@ -1,0 +1,421 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using System.Xml;
+using Oblarel;
+
+// The record editor (WRecordEditor over TRecordEditor, 128 bytes): the record being edited at +32
+// (a copy, so that Cancel leaves the store as it was), the editing flag at +40, show-title and
+// two-column flags at +42 and +43, a handle to the original record (none for a new one) at +48,
+// the editor window's handle at +68, the height of the laid-out fields at +88, the tag of the
+// control to focus at +92, the topic at +96, the panel, tool tip, next tab index and focused
+// control at +100..+112, at +116 the object that holds the window handle (the editor itself) and
+// the topic window's controller at +120. The topic controller keeps its open editor at +56.
+internal partial class Module
+{
+	public static unsafe WRecordEditor* NewRecordEditor(WTopicController* inController, XmlElement inRecord, bool inIsNew)
+	{
+		WRecordEditor* editor = (WRecordEditor*)@new(128);
+		int e = (int)editor;
+		SetRecordElement((TRecord*)(e + 32), (XmlElement)inRecord.CloneNode(true));
+		*(int*)(e + 48) = GCHandle.ToIntPtr(GCHandle.Alloc(inIsNew ? null : inRecord)).ToInt32();
+		*(bool*)(e + 40) = true;
+		SetShowRecordTitle((TRecordEditor*)editor, true);
+		SetAllowsTwoColumns((TRecordEditor*)editor, false);
+		*(int*)(e + 96) = (int)rv_current_topic((TCommonController*)inController);
+		bovk((gw*)(e + 100));
+		bovo((gx*)(e + 104));
+		bovt((gy*)(e + 112));
+		*(int*)(e + 116) = e;
+		*(int*)(e + 120) = (int)inController;
+		InitEditorWindowHandle((gf*)(e + 68));
+		BWEditorWindow window = new BWEditorWindow(inController);
+		window.fRecordEditor = editor;
+		AssignEditorWindow((gf*)(e + 68), window);
+		bovm((gw*)(e + 100), window.editPanel);
+		bovq((gx*)(e + 104), window.fToolTipComponent);
+		TRecordSchema* schema = GetRecordSchema((TRecord*)(e + 32));
+		window.Text = (inIsNew ? "New " : "") + SchemaTitle(schema);
+		window.archiveCheckbox.Checked = inRecord.GetAttribute("archived") == "true";
+		window.editorDeleteButton.Visible = !inIsNew;
+		return editor;
+	}
+
+	public static unsafe XmlElement EditedRecord(WRecordEditor* inEditor)
+	{
+		return RecordElement((TRecord*)((int)inEditor + 32));
+	}
+
+	/// <summary>
+	/// Shows the editor: OK keeps the edited record in the store, the editor's Delete removes the
+	/// record, Cancel changes nothing. Returns the window's result.
+	/// </summary>
+	public static unsafe DialogResult RunRecordEditor(WRecordEditor* inEditor)
+	{
+		int e = (int)inEditor;
+		WTopicController* controller = (WTopicController*)*(int*)(e + 120);
+		BWEditorWindow window = GetEditorWindow((gf*)(e + 68));
+		*(int*)((int)controller + 56) = e;
+		botu(inEditor);
+		bova(inEditor);
+		DialogResult result = window.ShowDialog(bmpv((fp*)((int)controller + 64)));
+		*(int*)((int)controller + 56) = 0;
+		XmlElement original = (XmlElement)GCHandle.FromIntPtr(new IntPtr(*(int*)(e + 48))).Target;
+		TStore store = CurrentRecordsStore();
+		if (result == DialogResult.OK)
+		{
+			XmlElement edited = (XmlElement)store.fDocument.ImportNode(EditedRecord(inEditor), true);
+			if (original == null)
+				store.fDocument.DocumentElement.AppendChild(edited);
+			else
+				original.ParentNode.ReplaceChild(edited, original);
+			store.Save();
+		}
+		else if (result == DialogResult.Abort && original != null)
+		{
+			original.ParentNode.RemoveChild(original);
+			store.Save();
+		}
+		window.Dispose();
+		if (result == DialogResult.OK || result == DialogResult.Abort)
+			UpdateAndReloadTopic(controller);
+		return result;
+	}
+
+	// Makes a record of the kind for the current person and opens it in the editor.
+	public static unsafe DialogResult NewRecordOfKind(WTopicController* inController, string inKind)
+	{
+		XmlElement record = CurrentRecordsStore().fDocument.CreateElement("record");
+		record.SetAttribute("id", Guid.NewGuid().ToString("N"));
+		record.SetAttribute("kind", inKind);
+		record.SetAttribute("created", DateTime.Today.ToString("yyyy-MM-dd"));
+		TRecordSchema* schema = SchemaNamed(inKind);
+		TFieldDescription* dateField = SchemaDateField(schema);
+		if (dateField != null)
+			SetRecordValue(record, FieldName(dateField), DateTime.Today.ToString("yyyy-MM-dd"));
+		return RunRecordEditor(NewRecordEditor(inController, record, true));
+	}
+
+	public static void SetRecordValue(XmlElement inRecord, string inFieldName, string inValue)
+	{
+		XmlNode value = inRecord.SelectSingleNode(inFieldName);
+		if (value == null)
+			value = inRecord.AppendChild(inRecord.OwnerDocument.CreateElement(inFieldName));
+		value.InnerText = inValue;
+	}
+
+	// The schema of the record's kind (the cache entry keeps it at +40).
+	public static unsafe TRecordSchema* bqjl(TRecordCacheEntry* inEntry)
+	{
+		if (*(int*)((int)inEntry + 40) == 0)
+		{
+			XmlElement record = (XmlElement)GCHandle.FromIntPtr(new IntPtr(*(int*)((int)inEntry + 36))).Target;
+			*(int*)((int)inEntry + 40) = record == null ? 0 : (int)SchemaNamed(record.GetAttribute("kind"));
+		}
+		return (TRecordSchema*)*(int*)((int)inEntry + 40);
+	}
+
+	public static unsafe Rectangle XRectToWindowsRect(_XRect inRect)
+	{
+		float* r = (float*)&inRect;
+		return new Rectangle((int)r[0], (int)r[1], (int)r[2], (int)r[3]);
+	}
+
+	static unsafe _XRect XRect(float inX, float inY, float inWidth, float inHeight)
+	{
+		_XRect rect;
+		float* r = (float*)&rect;
+		r[0] = inX; r[1] = inY; r[2] = inWidth; r[3] = inHeight;
+		return rect;
+	}
+
+	// A list field's popup, holding its values and showing the record's value.
+	public static unsafe ComboBox bouc(WRecordEditor* inEditor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.n* inTooltipString)
+	{
+		ComboBox comboBox = new ComboBox();
+		comboBox.Bounds = XRectToWindowsRect(inValueRect);
+		foreach (string value in StringVector(bose(inField)))
+			comboBox.Items.Add(value);
+		comboBox.Text = RecordValue(EditedRecord(inEditor), FieldName(inField));
+		comboBox.SelectedIndex = comboBox.Items.IndexOf(comboBox.Text);
+		comboBox.Tag = new BWFieldTag(inEditor, inTagValue);
+		return comboBox;
+	}
+
+	// A field shown without editing: its value as text.
+	public static unsafe void bomu(TRecordEditor* inEditor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.n* inTooltipString)
+	{
+		Label label = new Label();
+		label.Bounds = XRectToWindowsRect(inValueRect);
+		label.Text = FieldDisplayValue(EditedRecord((WRecordEditor*)inEditor), inField);
+		boup((WRecordEditor*)inEditor, label, inField, outBottomY, inTooltipString, false, true, inTagValue);
+	}
+
+	/// <summary>
+	/// Lays out a control for each field that the editor shows, in field order, below its label.
+	/// </summary>
+	public static unsafe void bomy(TRecordEditor* inEditor)
+	{
+		WRecordEditor* editor = (WRecordEditor*)inEditor;
+		BWEditorWindow window = GetEditorWindow((gf*)((int)inEditor + 68));
+		TRecordSchema* schema = GetRecordSchema((TRecord*)((int)inEditor + 32));
+		XmlElement record = EditedRecord(editor);
+		float width = bove(editor);
+		float y = 10;
+		int previousType = -1;
+		for (int i = 0; i < GetSchemaFieldCount(schema); i++)
+		{
+			TFieldDescription* field = SchemaField(schema, i);
+			if (!IsFieldShown(field, false))
+				continue;
+			y += GetFieldSpacing(field, previousType);
+			previousType = GetFieldType(field);
+			Label label = new Label();
+			label.Bounds = new Rectangle(10, (int)y + 3, 140, 20);
+			label.Text = FieldLabel(field);
+			bovn((gw*)((int)inEditor + 100)).Controls.Add(label);
+			int tag = bond(i, 0);
+			_XRect rect = XRect(160, y, Math.Max(100, width - 180), 22);
+			std.n* tooltip = (std.n*)((int)field + 436);
+			float bottom = y + 22;
+			string value = RecordValue(record, FieldName(field));
+			switch (GetFieldType(field))
+			{
+				case FieldList:
+					boud(editor, field, rect, tag, 0, &bottom, tooltip);
+					break;
+				case FieldWhen:
+					ComboBox when = bouc(editor, field, rect, tag, 0, &bottom, tooltip);
+					window.AddWhenCallback(when);
+					boup(editor, when, field, &bottom, tooltip, true, true, tag);
+					break;
+				case FieldCheckbox:
+					CheckBox checkBox = new CheckBox();
+					checkBox.Bounds = XRectToWindowsRect(rect);
+					checkBox.Checked = value == "true";
+					checkBox.Tag = new BWFieldTag(editor, tag);
+					window.AddCheckboxCallback(checkBox);
+					boup(editor, checkBox, field, &bottom, tooltip, true, false, tag);
+					break;
+				case FieldSlider:
+					TrackBar slider = new TrackBar();
+					slider.Bounds = XRectToWindowsRect(XRect(160, y, Math.Max(100, width - 180), 40));
+					slider.Minimum = (int)blqx(field);
+					slider.Maximum = (int)bosb(field);
+					int position;
+					slider.Value = int.TryParse(value, out position) ? Math.Max(slider.Minimum, Math.Min(slider.Maximum, position)) : slider.Minimum;
+					slider.Tag = new BWFieldTag(editor, tag);
+					window.AddTrackBarCallback(slider);
+					boup(editor, slider, field, &bottom, tooltip, true, true, tag);
+					break;
+				case FieldRadio:
+					int choice = 0;
+					foreach (string option in StringVector(bose(field)))
+					{
+						RadioButton radio = new RadioButton();
+						radio.Bounds = XRectToWindowsRect(XRect(160, bottom - 22, Math.Max(100, width - 180), 22));
+						radio.Text = option;
+						radio.Checked = option == value;
+						radio.Tag = new BWFieldTag(editor, bond(i, choice++));
+						window.AddRadioButtonCallback(radio);
+						boup(editor, radio, field, &bottom, tooltip, true, false, tag);
+						bottom += 22;
+					}
+					bottom -= 22;
+					break;
+				case FieldNumber:
+					TextBox number = new TextBox();
+					number.Bounds = XRectToWindowsRect(XRect(160, y, 100, 22));
+					number.Text = value;
+					number.Tag = new BWFieldTag(editor, tag);
+					window.AddLeaveCallback(number);
+					boup(editor, number, field, &bottom, tooltip, true, false, tag);
+					ComboBox units = new ComboBox();
+					units.DropDownStyle = ComboBoxStyle.DropDownList;
+					units.Bounds = XRectToWindowsRect(XRect(270, y, 100, 22));
+					foreach (string unit in StringVector(bosf(field)))
+						units.Items.Add(unit);
+					XmlElement numberElement = (XmlElement)record.SelectSingleNode(FieldName(field));
+					string currentUnits = numberElement == null ? "" : numberElement.GetAttribute("units");
+					units.SelectedIndex = Math.Max(0, units.Items.IndexOf(currentUnits));
+					units.Tag = new BWFieldTag(editor, bond(i, 1));
+					window.AddUnitCallback(units);
+					boup(editor, units, field, &bottom, tooltip, true, false, tag);
+					break;
+				case FieldImage:
+					Button image = new Button();
+					image.Bounds = XRectToWindowsRect(XRect(160, y, 120, 24));
+					image.Text = value.Length == 0 ? "Set Image..." : System.IO.Path.GetFileName(value);
+					image.Tag = new BWFieldTag(editor, tag);
+					window.AddSetImageCallback(image);
+					window.AddImageDoubleClickCallback(image);
+					boup(editor, image, field, &bottom, tooltip, true, false, tag);
+					break;
+				case FieldLink:
+					LinkLabel link = new LinkLabel();
+					link.Bounds = XRectToWindowsRect(XRect(160, y, Math.Max(100, width - 300), 22));
+					link.Text = value.Length == 0 ? "(none)" : TopicTitleOrName(value);
+					link.Tag = new BWFieldTag(editor, tag);
+					window.AddLinkCallback(link);
+					boup(editor, link, field, &bottom, tooltip, false, true, tag);
+					Button associate = new Button();
+					associate.Bounds = XRectToWindowsRect(XRect(Math.Max(260, width - 130), y, 110, 24));
+					associate.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+					associate.Text = "Link to Topic...";
+					associate.Tag = new BWFieldTag(editor, tag);
+					window.AddAddAssociationButtonCallback(associate);
+					boup(editor, associate, field, &bottom, tooltip, true, false, tag);
+					break;
+				default:
+					TextBox text = new TextBox();
+					bool note = GetFieldType(field) == FieldNote;
+					text.Multiline = note;
+					text.Bounds = XRectToWindowsRect(XRect(160, y, Math.Max(100, width - 180), note ? 66 : 22));
+					text.Text = value;
+					text.Tag = new BWFieldTag(editor, tag);
+					if (GetFieldType(field) == FieldDate)
+						window.AddDateCallback(text);
+					else
+						window.AddLeaveCallback(text);
+					boup(editor, text, field, &bottom, tooltip, true, true, tag);
+					break;
+			}
+			y = bottom + 8;
+		}
+		*(float*)((int)inEditor + 88) = y;
+	}
+
+	// The field's type, as GetFieldSpacing compares it.
+	public static unsafe int bojd(TFieldDescription* inField)
+	{
+		return GetFieldType(inField);
+	}
+
+	// Whether the field's control may take the editor's first focus: one that takes typing.
+	public static unsafe bool bojb(TFieldDescription* inField)
+	{
+		int type = GetFieldType(inField);
+		return type == FieldText || type == FieldNote || type == FieldNumber || type == FieldDate;
+	}
+
+	static unsafe string TopicTitleOrName(string inTopicName)
+	{
+		TTopic* topic = TopicNamed(inTopicName);
+		return topic == null ? inTopicName : TopicTitle(topic);
+	}
+
+	// The field that a control's tag stands for, and its value index.
+	public static unsafe TFieldDescription* TaggedField(BWFieldTag inTag, int* outValueIndex)
+	{
+		int fieldIndex;
+		bonc(inTag.fTagValue, &fieldIndex, outValueIndex);
+		return SchemaField(GetRecordSchema((TRecord*)((int)inTag.fRecordEditor + 32)), fieldIndex);
+	}
+
+	/// <summary>
+	/// Writes a control's value into the record being edited. Returns false for a date that cannot
+	/// be read, which is not written.
+	/// </summary>
+	public static unsafe bool RecordEditorControlChanged(Control inControl)
+	{
+		BWFieldTag tag = (BWFieldTag)inControl.Tag;
+		int valueIndex;
+		TFieldDescription* field = TaggedField(tag, &valueIndex);
+		XmlElement record = EditedRecord(tag.fRecordEditor);
+		string name = FieldName(field);
+		if (inControl is CheckBox)
+			SetRecordValue(record, name, ((CheckBox)inControl).Checked ? "true" : "false");
+		else if (inControl is TrackBar)
+			SetRecordValue(record, name, ((TrackBar)inControl).Value.ToString(CultureInfo.InvariantCulture));
+		else if (inControl is RadioButton)
+		{
+			if (((RadioButton)inControl).Checked)
+				SetRecordValue(record, name, inControl.Text);
+		}
+		else if (GetFieldType(field) == FieldDate)
+		{
+			DateTime date;
+			if (inControl.Text.Trim().Length == 0)
+				SetRecordValue(record, name, "");
+			else if (DateTime.TryParse(inControl.Text, CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
+				SetRecordValue(record, name, date.ToString("yyyy-MM-dd"));
+			else
+				return false;
+		}
+		else if (GetFieldType(field) == FieldNumber && valueIndex == 1)
+			ChangeNumberUnits(record, field, (ComboBox)inControl);
+		else
+		{
+			SetRecordValue(record, name, inControl.Text);
+			if (GetFieldType(field) == FieldNumber)
+			{
+				XmlElement number = (XmlElement)record.SelectSingleNode(name);
+				if (!number.HasAttribute("units") && bksp(bosf(field)) > 0)
+					number.SetAttribute("units", StdToOSString(bksq(bosf(field), 0)));
+			}
+		}
+		return true;
+	}
+
+	// A number's units popup changed: the value is converted to the chosen units.
+	static unsafe void ChangeNumberUnits(XmlElement inRecord, TFieldDescription* inField, ComboBox inUnits)
+	{
+		XmlElement number = (XmlElement)inRecord.SelectSingleNode(FieldName(inField));
+		double value;
+		if (number == null || !double.TryParse(number.InnerText, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+		{
+			if (number != null)
+				number.SetAttribute("units", (string)inUnits.SelectedItem);
+			return;
+		}
+		std.n* units = NewStdString(number.HasAttribute("units") ? number.GetAttribute("units") : StdToOSString(bksq(bosf(inField), 0)));
+		std.n* target = NewStdString((string)inUnits.SelectedItem);
+		if (ConvertFieldUnits(inField, &value, units, target))
+		{
+			number.InnerText = Math.Round(value, 2).ToString(CultureInfo.InvariantCulture);
+			number.SetAttribute("units", StdToOSString(units));
+		}
+		DeleteStdString(units);
+		DeleteStdString(target);
+		foreach (Control control in inUnits.Parent.Controls)
+			if (control is TextBox && control.Tag is BWFieldTag && ((BWFieldTag)control.Tag).fTagValue == bond(((BWFieldTag)inUnits.Tag).fTagValue >> 16, 0))
+				control.Text = number.InnerText;
+	}
+
+	/// <summary>
+	/// A link in the editor opens the topic it links to in the topic window.
+	/// </summary>
+	public static unsafe void RecordEditorLinkClicked(TRecordEditor* inEditor, int inTagValue)
+	{
+		int valueIndex;
+		TFieldDescription* field = TaggedField(new BWFieldTag((WRecordEditor*)inEditor, inTagValue), &valueIndex);
+		TTopic* topic = TopicNamed(RecordValue(EditedRecord((WRecordEditor*)inEditor), FieldName(field)));
+		if (topic != null)
+			GoToTopic((TCommonController*)*(int*)((int)inEditor + 120), topic, 1);
+	}
+
+	// The Archived box of the topic controller's open editor.
+	public static unsafe void TopicControllerSetArchived(TTopicController* inController, bool inArchived)
+	{
+		int editor = *(int*)((int)inController + 56);
+		if (editor != 0)
+			EditedRecord((WRecordEditor*)editor).SetAttribute("archived", inArchived ? "true" : "false");
+	}
+
+	// The topic's records changed: its model is rebuilt when next shown.
+	public static unsafe void ccqj(TTopicController* inController)
+	{
+		TTopic* topic = rv_current_topic((TCommonController*)inController);
+		if (topic != null)
+			*((byte*)blkx(topic) + 60) = 1;
+	}
+
+	public static unsafe void bndk(WTopicController* inController)
+	{
+		InvalidateRecordsTableData(inController);
+		InvalidateRecordsTable(inController);
+		InvalidateGraphView(inController);
+	}
+}

@@ -1,0 +1,136 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Oblarel;
+using Xunit;
+
+public class RecordEditorTests
+{
+	static Control FieldControl(BWEditorWindow inEditor, int inFieldIndex)
+	{
+		return inEditor.editPanel.Controls.Cast<Control>().First(c => c.Tag is BWFieldTag && ((BWFieldTag)c.Tag).fTagValue == Module.bond(inFieldIndex, 0));
+	}
+
+	// Types into a field of the editor as a user does: the text, then focus leaves.
+	static void Type(BWEditorWindow inEditor, int inFieldIndex, string inText, string inHandler = "textWasChangedAction")
+	{
+		Control control = FieldControl(inEditor, inFieldIndex);
+		control.Text = inText;
+		UserDriver.Call(inEditor, inHandler, control, EventArgs.Empty);
+	}
+
+	static string[] Names(BWTopicWindowController inWindow)
+	{
+		inWindow.reloadDataIfNeeded();
+		DataTable table = (DataTable)inWindow.recordsTable.DataSource;
+		return table.DefaultView.Cast<DataRowView>().Select(r => r["name"].ToString()).ToArray();
+	}
+
+	static void Medications(BWTopicWindowController inWindow)
+	{
+		UserDriver.Field<Button>(inWindow, "medicationsButton").PerformClick();
+		inWindow.reloadDataIfNeeded();
+	}
+
+	[Fact]
+	public void AddedMedicationShowsInTheTableAndAfterARestart()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			Medications(window);
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				Type(editor, 0, "Ibuprofen");
+				Type(editor, 1, "200 mg");
+				editor.okButton.PerformClick();
+			});
+			window.addButton.PerformClick();
+			Assert.Equal(new[] { "Ibuprofen" }, Names(window));
+		});
+		TStore.Reset();
+		UserDriver.WithMainWindow(window =>
+		{
+			Medications(window);
+			Assert.Equal(new[] { "Ibuprofen" }, Names(window));
+			Assert.Equal("200 mg", ((DataTable)window.recordsTable.DataSource).Rows[0]["dose"].ToString());
+		});
+	}
+
+	[Fact]
+	public void EditChangesTheRowAndCancelChangesNothing()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records("<record id='a' kind='medication' created='2026-01-01'><name>Zinc</name></record>");
+		UserDriver.WithMainWindow(window =>
+		{
+			Medications(window);
+			UserDriver.Call(window.recordsTable, "bw_Select", 0);
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				Type(editor, 0, "Iron");
+				editor.cancelButton.PerformClick();
+			});
+			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			Assert.Equal(new[] { "Zinc" }, Names(window));
+
+			UserDriver.Call(window.recordsTable, "bw_Select", 0);
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				Type(editor, 0, "Iron");
+				editor.okButton.PerformClick();
+			});
+			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			Assert.Equal(new[] { "Iron" }, Names(window));
+		});
+	}
+
+	[Fact]
+	public void UnreadableDateIsReportedAndNotSaved()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records("<record id='a' kind='medication' created='2026-01-01'><name>Zinc</name><started>2024-02-03</started></record>");
+		UserDriver.WithMainWindow(window =>
+		{
+			Medications(window);
+			UserDriver.Call(window.recordsTable, "bw_Select", 0);
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				Type(editor, 3, "not a date", "dateChangedAction");
+				Assert.Equal(1, UserDriver.Field<int>(editor, "fDateFailedDialogShownCount"));
+				editor.okButton.PerformClick();
+			});
+			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			Assert.Contains("not a date", UserDriver.sMessages.Single());
+			Assert.Equal("2024-02-03", Module.RecordValue(Module.RecordWithId("a"), "started"));
+		});
+	}
+
+	[Fact]
+	public void ArchivedAndDeleteRemoveTheRecordFromTheTable()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records("<record id='a' kind='medication' created='2026-01-01'><name>Zinc</name></record><record id='b' kind='medication' created='2026-01-01'><name>Iron</name></record>");
+		UserDriver.WithMainWindow(window =>
+		{
+			Medications(window);
+			UserDriver.Call(window.recordsTable, "bw_Select", 0);
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				editor.archiveCheckbox.Checked = true;
+				UserDriver.Call(editor, "archiveAction", editor.archiveCheckbox, EventArgs.Empty);
+				editor.okButton.PerformClick();
+			});
+			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			Assert.Equal(new[] { "Iron" }, Names(window));
+			Assert.Equal("true", Module.RecordWithId("a").GetAttribute("archived"));
+
+			UserDriver.Call(window.recordsTable, "bw_Select", 0);
+			UserDriver.WhenDialog<BWEditorWindow>(editor => editor.editorDeleteButton.PerformClick());
+			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			Assert.Empty(Names(window));
+			Assert.Null(Module.RecordWithId("b"));
+		});
+	}
+}
