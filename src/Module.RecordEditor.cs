@@ -63,14 +63,19 @@ internal partial class Module
 		DialogResult result = window.ShowDialog(bmpv((fp*)((int)controller + 64)));
 		*(int*)((int)controller + 56) = 0;
 		XmlElement original = (XmlElement)GCHandle.FromIntPtr(new IntPtr(*(int*)(e + 48))).Target;
-		TStore store = CurrentRecordsStore();
+		TStore store = original == null ? CurrentRecordsStore() : TStore.Holding(original);
 		if (result == DialogResult.OK)
 		{
 			XmlElement edited = (XmlElement)store.fDocument.ImportNode(EditedRecord(inEditor), true);
 			if (original == null)
 				store.fDocument.DocumentElement.AppendChild(edited);
 			else
-				original.ParentNode.ReplaceChild(edited, original);
+			{
+				original.RemoveAllAttributes();
+				foreach (XmlAttribute attribute in edited.Attributes)
+					original.SetAttribute(attribute.Name, attribute.Value);
+				original.InnerXml = edited.InnerXml;
+			}
 			store.Save();
 		}
 		else if (result == DialogResult.Abort && original != null)
@@ -112,7 +117,7 @@ internal partial class Module
 		if (*(int*)((int)inEntry + 40) == 0)
 		{
 			XmlElement record = (XmlElement)GCHandle.FromIntPtr(new IntPtr(*(int*)((int)inEntry + 36))).Target;
-			*(int*)((int)inEntry + 40) = record == null ? 0 : (int)SchemaNamed(record.GetAttribute("kind"));
+			*(int*)((int)inEntry + 40) = record == null ? 0 : (int)SchemaNamed(record.HasAttribute("kind") ? record.GetAttribute("kind") : record.Name);
 		}
 		return (TRecordSchema*)*(int*)((int)inEntry + 40);
 	}
@@ -396,6 +401,18 @@ internal partial class Module
 			GoToTopic((TCommonController*)*(int*)((int)inEditor + 120), topic, 1);
 	}
 
+	/// <summary>
+	/// Opens the topic's own record (its title and page) in the record editor.
+	/// </summary>
+	public static unsafe void EditTopicRecord(TTopic* inTopic)
+	{
+		WTopicController* controller = (WTopicController*)*(int*)((int)inTopic + 32);
+		WRecordEditor* editor = NewRecordEditor(controller, TopicRecord(inTopic), false);
+		GetEditorWindow((gf*)((int)editor + 68)).editorDeleteButton.Visible = false;
+		GetEditorWindow((gf*)((int)editor + 68)).archiveCheckbox.Visible = false;
+		RunRecordEditor(editor);
+	}
+
 	// The Archived box of the topic controller's open editor.
 	public static unsafe void TopicControllerSetArchived(TTopicController* inController, bool inArchived)
 	{
@@ -414,6 +431,8 @@ internal partial class Module
 
 	public static unsafe void bndk(WTopicController* inController)
 	{
+		TTopic* topic = rv_current_topic((TCommonController*)inController);
+		bmpv((fp*)((int)inController + 64)).showPage(TopicPageHTML(topic, !IsParentButtonSelected(inController)));
 		InvalidateRecordsTableData(inController);
 		InvalidateRecordsTable(inController);
 		InvalidateGraphView(inController);

@@ -38,6 +38,15 @@ public class TStore
 		return store;
 	}
 
+	// The loaded store that holds the element.
+	public static TStore Holding(XmlNode inElement)
+	{
+		foreach (TStore store in sStores.Values)
+			if (store.fDocument == inElement.OwnerDocument)
+				return store;
+		return null;
+	}
+
 	// Forgets every loaded store, so the next use reads them from disk again.
 	public static void Reset()
 	{

@@ -35,7 +35,9 @@ namespace Oblarel
 			Module.CommonControllerNavigateForward(inController);
 		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		unsafe static extern void launchBKnowWizzard(TTopic* inTopic);
+		unsafe static void launchBKnowWizzard(TTopic* inTopic)
+		{
+			Module.EditTopicRecord(inTopic);
+		}
 	}
 }

@@ -6,7 +6,29 @@ namespace Oblarel
 
 	public partial class BWDaveMakerWindowController
 	{
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void doTheQueryAction();
+		/// <summary>
+		/// Runs the XPath 1.0 query on the chosen store and shows each match on its own line; a
+		/// query that does not parse is reported instead.
+		/// </summary>
+		void doTheQueryAction()
+		{
+			string path = System.IO.Path.Combine(BWGlobals.DataFolder(), queryOnPopup.Text + ".xml");
+			System.Xml.XmlDocument store = new System.Xml.XmlDocument();
+			if (System.IO.File.Exists(path))
+				store.Load(path);
+			System.Text.StringBuilder results = new System.Text.StringBuilder();
+			try
+			{
+				foreach (System.Xml.XmlNode match in store.SelectNodes(queryView.Text))
+					results.Append(match is System.Xml.XmlElement ? match.OuterXml : match.Value).Append("\r\n");
+				if (results.Length == 0)
+					results.Append("No matches.");
+			}
+			catch (System.Xml.XPath.XPathException e)
+			{
+				results.Append("The query could not be run: " + e.Message);
+			}
+			resultsView.Text = results.ToString();
+		}
 	}
 }

@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Oblarel;
+using Xunit;
+
+public class DebugWindowTests
+{
+	[Fact]
+	public void QueryFindsAStoredValueOnlyInItsStoreAndReportsABadQuery()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				Control name = editor.editPanel.Controls.Cast<Control>().First(c => c is TextBox);
+				name.Text = "Quinine";
+				UserDriver.Call(editor, "textWasChangedAction", name, EventArgs.Empty);
+				editor.okButton.PerformClick();
+			});
+			window.addButton.PerformClick();
+
+			UserDriver.Call(window, "fMenuItemDebugWindow_Click", window, EventArgs.Empty);
+			BWDaveMakerWindowController debug = Application.OpenForms.OfType<BWDaveMakerWindowController>().Single();
+			ComboBox store = UserDriver.Field<ComboBox>(debug, "queryOnPopup");
+			TextBox query = UserDriver.Field<TextBox>(debug, "queryView");
+			TextBox results = UserDriver.Field<TextBox>(debug, "resultsView");
+			query.Text = "//record[name='Quinine']/name";
+			UserDriver.Call(debug, "okButton_Click", debug, EventArgs.Empty);
+			Assert.Contains("<name>Quinine</name>", results.Text);
+
+			store.SelectedIndex = Module.indexOfItemWithTag(store, 70);
+			UserDriver.Call(debug, "okButton_Click", debug, EventArgs.Empty);
+			Assert.DoesNotContain("Quinine", results.Text);
+
+			query.Text = "//record[";
+			UserDriver.Call(debug, "okButton_Click", debug, EventArgs.Empty);
+			Assert.Contains("could not be run", results.Text);
+		});
+	}
+
+	[Fact]
+	public void EditingTheCurrentTopicsTitleChangesThePage()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "eventsButton").PerformClick();
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				Control title = editor.editPanel.Controls.Cast<Control>().First(c => c is TextBox);
+				title.Text = "Visits and Tests";
+				UserDriver.Call(editor, "textWasChangedAction", title, EventArgs.Empty);
+				editor.okButton.PerformClick();
+			});
+			UserDriver.Call(window, "fMenuItemDebugEditCurrentTopic_Click", window, EventArgs.Empty);
+			Assert.StartsWith("Visits and Tests", UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView").PageText);
+		});
+	}
+}
