@@ -24,6 +24,7 @@ public unsafe struct MessageReference
 {
 	public int headPointer;
 }
+[StructLayout(LayoutKind.Explicit, Size = 48)]
 public unsafe struct OblarelDateTime { }
 public unsafe struct TAccuChek { }
 public unsafe struct TBerkeleyDBXML { }
@@ -57,7 +58,9 @@ public unsafe struct TFolderController { }
 public unsafe struct TFolderItem { }
 public unsafe struct TFrameTimer { }
 public unsafe struct TGlucometer { }
+[StructLayout(LayoutKind.Explicit, Size = 48)]
 public unsafe struct TGraphLabel { }
+[StructLayout(LayoutKind.Explicit, Size = 352)]
 public unsafe struct TGraphModel { }
 public unsafe struct THTMLModel { }
 public unsafe struct THTMLParagraph { }
@@ -139,6 +142,7 @@ public unsafe struct TSeries
 	[FieldOffset(448)] public std.mp FIndicies;
 	[FieldOffset(464)] public std.mr FLabels;
 }
+[StructLayout(LayoutKind.Explicit, Size = 88)]
 public unsafe struct TSeriesPoint { }
 public unsafe struct TTabDeimitedFile { }
 public unsafe struct TTimer { }

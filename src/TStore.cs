@@ -50,11 +50,16 @@ public class TStore
 	// Forgets every loaded store, so the next use reads them from disk again.
 	public static void Reset()
 	{
+		sVersion++;
 		sStores.Clear();
 	}
 
+	// Counts the saves of every store, so that what is built from records knows when to rebuild.
+	public static int sVersion;
+
 	public void Save()
 	{
+		sVersion++;
 		fDocument.Save(fPath);
 	}
 }

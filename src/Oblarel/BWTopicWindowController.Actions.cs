@@ -117,6 +117,14 @@ namespace Oblarel
 			this.indexTabButton.Visible = hasRecords;
 			this.graphTabButton.Visible = hasRecords;
 			this.recordsFolderTitle.Text = Module.TopicTitle(this.currentTopic()) + " Records";
+			this.graphByPopup.Items.Clear();
+			System.Collections.Generic.List<string> fields = Module.GraphFields(this.currentTopic());
+			for (int i = 0; i < fields.Count; i++)
+				this.graphByPopup.Items.Add(new BWTaggedObject(Module.GraphFieldLabel(fields[i]), i));
+			if (fields.Count > 1)
+				this.graphByPopup.Items.Add(new BWTaggedObject("All", -1));
+			if (fields.Count > 0)
+				this.graphByPopup.SelectedIndex = 0;
 			indexTabActionWithoutOpeningFolder();
 		}
 
@@ -306,6 +314,11 @@ namespace Oblarel
 			this.timeRangePopup.Items.Add(new BWTaggedObject("Last 3 months", 92));
 			this.timeRangePopup.Items.Add(new BWTaggedObject("Last year", 365));
 			this.timeRangePopup.SelectedIndex = 0;
+		}
+
+		void graphByPopup_SelectedIndexChanged(Object sender, EventArgs e)
+		{
+			this.graphView.Invalidate();
 		}
 
 		void timeRangePopup_SelectedIndexChanged(Object sender, EventArgs e)

@@ -702,6 +702,7 @@ namespace Oblarel
 			this.graphByPopup.Name = "graphByPopup";
 			this.graphByPopup.Size = new System.Drawing.Size(200, 21);
 			this.graphByPopup.TabIndex = 1;
+			this.graphByPopup.SelectedIndexChanged += new System.EventHandler(this.graphByPopup_SelectedIndexChanged);
 			// 
 			// graphView
 			// 
