@@ -1067,31 +1067,7 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void RecordEditorAddAssociation(WRecordEditor* p0, System.Windows.Forms.Control p1, int p2);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void RecordEditorAddNewRecord(TRecordEditor* p0, int p1);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void RecordEditorDragDrop(WRecordEditor* p0, object p1, System.Windows.Forms.DragEventArgs p2);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void RecordEditorDragEnter(WRecordEditor* p0, object p1, System.Windows.Forms.DragEventArgs p2);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void RecordEditorDragLeave(WRecordEditor* p0, object p1, System.EventArgs p2);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void RecordEditorDragOver(WRecordEditor* p0, object p1, System.Windows.Forms.DragEventArgs p2);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void RecordEditorGiveFeedback(WRecordEditor* p0, object p1, System.Windows.Forms.GiveFeedbackEventArgs p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]

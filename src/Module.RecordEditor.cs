@@ -413,6 +413,101 @@ internal partial class Module
 		RunRecordEditor(editor);
 	}
 
+	// The topic picker (WPickerController, 96 bytes): a controller whose current topic is at +8,
+	// its special instructions at +52 and its window's handle at +92.
+	public static unsafe WPickerController* NewTopicPicker(string inInstructions)
+	{
+		WPickerController* picker = (WPickerController*)@new(96);
+		bmwc((fz*)((int)picker + 92));
+		AssignTopicPickerController((fz*)((int)picker + 92), new BWTopicPickerController(picker));
+		std.n* instructions = NewStdString(inInstructions);
+		SetSpecialInstructions((TPickerController*)picker, instructions);
+		DeleteStdString(instructions);
+		return picker;
+	}
+
+	public static unsafe void PickerShowTopic(WPickerController* inPicker, TTopic* inTopic)
+	{
+		if (inTopic == null)
+			return;
+		*(int*)((int)inPicker + 8) = (int)inTopic;
+		string html = TopicPageHTML(inTopic, false).Replace("</body>", "<p><a href=\"choose:" + TopicName(inTopic) + "\">Choose " + System.Net.WebUtility.HtmlEncode(TopicTitle(inTopic)) + "</a></p></body>");
+		std.n* page = NewStdString(html);
+		std.n* basePath = NewStdString(BWGlobals.DataFolder());
+		bmvw(inPicker, page, basePath);
+		DeleteStdString(page);
+		DeleteStdString(basePath);
+	}
+
+	/// <summary>
+	/// The association button: the user picks a topic with the topic picker and the record's link
+	/// field links to it.
+	/// </summary>
+	public static unsafe void RecordEditorAddAssociation(WRecordEditor* inEditor, Control inControl, int inTagValue)
+	{
+		WPickerController* picker = NewTopicPicker("Choose the topic that this record is about:");
+		PickerShowTopic(picker, TopicNamed(TStore.Named("Topics").fDocument.DocumentElement.GetAttribute("home")));
+		bmvz(picker);
+		BWTopicPickerController window = GetTopicPickerController((fz*)((int)picker + 92));
+		if (window.DialogResult == DialogResult.OK)
+		{
+			int valueIndex;
+			TFieldDescription* field = TaggedField((BWFieldTag)inControl.Tag, &valueIndex);
+			string topic = TopicName((TTopic*)*(int*)((int)picker + 8));
+			SetRecordValue(EditedRecord(inEditor), FieldName(field), topic);
+			foreach (Control control in inControl.Parent.Controls)
+				if (control is LinkLabel && ((BWFieldTag)control.Tag).fTagValue == inTagValue)
+					control.Text = TopicTitleOrName(topic);
+		}
+		window.Dispose();
+	}
+
+	public static unsafe void RecordEditorDragEnter(WRecordEditor* inEditor, object inSender, DragEventArgs e)
+	{
+		bovg(inEditor, inSender, e);
+	}
+
+	public static unsafe void RecordEditorDragOver(WRecordEditor* inEditor, object inSender, DragEventArgs e)
+	{
+		bovg(inEditor, inSender, e);
+	}
+
+	public static unsafe void RecordEditorDragLeave(WRecordEditor* inEditor, object inSender, EventArgs e)
+	{
+		bovh(inEditor, inSender, e);
+	}
+
+	public static unsafe void RecordEditorGiveFeedback(WRecordEditor* inEditor, object inSender, GiveFeedbackEventArgs e)
+	{
+		bovj(inEditor, inSender, e);
+	}
+
+	/// <summary>
+	/// Files dropped on the editor are attached to the record: their content goes to the
+	/// Attachments store and the record lists them.
+	/// </summary>
+	public static unsafe void RecordEditorDragDrop(WRecordEditor* inEditor, object inSender, DragEventArgs e)
+	{
+		bovg(inEditor, inSender, e);
+		string[] files = e.Data.GetData(DataFormats.FileDrop) as string[];
+		if (files == null)
+			return;
+		XmlElement record = EditedRecord(inEditor);
+		TStore attachments = TStore.Named("Attachments");
+		foreach (string file in files)
+		{
+			XmlElement attachment = attachments.fDocument.CreateElement("attachment");
+			attachment.SetAttribute("record", record.GetAttribute("id"));
+			attachment.SetAttribute("name", System.IO.Path.GetFileName(file));
+			attachment.InnerText = Convert.ToBase64String(System.IO.File.ReadAllBytes(file));
+			attachments.fDocument.DocumentElement.AppendChild(attachment);
+			XmlElement listed = record.OwnerDocument.CreateElement("attachment");
+			listed.InnerText = System.IO.Path.GetFileName(file);
+			record.AppendChild(listed);
+		}
+		attachments.Save();
+	}
+
 	// The Archived box of the topic controller's open editor.
 	public static unsafe void TopicControllerSetArchived(TTopicController* inController, bool inArchived)
 	{

@@ -362,6 +362,7 @@ internal partial class Module
 
     public unsafe static void bovg(WRecordEditor* editor, object sender, DragEventArgs e)
     {
+        e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
     }
 
     public unsafe static void bovh(WRecordEditor* editor, object sender, EventArgs e)

@@ -134,3 +134,43 @@ public class RecordEditorTests
 		});
 	}
 }
+
+public class RecordLinkTests
+{
+	[Fact]
+	public void RecordLinkedToATopicThroughThePickerOpensThatTopic()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "eventsButton").PerformClick();
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				Control associate = editor.editPanel.Controls.Cast<Control>().First(c => c.Text == "Link to Topic...");
+				UserDriver.WhenDialog<BWTopicPickerController>(picker =>
+				{
+					AxSHDocVw.AxWebBrowser page = UserDriver.Field<AxSHDocVw.AxWebBrowser>(picker, "_webView");
+					page.Navigate("topic:conditions");
+					Assert.StartsWith("Conditions", page.PageText);
+					page.Navigate("choose:conditions");
+				});
+				UserDriver.Call(editor, "addAssociationButtonAction", associate, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+				LinkLabel link = editor.editPanel.Controls.OfType<LinkLabel>().Single();
+				Assert.Equal("Conditions", link.Text);
+
+				string file = System.IO.Path.GetTempFileName();
+				System.IO.File.WriteAllText(file, "scan");
+				DataObject data = new DataObject(DataFormats.FileDrop, new[] { file });
+				UserDriver.Call(editor, "BWEditorWindow_DragDrop", editor, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+
+				UserDriver.Call(editor, "linkClickedAction", link, null);
+				editor.okButton.PerformClick();
+			});
+			window.addButton.PerformClick();
+			Assert.StartsWith("Conditions", UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView").PageText);
+			System.Xml.XmlElement attachment = (System.Xml.XmlElement)TStore.Named("Attachments").fDocument.DocumentElement.FirstChild;
+			Assert.Equal("scan", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(attachment.InnerText)));
+			Assert.Equal("conditions", Module.RecordValue(Module.RecordWithId(attachment.GetAttribute("record")), "with"));
+		});
+	}
+}

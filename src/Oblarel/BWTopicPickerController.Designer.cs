@@ -51,6 +51,7 @@ namespace Oblarel
 			this._webView.Name = "_webView";
 			this._webView.Size = new System.Drawing.Size(520, 360);
 			this._webView.TabIndex = 1;
+			this._webView.BeforeNavigate2 += new AxInterop.SHDocVw.DWebBrowserEvents2_BeforeNavigate2EventHandler(this.webView_BeforeNavigate2);
 			// 
 			// BWTopicPickerController
 			// 

@@ -1,12 +1,38 @@
 namespace Oblarel
 {
 	using System;
-	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 
 	public partial class BWTopicPickerController
 	{
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		public unsafe extern void setupWebView(std.n* inHTML, std.n* inFileBasePath);
+		/// <summary>
+		/// Shows the page the core made for the picker (through a page file, as a browser loads
+		/// pages); relative links resolve against inFileBasePath.
+		/// </summary>
+		public unsafe void setupWebView(std.n* inHTML, std.n* inFileBasePath)
+		{
+			string path = System.IO.Path.Combine(BWGlobals.DataFolder(), "Picker.html");
+			System.IO.File.WriteAllText(path, Module.StdToOSString(inHTML));
+			this._webView.Navigate(path);
+			this.promptStringField.Text = Module.StdToOSString((std.n*)((int)fPickerControllerWin + 52));
+		}
+
+		/// <summary>
+		/// A topic link shows that topic in the picker; the choose link picks the topic shown.
+		/// </summary>
+		unsafe void webView_BeforeNavigate2(Object sender, AxInterop.SHDocVw.DWebBrowserEvents2_BeforeNavigate2Event e)
+		{
+			string url = (string)e.uRL;
+			if (url.StartsWith("topic:"))
+			{
+				e.cancel = true;
+				Module.PickerShowTopic(fPickerControllerWin, Module.TopicNamed(url.Substring(6)));
+			}
+			else if (url.StartsWith("choose:"))
+			{
+				e.cancel = true;
+				this.DialogResult = DialogResult.OK;
+			}
+		}
 	}
 }
