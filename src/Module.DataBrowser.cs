@@ -19,6 +19,7 @@ internal partial class Module
 		public int fMostRecentRow = -1;
 		public string fSortField = "";
 		public bool fSortAscending = true;
+		public string fSearch;
 	}
 
 	public static unsafe TDataBrowserRows DataBrowserRows(TDataBrowserModel* inModel)
@@ -47,9 +48,19 @@ internal partial class Module
 		rows.fRows.Clear();
 		rows.fSelected.Clear();
 		rows.fMostRecentRow = -1;
+		List<string> foundKinds = new List<string>();
 		foreach (XmlElement record in CurrentRecordsStore().fDocument.DocumentElement.SelectNodes("record"))
 		{
-			if (Array.IndexOf(kinds, record.GetAttribute("kind")) < 0 || record.GetAttribute("archived") == "true")
+			if (record.GetAttribute("archived") == "true")
+				continue;
+			if (rows.fSearch != null)
+			{
+				if (record.InnerText.IndexOf(rows.fSearch, StringComparison.CurrentCultureIgnoreCase) < 0)
+					continue;
+				if (!foundKinds.Contains(record.GetAttribute("kind")))
+					foundKinds.Add(record.GetAttribute("kind"));
+			}
+			else if (Array.IndexOf(kinds, record.GetAttribute("kind")) < 0)
 				continue;
 			if (days > 0 && RecordDate(record) < DateTime.Today.AddDays(-days))
 				continue;
@@ -67,7 +78,7 @@ internal partial class Module
 			rows.fRows = sorted;
 		}
 		rows.fColumns.Clear();
-		foreach (string kind in kinds)
+		foreach (string kind in rows.fSearch != null ? foundKinds.ToArray() : kinds)
 		{
 			TRecordSchema* schema = SchemaNamed(kind);
 			for (int i = 0; schema != null && i < GetSchemaFieldCount(schema); i++)
@@ -114,7 +125,7 @@ internal partial class Module
 			inTable.Columns.Add(name, typeof(BWTableCellData));
 			DataGridTextBoxColumn column = new DataGridTextBoxColumn();
 			column.MappingName = name;
-			column.HeaderText = FieldLabel(TopicField(topic, name));
+			column.HeaderText = FieldLabel(RowsField(rows, topic, name));
 			column.Width = 140;
 			style.GridColumnStyles.Add(column);
 		}
@@ -132,6 +143,18 @@ internal partial class Module
 		}
 		inTableView.TableStyles.Clear();
 		inTableView.TableStyles.Add(style);
+	}
+
+	// The field of that name among the rows' kinds, or else the topic's.
+	static unsafe TFieldDescription* RowsField(TDataBrowserRows inRows, TTopic* inTopic, string inName)
+	{
+		foreach (XmlElement record in inRows.fRows)
+		{
+			TFieldDescription* field = SchemaFieldNamed(SchemaNamed(record.GetAttribute("kind")), inName);
+			if (field != null)
+				return field;
+		}
+		return TopicField(inTopic, inName);
 	}
 
 	public static unsafe int DataBrowserRowCount(TDataBrowserModel* inModel)

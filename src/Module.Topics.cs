@@ -153,6 +153,8 @@ internal partial class Module
 		if (inTopic == null)
 			return;
 		TTopic* current = rv_current_topic(inController);
+		if (current != null)
+			DataBrowserRows(blkx(current)).fSearch = null;
 		if (current != null && inHistory == 1 && current != inTopic)
 		{
 			BackTopics(inController).Add(TopicName(current));

@@ -257,8 +257,32 @@ namespace Oblarel
 			Module.EnableDeleteRecordButton(this.fTopicController, model != null && Module.DataBrowserRows(model).fSelected.Count > 0);
 		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void doSearch();
+		/// <summary>
+		/// Lists the current person's records that contain the search text (any case) in the
+		/// records table; an empty search field restores the current topic's records. Each word
+		/// searched stays once in the field's list.
+		/// </summary>
+		unsafe void doSearch()
+		{
+			string text = this.searchField.Text.Trim();
+			for (int i = this.searchField.Items.Count - 1; i >= 0; i--)
+				if (this.searchField.Items.IndexOf(this.searchField.Items[i]) != i || ((string)this.searchField.Items[i]).Trim().Length == 0)
+					this.searchField.Items.RemoveAt(i);
+			TDataBrowserModel* model = basic.BWTopicWindowController_dataBrowserModelForCurrentTopic(this.currentTopic());
+			if (model == null)
+				return;
+			Module.DataBrowserRows(model).fSearch = text.Length == 0 ? null : text;
+			if (text.Length > 0)
+			{
+				Module.SetFolderViewHidden(this.fTopicController, false);
+				basic.BWTopicWindowController_openRecordsFolder(this.fTopicController);
+				this.recordsFolderTitle.Text = "Records containing \"" + text + "\"";
+			}
+			else
+				Module.ShowCurrentTopic(this.fTopicController);
+			this.recordsTable.fDataValid = false;
+			this.recordsTable.Invalidate();
+		}
 
 		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 		extern void doPreferences();
