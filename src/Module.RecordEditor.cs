@@ -508,6 +508,23 @@ internal partial class Module
 		attachments.Save();
 	}
 
+	/// <summary>
+	/// Adds a value to the tagged field, or removes the tagged value, and lays the editor out again.
+	/// </summary>
+	public static unsafe void RecordEditorChangeValueCount(BWFieldTag inTag, bool inAdd)
+	{
+		int valueIndex;
+		string name = FieldName(TaggedField(inTag, &valueIndex));
+		XmlElement record = EditedRecord(inTag.fRecordEditor);
+		XmlNodeList values = record.SelectNodes(name);
+		if (inAdd)
+			record.AppendChild(record.OwnerDocument.CreateElement(name));
+		else if (valueIndex < values.Count)
+			record.RemoveChild(values[valueIndex]);
+		botu(inTag.fRecordEditor);
+		bova(inTag.fRecordEditor);
+	}
+
 	// The Archived box of the topic controller's open editor.
 	public static unsafe void TopicControllerSetArchived(TTopicController* inController, bool inArchived)
 	{

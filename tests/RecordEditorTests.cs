@@ -174,3 +174,20 @@ public class RecordLinkTests
 		});
 	}
 }
+
+public class AddPopupTests
+{
+	[Fact]
+	public void AddPopupMakesARecordOfTheChosenKind()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "monitoringButton").PerformClick();
+			Assert.Equal(new[] { "New Blood Sugar", "New Weight", "New Blood Pressure" }, window.fAddRecordPopupMenu.MenuItems.Cast<MenuItem>().Select(m => m.Text).ToArray());
+			UserDriver.WhenDialog<BWEditorWindow>(editor => editor.okButton.PerformClick());
+			window.fAddRecordPopupMenu.MenuItems[1].PerformClick();
+			Assert.Equal("weight", ((System.Xml.XmlElement)Module.CurrentRecordsStore().fDocument.DocumentElement.FirstChild).GetAttribute("kind"));
+		});
+	}
+}

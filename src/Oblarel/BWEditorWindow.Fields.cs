@@ -75,16 +75,33 @@ namespace Oblarel
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void commandExecutedAction(object sender, EventArgs e);
+		void commandExecutedAction(object sender, EventArgs e)
+		{
+			Module.RecordEditorControlChanged((Control)sender);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void addNewDataValueAction(object sender, EventArgs e);
+		/// <summary>
+		/// Adds another value to the field and lays the editor out again.
+		/// </summary>
+		unsafe void addNewDataValueAction(object sender, EventArgs e)
+		{
+			Module.RecordEditorChangeValueCount((BWFieldTag)((Control)sender).Tag, true);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void deleteDataValueAction(object sender, EventArgs e);
+		unsafe void deleteDataValueAction(object sender, EventArgs e)
+		{
+			Module.RecordEditorChangeValueCount((BWFieldTag)((Control)sender).Tag, false);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void addLinkMenuItemAction(object sender, EventArgs e);
+		/// <summary>
+		/// The menu item's tag names the link field: the user picks the topic it links to.
+		/// </summary>
+		unsafe void addLinkMenuItemAction(object sender, EventArgs e)
+		{
+			BWFieldTag tag = (BWFieldTag)((MenuItem)sender).Tag;
+			foreach (Control control in editPanel.Controls)
+				if (control is LinkLabel && ((BWFieldTag)control.Tag).fTagValue == tag.fTagValue)
+					Module.RecordEditorAddAssociation(tag.fRecordEditor, control, tag.fTagValue);
+		}
 	}
 }
