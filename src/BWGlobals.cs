@@ -14,19 +14,9 @@ public class BWGlobals
 		return folder;
 	}
 
-	static string PrefsPath()
-	{
-		return Path.Combine(DataFolder(), "Prefs.xml");
-	}
-
 	static XmlDocument LoadPrefs()
 	{
-		XmlDocument prefs = new XmlDocument();
-		if (File.Exists(PrefsPath()))
-			prefs.Load(PrefsPath());
-		else
-			prefs.AppendChild(prefs.CreateElement("prefs"));
-		return prefs;
+		return TStore.Named("Prefs").fDocument;
 	}
 
 	public static string getPref(string inName)
@@ -42,7 +32,7 @@ public class BWGlobals
 		if (node == null)
 			node = prefs.DocumentElement.AppendChild(prefs.CreateElement(inName));
 		node.InnerText = inValue;
-		prefs.Save(PrefsPath());
+		TStore.Named("Prefs").Save();
 	}
 
 	static bool getFlag(string inName)
@@ -53,6 +43,44 @@ public class BWGlobals
 	static void setFlag(string inName, bool inValue)
 	{
 		setPref(inName, inValue ? "true" : "false");
+	}
+
+	/// <summary>
+	/// The preferences record (TPrefsRecord): a record of kind prefs in the Prefs store, made with
+	/// the defaults of its schema on first use.
+	/// </summary>
+	public static XmlElement prefsRecord()
+	{
+		XmlDocument prefs = LoadPrefs();
+		XmlElement record = (XmlElement)prefs.DocumentElement.SelectSingleNode("record[@kind='prefs']");
+		if (record == null)
+		{
+			record = prefs.CreateElement("record");
+			record.SetAttribute("id", "prefs");
+			record.SetAttribute("kind", "prefs");
+			record.SetAttribute("created", DateTime.Today.ToString("yyyy-MM-dd"));
+			XmlDocument schemas = new XmlDocument();
+			schemas.Load(BWDataFiles.PathTo("Schemas.xml"));
+			foreach (XmlElement field in schemas.SelectNodes("//schema[@kind='prefs']/field"))
+				record.AppendChild(prefs.CreateElement(field.GetAttribute("name"))).InnerText = field.GetAttribute("default");
+			prefs.DocumentElement.AppendChild(record);
+			TStore.Named("Prefs").Save();
+		}
+		return record;
+	}
+
+	public static string preference(string inName)
+	{
+		XmlNode value = prefsRecord().SelectSingleNode(inName);
+		return value == null ? "" : value.InnerText;
+	}
+
+	public static void setPreference(string inName, string inValue)
+	{
+		XmlElement record = prefsRecord();
+		XmlNode value = record.SelectSingleNode(inName) ?? record.AppendChild(record.OwnerDocument.CreateElement(inName));
+		value.InnerText = inValue;
+		TStore.Named("Prefs").Save();
 	}
 
 	// Set when Disagree is chosen during this run, so the start ends instead of asking again.

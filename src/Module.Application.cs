@@ -37,6 +37,12 @@ internal partial class Module
 			applicationDelegate.registerAction();
 		}
 
+		gDemoMode = BWGlobals.getPref("demoModeNextStart") == "true";
+		if (gDemoMode)
+		{
+			BWGlobals.setPref("demoModeNextStart", "false");
+			System.IO.File.Delete(System.IO.Path.Combine(BWGlobals.DataFolder(), "Demo Database.xml"));
+		}
 		WTopicController* topicController = NewTopicWindow();
 		applicationDelegate.MainForm = bmpv((fp*)((int)topicController + 64));
 		ShowTopicWindow(topicController);
@@ -62,6 +68,25 @@ internal partial class Module
 		DeleteStdString(homeName);
 		GoToTopic((TCommonController*)controller, TopicNamed(home), 0);
 		return controller;
+	}
+
+	/// <summary>
+	/// Reads the newest version from the update address and says whether this version is current.
+	/// </summary>
+	public static string CheckForUpdates(string inAddress)
+	{
+		Version current = typeof(Module).Assembly.GetName().Version;
+		try
+		{
+			string newest = new System.Net.WebClient().DownloadString(inAddress).Trim();
+			if (new Version(newest) > current)
+				return "Version " + newest + " is available; this is version " + current + ".";
+			return "This version (" + current + ") is the newest.";
+		}
+		catch (Exception e)
+		{
+			return "The update address " + inAddress + " could not be reached: " + e.Message;
+		}
 	}
 
 	public static unsafe FPoint* InitPoint(FPoint* a, double inX, double inY)

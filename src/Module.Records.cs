@@ -174,9 +174,12 @@ internal partial class Module
 		return null;
 	}
 
+	// Set at start when demo mode was chosen: this run shows the demo person's records.
+	public static bool gDemoMode;
+
 	public static TStore CurrentRecordsStore()
 	{
-		return TStore.Named("Main Database");
+		return TStore.Named(gDemoMode ? "Demo Database" : "Main Database");
 	}
 
 	public static XmlElement RecordWithId(string inId)

@@ -18,8 +18,11 @@ public unsafe class basic
 		Module.DeleteSelectedRecords(inController);
 	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_demoModeOnNextRelaunch(WTopicController* inController);
+	public static void BWTopicWindowController_demoModeOnNextRelaunch(WTopicController* inController)
+	{
+		BWGlobals.setPref("demoModeNextStart", "true");
+		System.Windows.Forms.MessageBox.Show("The next start shows the demo records; the start after it, your own again.", "Demo Mode");
+	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_doColorAndCheckForUsers(WTopicController* inController, uint inTag);
@@ -87,8 +90,10 @@ public unsafe class basic
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_showEmergencyReport(WTopicController* inController);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_showUserManual(WTopicController* inController);
+	public static void BWTopicWindowController_showUserManual(WTopicController* inController)
+	{
+		Module.bmpv((fp*)((int)inController + 64)).showPage(System.IO.File.ReadAllText(BWDataFiles.PathTo("Manual.html")));
+	}
 
 	public static WTopicController* BWTopicWindowController_webViewController(WTopicController* inController)
 	{
@@ -110,8 +115,10 @@ public unsafe class basic
 		Module.InvalidateGraphView(inWebViewController);
 	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void TApplication_checkForUpdates(WApplication* inApplication);
+	public static void TApplication_checkForUpdates(WApplication* inApplication)
+	{
+		System.Windows.Forms.MessageBox.Show(Module.CheckForUpdates(BWGlobals.preference("updateaddress")), "Check for Updates");
+	}
 
 	public static int TCommonController_backTopicWindowStackCount(TCommonController* inController)
 	{

@@ -74,7 +74,7 @@ namespace AxInterop.SHDocVw
 		void Render(string inHTML)
 		{
 			string html = Regex.Replace(inHTML, @"<(head|script|style)[^>]*>.*?</\1>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
-			html = Regex.Replace(html, @"\s+", " ");
+			html = Regex.Replace(Regex.Replace(html, @"\s+", " "), @">\s+<", "><");
 			html = Regex.Replace(html, @"<(br|/p|/h[1-6]|/ul|/tr|/div|/table|hr)[^>]*>", "\n", RegexOptions.IgnoreCase);
 			html = Regex.Replace(html, @"<li[^>]*>", "\n  - ", RegexOptions.IgnoreCase);
 			html = Regex.Replace(html, @"<(td|th)[^>]*>", "\t", RegexOptions.IgnoreCase);

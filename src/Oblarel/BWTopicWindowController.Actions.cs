@@ -13,6 +13,7 @@ namespace Oblarel
 		{
 			this.fTopicController = inWinController;
 			fillTimeRangePopup();
+			applyTextSize();
 		}
 
 		/// <summary>
@@ -245,8 +246,10 @@ namespace Oblarel
 			MessageBox.Show(this, name.Name + "\nVersion " + name.Version, "About " + name.Name);
 		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void fMenuItemToolsShop_Click(Object sender, EventArgs e);
+		void fMenuItemToolsShop_Click(Object sender, EventArgs e)
+		{
+			openPreferredPage("shopaddress");
+		}
 
 		/// <summary>
 		/// The delete button follows the selection.
@@ -284,14 +287,53 @@ namespace Oblarel
 			this.recordsTable.Invalidate();
 		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void doPreferences();
+		/// <summary>
+		/// Edits the preferences record in the record editor; OK keeps the changes.
+		/// </summary>
+		unsafe void doPreferences()
+		{
+			WRecordEditor* editor = Module.NewRecordEditor(this.fTopicController, BWGlobals.prefsRecord(), false);
+			BWEditorWindow window = Module.GetEditorWindow((gf*)((int)editor + 68));
+			window.editorDeleteButton.Visible = false;
+			window.archiveCheckbox.Visible = false;
+			Module.RunRecordEditor(editor);
+			applyTextSize();
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void smallerBiggerAction(bool inBigger);
+		/// <summary>
+		/// Steps the text size of the page and the records table up or down, from 6 to 20 points;
+		/// the size is kept in the preferences.
+		/// </summary>
+		void smallerBiggerAction(bool inBigger)
+		{
+			int size;
+			if (!int.TryParse(BWGlobals.preference("textsize"), out size))
+				size = 9;
+			size = Math.Max(6, Math.Min(20, size + (inBigger ? 1 : -1)));
+			BWGlobals.setPreference("textsize", size.ToString());
+			applyTextSize();
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void feedbackAction();
+		public void applyTextSize()
+		{
+			int size;
+			if (!int.TryParse(BWGlobals.preference("textsize"), out size))
+				size = 9;
+			this._webView.Font = new Font(this._webView.Font.FontFamily, size);
+			this.recordsTable.Font = new Font(this.recordsTable.Font.FontFamily, size);
+		}
+
+		void feedbackAction()
+		{
+			openPreferredPage("feedbackaddress");
+		}
+
+		unsafe void openPreferredPage(string inPreference)
+		{
+			std.n* link = Module.NewStdString(BWGlobals.preference(inPreference));
+			Module.DoExternalLink(link);
+			Module.DeleteStdString(link);
+		}
 
 		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 		extern void backupData();
