@@ -84,11 +84,15 @@ public unsafe class basic
 		return false;
 	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_showComprehensiveReport(WTopicController* inController);
+	public static void BWTopicWindowController_showComprehensiveReport(WTopicController* inController)
+	{
+		Module.ShowReport(inController, Module.ReportComprehensive);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_showEmergencyReport(WTopicController* inController);
+	public static void BWTopicWindowController_showEmergencyReport(WTopicController* inController)
+	{
+		Module.ShowReport(inController, Module.ReportEmergency);
+	}
 
 	public static void BWTopicWindowController_showUserManual(WTopicController* inController)
 	{

@@ -67,7 +67,16 @@ namespace Oblarel
 		void monitoringAction() { goToTopic("monitoring"); }
 		void documentsAction() { goToTopic("documents"); }
 		void contactsAction() { goToTopic("contacts"); }
-		void reportsAction() { goToTopic("reports"); }
+		/// <summary>
+		/// Shows the report options; Show Report makes the report of the kind checked, Cancel none.
+		/// </summary>
+		unsafe void reportsAction()
+		{
+			BWReportOptionsDialog dialog = new BWReportOptionsDialog();
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+				Module.ShowReport(this.fTopicController, dialog.reportKindComprehensive.Checked ? Module.ReportComprehensive : dialog.reportKindEmergency.Checked ? Module.ReportEmergency : Module.ReportTopic);
+			dialog.Dispose();
+		}
 		void tbjHelp() { goToTopic("help"); }
 
 		unsafe void parentButtonAction()
@@ -335,14 +344,49 @@ namespace Oblarel
 			Module.DeleteStdString(link);
 		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void backupData();
+		/// <summary>
+		/// Copies the data into a folder the user picks.
+		/// </summary>
+		void backupData()
+		{
+			FolderBrowserDialog dialog = new FolderBrowserDialog();
+			dialog.Description = "Choose the folder to back your records up to.";
+			if (dialog.ShowDialog(this) != DialogResult.OK)
+				return;
+			string backup = Module.BackupTo(dialog.SelectedPath);
+			MessageBox.Show(this, backup == null ? "The backup could not be made." : "Your records were backed up to " + backup + ".", "Backup");
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void restoreData();
+		/// <summary>
+		/// Replaces the data with a backup the user picks, after a confirmation; a folder that holds
+		/// no backup is reported and nothing changes.
+		/// </summary>
+		unsafe void restoreData()
+		{
+			FolderBrowserDialog dialog = new FolderBrowserDialog();
+			dialog.Description = "Choose the backup folder to restore.";
+			if (dialog.ShowDialog(this) != DialogResult.OK)
+				return;
+			string folder = dialog.SelectedPath;
+			if (!Module.IsBackupFolder(folder) && Module.IsBackupFolder(System.IO.Path.Combine(folder, "Oblarel Backup")))
+				folder = System.IO.Path.Combine(folder, "Oblarel Backup");
+			if (!Module.IsBackupFolder(folder))
+				MessageBox.Show(this, folder + " holds no backup.", "Restore");
+			else if (MessageBox.Show(this, "Replace your records with the backup in " + folder + "?", "Restore", MessageBoxButtons.YesNo) == DialogResult.Yes)
+				Module.RestoreFrom(this.fTopicController, folder);
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		extern void exportTopicData();
+		/// <summary>
+		/// Writes the current topic's records to a tab-delimited file the user names.
+		/// </summary>
+		unsafe void exportTopicData()
+		{
+			SaveFileDialog dialog = new SaveFileDialog();
+			dialog.Filter = "Tab-delimited text|*.txt";
+			dialog.FileName = Module.TopicTitle(this.currentTopic()) + ".txt";
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+				Module.ExportTopicRecords(this.currentTopic(), dialog.FileName);
+		}
 
 		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 		public extern void showCardManagerAction();

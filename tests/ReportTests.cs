@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Oblarel;
+using Xunit;
+
+public unsafe class ReportTests
+{
+	static readonly string sRecords =
+		"<record id='a' kind='condition' created='2026-01-01'><name>Asthma</name></record>" +
+		"<record id='b' kind='medication' created='2026-01-01'><name>Private pill</name><emergency>false</emergency></record>" +
+		"<record id='c' kind='medication' created='2026-01-01'><name>Inhaler</name><dose>2 puffs</dose></record>";
+
+	static string Report(BWTopicWindowController inWindow, Func<BWReportOptionsDialog, RadioButton> inKind)
+	{
+		UserDriver.WhenDialog<BWReportOptionsDialog>(dialog =>
+		{
+			inKind(dialog).Checked = true;
+			UserDriver.Field<Button>(dialog, "showReportButton").PerformClick();
+		});
+		UserDriver.Field<Button>(inWindow, "reportsButton").PerformClick();
+		return UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(inWindow, "_webView").PageText;
+	}
+
+	[Fact]
+	public void EachReportKindShowsTheRightRecords()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records(sRecords);
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
+			string topic = Report(window, d => d.reportKindTopic);
+			Assert.Contains("Medications Report", topic);
+			Assert.Contains("Dose: 2 puffs", topic);
+			Assert.DoesNotContain("Asthma", topic);
+
+			string all = Report(window, d => d.reportKindComprehensive);
+			Assert.True(all.Contains("Asthma") && all.Contains("Private pill") && all.Contains("Inhaler"), all);
+			Assert.True(File.Exists(Path.Combine(BWGlobals.DataFolder(), "Reports", "Comprehensive Report.html")));
+
+			string emergency = Report(window, d => d.reportKindEmergency);
+			Assert.True(emergency.Contains("Asthma") && emergency.Contains("Inhaler") && !emergency.Contains("Private pill"), emergency);
+
+			UserDriver.WhenDialog<BWReportOptionsDialog>(dialog => UserDriver.Field<Button>(dialog, "cancelButton").PerformClick());
+			UserDriver.Field<Button>(window, "reportsButton").PerformClick();
+			Assert.Equal(emergency, UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView").PageText);
+		});
+	}
+
+	[Fact]
+	public void RestoringABackupBringsADeletedRecordBack()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records(sRecords);
+		string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		UserDriver.WithMainWindow(window =>
+		{
+			string backup = Module.BackupTo(folder);
+			Assert.True(Module.IsBackupFolder(backup));
+			Assert.False(Module.IsBackupFolder(folder));
+			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
+			window.reloadDataIfNeeded();
+			UserDriver.Call(window.recordsTable, "bw_Select", 0);
+			UserDriver.Call(window.recordsTable, "ProcessDialogKey", Keys.Delete);
+			Assert.Null(Module.RecordWithId("b"));
+			Module.RestoreFrom(window.fTopicController, backup);
+			window.reloadDataIfNeeded();
+			Assert.Equal(2, ((DataTable)window.recordsTable.DataSource).Rows.Count);
+			Assert.NotNull(Module.RecordWithId("b"));
+		});
+	}
+
+	[Fact]
+	public void ExportWritesAHeaderAndALinePerRecord()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records(sRecords);
+		string file = Path.GetTempFileName();
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
+			Module.ExportTopicRecords(window.currentTopic(), file);
+		});
+		string[] lines = File.ReadAllLines(file);
+		Assert.Equal("Medication\tDose\tHow often\tStarted\tPrescribed by", lines[0]);
+		Assert.Equal(new[] { "Private pill\t\t\t\t", "Inhaler\t2 puffs\t\t\t" }, lines.Skip(1).ToArray());
+	}
+}
