@@ -67,6 +67,7 @@ internal partial class Module
 		SetHomeTopic((TCommonController*)controller, homeName);
 		DeleteStdString(homeName);
 		GoToTopic((TCommonController*)controller, TopicNamed(home), 0);
+		UpdatePeopleMenu(controller);
 		return controller;
 	}
 

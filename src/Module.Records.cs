@@ -179,7 +179,7 @@ internal partial class Module
 
 	public static TStore CurrentRecordsStore()
 	{
-		return TStore.Named(gDemoMode ? "Demo Database" : "Main Database");
+		return TStore.Named(gDemoMode ? "Demo Database" : PersonStoreName(CurrentPersonId(), "Main Database"));
 	}
 
 	public static XmlElement RecordWithId(string inId)

@@ -18,8 +18,9 @@ public class TStore
 	{
 		fName = inName;
 		fPath = inPath;
-		if (!File.Exists(inPath) && File.Exists(BWDataFiles.PathTo(inName + ".xml")))
-			File.Copy(BWDataFiles.PathTo(inName + ".xml"), inPath);
+		Directory.CreateDirectory(Path.GetDirectoryName(inPath));
+		if (!File.Exists(inPath) && File.Exists(BWDataFiles.PathTo(Path.GetFileName(inName) + ".xml")))
+			File.Copy(BWDataFiles.PathTo(Path.GetFileName(inName) + ".xml"), inPath);
 		if (File.Exists(inPath))
 			fDocument.Load(inPath);
 		else

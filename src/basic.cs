@@ -24,17 +24,33 @@ public unsafe class basic
 		System.Windows.Forms.MessageBox.Show("The next start shows the demo records; the start after it, your own again.", "Demo Mode");
 	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_doColorAndCheckForUsers(WTopicController* inController, uint inTag);
+	public static void BWTopicWindowController_doColorAndCheckForUsers(WTopicController* inController, uint inTag)
+	{
+		System.Collections.Generic.List<System.Xml.XmlElement> people = Module.People();
+		int index = (int)inTag;
+		if (index >= 0 && index < people.Count)
+			Module.SwitchToPerson(inController, people[index]);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_doDeleteCurrentUser(WTopicController* inController);
+	public static void BWTopicWindowController_doDeleteCurrentUser(WTopicController* inController)
+	{
+		Module.DeleteCurrentPerson(inController);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_doEditCurrentUserInfo(WTopicController* inController);
+	public static void BWTopicWindowController_doEditCurrentUserInfo(WTopicController* inController)
+	{
+		System.Xml.XmlElement person = Module.People().Find(p => p.GetAttribute("id") == Module.CurrentPersonId());
+		WRecordEditor* editor = Module.NewRecordEditor(inController, person, false);
+		Module.GetEditorWindow((gf*)((int)editor + 68)).editorDeleteButton.Visible = false;
+		Module.GetEditorWindow((gf*)((int)editor + 68)).archiveCheckbox.Visible = false;
+		Module.RunRecordEditor(editor);
+		Module.UpdatePeopleMenu(inController);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_doNewUser(WTopicController* inController);
+	public static void BWTopicWindowController_doNewUser(WTopicController* inController)
+	{
+		Module.ShowNewUserDialog(inController);
+	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static extern void BWTopicWindowController_downloadOnlineRecords(WTopicController* inController);

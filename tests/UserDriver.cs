@@ -14,6 +14,7 @@ class UserDriver
 	{
 		sDialogHandlers.Clear();
 		sMessages.Clear();
+		sMessageAnswer = DialogResult.OK;
 		string home = Path.Combine(Path.GetTempPath(), "oblarel-test-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(home);
 		Environment.SetEnvironmentVariable("HOME", home);
@@ -92,6 +93,9 @@ class UserDriver
 		});
 	}
 
+	// How message boxes are answered.
+	public static DialogResult sMessageAnswer = DialogResult.OK;
+
 	public static readonly System.Collections.Generic.List<string> sMessages = new System.Collections.Generic.List<string>();
 
 	// A timer does not tick again while its own tick runs, so whatever may open a modal window
@@ -108,7 +112,7 @@ class UserDriver
 				{
 					System.Reflection.FieldInfo text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 					sMessages.Add(form.Text + ": " + (text == null ? "" : text.GetValue(form)));
-					form.Close();
+					form.DialogResult = sMessageAnswer;
 				}
 				else if (sDialogHandlers.Count > 0)
 				{

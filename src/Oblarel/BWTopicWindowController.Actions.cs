@@ -388,11 +388,54 @@ namespace Oblarel
 				Module.ExportTopicRecords(this.currentTopic(), dialog.FileName);
 		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		public extern void showCardManagerAction();
+		/// <summary>
+		/// The card manager: the card number assigned to each person, kept with their record.
+		/// </summary>
+		public void showCardManagerAction()
+		{
+			Form manager = new Form();
+			manager.Text = "Assign Cards";
+			manager.FormBorderStyle = FormBorderStyle.FixedDialog;
+			manager.StartPosition = FormStartPosition.CenterParent;
+			System.Collections.Generic.List<System.Xml.XmlElement> people = Module.People();
+			TextBox[] cards = new TextBox[people.Count];
+			for (int i = 0; i < people.Count; i++)
+			{
+				Label name = new Label();
+				name.Bounds = new Rectangle(12, 15 + i * 30, 160, 20);
+				name.Text = Module.PersonName(people[i]);
+				cards[i] = new TextBox();
+				cards[i].Bounds = new Rectangle(176, 12 + i * 30, 140, 20);
+				cards[i].Text = people[i].GetAttribute("card");
+				manager.Controls.Add(name);
+				manager.Controls.Add(cards[i]);
+			}
+			Button ok = new Button();
+			ok.Text = "OK";
+			ok.DialogResult = DialogResult.OK;
+			ok.Location = new Point(241, 20 + people.Count * 30);
+			manager.Controls.Add(ok);
+			manager.AcceptButton = ok;
+			manager.ClientSize = new Size(330, 56 + people.Count * 30);
+			if (manager.ShowDialog(this) == DialogResult.OK)
+			{
+				for (int i = 0; i < people.Count; i++)
+					people[i].SetAttribute("card", cards[i].Text.Trim());
+				TStore.Named("Shared").Save();
+			}
+			manager.Dispose();
+		}
 
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		public extern void showNewUserDialog();
+		/// <summary>
+		/// Asks the new person's names; OK adds them and makes them current.
+		/// </summary>
+		unsafe public void showNewUserDialog()
+		{
+			BWNewUserDialog dialog = new BWNewUserDialog();
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+				Module.SwitchToPerson(this.fTopicController, Module.AddPerson(dialog.firstNameField.Text.Trim(), dialog.lastNameField.Text.Trim(), null));
+			dialog.Dispose();
+		}
 
 		/// <summary>
 		/// Sorts the model by the column that the grid was sorted by; a second click reverses it.
