@@ -81,10 +81,9 @@ public class PeopleTests
 
 			UserDriver.WhenDialog<Form>(manager =>
 			{
-				Assert.Equal("Assign Cards", manager.Text);
 				manager.Controls.OfType<TextBox>().Single().Text = "A-17";
 				manager.Controls.OfType<Button>().Single().PerformClick();
-			});
+			}, "Assign Cards");
 			Choose(window, "Assign Cards...");
 			Assert.Equal("A-17", Module.People()[0].GetAttribute("card"));
 		});

@@ -82,11 +82,11 @@ class UserDriver
 	/// The next dialog of type T that shows is handed to inHandler (which closes it); the text of
 	/// a message box shown meanwhile is added to sMessages and the box closed.
 	/// </summary>
-	public static void WhenDialog<T>(Action<T> inHandler) where T : Form
+	public static void WhenDialog<T>(Action<T> inHandler, string inTitle = null) where T : Form
 	{
 		sDialogHandlers.Add(form =>
 		{
-			if (!(form is T))
+			if (!(form is T) || (inTitle != null && form.Text != inTitle))
 				return false;
 			inHandler((T)form);
 			return true;
