@@ -797,12 +797,12 @@ partial class Module
 
     public static unsafe uint DoubleVectorSize(std.kp* vector)
     {
-        double** fields = (double**)vector;
-        if (fields[1] == null)
+        int* fields = (int*)vector;
+        if (fields[1] == 0)
         {
             return 0u;
         }
-        return (uint)(fields[2] - fields[1]);
+        return (uint)((fields[2] - fields[1]) / 8);
     }
 
     public static unsafe void DestroyIndexMap(std.dg* map)

@@ -10,5 +10,6 @@ public class TWorkerThread
 
 	unsafe public void DoWork()
 	{
+		Module.PerformDownloadRequest(fRequest);
 	}
 }

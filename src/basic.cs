@@ -5,13 +5,51 @@ public unsafe class basic
 {
 	public static WApplication* gApp;
 
+	// The progress window that shows while the meter or a download works; its Stop button ends it.
+	static Oblarel.BWProgressController NewProgress(string inTitle, string inText)
+	{
+		Oblarel.BWProgressController progress = new Oblarel.BWProgressController();
+		progress.progressTitle.Text = inTitle;
+		progress.progressText.Text = inText;
+		progress.Show();
+		System.Windows.Forms.Application.DoEvents();
+		return progress;
+	}
+
 	public static TDataBrowserModel* BWTopicWindowController_dataBrowserModelForCurrentTopic(TTopic* inTopic)
 	{
 		return inTopic == null ? null : Module.blkx(inTopic);
 	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_bloodSugarMeterSetup(WTopicController* inController);
+	public static void BWTopicWindowController_bloodSugarMeterSetup(WTopicController* inController)
+	{
+		System.Windows.Forms.Form setup = new System.Windows.Forms.Form();
+		setup.Text = "Meter Setup";
+		setup.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+		setup.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+		setup.ClientSize = new System.Drawing.Size(320, 104);
+		System.Windows.Forms.ComboBox model = new System.Windows.Forms.ComboBox();
+		model.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+		model.Items.AddRange(new object[] { "OneTouch Ultra", "OneTouch UltraSmart", "Accu-Chek" });
+		model.SelectedItem = BWGlobals.preference("metermodel");
+		model.Bounds = new System.Drawing.Rectangle(12, 12, 296, 21);
+		System.Windows.Forms.TextBox port = new System.Windows.Forms.TextBox();
+		port.Text = BWGlobals.preference("meterport");
+		port.Bounds = new System.Drawing.Rectangle(12, 42, 296, 20);
+		System.Windows.Forms.Button ok = new System.Windows.Forms.Button();
+		ok.Text = "OK";
+		ok.DialogResult = System.Windows.Forms.DialogResult.OK;
+		ok.Location = new System.Drawing.Point(233, 72);
+		setup.Controls.AddRange(new System.Windows.Forms.Control[] { model, port, ok });
+		setup.AcceptButton = ok;
+		if (setup.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+		{
+			if (model.SelectedItem != null)
+				BWGlobals.setPreference("metermodel", (string)model.SelectedItem);
+			BWGlobals.setPreference("meterport", port.Text.Trim());
+		}
+		setup.Dispose();
+	}
 
 	public static void BWTopicWindowController_deleteSelectedRecords(WTopicController* inController)
 	{
@@ -52,8 +90,14 @@ public unsafe class basic
 		Module.ShowNewUserDialog(inController);
 	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_downloadOnlineRecords(WTopicController* inController);
+	public static void BWTopicWindowController_downloadOnlineRecords(WTopicController* inController)
+	{
+		Oblarel.BWProgressController progress = NewProgress("Downloading", "Downloading your online records...");
+		int added = Module.DownloadOnlineRecords(inController, progress);
+		progress.Close();
+		if (added >= 0)
+			System.Windows.Forms.MessageBox.Show(added + " records were downloaded.", "Download Online Records");
+	}
 
 	public static void BWTopicWindowController_editSelected(WTopicController* inController)
 	{
@@ -63,8 +107,14 @@ public unsafe class basic
 			Module.RunRecordEditor(Module.NewRecordEditor(inController, record, false));
 	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static extern void BWTopicWindowController_importBloodSugarReadingsFromMeter(WTopicController* inController);
+	public static void BWTopicWindowController_importBloodSugarReadingsFromMeter(WTopicController* inController)
+	{
+		Oblarel.BWProgressController progress = NewProgress("Importing Readings", "Reading the blood sugar meter...");
+		int added = Module.ImportMeterReadings(inController, progress);
+		progress.Close();
+		if (added >= 0)
+			System.Windows.Forms.MessageBox.Show(added + " new readings were imported.", "Import Readings");
+	}
 
 	public static void BWTopicWindowController_newEntry(WTopicController* inController)
 	{
