@@ -265,6 +265,17 @@ internal partial class Module
 					link.Tag = new BWFieldTag(editor, tag);
 					window.AddLinkCallback(link);
 					boup(editor, link, field, &bottom, tooltip, false, true, tag);
+					ContextMenu linkMenu = new ContextMenu();
+					MenuItem addNew = new MenuItem("Add New Record to the Linked Topic...");
+					window.AddAddNewRecordMenuItemCallback(addNew);
+					linkMenu.MenuItems.Add(addNew);
+					int linkFieldIndex = i;
+					linkMenu.Popup += delegate
+					{
+						window.fTempRecordEditorForMenuActions = editor;
+						window.fTempFieldIndexForMenuActions = linkFieldIndex;
+					};
+					link.ContextMenu = linkMenu;
 					Button associate = new Button();
 					associate.Bounds = XRectToWindowsRect(XRect(Math.Max(260, width - 130), y, 110, 24));
 					associate.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -523,6 +534,27 @@ internal partial class Module
 			record.RemoveChild(values[valueIndex]);
 		botu(inTag.fRecordEditor);
 		bova(inTag.fRecordEditor);
+	}
+
+	/// <summary>
+	/// Makes a record of the first kind of the topic that the link field links to, linked back to
+	/// the record being edited, and opens it in its own editor.
+	/// </summary>
+	public static unsafe void RecordEditorAddNewRecord(TRecordEditor* inEditor, int inFieldIndex)
+	{
+		XmlElement edited = EditedRecord((WRecordEditor*)inEditor);
+		TTopic* topic = TopicNamed(RecordValue(edited, FieldName(SchemaField(GetRecordSchema((TRecord*)((int)inEditor + 32)), inFieldIndex))));
+		if (topic == null || TopicRecordKinds(topic).Length == 0)
+		{
+			MessageBox.Show("Link the record to a topic that keeps records first.", "Add New Record");
+			return;
+		}
+		XmlElement record = CurrentRecordsStore().fDocument.CreateElement("record");
+		record.SetAttribute("id", Guid.NewGuid().ToString("N"));
+		record.SetAttribute("kind", TopicRecordKinds(topic)[0]);
+		record.SetAttribute("created", DateTime.Today.ToString("yyyy-MM-dd"));
+		record.SetAttribute("linkedTo", edited.GetAttribute("id"));
+		RunRecordEditor(NewRecordEditor((WTopicController*)*(int*)((int)inEditor + 120), record, true));
 	}
 
 	// The Archived box of the topic controller's open editor.

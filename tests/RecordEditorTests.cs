@@ -163,6 +163,10 @@ public class RecordLinkTests
 				DataObject data = new DataObject(DataFormats.FileDrop, new[] { file });
 				UserDriver.Call(editor, "BWEditorWindow_DragDrop", editor, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
 
+				UserDriver.Call(link.ContextMenu, "OnPopup", EventArgs.Empty);
+				UserDriver.WhenDialog<BWEditorWindow>(linked => linked.okButton.PerformClick(), "New Condition");
+				link.ContextMenu.MenuItems[0].PerformClick();
+
 				UserDriver.Call(editor, "linkClickedAction", link, null);
 				editor.okButton.PerformClick();
 			});
@@ -171,6 +175,9 @@ public class RecordLinkTests
 			System.Xml.XmlElement attachment = (System.Xml.XmlElement)TStore.Named("Attachments").fDocument.DocumentElement.FirstChild;
 			Assert.Equal("scan", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(attachment.InnerText)));
 			Assert.Equal("conditions", Module.RecordValue(Module.RecordWithId(attachment.GetAttribute("record")), "with"));
+			System.Xml.XmlElement linked = (System.Xml.XmlElement)Module.CurrentRecordsStore().fDocument.SelectSingleNode("//record[@linkedTo]");
+			Assert.Equal("condition", linked.GetAttribute("kind"));
+			Assert.Equal(attachment.GetAttribute("record"), linked.GetAttribute("linkedTo"));
 		});
 	}
 }
