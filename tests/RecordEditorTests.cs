@@ -198,3 +198,66 @@ public class AddPopupTests
 		});
 	}
 }
+
+public unsafe class FieldCallbackTests
+{
+	static T Control<T>(BWEditorWindow inEditor, int inFieldIndex, int inValueIndex = 0) where T : Control
+	{
+		return inEditor.editPanel.Controls.OfType<T>().First(c => c.Tag is BWFieldTag && ((BWFieldTag)c.Tag).fTagValue == Module.bond(inFieldIndex, inValueIndex));
+	}
+
+	static System.Xml.XmlElement Edit(string inKind, Action<BWEditorWindow> inEdit)
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records("<record id='a' kind='" + inKind + "' created='2026-01-01'><date>2026-01-02</date><value units='mg/dL'>90</value></record>");
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.WhenDialog<BWEditorWindow>(editor => { inEdit(editor); editor.okButton.PerformClick(); });
+			Module.RunRecordEditor(Module.NewRecordEditor(window.fTopicController, Module.RecordWithId("a"), false));
+		});
+		return Module.RecordWithId("a");
+	}
+
+	[Fact]
+	public void UnitsPopupConvertsTheValue()
+	{
+		System.Xml.XmlElement record = Edit("bloodsugar", editor =>
+		{
+			ComboBox units = Control<ComboBox>(editor, 1, 1);
+			units.SelectedItem = "mmol/L";
+			UserDriver.Call(editor, "unitWasChangedAction", units, EventArgs.Empty);
+			Assert.Equal("5", Control<TextBox>(editor, 1).Text);
+		});
+		Assert.Equal("5", Module.RecordValue(record, "value"));
+		Assert.Equal("mmol/L", ((System.Xml.XmlElement)record.SelectSingleNode("value")).GetAttribute("units"));
+	}
+
+	[Fact]
+	public void CheckboxSliderRadioAndWhenWriteTheirValues()
+	{
+		System.Xml.XmlElement pressure = Edit("bloodpressure", editor =>
+		{
+			TrackBar pulse = Control<TrackBar>(editor, 3);
+			pulse.Value = 72;
+			UserDriver.Call(editor, "trackBarWasChangedAction", pulse, EventArgs.Empty);
+			CheckBox emergency = Control<CheckBox>(editor, 4);
+			emergency.Checked = true;
+		});
+		Assert.Equal("72", Module.RecordValue(pressure, "pulse"));
+		Assert.Equal("true", Module.RecordValue(pressure, "emergency"));
+
+		System.Xml.XmlElement allergy = Edit("allergy", editor =>
+		{
+			RadioButton severe = Control<RadioButton>(editor, 3, 2);
+			severe.Checked = true;
+		});
+		Assert.Equal("Severe", Module.RecordValue(allergy, "severity"));
+
+		System.Xml.XmlElement medication = Edit("medication", editor =>
+		{
+			ComboBox when = Control<ComboBox>(editor, 5);
+			when.SelectedItem = "Evening";
+		});
+		Assert.Equal("Evening", Module.RecordValue(medication, "when"));
+	}
+}
