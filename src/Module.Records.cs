@@ -123,11 +123,6 @@ internal partial class Module
 		return (TRecordSchema*)schema;
 	}
 
-	public static unsafe string SchemaKind(TRecordSchema* inSchema)
-	{
-		return StdToOSString((std.n*)((int)inSchema + 4));
-	}
-
 	public static unsafe string SchemaTitle(TRecordSchema* inSchema)
 	{
 		return StdToOSString((std.n*)((int)inSchema + 32));

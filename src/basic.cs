@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 // The core's entry points that the windows call, each named for the window and action it serves.
 public unsafe class basic
 {

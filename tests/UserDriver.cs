@@ -128,13 +128,6 @@ class UserDriver
 		finally { timer.Stop(); timer.Dispose(); }
 	}
 
-	// Lets the window handle its pending messages (painting included).
-	public static void Settle()
-	{
-		for (int i = 0; i < 5; i++)
-			Application.DoEvents();
-	}
-
 	// Runs inStart; inStep is called on every tick with the open forms until it returns true
 	// (done) or the time runs out.
 	public static void Run(Action inStart, Func<Form[], bool> inStep, int inSeconds = 60)

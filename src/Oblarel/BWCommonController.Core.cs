@@ -1,6 +1,5 @@
 namespace Oblarel
 {
-	using System.Runtime.CompilerServices;
 
 	public delegate void DelegateMessageFromCore(WMessage inMessage);
 

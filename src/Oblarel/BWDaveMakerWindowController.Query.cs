@@ -1,7 +1,6 @@
 namespace Oblarel
 {
 	using System;
-	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 
 	public partial class BWDaveMakerWindowController

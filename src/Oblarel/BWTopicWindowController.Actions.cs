@@ -3,7 +3,6 @@ namespace Oblarel
 	using System;
 	using System.Data;
 	using System.Drawing;
-	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using TDataBrowserRows = Module.TDataBrowserRows;
 
