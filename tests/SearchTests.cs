@@ -25,14 +25,15 @@ public class SearchTests
 			};
 			for (int i = 0; i < 2; i++)
 			{
-				search.Text = "aspirin";
-				UserDriver.Call(window, "searchField_KeyDown", search, new KeyEventArgs(Keys.Enter));
+				UserDriver.Click(search, 20);
+				UserDriver.Keys("ctrl+a", "BackSpace");
+				UserDriver.Type("aspirin");
+				UserDriver.Keys("Return");
 			}
 			Assert.Equal(new[] { "Aspirin", "Headache" }, names());
 			Assert.Equal(new object[] { "aspirin" }, search.Items.Cast<object>().ToArray());
 
-			search.Text = "";
-			UserDriver.Call(window, "searchButton_Click", search, EventArgs.Empty);
+			UserDriver.Keys("ctrl+a", "BackSpace", "Return");
 			Assert.Equal(new[] { "Aspirin", "Zinc" }, names());
 		});
 	}

@@ -37,6 +37,38 @@ class UserDriver
 		inObject.GetType().GetMethod(inName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(inObject, inArguments);
 	}
 
+	// Real input, as a user gives it: xdotool moves the X pointer and presses keys through the X
+	// server, and the events are handled before this returns.
+	static void XInput(string inArguments)
+	{
+		using (System.Diagnostics.Process x = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", inArguments) { UseShellExecute = false }))
+			x.WaitForExit();
+		for (int i = 0; i < 20; i++)
+		{
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(10);
+		}
+	}
+
+	// Clicks (or double-clicks) the mouse at inX, inY in inControl; the control's middle by default.
+	public static void Click(Control inControl, int inX = -1, int inY = -1, int inClicks = 1, int inButton = 1)
+	{
+		System.Drawing.Point at = inControl.PointToScreen(new System.Drawing.Point(inX < 0 ? inControl.Width / 2 : inX, inY < 0 ? inControl.Height / 2 : inY));
+		XInput("mousemove " + at.X + " " + at.Y + " click --repeat " + inClicks + " " + inButton);
+	}
+
+	// Presses keys (xdotool names: Return, Delete, alt+Down, ...) in the focused control.
+	public static void Keys(params string[] inKeys)
+	{
+		XInput("key " + string.Join(" ", inKeys));
+	}
+
+	// Types text into the focused control.
+	public static void Type(string inText)
+	{
+		XInput("type -- \"" + inText.Replace("\"", "\\\"") + "\"");
+	}
+
 	// Writes the records of the current person's Main Database store before the program starts.
 	public static void Records(string inRecordsXML)
 	{
