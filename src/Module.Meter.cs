@@ -63,7 +63,8 @@ internal partial class Module
 	{
 		TFilePort* port = MeterPort(inMeter);
 		string path = StdToOSString((std.n*)((int)port + 72));
-		if (!File.Exists(path) || byts(port) == 0)
+		string[] lines = File.Exists(path) && byts(port) != 0 ? PortLines(port) : new string[0];
+		if (lines.Length == 0 || !Regex.IsMatch(lines[0], "^P \\d+,\"[^\"]*\",\"[^\"]*\""))
 		{
 			std.n* error = NewStdString("No meter was found on " + path + ".");
 			std.n* information = NewStdString("Check that the meter is connected and turned on.");
@@ -73,8 +74,7 @@ internal partial class Module
 			return false;
 		}
 		bytp(port);
-		string[] lines = PortLines(port);
-		return lines.Length > 0 && Regex.IsMatch(lines[0], "^P \\d+,\"[^\"]*\",\"[^\"]*\"");
+		return true;
 	}
 
 	/// <summary>

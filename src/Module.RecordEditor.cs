@@ -413,7 +413,8 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Opens the topic's own record (its title and page) in the record editor.
+	/// Opens the topic's own record (its title and page) in the record editor; OK shows the topic
+	/// anew, its title in the window and on the records folder too.
 	/// </summary>
 	public static unsafe void EditTopicRecord(TTopic* inTopic)
 	{
@@ -421,7 +422,8 @@ internal partial class Module
 		WRecordEditor* editor = NewRecordEditor(controller, TopicRecord(inTopic), false);
 		GetEditorWindow((gf*)((int)editor + 68)).editorDeleteButton.Visible = false;
 		GetEditorWindow((gf*)((int)editor + 68)).archiveCheckbox.Visible = false;
-		RunRecordEditor(editor);
+		if (RunRecordEditor(editor) == DialogResult.OK)
+			ShowCurrentTopic(controller);
 	}
 
 	// The topic picker (WPickerController, 96 bytes): a controller whose current topic is at +8,

@@ -38,6 +38,25 @@ public class DebugWindowTests
 			query.Text = "//record[";
 			UserDriver.Call(debug, "okButton_Click", debug, EventArgs.Empty);
 			Assert.Contains("could not be run", results.Text);
+
+			UserDriver.WhenDialog<BWNewUserDialog>(dialog =>
+			{
+				dialog.firstNameField.Text = "Ann";
+				dialog.okButton.PerformClick();
+			});
+			window.userMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "New Person...").PerformClick();
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				UserDriver.Click(editor.editPanel.Controls.Cast<Control>().First(c => c is TextBox));
+				UserDriver.Type("Hers");
+				UserDriver.Click(editor.okButton);
+			});
+			window.addButton.PerformClick();
+			store.SelectedIndex = Module.indexOfItemWithTag(store, 10);
+			query.Text = "//record";
+			UserDriver.Field<Button>(debug, "okButton").PerformClick();
+			Assert.Single(results.Text.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
+			Assert.Contains("<name>Hers</name>", results.Text);
 		});
 	}
 
@@ -55,8 +74,10 @@ public class DebugWindowTests
 				UserDriver.Call(editor, "textWasChangedAction", title, EventArgs.Empty);
 				editor.okButton.PerformClick();
 			});
-			UserDriver.Call(window, "fMenuItemDebugEditCurrentTopic_Click", window, EventArgs.Empty);
+			UserDriver.Field<MenuItem>(window, "fMenuItemDebugEditCurrentTopic").PerformClick();
 			Assert.StartsWith("Visits and Tests", UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView").PageText);
+			Assert.Equal("Oblarel - Visits and Tests", window.Text);
+			Assert.Equal("Visits and Tests Records", window.recordsFolderTitle.Text);
 		});
 	}
 }

@@ -36,6 +36,11 @@ public class MeterTests
 			UserDriver.Call(window, "importBloodSugarReadingsFromMeter", window, EventArgs.Empty);
 			Assert.Contains("No meter was found", UserDriver.sMessages.Last());
 			Assert.Equal(3, BloodSugarRecords());
+
+			File.WriteAllText(transfer, "nothing a meter sends");
+			BWGlobals.setPreference("meterport", transfer);
+			UserDriver.Field<MenuItem>(window, "fMenuItemImportReadingsFromMeter").PerformClick();
+			Assert.Contains("No meter was found on " + transfer, UserDriver.sMessages.Last());
 		});
 	}
 

@@ -6,15 +6,12 @@ namespace Oblarel
 	public partial class BWDaveMakerWindowController
 	{
 		/// <summary>
-		/// Runs the XPath 1.0 query on the chosen store and shows each match on its own line; a
-		/// query that does not parse is reported instead.
+		/// Runs the XPath 1.0 query on the chosen store (Main Database: the current person's) and
+		/// shows each match on its own line; a query that does not parse is reported instead.
 		/// </summary>
 		void doTheQueryAction()
 		{
-			string path = System.IO.Path.Combine(BWGlobals.DataFolder(), queryOnPopup.Text + ".xml");
-			System.Xml.XmlDocument store = new System.Xml.XmlDocument();
-			if (System.IO.File.Exists(path))
-				store.Load(path);
+			System.Xml.XmlDocument store = (queryOnPopup.Text == "Main Database" ? Module.CurrentRecordsStore() : TStore.Named(queryOnPopup.Text)).fDocument;
 			System.Text.StringBuilder results = new System.Text.StringBuilder();
 			try
 			{
