@@ -156,23 +156,23 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Replaces the current data with the backup's and shows the current topic again.
+	/// Replaces the current data (every store, every person's) with the backup's and shows the
+	/// current topic and the restored people again.
 	/// </summary>
 	public static unsafe void RestoreFrom(WTopicController* inController, string inBackupFolder)
 	{
-		foreach (string file in Directory.GetFiles(inBackupFolder, "*.xml"))
-		{
-			std.n* source = NewStdString(file);
-			std.n* destination = NewStdString(Path.Combine(BWGlobals.DataFolder(), Path.GetFileName(file)));
-			bvjt(source, destination);
-			DeleteStdString(source);
-			DeleteStdString(destination);
-		}
+		std.n* source = NewStdString(inBackupFolder);
+		std.n* destination = NewStdString(BWGlobals.DataFolder());
+		if (bvjt(source, destination))
+			bvjv(destination);
+		DeleteStdString(source);
+		DeleteStdString(destination);
 		TStore.Reset();
 		string current = TopicName(rv_current_topic((TCommonController*)inController));
 		ResetTopics();
 		*(int*)((int)inController + 8) = 0;
 		GoToTopic((TCommonController*)inController, TopicNamed(current), 0);
+		UpdatePeopleMenu(inController);
 	}
 
 	/// <summary>

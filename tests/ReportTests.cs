@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -71,6 +72,68 @@ public unsafe class ReportTests
 			window.reloadDataIfNeeded();
 			Assert.Equal(2, ((DataTable)window.recordsTable.DataSource).Rows.Count);
 			Assert.NotNull(Module.RecordWithId("b"));
+		});
+	}
+
+	// Picks inFolder in the folder browser as a user does, opening the tree's folders down to it,
+	// and clicks OK.
+	static void ChooseFolder(Form inDialog, string inFolder)
+	{
+		TreeView tree = inDialog.Controls.OfType<TreeView>().First();
+		TreeNode node = tree.Nodes[0];
+		while ((string)node.Tag != inFolder)
+		{
+			node.Expand();
+			node = node.Nodes.Cast<TreeNode>().First(n => n.Text == "My Computer" || (string)n.Tag == "/" || (inFolder + "/").StartsWith(n.Tag + "/"));
+		}
+		tree.SelectedNode = node;
+		inDialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+	}
+
+	[Fact]
+	public void RestoringABackupBringsBackEveryPersonAndTheCurrentOne()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records(sRecords);
+		string data = Path.Combine(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "Oblarel");
+		File.WriteAllText(Path.Combine(data, "Shared.xml"), "<store><record id='1' kind='person'><first>Me</first></record><record id='bo' kind='person'><first>Bo</first></record></store>");
+		Directory.CreateDirectory(Path.Combine(data, "People", "bo"));
+		File.WriteAllText(Path.Combine(data, "People", "bo", "Main Database.xml"), "<store><record id='d' kind='medication' created='2026-01-01'><name>Bo's pill</name></record></store>");
+		string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		UserDriver.WithMainWindow(window =>
+		{
+			Func<string[]> names = () =>
+			{
+				window.reloadDataIfNeeded();
+				return ((DataTable)window.recordsTable.DataSource).DefaultView.Cast<DataRowView>().Select(r => r["name"].ToString()).ToArray();
+			};
+			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
+			window.userMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "Bo").PerformClick();
+			Assert.Equal(new[] { "Bo's pill" }, names());
+			UserDriver.WhenDialog<Form>(dialog => ChooseFolder(dialog, folder), "Browse For Folder");
+			UserDriver.Field<MenuItem>(window, "fMenuItemFileBackup").PerformClick();
+			Assert.Contains("backed up to " + Path.Combine(folder, "Oblarel Backup"), UserDriver.sMessages.Last());
+
+			Rectangle row = window.recordsTable.GetCellBounds(0, 0);
+			UserDriver.Click(window.recordsTable, row.X + row.Width / 2, row.Y + row.Height / 2);
+			UserDriver.Keys("Delete");
+			Assert.Empty(names());
+			UserDriver.WhenDialog<BWNewUserDialog>(dialog =>
+			{
+				dialog.firstNameField.Text = "Di";
+				dialog.okButton.PerformClick();
+			});
+			window.userMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "New Person...").PerformClick();
+			Assert.Equal("Di", window.userMenuButton.Text);
+
+			UserDriver.sMessageAnswer = DialogResult.Yes;
+			UserDriver.WhenDialog<Form>(dialog => ChooseFolder(dialog, folder), "Browse For Folder");
+			UserDriver.Field<MenuItem>(window, "fMenuItemFileRestore").PerformClick();
+			Assert.Equal(new[] { "Bo's pill" }, names());
+			Assert.Equal("Bo", window.userMenuButton.Text);
+			Assert.Equal(new[] { "Me", "Bo" }, window.userMenu.MenuItems.Cast<MenuItem>().TakeWhile(m => m.Text != "-").Select(m => m.Text).ToArray());
+			Assert.True(window.userMenu.MenuItems[1].Checked);
 		});
 	}
 
