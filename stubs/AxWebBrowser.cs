@@ -30,18 +30,13 @@ namespace AxInterop.SHDocVw
 		public string DocumentText = "";
 		public event DWebBrowserEvents2_BeforeNavigate2EventHandler BeforeNavigate2;
 
-		readonly LinkLabel fPage = new LinkLabel();
+		LinkLabel fPage = new LinkLabel();
 
 		public AxWebBrowser()
 		{
 			AutoScroll = true;
 			BackColor = System.Drawing.Color.White;
-			fPage.AutoSize = false;
 			fPage.Location = new System.Drawing.Point(8, 8);
-			fPage.LinkClicked += delegate(object sender, LinkLabelLinkClickedEventArgs e)
-			{
-				Navigate((string)e.Link.LinkData);
-			};
 			Controls.Add(fPage);
 		}
 
@@ -80,7 +75,6 @@ namespace AxInterop.SHDocVw
 			html = Regex.Replace(html, @"<(td|th)[^>]*>", "\t", RegexOptions.IgnoreCase);
 			html = Regex.Replace(Regex.Replace(html, @" *\n *", "\n"), @"\n{3,}", "\n\n").Trim();
 			StringBuilder text = new StringBuilder();
-			fPage.Links.Clear();
 			System.Collections.Generic.List<LinkLabel.Link> links = new System.Collections.Generic.List<LinkLabel.Link>();
 			int position = 0;
 			foreach (Match m in Regex.Matches(html, "<a\\s[^>]*href=\"([^\"]*)\"[^>]*>(.*?)</a>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
@@ -92,10 +86,23 @@ namespace AxInterop.SHDocVw
 				position = m.Index + m.Length;
 			}
 			text.Append(Plain(html.Substring(position)));
-			fPage.Text = text.ToString();
-			LayoutPage();
+			// A fresh label for each page: Mono's LinkLabel keeps the index of its focused link when its links change.
+			LinkLabel page = new LinkLabel();
+			page.AutoSize = false;
+			page.Location = fPage.Location;
+			page.Text = text.ToString();
 			foreach (LinkLabel.Link link in links)
-				fPage.Links.Add(link);
+				page.Links.Add(link);
+			page.LinkClicked += delegate(object sender, LinkLabelLinkClickedEventArgs e)
+			{
+				Navigate((string)e.Link.LinkData);
+			};
+			// The window's scaling resizes the label as well: it is laid out again at the view's width.
+			page.SizeChanged += delegate { LayoutPage(); };
+			Controls.Add(page);
+			fPage.Dispose();
+			fPage = page;
+			LayoutPage();
 		}
 
 		void LayoutPage()
@@ -103,6 +110,11 @@ namespace AxInterop.SHDocVw
 			int width = Math.Max(100, ClientSize.Width - 24);
 			using (System.Drawing.Graphics g = CreateGraphics())
 				fPage.Size = new System.Drawing.Size(width, (int)g.MeasureString(fPage.Text, fPage.Font, width).Height + 16);
+			// Mono's LinkLabel keeps each link's hit areas of every earlier size: the links are made anew for this one.
+			System.Collections.ArrayList links = new System.Collections.ArrayList(fPage.Links);
+			fPage.Links.Clear();
+			foreach (LinkLabel.Link link in links)
+				fPage.Links.Add(link.Start, link.Length, link.LinkData);
 		}
 
 		protected override void OnResize(EventArgs e)

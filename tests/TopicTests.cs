@@ -57,6 +57,23 @@ public class TopicTests
 	}
 
 	[Fact]
+	public void ClickOnALinksTextOpensItsTopicAndButtonsStillWork()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			LinkLabel page = UserDriver.Field<LinkLabel>(UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView"), "fPage");
+			Assert.True(page.Right < page.Parent.ClientSize.Width, "the page is wider than its view");
+			string before = page.Text.Substring(0, page.Text.IndexOf("Contacts"));
+			using (System.Drawing.Graphics g = page.CreateGraphics())
+				UserDriver.Click(page, (int)g.MeasureString(before.Substring(before.LastIndexOf('\n') + 1), page.Font).Width + 10, (int)(g.MeasureString(before + "C", page.Font, page.Width).Height - page.Font.GetHeight(g) / 2));
+			Assert.StartsWith("Contacts", PageText(window));
+			UserDriver.Click(Button(window, "backControl"));
+			Assert.StartsWith("Home", PageText(window));
+		});
+	}
+
+	[Fact]
 	public void RecordsFolderShowsForTopicsWithRecordsAndOpensAndCloses()
 	{
 		UserDriver.FreshHome();
