@@ -127,6 +127,7 @@ internal partial class Module
 			column.MappingName = name;
 			column.HeaderText = FieldLabel(RowsField(rows, topic, name));
 			column.Width = 140;
+			column.NullText = "";
 			style.GridColumnStyles.Add(column);
 		}
 		for (int i = 0; i < rows.fRows.Count; i++)

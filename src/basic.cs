@@ -170,7 +170,7 @@ public unsafe class basic
 
 	public static bool BWWebViewController_canShowTopicInGraphTab(WTopicController* inWebViewController)
 	{
-		return false;
+		return Module.GraphFields(Module.rv_current_topic((TCommonController*)inWebViewController)).Count > 0;
 	}
 
 	public static void BWWebViewController_downArrowAction(WTopicController* inWebViewController, TTopic* inTopic)

@@ -85,4 +85,82 @@ public class RecordsTableTests
 			Assert.Equal(new[] { "Aspirin" }, Column(window, "name"));
 		});
 	}
+
+	// Clicks the cell of inRow in the first column that shows (inRow -1: its header).
+	static void ClickRow(BWTopicWindowController inWindow, int inRow, int inClicks = 1)
+	{
+		Rectangle cell = inWindow.recordsTable.GetCellBounds(Math.Max(0, inRow), 1);
+		UserDriver.Click(inWindow.recordsTable, cell.X + 5, inRow < 0 ? cell.Y - 5 : cell.Y + cell.Height / 2, inClicks);
+	}
+
+	[Fact]
+	public void SelectionStartsAfreshWhenTheRowsAreReplaced()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records(sMedications + "<record id='e' kind='medication' created='2026-01-01'><name>Calcium</name></record>");
+		UserDriver.WithMainWindow(window =>
+		{
+			ShowMedications(window);
+			ClickRow(window, 2);
+			ClickRow(window, -1);
+			Assert.Equal(new[] { "Aspirin", "Calcium", "Zinc" }, Column(window, "name"));
+			Assert.False(window.recordsTable.IsSelected(2) || window.deleteRecordButton.Enabled);
+
+			ClickRow(window, 0);
+			UserDriver.Keys("Delete");
+			Assert.Equal(new[] { "Calcium", "Zinc" }, Column(window, "name"));
+			ClickRow(window, 1);
+			UserDriver.Keys("Delete");
+			ClickRow(window, 0);
+			Assert.Equal(new[] { "Calcium" }, Column(window, "name"));
+			Assert.True(window.recordsTable.IsSelected(0) && window.deleteRecordButton.Enabled);
+		});
+	}
+
+	[Fact]
+	public void EmptyTableTakesClicksAndADoubleClickedRowCanBeArchived()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records(sMedications);
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "eventsButton").PerformClick();
+			window.reloadDataIfNeeded();
+			UserDriver.Click(window.recordsTable);
+			Assert.Equal("0 items", window.numberOfItemsShown.Text);
+
+			ShowMedications(window);
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				UserDriver.Click(editor.archiveCheckbox, 6);
+				editor.okButton.PerformClick();
+			});
+			ClickRow(window, 1, 2);
+			window.reloadDataIfNeeded();
+			Assert.Equal(new[] { "Zinc" }, Column(window, "name"));
+		});
+	}
+
+	[Fact]
+	public void MixedKindsShowEmptyCellsAndTheGraphTabsCountFollowsTheTimeRange()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records("<record id='a' kind='weight' created='2026-01-01'><date>" + DateTime.Today.AddDays(-40).ToString("yyyy-MM-dd") + "</date><value units='kg'>70</value></record>" +
+			"<record id='b' kind='bloodpressure' created='2026-01-01'><date>" + DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd") + "</date><value units='mmHg'>120</value><pulse>70</pulse></record>");
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "monitoringButton").PerformClick();
+			window.reloadDataIfNeeded();
+			Assert.All(window.recordsTable.TableStyles[0].GridColumnStyles.Cast<DataGridColumnStyle>().Skip(1), c => Assert.Equal("", c.NullText));
+			unsafe { Assert.True(basic.BWWebViewController_canShowTopicInGraphTab(window.fTopicController)); }
+
+			window.graphTabButton.PerformClick();
+			window.timeRangePopup.SelectedIndex = Module.indexOfItemWithTag(window.timeRangePopup, 31);
+			window.graphView.Refresh();
+			Assert.Equal("1 items", window.numberOfItemsShown.Text);
+
+			ShowMedications(window);
+			unsafe { Assert.False(basic.BWWebViewController_canShowTopicInGraphTab(window.fTopicController)); }
+		});
+	}
 }

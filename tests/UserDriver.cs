@@ -85,6 +85,9 @@ class UserDriver
 	{
 		Exception failure = null;
 		bool ran = false;
+		// an exception that would end the program fails the test instead of waiting in its dialog
+		System.Threading.ThreadExceptionEventHandler crashed = (sender, e) => failure = failure ?? e.Exception;
+		Application.ThreadException += crashed;
 		Run(() => Program.Start(), forms =>
 		{
 			foreach (Form form in forms)
@@ -103,6 +106,7 @@ class UserDriver
 			}
 			return false;
 		});
+		Application.ThreadException -= crashed;
 		Assert.True(ran, "the main window never showed");
 		if (failure != null)
 			throw new Exception("script failed", failure);

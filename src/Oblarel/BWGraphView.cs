@@ -78,6 +78,8 @@ namespace Oblarel
 			System.Drawing.Rectangle bounds;
 			TGraphModel* gm;
 
+			// the records (and their count) follow while the table is hidden behind the graph
+			fController.reloadDataIfNeeded();
 			gm = rv_topic_graph_model( fController.currentTopic() );
 			
 			// this is like what we do in LLDOM when HTML calls drawGraph

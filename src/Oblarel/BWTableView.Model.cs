@@ -36,6 +36,15 @@ namespace Oblarel
 			return base.ProcessDialogKey(keyData);
 		}
 
+		/// <summary>
+		/// A double-click opens the editor once the click is over: the click's mouse-up walks the
+		/// rows, which the editor may replace.
+		/// </summary>
+		protected override void OnDoubleClick(EventArgs e)
+		{
+			BeginInvoke(new MethodInvoker(delegate { base.OnDoubleClick(e); }));
+		}
+
 		unsafe TDataBrowserModel* GetDataBrowserModel()
 		{
 			return basic.BWTopicWindowController_dataBrowserModelForCurrentTopic(fController.currentTopic());

@@ -182,6 +182,9 @@ namespace Oblarel
 					table.DefaultView.Sort = rows.fSortField + (rows.fSortAscending ? " ASC" : " DESC");
 				this.numberOfItemsShown.Text = Module.DataBrowserRowCount(model) + " items";
 			}
+			// the rows take no new row (an empty table starts no edit) and the old rows' selection goes with them
+			table.DefaultView.AllowNew = false;
+			this.recordsTable.DeselectAll();
 			this.recordsTable.DataSource = table;
 			Module.EnableDeleteRecordButton(this.fTopicController, false);
 		}
