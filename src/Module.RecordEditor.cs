@@ -103,12 +103,11 @@ internal partial class Module
 		return RunRecordEditor(NewRecordEditor(inController, record, true));
 	}
 
-	public static void SetRecordValue(XmlElement inRecord, string inFieldName, string inValue)
+	public static void SetRecordValue(XmlElement inRecord, string inFieldName, string inValue, int inValueIndex = 0)
 	{
-		XmlNode value = inRecord.SelectSingleNode(inFieldName);
-		if (value == null)
-			value = inRecord.AppendChild(inRecord.OwnerDocument.CreateElement(inFieldName));
-		value.InnerText = inValue;
+		while (inRecord.SelectNodes(inFieldName).Count <= inValueIndex)
+			inRecord.AppendChild(inRecord.OwnerDocument.CreateElement(inFieldName));
+		inRecord.SelectNodes(inFieldName)[inValueIndex].InnerText = inValue;
 	}
 
 	// The schema of the record's kind (the cache entry keeps it at +40).
@@ -170,22 +169,27 @@ internal partial class Module
 		float width = bove(editor);
 		float y = 10;
 		int previousType = -1;
+		int valueIndex = 0;
 		for (int i = 0; i < GetSchemaFieldCount(schema); i++)
 		{
 			TFieldDescription* field = SchemaField(schema, i);
 			if (!IsFieldShown(field, false))
 				continue;
+			// A field that holds several values shows each of them, labelled once.
+			bool several = *((byte*)field + 85) != 0;
+			int valueCount = several ? Math.Max(1, record.SelectNodes(FieldName(field)).Count) : 1;
 			y += GetFieldSpacing(field, previousType);
 			previousType = GetFieldType(field);
 			Label label = new Label();
 			label.Bounds = new Rectangle(10, (int)y + 3, 140, 20);
 			label.Text = FieldLabel(field);
-			bovn((gw*)((int)inEditor + 100)).Controls.Add(label);
-			int tag = bond(i, 0);
+			if (valueIndex == 0)
+				bovn((gw*)((int)inEditor + 100)).Controls.Add(label);
+			int tag = bond(i, valueIndex);
 			_XRect rect = XRect(160, y, Math.Max(100, width - 180), 22);
 			std.n* tooltip = (std.n*)((int)field + 436);
 			float bottom = y + 22;
-			string value = RecordValue(record, FieldName(field));
+			string value = RecordValue(record, FieldName(field), valueIndex);
 			switch (GetFieldType(field))
 			{
 				case FieldList:
@@ -269,6 +273,10 @@ internal partial class Module
 					MenuItem addNew = new MenuItem("Add New Record to the Linked Topic...");
 					window.AddAddNewRecordMenuItemCallback(addNew);
 					linkMenu.MenuItems.Add(addNew);
+					MenuItem addLink = new MenuItem("Add Link...");
+					addLink.Tag = new BWFieldTag(editor, tag);
+					window.AddAddLinkMenuItemCallback(addLink);
+					linkMenu.MenuItems.Add(addLink);
 					int linkFieldIndex = i;
 					linkMenu.Popup += delegate
 					{
@@ -284,6 +292,19 @@ internal partial class Module
 					window.AddAddAssociationButtonCallback(associate);
 					boup(editor, associate, field, &bottom, tooltip, true, false, tag);
 					break;
+				case FieldCommand:
+					float commandX = 160;
+					foreach (string title in StringVector(bose(field)))
+					{
+						Button command = new Button();
+						command.Bounds = XRectToWindowsRect(XRect(commandX, y, 130, 24));
+						command.Text = title;
+						command.Tag = new BWFieldTag(editor, tag);
+						window.AddCommandExecutedCallback(command);
+						boup(editor, command, field, &bottom, tooltip, true, false, tag);
+						commandX += 140;
+					}
+					break;
 				default:
 					TextBox text = new TextBox();
 					bool note = GetFieldType(field) == FieldNote;
@@ -298,9 +319,41 @@ internal partial class Module
 					boup(editor, text, field, &bottom, tooltip, true, true, tag);
 					break;
 			}
+			if (several)
+				LayoutValueCountButtons(editor, field, i, valueIndex, valueCount, y, tooltip);
 			y = bottom + 8;
+			// The same field again for its next value.
+			if (++valueIndex < valueCount)
+				i--;
+			else
+				valueIndex = 0;
 		}
 		*(float*)((int)inEditor + 88) = y;
+	}
+
+	// The add button on a field's first row, which adds a value after the last, and the remove
+	// button beside each value, in the label column.
+	static unsafe void LayoutValueCountButtons(WRecordEditor* inEditor, TFieldDescription* inField, int inFieldIndex, int inValueIndex, int inValueCount, float inY, std.n* inTooltip)
+	{
+		BWEditorWindow window = GetEditorWindow((gf*)((int)inEditor + 68));
+		float bottom;
+		if (inValueIndex == 0)
+		{
+			Button add = new Button();
+			add.Bounds = XRectToWindowsRect(XRect(106, inY, 24, 22));
+			add.Text = "+";
+			add.Tag = new BWFieldTag(inEditor, bond(inFieldIndex, inValueCount));
+			window.AddNewDataValueCallback(add);
+			boup(inEditor, add, inField, &bottom, inTooltip, true, false, bond(inFieldIndex, inValueCount));
+			add.BringToFront();
+		}
+		Button remove = new Button();
+		remove.Bounds = XRectToWindowsRect(XRect(132, inY, 24, 22));
+		remove.Text = "-";
+		remove.Tag = new BWFieldTag(inEditor, bond(inFieldIndex, inValueIndex));
+		window.AddDeleteDataValuetCallback(remove);
+		boup(inEditor, remove, inField, &bottom, inTooltip, true, false, bond(inFieldIndex, inValueIndex));
+		remove.BringToFront();
 	}
 
 	// The field's type, as GetFieldSpacing compares it.
@@ -364,7 +417,7 @@ internal partial class Module
 			ChangeNumberUnits(record, field, (ComboBox)inControl);
 		else
 		{
-			SetRecordValue(record, name, inControl.Text);
+			SetRecordValue(record, name, inControl.Text, valueIndex);
 			if (GetFieldType(field) == FieldNumber)
 			{
 				XmlElement number = (XmlElement)record.SelectSingleNode(name);
@@ -407,7 +460,7 @@ internal partial class Module
 	{
 		int valueIndex;
 		TFieldDescription* field = TaggedField(new BWFieldTag((WRecordEditor*)inEditor, inTagValue), &valueIndex);
-		TTopic* topic = TopicNamed(RecordValue(EditedRecord((WRecordEditor*)inEditor), FieldName(field)));
+		TTopic* topic = TopicNamed(RecordValue(EditedRecord((WRecordEditor*)inEditor), FieldName(field), valueIndex));
 		if (topic != null)
 			GoToTopic((TCommonController*)*(int*)((int)inEditor + 120), topic, 1);
 	}
@@ -467,7 +520,7 @@ internal partial class Module
 			int valueIndex;
 			TFieldDescription* field = TaggedField((BWFieldTag)inControl.Tag, &valueIndex);
 			string topic = TopicName((TTopic*)*(int*)((int)picker + 8));
-			SetRecordValue(EditedRecord(inEditor), FieldName(field), topic);
+			SetRecordValue(EditedRecord(inEditor), FieldName(field), topic, valueIndex);
 			foreach (Control control in inControl.Parent.Controls)
 				if (control is LinkLabel && ((BWFieldTag)control.Tag).fTagValue == inTagValue)
 					control.Text = TopicTitleOrName(topic);
@@ -522,7 +575,8 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Adds a value to the tagged field, or removes the tagged value, and lays the editor out again.
+	/// Adds values to the tagged field up to the tagged one, or removes the tagged value, and lays the
+	/// editor out again.
 	/// </summary>
 	public static unsafe void RecordEditorChangeValueCount(BWFieldTag inTag, bool inAdd)
 	{
@@ -531,7 +585,7 @@ internal partial class Module
 		XmlElement record = EditedRecord(inTag.fRecordEditor);
 		XmlNodeList values = record.SelectNodes(name);
 		if (inAdd)
-			record.AppendChild(record.OwnerDocument.CreateElement(name));
+			SetRecordValue(record, name, "", valueIndex);
 		else if (valueIndex < values.Count)
 			record.RemoveChild(values[valueIndex]);
 		botu(inTag.fRecordEditor);

@@ -12,15 +12,15 @@ using Oblarel;
 // +176: a vector of 600-byte field descriptions. A field description (TFieldDescription) keeps its
 // name at +40, its flags at +81 (shown in the editor), +82 (shown in reports), +83 (left out of the
 // table), its type at +92, its label at +112, its description at +436, its order at +524, its list
-// values at +528, its units at +544 and their factors at +560, its range at +16 and +24, and at
-// +80 whether it dates the record.
+// values at +528, its units at +544 and their factors at +560, its range at +16 and +24, at +80
+// whether it dates the record and at +85 whether it holds several values.
 // A record is an element <record id= kind= created= archived=> of the current person's Main
-// Database store, with a child element per field value.
+// Database store, with a child element per field value (one for each of several values).
 internal partial class Module
 {
 	public const int FieldText = 0, FieldList = 1, FieldCheckbox = 2, FieldDate = 3, FieldNote = 4, FieldNumber = 5,
-		FieldSlider = 6, FieldRadio = 7, FieldWhen = 8, FieldLink = 9, FieldImage = 10;
-	static readonly string[] sFieldTypeNames = { "text", "list", "checkbox", "date", "note", "number", "slider", "radio", "when", "link", "image" };
+		FieldSlider = 6, FieldRadio = 7, FieldWhen = 8, FieldLink = 9, FieldImage = 10, FieldCommand = 11;
+	static readonly string[] sFieldTypeNames = { "text", "list", "checkbox", "date", "note", "number", "slider", "radio", "when", "link", "image", "command" };
 	static readonly Dictionary<string, int> sSchemas = new Dictionary<string, int>();
 
 	// A vector (16 bytes: +4 first, +8 last, +12 end) of inCount elements of inSize bytes.
@@ -110,6 +110,7 @@ internal partial class Module
 			field[81] = (byte)(f.GetAttribute("editor") == "no" ? 0 : 1);
 			field[82] = (byte)(f.GetAttribute("report") == "no" ? 0 : 1);
 			field[83] = (byte)(f.GetAttribute("table") == "no" ? 1 : 0);
+			field[85] = (byte)(f.GetAttribute("several") == "yes" ? 1 : 0);
 			*(double*)(field + 16) = f.HasAttribute("min") ? double.Parse(f.GetAttribute("min"), CultureInfo.InvariantCulture) : 0;
 			*(double*)(field + 24) = f.HasAttribute("max") ? double.Parse(f.GetAttribute("max"), CultureInfo.InvariantCulture) : 100;
 			SetStringVector((std.dd*)(field + 528), SplitList(f.GetAttribute("values")));
@@ -182,9 +183,9 @@ internal partial class Module
 		return (XmlElement)CurrentRecordsStore().fDocument.DocumentElement.SelectSingleNode("record[@id=\"" + inId + "\"]");
 	}
 
-	public static string RecordValue(XmlElement inRecord, string inFieldName)
+	public static string RecordValue(XmlElement inRecord, string inFieldName, int inValueIndex = 0)
 	{
-		XmlNode value = inRecord == null ? null : inRecord.SelectSingleNode(inFieldName);
+		XmlNode value = inRecord == null ? null : inRecord.SelectSingleNode(inFieldName + "[" + (inValueIndex + 1) + "]");
 		return value == null ? "" : value.InnerText;
 	}
 

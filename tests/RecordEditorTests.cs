@@ -261,3 +261,52 @@ public unsafe class FieldCallbackTests
 		Assert.Equal("Evening", Module.RecordValue(medication, "when"));
 	}
 }
+
+public class ValueButtonTests
+{
+	static T Control<T>(BWEditorWindow inEditor, Func<T, bool> inWhich) where T : Control
+	{
+		return inEditor.editPanel.Controls.OfType<T>().Single(inWhich);
+	}
+
+	static System.Xml.XmlElement Stored(string inKind)
+	{
+		return (System.Xml.XmlElement)Module.CurrentRecordsStore().fDocument.SelectSingleNode("//record[@kind='" + inKind + "']");
+	}
+
+	[Fact]
+	public void ValueButtonsLinkMenuItemAndCommandChangeTheStoredRecord()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "contactsButton").PerformClick();
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				UserDriver.Click(Control<Button>(editor, b => b.Text == "+"));
+				UserDriver.Click(Control<TextBox>(editor, t => ((BWFieldTag)t.Tag).fTagValue == Module.bond(2, 1)));
+				UserDriver.Type("555-0199");
+				UserDriver.Click(Control<Button>(editor, b => b.Text == "-" && ((BWFieldTag)b.Tag).fTagValue == Module.bond(2, 0)));
+				editor.okButton.PerformClick();
+			});
+			window.addButton.PerformClick();
+			Assert.Equal(new[] { "555-0199" }, Stored("contact").SelectNodes("phone").Cast<System.Xml.XmlNode>().Select(n => n.InnerText).ToArray());
+
+			UserDriver.Field<Button>(window, "eventsButton").PerformClick();
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				UserDriver.WhenDialog<BWTopicPickerController>(picker =>
+				{
+					UserDriver.Field<AxSHDocVw.AxWebBrowser>(picker, "_webView").Navigate("topic:conditions");
+					UserDriver.Field<AxSHDocVw.AxWebBrowser>(picker, "_webView").Navigate("choose:conditions");
+				});
+				Control<LinkLabel>(editor, l => true).ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "Add Link...").PerformClick();
+				Control<Button>(editor, b => b.Text == "Follow-up Booked").PerformClick();
+				editor.okButton.PerformClick();
+			});
+			window.addButton.PerformClick();
+			Assert.Equal("conditions", Module.RecordValue(Stored("event"), "with"));
+			Assert.Equal("Follow-up Booked", Module.RecordValue(Stored("event"), "followup"));
+		});
+	}
+}
