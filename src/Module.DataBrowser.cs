@@ -180,7 +180,10 @@ internal partial class Module
 			return;
 		foreach (int row in rows.fSelected)
 			if (row < rows.fRows.Count)
+			{
 				rows.fRows[row].ParentNode.RemoveChild(rows.fRows[row]);
+				KeepListedAttachments(rows.fRows[row].GetAttribute("id"), null);
+			}
 		CurrentRecordsStore().Save();
 		rows.fSelected.Clear();
 		EnableDeleteRecordButton(inController, false);

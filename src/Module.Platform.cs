@@ -36,7 +36,7 @@ internal partial class Module
 		string url = StdToOSString(inURL);
 		try
 		{
-			Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : url, Environment.OSVersion.Platform == PlatformID.Unix ? url : "");
+			Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : url, Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + url + "\"" : "");
 		}
 		catch (Exception e)
 		{

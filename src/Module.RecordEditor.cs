@@ -57,18 +57,20 @@ internal partial class Module
 		int e = (int)inEditor;
 		WTopicController* controller = (WTopicController*)*(int*)(e + 120);
 		BWEditorWindow window = GetEditorWindow((gf*)(e + 68));
+		int outerEditor = *(int*)((int)controller + 56);
 		*(int*)((int)controller + 56) = e;
 		botu(inEditor);
 		bova(inEditor);
 		DialogResult result = window.ShowDialog(bmpv((fp*)((int)controller + 64)));
-		*(int*)((int)controller + 56) = 0;
+		*(int*)((int)controller + 56) = outerEditor;
 		XmlElement original = (XmlElement)GCHandle.FromIntPtr(new IntPtr(*(int*)(e + 48))).Target;
 		TStore store = original == null ? CurrentRecordsStore() : TStore.Holding(original);
+		XmlElement kept = original;
 		if (result == DialogResult.OK)
 		{
 			XmlElement edited = (XmlElement)store.fDocument.ImportNode(EditedRecord(inEditor), true);
 			if (original == null)
-				store.fDocument.DocumentElement.AppendChild(edited);
+				kept = (XmlElement)store.fDocument.DocumentElement.AppendChild(edited);
 			else
 			{
 				original.RemoveAllAttributes();
@@ -82,7 +84,9 @@ internal partial class Module
 		{
 			original.ParentNode.RemoveChild(original);
 			store.Save();
+			kept = null;
 		}
+		KeepListedAttachments(EditedRecord(inEditor).GetAttribute("id"), kept);
 		window.Dispose();
 		if (result == DialogResult.OK || result == DialogResult.Abort)
 			UpdateAndReloadTopic(controller);
@@ -196,9 +200,8 @@ internal partial class Module
 					boud(editor, field, rect, tag, 0, &bottom, tooltip);
 					break;
 				case FieldWhen:
-					ComboBox when = bouc(editor, field, rect, tag, 0, &bottom, tooltip);
-					window.AddWhenCallback(when);
-					boup(editor, when, field, &bottom, tooltip, true, true, tag);
+					bouf(editor, field, rect, tag, 0, &bottom, tooltip);
+					window.AddWhenCallback((ComboBox)window.editPanel.Controls[window.editPanel.Controls.Count - 1]);
 					break;
 				case FieldCheckbox:
 					CheckBox checkBox = new CheckBox();
@@ -328,7 +331,7 @@ internal partial class Module
 			else
 				valueIndex = 0;
 		}
-		*(float*)((int)inEditor + 88) = y;
+		*(float*)((int)inEditor + 88) = LayOutAttachments(editor, y);
 	}
 
 	// The add button on a field's first row, which adds a value after the last, and the remove
@@ -548,9 +551,15 @@ internal partial class Module
 		bovj(inEditor, inSender, e);
 	}
 
+	// The current person's Attachments store: the content of the files attached to their records.
+	static TStore AttachmentsStore()
+	{
+		return TStore.Named(PersonStoreName(CurrentPersonId(), "Attachments"));
+	}
+
 	/// <summary>
-	/// Files dropped on the editor are attached to the record: their content goes to the
-	/// Attachments store and the record lists them.
+	/// Files dropped on the editor are attached to the record: their content goes to the current
+	/// person's Attachments store, the record lists them and the editor shows them.
 	/// </summary>
 	public static unsafe void RecordEditorDragDrop(WRecordEditor* inEditor, object inSender, DragEventArgs e)
 	{
@@ -559,7 +568,7 @@ internal partial class Module
 		if (files == null)
 			return;
 		XmlElement record = EditedRecord(inEditor);
-		TStore attachments = TStore.Named("Attachments");
+		TStore attachments = AttachmentsStore();
 		foreach (string file in files)
 		{
 			XmlElement attachment = attachments.fDocument.CreateElement("attachment");
@@ -572,6 +581,75 @@ internal partial class Module
 			record.AppendChild(listed);
 		}
 		attachments.Save();
+		botu(inEditor);
+		bova(inEditor);
+	}
+
+	// Lists the record's attachments below its fields from inY, each a button that opens it.
+	// Returns the height laid out.
+	static unsafe float LayOutAttachments(WRecordEditor* inEditor, float inY)
+	{
+		XmlElement record = EditedRecord(inEditor);
+		foreach (XmlNode attachment in record.SelectNodes("attachment"))
+		{
+			Label label = new Label();
+			label.Bounds = new Rectangle(10, (int)inY + 3, 140, 20);
+			label.Text = "Attachment";
+			bovn((gw*)((int)inEditor + 100)).Controls.Add(label);
+			Button open = new Button();
+			open.Bounds = XRectToWindowsRect(XRect(160, inY, Math.Max(100, bove(inEditor) - 180), 24));
+			open.Text = attachment.InnerText;
+			string recordId = record.GetAttribute("id"), name = attachment.InnerText;
+			open.Click += delegate { OpenAttachment(recordId, name); };
+			bovn((gw*)((int)inEditor + 100)).Controls.Add(open);
+			inY += 32;
+		}
+		return inY;
+	}
+
+	// Opens a copy of the attachment, in the temporary folder, as an image field's file is opened.
+	static unsafe void OpenAttachment(string inRecordId, string inName)
+	{
+		foreach (XmlElement attachment in AttachmentsStore().fDocument.DocumentElement.SelectNodes("attachment"))
+			if (attachment.GetAttribute("record") == inRecordId && attachment.GetAttribute("name") == inName)
+			{
+				string path = System.IO.Path.Combine(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Oblarel Attachments"), inRecordId);
+				System.IO.Directory.CreateDirectory(path);
+				path = System.IO.Path.Combine(path, inName);
+				System.IO.File.WriteAllBytes(path, Convert.FromBase64String(attachment.InnerText));
+				std.n* link = NewStdString(path);
+				DoExternalLink(link);
+				DeleteStdString(link);
+				return;
+			}
+	}
+
+	/// <summary>
+	/// Keeps of the record's files in the Attachments store only those that the record kept in its
+	/// store lists: none once it is deleted, or when a new record is cancelled.
+	/// </summary>
+	public static void KeepListedAttachments(string inRecordId, XmlElement inKeptRecord)
+	{
+		TStore attachments = AttachmentsStore();
+		XmlNodeList files = attachments.fDocument.DocumentElement.SelectNodes("attachment");
+		bool removed = false;
+		for (int i = files.Count - 1; i >= 0; i--)
+		{
+			XmlElement file = (XmlElement)files[i];
+			if (file.GetAttribute("record") != inRecordId)
+				continue;
+			bool listed = false;
+			if (inKeptRecord != null)
+				foreach (XmlNode attachment in inKeptRecord.SelectNodes("attachment"))
+					listed |= attachment.InnerText == file.GetAttribute("name");
+			if (!listed)
+			{
+				file.ParentNode.RemoveChild(file);
+				removed = true;
+			}
+		}
+		if (removed)
+			attachments.Save();
 	}
 
 	/// <summary>

@@ -310,3 +310,116 @@ public class ValueButtonTests
 		});
 	}
 }
+
+public class EditorRecordTests
+{
+	// Right-clicks inControl and, once its menu pops up, clicks the menu's first item.
+	static void ChooseFirstMenuItem(Control inControl)
+	{
+		bool shown = false;
+		inControl.ContextMenu.Popup += delegate { shown = true; };
+		Timer choose = new Timer();
+		choose.Interval = 200;
+		choose.Tick += delegate
+		{
+			if (!shown)
+				return;
+			choose.Stop();
+			UserDriver.Click(inControl, 25, 15);
+		};
+		choose.Start();
+		UserDriver.Click(inControl, 5, 5, 1, 3);
+		choose.Dispose();
+	}
+
+	[Fact]
+	public void OuterRecordIsArchivedAfterALinkedRecordIsMade()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "eventsButton").PerformClick();
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				UserDriver.WhenDialog<BWTopicPickerController>(picker =>
+				{
+					UserDriver.Field<AxSHDocVw.AxWebBrowser>(picker, "_webView").Navigate("topic:conditions");
+					UserDriver.Field<AxSHDocVw.AxWebBrowser>(picker, "_webView").Navigate("choose:conditions");
+				});
+				UserDriver.Click(editor.editPanel.Controls.Cast<Control>().First(c => c.Text == "Link to Topic..."));
+				UserDriver.WhenDialog<BWEditorWindow>(linked => linked.okButton.PerformClick(), "New Condition");
+				ChooseFirstMenuItem(editor.editPanel.Controls.OfType<LinkLabel>().Single());
+				UserDriver.Click(editor.archiveCheckbox);
+				editor.okButton.PerformClick();
+			});
+			window.addButton.PerformClick();
+			System.Xml.XmlElement linked = (System.Xml.XmlElement)Module.CurrentRecordsStore().fDocument.SelectSingleNode("//record[@linkedTo]");
+			Assert.Equal("true", Module.RecordWithId(linked.GetAttribute("linkedTo")).GetAttribute("archived"));
+		});
+	}
+
+	[Fact]
+	public void TypedWhenIsKept()
+	{
+		UserDriver.FreshHome();
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
+			UserDriver.WhenDialog<BWEditorWindow>(editor =>
+			{
+				UserDriver.Click(editor.editPanel.Controls.OfType<ComboBox>().First(c => ((BWFieldTag)c.Tag).fTagValue == Module.bond(5, 0)), 20);
+				UserDriver.Type("Morning");
+				UserDriver.Click(editor.okButton);
+			});
+			window.addButton.PerformClick();
+			Assert.Equal("Morning", Module.RecordValue((System.Xml.XmlElement)Module.CurrentRecordsStore().fDocument.DocumentElement.FirstChild, "when"));
+		});
+	}
+
+	[Fact]
+	public void FileDroppedOnASecondPersonsRecordIsListedOpensAndGoesWithCancel()
+	{
+		string home = UserDriver.FreshHome();
+		string opener = System.IO.Path.Combine(home, "xdg-open"), opened = System.IO.Path.Combine(home, "opened"), scan = System.IO.Path.Combine(home, "scan.txt");
+		System.IO.File.WriteAllText(opener, "#!/bin/sh\ncp \"$1\" " + opened + "\n");
+		System.IO.File.WriteAllText(scan, "scan");
+		System.Diagnostics.Process.Start("chmod", "+x " + opener).WaitForExit();
+		string path = Environment.GetEnvironmentVariable("PATH");
+		Environment.SetEnvironmentVariable("PATH", home + ":" + path);
+		try
+		{
+			UserDriver.WithMainWindow(window =>
+			{
+				UserDriver.WhenDialog<BWNewUserDialog>(dialog =>
+				{
+					dialog.firstNameField.Text = "Ann";
+					dialog.okButton.PerformClick();
+				});
+				window.userMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "New Person...").PerformClick();
+				string attachments = System.IO.Path.Combine(BWGlobals.DataFolder(), Module.PersonStoreName(Module.CurrentPersonId(), "Attachments") + ".xml");
+				UserDriver.Field<Button>(window, "documentsButton").PerformClick();
+				string keptWhileEditing = "";
+				UserDriver.WhenDialog<BWEditorWindow>(editor =>
+				{
+					((IDropTarget)editor).OnDragDrop(new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { scan }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+					if (System.IO.File.Exists(attachments))
+						keptWhileEditing = System.IO.File.ReadAllText(attachments);
+					foreach (Button listed in editor.editPanel.Controls.OfType<Button>().Where(b => b.Text == "scan.txt"))
+						listed.PerformClick();
+					for (int i = 0; i < 50 && !System.IO.File.Exists(opened); i++)
+						System.Threading.Thread.Sleep(100);
+					editor.cancelButton.PerformClick();
+				});
+				window.addButton.PerformClick();
+				Assert.Contains("scan.txt", keptWhileEditing);
+				Assert.Equal("scan", System.IO.File.ReadAllText(opened));
+				Assert.DoesNotContain("scan.txt", System.IO.File.ReadAllText(attachments));
+				Assert.False(System.IO.File.Exists(System.IO.Path.Combine(BWGlobals.DataFolder(), "Attachments.xml")));
+			});
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("PATH", path);
+		}
+	}
+}
