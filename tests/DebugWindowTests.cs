@@ -16,27 +16,26 @@ public class DebugWindowTests
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
 				Control name = editor.editPanel.Controls.Cast<Control>().First(c => c is TextBox);
-				name.Text = "Quinine";
-				UserDriver.Call(editor, "textWasChangedAction", name, EventArgs.Empty);
+				UserDriver.Enter(name, "Quinine");
 				editor.okButton.PerformClick();
 			});
 			window.addButton.PerformClick();
 
-			UserDriver.Call(window, "fMenuItemDebugWindow_Click", window, EventArgs.Empty);
+			UserDriver.Menu(window, "Debug", "Debug Window");
 			BWDaveMakerWindowController debug = Application.OpenForms.OfType<BWDaveMakerWindowController>().Single();
 			ComboBox store = UserDriver.Field<ComboBox>(debug, "queryOnPopup");
 			TextBox query = UserDriver.Field<TextBox>(debug, "queryView");
 			TextBox results = UserDriver.Field<TextBox>(debug, "resultsView");
 			query.Text = "//record[name='Quinine']/name";
-			UserDriver.Call(debug, "okButton_Click", debug, EventArgs.Empty);
+			UserDriver.Field<Button>(debug, "okButton").PerformClick();
 			Assert.Contains("<name>Quinine</name>", results.Text);
 
 			store.SelectedIndex = Module.indexOfItemWithTag(store, 70);
-			UserDriver.Call(debug, "okButton_Click", debug, EventArgs.Empty);
+			UserDriver.Field<Button>(debug, "okButton").PerformClick();
 			Assert.DoesNotContain("Quinine", results.Text);
 
 			query.Text = "//record[";
-			UserDriver.Call(debug, "okButton_Click", debug, EventArgs.Empty);
+			UserDriver.Field<Button>(debug, "okButton").PerformClick();
 			Assert.Contains("could not be run", results.Text);
 
 			UserDriver.WhenDialog<BWNewUserDialog>(dialog =>
@@ -70,11 +69,10 @@ public class DebugWindowTests
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
 				Control title = editor.editPanel.Controls.Cast<Control>().First(c => c is TextBox);
-				title.Text = "Visits and Tests";
-				UserDriver.Call(editor, "textWasChangedAction", title, EventArgs.Empty);
+				UserDriver.Enter(title, "Visits and Tests");
 				editor.okButton.PerformClick();
 			});
-			UserDriver.Field<MenuItem>(window, "fMenuItemDebugEditCurrentTopic").PerformClick();
+			UserDriver.Menu(window, "Debug", "Edit Current Topic");
 			Assert.StartsWith("Visits and Tests", UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView").PageText);
 			Assert.Equal("Oblarel - Visits and Tests", window.Text);
 			Assert.Equal("Visits and Tests Records", window.recordsFolderTitle.Text);

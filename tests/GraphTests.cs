@@ -59,8 +59,7 @@ public unsafe class GraphTests
 			Points(window);
 			TGraphModel* model = Module.blky(window.currentTopic());
 			PointF point = Module.GraphPointToScreen(model, Module.GraphModelSeries(model, 0)->FData._Myhead + 1, window.graphView.ClientRectangle.Height);
-			UserDriver.Call(window.graphView, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, (int)point.X + 3, (int)point.Y - 2, 0));
-			UserDriver.Call(window.graphView, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, (int)point.X + 3, (int)point.Y - 2, 0));
+			UserDriver.Click(window.graphView, (int)point.X + 3, (int)point.Y - 2);
 			Assert.Equal(140.0, Module.blkb(model));
 
 			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();

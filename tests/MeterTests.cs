@@ -24,22 +24,22 @@ public class MeterTests
 		{
 			BWGlobals.setPreference("meterport", transfer);
 			BWGlobals.setPreference("bloodsugarunits", "mmol/L");
-			UserDriver.Call(window, "importBloodSugarReadingsFromMeter", window, EventArgs.Empty);
+			UserDriver.Menu(window, "Tools", "Blood Sugar Readings", "Import Readings From Meter...");
 			Assert.Equal(3, BloodSugarRecords());
 			Assert.Equal("5", Module.CurrentRecordsStore().fDocument.SelectSingleNode("//record[@kind='bloodsugar'][3]/value").InnerText);
 			Assert.Equal("mmol/L", ((System.Xml.XmlElement)Module.CurrentRecordsStore().fDocument.SelectSingleNode("//record[@kind='bloodsugar'][3]/value")).GetAttribute("units"));
-			UserDriver.Call(window, "importBloodSugarReadingsFromMeter", window, EventArgs.Empty);
+			UserDriver.Menu(window, "Tools", "Blood Sugar Readings", "Import Readings From Meter...");
 			Assert.Equal(3, BloodSugarRecords());
 			Assert.Contains("0 new readings", UserDriver.sMessages.Last());
 
 			BWGlobals.setPreference("meterport", transfer + ".missing");
-			UserDriver.Call(window, "importBloodSugarReadingsFromMeter", window, EventArgs.Empty);
+			UserDriver.Menu(window, "Tools", "Blood Sugar Readings", "Import Readings From Meter...");
 			Assert.Contains("No meter was found", UserDriver.sMessages.Last());
 			Assert.Equal(3, BloodSugarRecords());
 
 			File.WriteAllText(transfer, "nothing a meter sends");
 			BWGlobals.setPreference("meterport", transfer);
-			UserDriver.Field<MenuItem>(window, "fMenuItemImportReadingsFromMeter").PerformClick();
+			UserDriver.Menu(window, "Tools", "Blood Sugar Readings", "Import Readings From Meter...");
 			Assert.Contains("No meter was found on " + transfer, UserDriver.sMessages.Last());
 		});
 	}
@@ -56,7 +56,7 @@ public class MeterTests
 				setup.Controls.OfType<TextBox>().Single().Text = "/dev/ttyS1";
 				setup.Controls.OfType<Button>().Single().PerformClick();
 			}, "Meter Setup");
-			UserDriver.Call(window, "bloodSugarMeterSetupAction", window, EventArgs.Empty);
+			UserDriver.Menu(window, "Tools", "Blood Sugar Readings", "Meter Setup...");
 			Assert.Equal("Accu-Chek", BWGlobals.preference("metermodel"));
 			Assert.Equal("/dev/ttyS1", BWGlobals.preference("meterport"));
 		});
@@ -80,10 +80,10 @@ public class MeterTests
 		UserDriver.WithMainWindow(window =>
 		{
 			BWGlobals.setPreference("onlineaddress", "http://127.0.0.1:" + port + "/records.xml");
-			UserDriver.Call(window, "downloadOnlineRecordsAction", window, EventArgs.Empty);
+			UserDriver.Menu(window, "Tools", "Download Online Records...");
 			Assert.Equal("Flu shot", Module.RecordValue(Module.RecordWithId("o1"), "name"));
 			server.Stop();
-			UserDriver.Call(window, "downloadOnlineRecordsAction", window, EventArgs.Empty);
+			UserDriver.Menu(window, "Tools", "Download Online Records...");
 			Assert.Contains("could not be downloaded", UserDriver.sMessages.Last());
 			Assert.Single(Module.CurrentRecordsStore().fDocument.SelectNodes("//record").Cast<object>());
 		});

@@ -41,8 +41,7 @@ public class PeopleTests
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
 				Control name = editor.editPanel.Controls.Cast<Control>().First(c => c is TextBox);
-				name.Text = "Hers";
-				UserDriver.Call(editor, "textWasChangedAction", name, EventArgs.Empty);
+				UserDriver.Enter(name, "Hers");
 				editor.okButton.PerformClick();
 			});
 			window.addButton.PerformClick();
@@ -72,8 +71,7 @@ public class PeopleTests
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
 				Control first = editor.editPanel.Controls.Cast<Control>().First(c => c is TextBox);
-				first.Text = "Sam";
-				UserDriver.Call(editor, "textWasChangedAction", first, EventArgs.Empty);
+				UserDriver.Enter(first, "Sam");
 				editor.okButton.PerformClick();
 			});
 			Choose(window, "Edit Contact Info...");

@@ -8,11 +8,6 @@ using Xunit;
 
 public class PreferencesTests
 {
-	static void Menu(BWTopicWindowController inWindow, string inHandler)
-	{
-		UserDriver.Call(inWindow, inHandler, inWindow, EventArgs.Empty);
-	}
-
 	[Fact]
 	public void ChangedPreferenceHoldsAcrossARestartAndTextSizeSteps()
 	{
@@ -25,11 +20,11 @@ public class PreferencesTests
 				units.SelectedItem = "lb";
 				editor.okButton.PerformClick();
 			});
-			Menu(window, "fMenuItemToolsPreferences_Click");
+			UserDriver.Menu(window, "Tools", "Preferences...");
 			float size = window.webView.Font.Size;
-			Menu(window, "fMenuItemEditMakeTextBigger_Click");
+			UserDriver.Menu(window, "Edit", "Make Text Bigger");
 			Assert.Equal(size + 1, window.webView.Font.Size);
-			Menu(window, "fMenuItemEditMakeTextSmaller_Click");
+			UserDriver.Menu(window, "Edit", "Make Text Smaller");
 			Assert.Equal(size, window.webView.Font.Size);
 			Assert.Equal(size, window.recordsTable.Font.Size);
 		});
@@ -49,16 +44,16 @@ public class PreferencesTests
 				okOnly = UserDriver.Field<Button>(licence, "okButton").Visible && !UserDriver.Field<Button>(licence, "agreeButton").Visible;
 				UserDriver.Field<Button>(licence, "okButton").PerformClick();
 			});
-			Menu(window, "fMenuItemHelpEULA_Click");
+			UserDriver.Menu(window, "Help", "EULA");
 			Assert.True(okOnly);
 			UserDriver.WhenDialog<BWRegistrationController>(form => { registration = true; form.Close(); });
-			Menu(window, "fMenuItemToolsRegister_Click");
+			UserDriver.Menu(window, "Tools", "Register...");
 			Assert.True(registration);
-			Menu(window, "fMenuItemHelpAbout_Click");
+			UserDriver.Menu(window, "Help", "About");
 			Assert.StartsWith("About Oblarel: Oblarel", UserDriver.sMessages.Last());
-			Menu(window, "fMenuItemHelp_Click");
+			UserDriver.Menu(window, "Help", "Help");
 			Assert.StartsWith("Help", UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView").PageText);
-			Menu(window, "userManual");
+			UserDriver.Menu(window, "Help", "User Manual");
 			Assert.StartsWith("User Manual", UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView").PageText);
 		});
 	}
@@ -74,7 +69,7 @@ public class PreferencesTests
 			window.reloadDataIfNeeded();
 			return ((DataTable)window.recordsTable.DataSource).Rows[0]["name"].ToString();
 		};
-		UserDriver.WithMainWindow(window => Menu(window, "demoModeOnNextRelaunchAction"));
+		UserDriver.WithMainWindow(window => UserDriver.Menu(window, "Tools", "Demo Mode on Next Relaunch"));
 		TStore.Reset();
 		UserDriver.WithMainWindow(window => Assert.Equal("Metformin", firstMedication(window)));
 		TStore.Reset();
@@ -103,13 +98,13 @@ public class PreferencesTests
 		UserDriver.WithMainWindow(window =>
 		{
 			BWGlobals.setPreference("updateaddress", "http://127.0.0.1:" + port + "/version.txt");
-			Menu(window, "fMenuItemHelpCheckForUpdates_Click");
+			UserDriver.Menu(window, "Help", "Check for Updates...");
 			Assert.Contains("Version 9.9 is available", UserDriver.sMessages.Last());
 			newest = "0.1";
-			Menu(window, "fMenuItemHelpCheckForUpdates_Click");
+			UserDriver.Menu(window, "Help", "Check for Updates...");
 			Assert.Contains("is the newest", UserDriver.sMessages.Last());
 			server.Stop();
-			Menu(window, "fMenuItemHelpCheckForUpdates_Click");
+			UserDriver.Menu(window, "Help", "Check for Updates...");
 			Assert.Contains("could not be reached", UserDriver.sMessages.Last());
 		});
 	}

@@ -13,11 +13,9 @@ public class RecordEditorTests
 	}
 
 	// Types into a field of the editor as a user does: the text, then focus leaves.
-	static void Type(BWEditorWindow inEditor, int inFieldIndex, string inText, string inHandler = "textWasChangedAction")
+	static void Type(BWEditorWindow inEditor, int inFieldIndex, string inText)
 	{
-		Control control = FieldControl(inEditor, inFieldIndex);
-		control.Text = inText;
-		UserDriver.Call(inEditor, inHandler, control, EventArgs.Empty);
+		UserDriver.Enter(FieldControl(inEditor, inFieldIndex), inText);
 	}
 
 	static string[] Names(BWTopicWindowController inWindow)
@@ -66,22 +64,20 @@ public class RecordEditorTests
 		UserDriver.WithMainWindow(window =>
 		{
 			Medications(window);
-			UserDriver.Call(window.recordsTable, "bw_Select", 0);
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
 				Type(editor, 0, "Iron");
 				editor.cancelButton.PerformClick();
 			});
-			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			UserDriver.ClickRow(window.recordsTable, 0, 2);
 			Assert.Equal(new[] { "Zinc" }, Names(window));
 
-			UserDriver.Call(window.recordsTable, "bw_Select", 0);
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
 				Type(editor, 0, "Iron");
 				editor.okButton.PerformClick();
 			});
-			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			UserDriver.ClickRow(window.recordsTable, 0, 2);
 			Assert.Equal(new[] { "Iron" }, Names(window));
 		});
 	}
@@ -94,14 +90,13 @@ public class RecordEditorTests
 		UserDriver.WithMainWindow(window =>
 		{
 			Medications(window);
-			UserDriver.Call(window.recordsTable, "bw_Select", 0);
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
-				Type(editor, 3, "not a date", "dateChangedAction");
+				Type(editor, 3, "not a date");
 				Assert.Equal(1, UserDriver.Field<int>(editor, "fDateFailedDialogShownCount"));
 				editor.okButton.PerformClick();
 			});
-			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			UserDriver.ClickRow(window.recordsTable, 0, 2);
 			Assert.Contains("not a date", UserDriver.sMessages.Single());
 			Assert.Equal("2024-02-03", Module.RecordValue(Module.RecordWithId("a"), "started"));
 		});
@@ -115,20 +110,19 @@ public class RecordEditorTests
 		UserDriver.WithMainWindow(window =>
 		{
 			Medications(window);
-			UserDriver.Call(window.recordsTable, "bw_Select", 0);
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
-				editor.archiveCheckbox.Checked = true;
-				UserDriver.Call(editor, "archiveAction", editor.archiveCheckbox, EventArgs.Empty);
+				UserDriver.Click(editor.archiveCheckbox, 5);
 				editor.okButton.PerformClick();
 			});
-			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			UserDriver.ClickRow(window.recordsTable, 0);
+			UserDriver.Keys("Return");
 			Assert.Equal(new[] { "Iron" }, Names(window));
 			Assert.Equal("true", Module.RecordWithId("a").GetAttribute("archived"));
 
-			UserDriver.Call(window.recordsTable, "bw_Select", 0);
 			UserDriver.WhenDialog<BWEditorWindow>(editor => editor.editorDeleteButton.PerformClick());
-			UserDriver.Call(window, "editSelectedAction", window, EventArgs.Empty);
+			UserDriver.ClickRow(window.recordsTable, 0);
+			UserDriver.Keys("Return");
 			Assert.Empty(Names(window));
 			Assert.Null(Module.RecordWithId("b"));
 		});
@@ -154,20 +148,18 @@ public class RecordLinkTests
 					Assert.StartsWith("Conditions", page.PageText);
 					page.Navigate("choose:conditions");
 				});
-				UserDriver.Call(editor, "addAssociationButtonAction", associate, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+				UserDriver.Click(associate);
 				LinkLabel link = editor.editPanel.Controls.OfType<LinkLabel>().Single();
 				Assert.Equal("Conditions", link.Text);
 
 				string file = System.IO.Path.GetTempFileName();
 				System.IO.File.WriteAllText(file, "scan");
-				DataObject data = new DataObject(DataFormats.FileDrop, new[] { file });
-				UserDriver.Call(editor, "BWEditorWindow_DragDrop", editor, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+				UserDriver.DropFile(editor, file);
 
-				UserDriver.Call(link.ContextMenu, "OnPopup", EventArgs.Empty);
 				UserDriver.WhenDialog<BWEditorWindow>(linked => linked.okButton.PerformClick(), "New Condition");
-				link.ContextMenu.MenuItems[0].PerformClick();
+				UserDriver.ContextMenu(link, 5);
 
-				UserDriver.Call(editor, "linkClickedAction", link, null);
+				UserDriver.Click(link, 5);
 				editor.okButton.PerformClick();
 			});
 			window.addButton.PerformClick();
@@ -225,7 +217,6 @@ public unsafe class FieldCallbackTests
 		{
 			ComboBox units = Control<ComboBox>(editor, 1, 1);
 			units.SelectedItem = "mmol/L";
-			UserDriver.Call(editor, "unitWasChangedAction", units, EventArgs.Empty);
 			Assert.Equal("5", Control<TextBox>(editor, 1).Text);
 		});
 		Assert.Equal("5", Module.RecordValue(record, "value"));
@@ -239,7 +230,6 @@ public unsafe class FieldCallbackTests
 		{
 			TrackBar pulse = Control<TrackBar>(editor, 3);
 			pulse.Value = 72;
-			UserDriver.Call(editor, "trackBarWasChangedAction", pulse, EventArgs.Empty);
 			CheckBox emergency = Control<CheckBox>(editor, 4);
 			emergency.Checked = true;
 		});
@@ -313,25 +303,6 @@ public class ValueButtonTests
 
 public class EditorRecordTests
 {
-	// Right-clicks inControl and, once its menu pops up, clicks the menu's first item.
-	static void ChooseFirstMenuItem(Control inControl)
-	{
-		bool shown = false;
-		inControl.ContextMenu.Popup += delegate { shown = true; };
-		Timer choose = new Timer();
-		choose.Interval = 200;
-		choose.Tick += delegate
-		{
-			if (!shown)
-				return;
-			choose.Stop();
-			UserDriver.Click(inControl, 25, 15);
-		};
-		choose.Start();
-		UserDriver.Click(inControl, 5, 5, 1, 3);
-		choose.Dispose();
-	}
-
 	[Fact]
 	public void OuterRecordIsArchivedAfterALinkedRecordIsMade()
 	{
@@ -348,7 +319,7 @@ public class EditorRecordTests
 				});
 				UserDriver.Click(editor.editPanel.Controls.Cast<Control>().First(c => c.Text == "Link to Topic..."));
 				UserDriver.WhenDialog<BWEditorWindow>(linked => linked.okButton.PerformClick(), "New Condition");
-				ChooseFirstMenuItem(editor.editPanel.Controls.OfType<LinkLabel>().Single());
+				UserDriver.ContextMenu(editor.editPanel.Controls.OfType<LinkLabel>().Single(), 5);
 				UserDriver.Click(editor.archiveCheckbox);
 				editor.okButton.PerformClick();
 			});
@@ -401,7 +372,7 @@ public class EditorRecordTests
 				string keptWhileEditing = "";
 				UserDriver.WhenDialog<BWEditorWindow>(editor =>
 				{
-					((IDropTarget)editor).OnDragDrop(new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { scan }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+					UserDriver.DropFile(editor, scan);
 					if (System.IO.File.Exists(attachments))
 						keptWhileEditing = System.IO.File.ReadAllText(attachments);
 					foreach (Button listed in editor.editPanel.Controls.OfType<Button>().Where(b => b.Text == "scan.txt"))

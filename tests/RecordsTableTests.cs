@@ -39,11 +39,10 @@ public class RecordsTableTests
 			Assert.Equal("2 items", window.numberOfItemsShown.Text);
 
 			Rectangle header = window.recordsTable.GetCellBounds(0, 1);
-			Cursor.Position = window.recordsTable.PointToScreen(new Point(header.X + 5, header.Y - 5));
-			window.SyncSortingFromUIColumn();
+			UserDriver.Click(window.recordsTable, header.X + 5, header.Y - 5);
 			window.reloadDataIfNeeded();
 			Assert.Equal(new[] { "Aspirin", "Zinc" }, Column(window, "name"));
-			window.SyncSortingFromUIColumn();
+			UserDriver.Click(window.recordsTable, header.X + 5, header.Y - 5);
 			window.reloadDataIfNeeded();
 			Assert.Equal(new[] { "Zinc", "Aspirin" }, Column(window, "name"));
 		});
@@ -72,9 +71,9 @@ public class RecordsTableTests
 		UserDriver.WithMainWindow(window =>
 		{
 			ShowMedications(window);
-			UserDriver.Call(window.recordsTable, "bw_Select", 0);
+			UserDriver.ClickRow(window.recordsTable, 0);
 			Assert.True(window.deleteRecordButton.Enabled);
-			UserDriver.Call(window.recordsTable, "ProcessDialogKey", Keys.Delete);
+			UserDriver.Keys("Delete");
 			window.reloadDataIfNeeded();
 			Assert.Equal(new[] { "Aspirin" }, Column(window, "name"));
 		});

@@ -65,8 +65,8 @@ public unsafe class ReportTests
 			Assert.False(Module.IsBackupFolder(folder));
 			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
 			window.reloadDataIfNeeded();
-			UserDriver.Call(window.recordsTable, "bw_Select", 0);
-			UserDriver.Call(window.recordsTable, "ProcessDialogKey", Keys.Delete);
+			UserDriver.ClickRow(window.recordsTable, 0);
+			UserDriver.Keys("Delete");
 			Assert.Null(Module.RecordWithId("b"));
 			Module.RestoreFrom(window.fTopicController, backup);
 			window.reloadDataIfNeeded();
@@ -112,7 +112,7 @@ public unsafe class ReportTests
 			window.userMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "Bo").PerformClick();
 			Assert.Equal(new[] { "Bo's pill" }, names());
 			UserDriver.WhenDialog<Form>(dialog => ChooseFolder(dialog, folder), "Browse For Folder");
-			UserDriver.Field<MenuItem>(window, "fMenuItemFileBackup").PerformClick();
+			UserDriver.Menu(window, "File", "Backup...");
 			Assert.Contains("backed up to " + Path.Combine(folder, "Oblarel Backup"), UserDriver.sMessages.Last());
 
 			Rectangle row = window.recordsTable.GetCellBounds(0, 0);
@@ -129,7 +129,7 @@ public unsafe class ReportTests
 
 			UserDriver.sMessageAnswer = DialogResult.Yes;
 			UserDriver.WhenDialog<Form>(dialog => ChooseFolder(dialog, folder), "Browse For Folder");
-			UserDriver.Field<MenuItem>(window, "fMenuItemFileRestore").PerformClick();
+			UserDriver.Menu(window, "File", "Restore...");
 			Assert.Equal(new[] { "Bo's pill" }, names());
 			Assert.Equal("Bo", window.userMenuButton.Text);
 			Assert.Equal(new[] { "Me", "Bo" }, window.userMenu.MenuItems.Cast<MenuItem>().TakeWhile(m => m.Text != "-").Select(m => m.Text).ToArray());

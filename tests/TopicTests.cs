@@ -80,11 +80,11 @@ public class TopicTests
 		UserDriver.WithMainWindow(window =>
 		{
 			Assert.False(window.folderView.Visible);
-			Button(window, "medicationsButton").PerformClick();
+			UserDriver.Click(Button(window, "medicationsButton"));
 			Assert.True(window.folderView.Visible);
-			UserDriver.Call(window, "BWTopicWindowController_KeyDown", window, new KeyEventArgs(Keys.Alt | Keys.Down));
+			UserDriver.Keys("alt+Down");
 			int closed = window.folderView.Height;
-			UserDriver.Call(window, "BWTopicWindowController_KeyDown", window, new KeyEventArgs(Keys.Alt | Keys.Up));
+			UserDriver.Keys("alt+Up");
 			int opened = window.folderView.Height;
 			Assert.Equal(30, closed);
 			Assert.True(opened > 200, "open height " + opened);

@@ -32,21 +32,54 @@ class UserDriver
 		return (T)inObject.GetType().GetField(inName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(inObject);
 	}
 
-	public static void Call(object inObject, string inName, params object[] inArguments)
+	// Clicks the menu item that the form's menu reaches through inPath, the items' texts without
+	// their & marks, e.g. "Tools", "Preferences...".
+	public static void Menu(Form inForm, params string[] inPath)
 	{
-		inObject.GetType().GetMethod(inName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(inObject, inArguments);
+		Menu menu = inForm.Menu;
+		foreach (string text in inPath)
+			menu = menu.MenuItems.Cast<MenuItem>().First(m => m.Text.Replace("&", "") == text);
+		((MenuItem)menu).PerformClick();
 	}
 
+	// Mono's DoEvents hands keys to the controls without first offering them as dialog keys (Tab,
+	// Return, ...) the way a form's own message loop does; this filter offers them so.
+	class DialogKeys : IMessageFilter
+	{
+		public bool PreFilterMessage(ref Message m)
+		{
+			Control control = (m.Msg >= 0x100 && m.Msg <= 0x106 && m.Msg != 0x103) ? Control.FromHandle(m.HWnd) : null;
+			return control != null && control.PreProcessControlMessage(ref m) == PreProcessControlState.MessageProcessed;
+		}
+	}
+
+	static readonly DialogKeys sDialogKeys = new DialogKeys();
+	static int sInputDepth;
+
 	// Real input, as a user gives it: xdotool moves the X pointer and presses keys through the X
-	// server, and the events are handled before this returns.
+	// server, and the events are handled as they come and before this returns.
 	static void XInput(string inArguments)
 	{
-		using (System.Diagnostics.Process x = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", inArguments) { UseShellExecute = false }))
-			x.WaitForExit();
-		for (int i = 0; i < 20; i++)
+		if (sInputDepth++ == 0)
+			Application.AddMessageFilter(sDialogKeys);
+		try
 		{
-			Application.DoEvents();
-			System.Threading.Thread.Sleep(10);
+			using (System.Diagnostics.Process x = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", inArguments) { UseShellExecute = false }))
+				while (!x.HasExited)
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(10);
+				}
+			for (int i = 0; i < 20; i++)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
+		}
+		finally
+		{
+			if (--sInputDepth == 0)
+				Application.RemoveMessageFilter(sDialogKeys);
 		}
 	}
 
@@ -55,6 +88,38 @@ class UserDriver
 	{
 		System.Drawing.Point at = inControl.PointToScreen(new System.Drawing.Point(inX < 0 ? inControl.Width / 2 : inX, inY < 0 ? inControl.Height / 2 : inY));
 		XInput("mousemove " + at.X + " " + at.Y + " click --repeat " + inClicks + " " + inButton);
+	}
+
+	// Opens inControl's context menu with the right button at inX (its middle in height) and
+	// clicks the menu's first item, which shows just below and right of the pointer.
+	public static void ContextMenu(Control inControl, int inX)
+	{
+		System.Drawing.Point at = inControl.PointToScreen(new System.Drawing.Point(inX, inControl.Height / 2));
+		XInput("mousemove " + at.X + " " + at.Y + " click 3 sleep 0.5 mousemove " + (at.X + 30) + " " + (at.Y + 10) + " sleep 0.2 click 1");
+	}
+
+	// Drags inFile onto the middle of inTarget and drops it there, as from a file manager: the drag
+	// starts in a small window of its own in the screen's corner.
+	public static void DropFile(Control inTarget, string inFile)
+	{
+		using (Form source = new Form())
+		{
+			source.StartPosition = FormStartPosition.Manual;
+			source.Bounds = new System.Drawing.Rectangle(Screen.PrimaryScreen.Bounds.Right - 140, Screen.PrimaryScreen.Bounds.Bottom - 80, 140, 80);
+			source.MouseDown += delegate { source.DoDragDrop(new DataObject(DataFormats.FileDrop, new[] { inFile }), DragDropEffects.Copy); };
+			source.Show();
+			System.Drawing.Point from = source.PointToScreen(new System.Drawing.Point(20, 20));
+			System.Drawing.Point to = inTarget.PointToScreen(new System.Drawing.Point(inTarget.Width / 2, inTarget.Height / 2));
+			XInput("mousemove " + from.X + " " + from.Y + " mousedown 1 sleep 0.3 mousemove " + to.X + " " + to.Y +
+				" sleep 0.3 mousemove " + (to.X + 5) + " " + (to.Y + 5) + " sleep 0.3 mouseup 1");
+		}
+	}
+
+	// Clicks (or double-clicks) a row of a table, in its first column of values.
+	public static void ClickRow(DataGrid inTable, int inRow, int inClicks = 1)
+	{
+		System.Drawing.Rectangle cell = inTable.GetCellBounds(inRow, 1);
+		Click(inTable, cell.X + 5, cell.Y + cell.Height / 2, inClicks);
 	}
 
 	// Presses keys (xdotool names: Return, Delete, alt+Down, ...) in the focused control.
@@ -67,6 +132,16 @@ class UserDriver
 	public static void Type(string inText)
 	{
 		XInput("type -- \"" + inText.Replace("\"", "\\\"") + "\"");
+	}
+
+	// Types inText in place of a field's text as a user does: a click in the field, the text, then Tab
+	// leaves it.
+	public static void Enter(Control inField, string inText)
+	{
+		Click(inField, 5);
+		Keys("ctrl+a", "BackSpace");
+		Type(inText);
+		Keys("Tab");
 	}
 
 	// Writes the records of the current person's Main Database store before the program starts.
@@ -88,6 +163,7 @@ class UserDriver
 		// an exception that would end the program fails the test instead of waiting in its dialog
 		System.Threading.ThreadExceptionEventHandler crashed = (sender, e) => failure = failure ?? e.Exception;
 		Application.ThreadException += crashed;
+		sDialogFailure = null;
 		Run(() => Program.Start(), forms =>
 		{
 			foreach (Form form in forms)
@@ -108,11 +184,16 @@ class UserDriver
 		});
 		Application.ThreadException -= crashed;
 		Assert.True(ran, "the main window never showed");
+		if (sDialogFailure != null)
+			throw new Exception("dialog script failed", sDialogFailure);
 		if (failure != null)
 			throw new Exception("script failed", failure);
 	}
 
 	static readonly System.Collections.Generic.List<Func<Form, bool>> sDialogHandlers = new System.Collections.Generic.List<Func<Form, bool>>();
+
+	// The first failure in a dialog's handler; the dialog is closed so that the test goes on to fail.
+	static Exception sDialogFailure;
 
 	/// <summary>
 	/// The next dialog of type T that shows is handed to inHandler (which closes it); the text of
@@ -124,7 +205,12 @@ class UserDriver
 		{
 			if (!(form is T) || (inTitle != null && form.Text != inTitle))
 				return false;
-			inHandler((T)form);
+			try { inHandler((T)form); }
+			catch (Exception e)
+			{
+				sDialogFailure = sDialogFailure ?? e;
+				form.Close();
+			}
 			return true;
 		});
 	}
