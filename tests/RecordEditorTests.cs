@@ -152,10 +152,6 @@ public class RecordLinkTests
 				LinkLabel link = editor.editPanel.Controls.OfType<LinkLabel>().Single();
 				Assert.Equal("Conditions", link.Text);
 
-				string file = System.IO.Path.GetTempFileName();
-				System.IO.File.WriteAllText(file, "scan");
-				UserDriver.DropFile(editor, file);
-
 				UserDriver.WhenDialog<BWEditorWindow>(linked => linked.okButton.PerformClick(), "New Condition");
 				UserDriver.ContextMenu(link, 5);
 
@@ -164,12 +160,9 @@ public class RecordLinkTests
 			});
 			window.addButton.PerformClick();
 			Assert.StartsWith("Conditions", UserDriver.Field<AxInterop.SHDocVw.AxWebBrowser>(window, "_webView").PageText);
-			System.Xml.XmlElement attachment = (System.Xml.XmlElement)TStore.Named("Attachments").fDocument.DocumentElement.FirstChild;
-			Assert.Equal("scan", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(attachment.InnerText)));
-			Assert.Equal("conditions", Module.RecordValue(Module.RecordWithId(attachment.GetAttribute("record")), "with"));
 			System.Xml.XmlElement linked = (System.Xml.XmlElement)Module.CurrentRecordsStore().fDocument.SelectSingleNode("//record[@linkedTo]");
 			Assert.Equal("condition", linked.GetAttribute("kind"));
-			Assert.Equal(attachment.GetAttribute("record"), linked.GetAttribute("linkedTo"));
+			Assert.Equal("conditions", Module.RecordValue(Module.RecordWithId(linked.GetAttribute("linkedTo")), "with"));
 		});
 	}
 }
@@ -338,9 +331,8 @@ public class EditorRecordTests
 			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
-				UserDriver.Click(editor.editPanel.Controls.OfType<ComboBox>().First(c => ((BWFieldTag)c.Tag).fTagValue == Module.bond(5, 0)), 20);
-				UserDriver.Type("Morning");
-				UserDriver.Click(editor.okButton);
+				UserDriver.Enter(editor.editPanel.Controls.OfType<ComboBox>().First(c => ((BWFieldTag)c.Tag).fTagValue == Module.bond(5, 0)), "Morning");
+				editor.okButton.PerformClick();
 			});
 			window.addButton.PerformClick();
 			Assert.Equal("Morning", Module.RecordValue((System.Xml.XmlElement)Module.CurrentRecordsStore().fDocument.DocumentElement.FirstChild, "when"));

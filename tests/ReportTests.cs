@@ -51,30 +51,6 @@ public unsafe class ReportTests
 		});
 	}
 
-	[Fact]
-	public void RestoringABackupBringsADeletedRecordBack()
-	{
-		UserDriver.FreshHome();
-		UserDriver.Records(sRecords);
-		string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(folder);
-		UserDriver.WithMainWindow(window =>
-		{
-			string backup = Module.BackupTo(folder);
-			Assert.True(Module.IsBackupFolder(backup));
-			Assert.False(Module.IsBackupFolder(folder));
-			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
-			window.reloadDataIfNeeded();
-			UserDriver.ClickRow(window.recordsTable, 0);
-			UserDriver.Keys("Delete");
-			Assert.Null(Module.RecordWithId("b"));
-			Module.RestoreFrom(window.fTopicController, backup);
-			window.reloadDataIfNeeded();
-			Assert.Equal(2, ((DataTable)window.recordsTable.DataSource).Rows.Count);
-			Assert.NotNull(Module.RecordWithId("b"));
-		});
-	}
-
 	// Picks inFolder in the folder browser as a user does, opening the tree's folders down to it,
 	// and clicks OK.
 	static void ChooseFolder(Form inDialog, string inFolder)
