@@ -118,11 +118,17 @@ public unsafe class ReportTests
 	{
 		UserDriver.FreshHome();
 		UserDriver.Records(sRecords);
-		string file = Path.GetTempFileName();
+		string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
 		UserDriver.WithMainWindow(window =>
 		{
 			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
-			Module.ExportTopicRecords(window.currentTopic(), file);
+			UserDriver.WhenDialog<Form>(dialog =>
+			{
+				UserDriver.Keys("ctrl+a", "BackSpace");
+				UserDriver.Type(file);
+				UserDriver.Keys("Return");
+			});
+			UserDriver.Menu(window, "File", "Export...");
 		});
 		string[] lines = File.ReadAllLines(file);
 		Assert.Equal("Medication\tDose\tHow often\tStarted\tPrescribed by", lines[0]);
