@@ -201,6 +201,7 @@ internal partial class Module
 					break;
 				case FieldWhen:
 					bouf(editor, field, rect, tag, 0, &bottom, tooltip);
+					// picks from the list that bouf has just added are written too
 					window.AddWhenCallback((ComboBox)window.editPanel.Controls[window.editPanel.Controls.Count - 1]);
 					break;
 				case FieldCheckbox:
@@ -338,25 +339,25 @@ internal partial class Module
 	// button beside each value, in the label column.
 	static unsafe void LayoutValueCountButtons(WRecordEditor* inEditor, TFieldDescription* inField, int inFieldIndex, int inValueIndex, int inValueCount, float inY, std.n* inTooltip)
 	{
+		if (inValueIndex == 0)
+			LayoutValueCountButton(inEditor, inField, "+", 106, inY, bond(inFieldIndex, inValueCount), inTooltip);
+		LayoutValueCountButton(inEditor, inField, "-", 132, inY, bond(inFieldIndex, inValueIndex), inTooltip);
+	}
+
+	static unsafe void LayoutValueCountButton(WRecordEditor* inEditor, TFieldDescription* inField, string inText, float inX, float inY, int inTagValue, std.n* inTooltip)
+	{
 		BWEditorWindow window = GetEditorWindow((gf*)((int)inEditor + 68));
 		float bottom;
-		if (inValueIndex == 0)
-		{
-			Button add = new Button();
-			add.Bounds = XRectToWindowsRect(XRect(106, inY, 24, 22));
-			add.Text = "+";
-			add.Tag = new BWFieldTag(inEditor, bond(inFieldIndex, inValueCount));
-			window.AddNewDataValueCallback(add);
-			boup(inEditor, add, inField, &bottom, inTooltip, true, false, bond(inFieldIndex, inValueCount));
-			add.BringToFront();
-		}
-		Button remove = new Button();
-		remove.Bounds = XRectToWindowsRect(XRect(132, inY, 24, 22));
-		remove.Text = "-";
-		remove.Tag = new BWFieldTag(inEditor, bond(inFieldIndex, inValueIndex));
-		window.AddDeleteDataValuetCallback(remove);
-		boup(inEditor, remove, inField, &bottom, inTooltip, true, false, bond(inFieldIndex, inValueIndex));
-		remove.BringToFront();
+		Button button = new Button();
+		button.Bounds = XRectToWindowsRect(XRect(inX, inY, 24, 22));
+		button.Text = inText;
+		button.Tag = new BWFieldTag(inEditor, inTagValue);
+		if (inText == "+")
+			window.AddNewDataValueCallback(button);
+		else
+			window.AddDeleteDataValuetCallback(button);
+		boup(inEditor, button, inField, &bottom, inTooltip, true, false, inTagValue);
+		button.BringToFront();
 	}
 
 	// The field's type, as GetFieldSpacing compares it.
