@@ -100,6 +100,9 @@ namespace AxInterop.SHDocVw
 			// The window's scaling resizes the label as well: it is laid out again at the view's width.
 			page.SizeChanged += delegate { LayoutPage(); };
 			Controls.Add(page);
+			// The old label may hold the focus (its link was clicked): the new one takes it over.
+			if (fPage.Focused)
+				page.Focus();
 			fPage.Dispose();
 			fPage = page;
 			LayoutPage();

@@ -68,6 +68,14 @@ public class TopicTests
 			using (System.Drawing.Graphics g = page.CreateGraphics())
 				UserDriver.Click(page, (int)g.MeasureString(before.Substring(before.LastIndexOf('\n') + 1), page.Font).Width + 10, (int)(g.MeasureString(before + "C", page.Font, page.Width).Height - page.Font.GetHeight(g) / 2));
 			Assert.StartsWith("Contacts", PageText(window));
+			UserDriver.Keys("alt+Down");
+			Assert.Equal(30, window.folderView.Height);
+			UserDriver.Keys("alt+Up");
+			Assert.True(window.folderView.Height > 200, "open height " + window.folderView.Height);
+			UserDriver.Click(window.parentButton);
+			Assert.StartsWith("Home", PageText(window));
+			UserDriver.Keys("alt+Left");
+			Assert.StartsWith("Contacts", PageText(window));
 			UserDriver.Click(Button(window, "backControl"));
 			Assert.StartsWith("Home", PageText(window));
 		});
