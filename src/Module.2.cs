@@ -504,7 +504,7 @@ partial class Module
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool CompareFieldOrder(TFieldDesciptionSorter* sorter, TFieldDescription* inField1, TFieldDescription* inField2)
     {
-        return !(GetFieldOrder(inField1) > GetFieldOrder(inField2));
+        return GetFieldOrder(inField1) < GetFieldOrder(inField2);
     }
 
     public static unsafe std.n* FormatRecord(TRecordSchema* schema, std.n* result, TRecord* inRecord, [MarshalAs(UnmanagedType.U1)] bool inAllowHTML)

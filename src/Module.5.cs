@@ -851,7 +851,7 @@ internal partial class Module {
             agzt = (ulong)time(0);
         }
         agzt = agzt * ahax + 1ul;
-        double value = agzt / 9.223372036854776e+18;
+        double value = agzt / 1.8446744073709552e+19;
         double result = value;
         return result;
     }

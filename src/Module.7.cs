@@ -30,7 +30,7 @@ internal partial class Module
         
         while (index < cesf(inString))
         {
-            if (isdigit(*ceev(inString, index)) != 0)
+            if (isdigit((byte)*ceev(inString, index)) != 0)
             {
                 digitCount = digitCount + 1;
             }

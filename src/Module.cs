@@ -208,7 +208,9 @@ internal partial class Module
     {
         bovv((gy*)((byte*)editor + 112), null);
         *(int*)((byte*)editor + 108) = 1;
-        bovn((gw*)((byte*)editor + 100)).Controls.Clear();
+        Control.ControlCollection controls = bovn((gw*)((byte*)editor + 100)).Controls;
+        for (int i = controls.Count - 1; i >= 0; i--) controls[i].Dispose();
+        controls.Clear();
     }
 
     public unsafe static void botv(WRecordEditor* editor, [MarshalAs(UnmanagedType.U1)] bool inDisplayNeedsUpdate)

@@ -64,13 +64,17 @@ public class RecordEditorTests
 		UserDriver.WithMainWindow(window =>
 		{
 			Medications(window);
+			BWEditorWindow cancelled = null;
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
+				cancelled = editor;
 				Type(editor, 0, "Iron");
 				editor.cancelButton.PerformClick();
 			});
 			UserDriver.ClickRow(window.recordsTable, 0, 2);
 			Assert.Equal(new[] { "Zinc" }, Names(window));
+			// the closed editor's controls go with it
+			Assert.True(cancelled.editPanel.IsDisposed);
 
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{

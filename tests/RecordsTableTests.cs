@@ -45,6 +45,12 @@ public class RecordsTableTests
 			UserDriver.Click(window.recordsTable, header.X + 5, header.Y - 5);
 			window.reloadDataIfNeeded();
 			Assert.Equal(new[] { "Zinc", "Aspirin" }, Column(window, "name"));
+
+			// the header's border drags the column wider
+			DataGridColumnStyle name = window.recordsTable.TableStyles[0].GridColumnStyles["name"];
+			int width = name.Width;
+			UserDriver.Drag(window.recordsTable, header.Right - 1, header.Y - 5, 60);
+			Assert.True(name.Width > width + 30, "column width " + name.Width);
 		});
 	}
 

@@ -90,6 +90,14 @@ class UserDriver
 		XInput("mousemove " + at.X + " " + at.Y + " click --repeat " + inClicks + " " + inButton);
 	}
 
+	// Drags the mouse with the left button pressed from inX, inY in inControl by inDX to the right.
+	public static void Drag(Control inControl, int inX, int inY, int inDX)
+	{
+		System.Drawing.Point at = inControl.PointToScreen(new System.Drawing.Point(inX, inY));
+		XInput("mousemove " + at.X + " " + at.Y + " mousedown 1 sleep 0.2 mousemove " + (at.X + inDX / 2) + " " + at.Y +
+			" sleep 0.2 mousemove " + (at.X + inDX) + " " + at.Y + " sleep 0.2 mouseup 1");
+	}
+
 	// Opens inControl's context menu with the right button at inX (its middle in height) and
 	// clicks the menu's first item, which shows just below and right of the pointer.
 	public static void ContextMenu(Control inControl, int inX)

@@ -48,7 +48,7 @@ namespace Oblarel
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { this.Controls.Clear(); }
+            if (disposing) { for (int i = this.Controls.Count - 1; i >= 0; i--) this.Controls[i].Dispose(); }
             if(disposing) 
             {
                 if(components != null) components.Dispose();

@@ -46,6 +46,8 @@ namespace Oblarel
 				{
 					components.Dispose();
 				}
+				fSelectionBrush.Dispose();
+				fSelectionForeBrush.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -124,6 +126,8 @@ namespace Oblarel
 			
 					base.OnMouseDown (e);
 				}
+				else
+					base.OnMouseDown (e);
 			}
 			else
 			{
