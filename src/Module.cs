@@ -210,7 +210,6 @@ internal partial class Module
         *(int*)((byte*)editor + 108) = 1;
         Control.ControlCollection controls = bovn((gw*)((byte*)editor + 100)).Controls;
         for (int i = controls.Count - 1; i >= 0; i--) controls[i].Dispose();
-        controls.Clear();
     }
 
     public unsafe static void botv(WRecordEditor* editor, [MarshalAs(UnmanagedType.U1)] bool inDisplayNeedsUpdate)

@@ -48,7 +48,6 @@ namespace Oblarel
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { for (int i = this.Controls.Count - 1; i >= 0; i--) this.Controls[i].Dispose(); }
             if(disposing) 
             {
                 if(components != null) components.Dispose();
