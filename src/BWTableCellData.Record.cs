@@ -6,7 +6,7 @@ partial class BWTableCellData
 {
 	unsafe public BWTableCellData(string inRecordID, TFieldDescription* inField)
 	{
-		std.n* id = Module.NewStdString(inRecordID);
+		std.basic_string* id = Module.NewStdString(inRecordID);
 		fixed (CStringRef* p = &fRecordIDCStr)
 			*(int*)p = *(int*)((byte*)id + 4);
 		fField = inField;

@@ -135,18 +135,18 @@ internal partial class Module
 		azzx = 1.0 - babg;
 	}
 
-	public static void cbpg()
+	public static void NoOpUnitInitializer()
 	{
 	}
 
-	public unsafe static void cbpp(TCommonController* a, TUserDatabase* inDatabase)
+	public unsafe static void CommonControllerSetUserDatabase(TCommonController* a, TUserDatabase* inDatabase)
 	{
 		*(int*)((ulong)a + 12L) = (int)inDatabase;
 	}
 
-	public unsafe static std.n* cbpq(TCommonController* a, std.n* b)
+	public unsafe static std.basic_string* CommonControllerGetHomeTopic(TCommonController* a, std.basic_string* b)
 	{
-		ceec(b, (std.n*)((ulong)a + 24L));
+		StringConstruct(b, (std.basic_string*)((ulong)a + 24L));
 		return b;
 	}
 
@@ -240,14 +240,14 @@ internal partial class Module
 		bawj = 1.0 - bayr;
 	}
 
-	public unsafe static void cbvn(std.n* inURL)
+	public unsafe static void OpenExternalLinkURL(std.basic_string* inURL)
 	{
 		DoExternalLink(inURL);
 	}
 
-	public unsafe static void* cbvr(TWebBackForwardList* a, uint b)
+	public unsafe static void* DeleteWebBackForwardList(TWebBackForwardList* a, uint b)
 	{
-		cbvt(a);
+		DestroyWebBackForwardList(a);
 		if ((b & 1U) != 0U)
 		{
 			delete((void*)a);
@@ -255,9 +255,9 @@ internal partial class Module
 		return (void*)a;
 	}
 
-	public unsafe static void* cbvs(std.fg* a, uint b)
+	public unsafe static void* DeleteBackForwardEntryVector(std.fg* a, uint b)
 	{
-		buce(a);
+		BackForwardVectorDestruct(a);
 		if ((b & 1U) != 0U)
 		{
 			delete((void*)a);
@@ -265,12 +265,12 @@ internal partial class Module
 		return (void*)a;
 	}
 
-	public unsafe static void cbvt(TWebBackForwardList* a)
+	public unsafe static void DestroyWebBackForwardList(TWebBackForwardList* a)
 	{
-		buce((std.fg*)((ulong)a + 4L));
+		BackForwardVectorDestruct((std.fg*)((ulong)a + 4L));
 	}
 
-	public unsafe static bool cbvz(TCommonController* a, std.n* inURL)
+	public unsafe static bool CommonControllerURLFlagAt4(TCommonController* a, std.basic_string* inURL)
 	{
 		int result;
 		if (*(sbyte*)((ulong)a + 4L) != 0)
@@ -375,29 +375,29 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public unsafe static TFrameTimer* cbxf(TFrameTimer* a)
+	public unsafe static TFrameTimer* InitFrameTimer(TFrameTimer* a)
 	{
-		bpdx((TTimer*)((ulong)a + 8L));
+		ConstructTimer((TTimer*)((ulong)a + 8L));
 		*(double*)a = 0.1;
 		return a;
 	}
 
-	public unsafe static void cccc(TFolderController* a, TTopic* inTopic)
+	public unsafe static void FolderControllerClose(TFolderController* a, TTopic* inTopic)
 	{
-		double inScrollTo = btvy(inTopic);
-		ccce(a, inTopic, inScrollTo, false);
+		double inScrollTo = TopicFolderClosedPosition(inTopic);
+		FolderControllerScrollTo(a, inTopic, inScrollTo, false);
 	}
 
-	public unsafe static void cccd(TFolderController* a, TTopic* inTopic)
+	public unsafe static void FolderControllerOpen(TFolderController* a, TTopic* inTopic)
 	{
-		double inScrollTo = btvw();
-		ccce(a, inTopic, inScrollTo, false);
+		double inScrollTo = FolderOpenPosition();
+		FolderControllerScrollTo(a, inTopic, inScrollTo, false);
 	}
 
-	public unsafe static void cccf(TFolderController* a, TTopic* inTopic, bool inForceNoAnimation)
+	public unsafe static void FolderControllerRestoreForTopic(TFolderController* a, TTopic* inTopic, bool inForceNoAnimation)
 	{
-		double inScrollTo = btvx(inTopic);
-		ccce(a, inTopic, inScrollTo, inForceNoAnimation);
+		double inScrollTo = TopicFolderPosition(inTopic);
+		FolderControllerScrollTo(a, inTopic, inScrollTo, inForceNoAnimation);
 	}
 
 	public static void cccg()
@@ -580,13 +580,13 @@ internal partial class Module
 		bdyr = 1.0 - beae;
 	}
 
-	public unsafe static bool ccnc(THTMLModel* a)
+	public unsafe static bool HTMLModelIsValid(THTMLModel* a)
 	{
 		sbyte b = *(sbyte*)((ulong)a + 128L);
 		return b != 0;
 	}
 
-	public unsafe static void ccnw(TTopic* a, TTopicController* inTopicController)
+	public unsafe static void TopicSetController(TTopic* a, TTopicController* inTopicController)
 	{
 		*(int*)((ulong)a + 32L) = (int)inTopicController;
 	}
@@ -682,7 +682,7 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public unsafe static std.qw* ccxf(std.qw* a)
+	public unsafe static TextBoxHandle* InitTextBoxHandle(TextBoxHandle* a)
 	{
 		GCHandle handle = GCHandle.Alloc(null);
 		IntPtr pointer = (IntPtr)handle;
@@ -690,7 +690,7 @@ internal partial class Module
 		return a;
 	}
 
-	public unsafe static void ccxg(std.qw* a)
+	public unsafe static void FreeTextBoxHandle(TextBoxHandle* a)
 	{
 		IntPtr value = new IntPtr(*(int*)a);
 		GCHandle handle = (GCHandle)value;
@@ -698,7 +698,7 @@ internal partial class Module
 		*(int*)a = 0;
 	}
 
-	public unsafe static std.qw* ccxh(std.qw* a, TextBox t)
+	public unsafe static TextBoxHandle* SetTextBoxHandle(TextBoxHandle* a, TextBox t)
 	{
 		IntPtr value = new IntPtr(*(int*)a);
 		GCHandle handle = (GCHandle)value;
@@ -706,7 +706,7 @@ internal partial class Module
 		return a;
 	}
 
-	public unsafe static TextBox ccxi(std.qw* a)
+	public unsafe static TextBox GetTextBoxHandle(TextBoxHandle* a)
 	{
 		IntPtr value = new IntPtr(*(int*)a);
 		GCHandle handle = (GCHandle)value;
@@ -714,7 +714,7 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public unsafe static std.qx* ccxj(std.qx* a)
+	public unsafe static LabelHandle* InitLabelHandle(LabelHandle* a)
 	{
 		GCHandle handle = GCHandle.Alloc(null);
 		IntPtr pointer = (IntPtr)handle;
@@ -722,7 +722,7 @@ internal partial class Module
 		return a;
 	}
 
-	public unsafe static std.qx* ccxk(std.qx* a, Label t)
+	public unsafe static LabelHandle* SetLabelHandle(LabelHandle* a, Label t)
 	{
 		IntPtr value = new IntPtr(*(int*)a);
 		GCHandle handle = (GCHandle)value;
@@ -730,47 +730,47 @@ internal partial class Module
 		return a;
 	}
 
-	public unsafe static Label ccxl(std.qx* a)
+	public unsafe static Label GetLabelHandle(LabelHandle* a)
 	{
 		IntPtr value = new IntPtr(*(int*)a);
 		GCHandle handle = (GCHandle)value;
 		return (Label)handle.Target;
 	}
 
-	public unsafe static std.qv.iterator* ccxo(std.qv* a, std.qv.iterator* b)
+	public unsafe static std.qv.iterator* StringMapBegin(std.qv* a, std.qv.iterator* b)
 	{
-		ccxr(b, *ccya(a));
+		InitStringMapIterator(b, *StringMapLeftmost(a));
 		return b;
 	}
 
-	public unsafe static std.qv.iterator* ccxp(std.qv* a, std.qv.iterator* b)
+	public unsafe static std.qv.iterator* StringMapEnd(std.qv* a, std.qv.iterator* b)
 	{
-		ccxr(b, *(std.ra._Node**)((ulong)a + 4L));
+		InitStringMapIterator(b, *(std.ra._Node**)((ulong)a + 4L));
 		return b;
 	}
 
 	[SpecialName]
-	public unsafe static std.qv.iterator* ccxr(std.qv.iterator* a)
+	public unsafe static std.qv.iterator* InitStringMapIterator(std.qv.iterator* a)
 	{
-		ccyd((std.qv.const_iterator*)a);
+		InitStringMapConstIterator((std.qv.const_iterator*)a);
 		return a;
 	}
 
-	public unsafe static std.qz* ccxs(std.qv.iterator* a)
+	public unsafe static std.qz* StringMapIteratorPointer(std.qv.iterator* a)
 	{
-		return ccyc(a);
+		return StringMapIteratorDeref(a);
 	}
 
-	public unsafe static std.qv.iterator* ccxt(std.qv.iterator* a)
+	public unsafe static std.qv.iterator* StringMapIteratorIncrement(std.qv.iterator* a)
 	{
-		ccye((std.qv.const_iterator*)a);
+		StringMapConstIteratorIncrement((std.qv.const_iterator*)a);
 		return a;
 	}
 
-	public unsafe static bool ccxu(std.qv.const_iterator* a, std.qv.const_iterator* _Right)
+	public unsafe static bool StringMapIteratorsDiffer(std.qv.const_iterator* a, std.qv.const_iterator* _Right)
 	{
 		int num;
-		if (!ccyf(a, _Right))
+		if (!StringMapIteratorsEqual(a, _Right))
 		{
 			num = 1;
 		}
@@ -781,59 +781,59 @@ internal partial class Module
 		return num != 0;
 	}
 
-	public unsafe static void ccxv(std.qz* a)
+	public unsafe static void DestroyStringMapPair(std.qz* a)
 	{
-		ceea((std.n*)a);
+		StringDestruct((std.basic_string*)a);
 	}
 
-	public unsafe static std.n* ccxw(std.ra._Node* _Pnode)
+	public unsafe static std.basic_string* StringMapNodeKey(std.ra._Node* _Pnode)
 	{
-		return ccys(ccyl(_Pnode));
+		return StringMapPairKey(StringMapNodeValue(_Pnode));
 	}
 
-	public unsafe static std.qv.iterator* ccxz(std.qv* a, std.qv.iterator* b, std.n* _Keyval)
+	public unsafe static std.qv.iterator* StringMapLowerBound(std.qv* a, std.qv.iterator* b, std.basic_string* _Keyval)
 	{
-		ccxr(b, ccyp(a, _Keyval));
+		InitStringMapIterator(b, StringMapLowerBoundNode(a, _Keyval));
 		return b;
 	}
 
-	public unsafe static std.ra._Node** ccya(std.qv* a)
+	public unsafe static std.ra._Node** StringMapLeftmost(std.qv* a)
 	{
-		return ccyj(*(std.ra._Node**)((ulong)a + 4L));
+		return StringMapNodeLeft(*(std.ra._Node**)((ulong)a + 4L));
 	}
 
 	[SpecialName]
-	public unsafe static std.qy* ccyb(std.qy* a)
+	public unsafe static std.qy* InitStringMapAllocator(std.qy* a)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	public unsafe static std.qv.iterator* ccxr(std.qv.iterator* a, std.ra._Node* _Pnode)
+	public unsafe static std.qv.iterator* InitStringMapIterator(std.qv.iterator* a, std.ra._Node* _Pnode)
 	{
-		ccyd((std.qv.const_iterator*)a, _Pnode);
+		InitStringMapConstIterator((std.qv.const_iterator*)a, _Pnode);
 		return a;
 	}
 
-	public unsafe static std.qz* ccyc(std.qv.iterator* a)
+	public unsafe static std.qz* StringMapIteratorDeref(std.qv.iterator* a)
 	{
-		return ccyu((std.qv.const_iterator*)a);
+		return StringMapConstIteratorDeref((std.qv.const_iterator*)a);
 	}
 
 	[SpecialName]
-	public unsafe static std.qv.const_iterator* ccyd(std.qv.const_iterator* a)
+	public unsafe static std.qv.const_iterator* InitStringMapConstIterator(std.qv.const_iterator* a)
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
-	public unsafe static std.qv.const_iterator* ccye(std.qv.const_iterator* a)
+	public unsafe static std.qv.const_iterator* StringMapConstIteratorIncrement(std.qv.const_iterator* a)
 	{
-		ccyv(a);
+		StringMapIteratorMoveNext(a);
 		return a;
 	}
 
-	public unsafe static bool ccyf(std.qv.const_iterator* a, std.qv.const_iterator* _Right)
+	public unsafe static bool StringMapIteratorsEqual(std.qv.const_iterator* a, std.qv.const_iterator* _Right)
 	{
 		int num;
 		if (*(int*)a == *(int*)_Right)
@@ -847,115 +847,115 @@ internal partial class Module
 		return num != 0;
 	}
 
-	public unsafe static std.ra._Node* ccyg(std.qv.const_iterator* a)
+	public unsafe static std.ra._Node* StringMapIteratorNode(std.qv.const_iterator* a)
 	{
 		return *(std.ra._Node**)a;
 	}
 
-	public unsafe static sbyte* ccyi(std.ra._Node* _Pnode)
+	public unsafe static sbyte* StringMapNodeIsNil(std.ra._Node* _Pnode)
 	{
 		return (sbyte*)((ulong)_Pnode + 45L);
 	}
 
-	public unsafe static std.ra._Node** ccyj(std.ra._Node* _Pnode)
+	public unsafe static std.ra._Node** StringMapNodeLeft(std.ra._Node* _Pnode)
 	{
 		return (std.ra._Node**)_Pnode;
 	}
 
-	public unsafe static std.ra._Node** ccyk(std.ra._Node* _Pnode)
+	public unsafe static std.ra._Node** StringMapNodeRight(std.ra._Node* _Pnode)
 	{
 		return (std.ra._Node**)((ulong)_Pnode + 8L);
 	}
 
-	public unsafe static std.qz* ccyl(std.ra._Node* _Pnode)
+	public unsafe static std.qz* StringMapNodeValue(std.ra._Node* _Pnode)
 	{
 		return (std.qz*)((ulong)_Pnode + 12L);
 	}
 
-	public unsafe static uint ccym(std.qv* a)
+	public unsafe static uint StringMapSize(std.qv* a)
 	{
 		return (uint)(*(int*)((ulong)a + 8L));
 	}
 
-	public unsafe static void ccyn(std.qv* a)
+	public unsafe static void StringMapInit(std.qv* a)
 	{
-		*(std.ra._Node**)((ulong)a + 4L) = cczd(a);
-		*ccyi(*(std.ra._Node**)((ulong)a + 4L)) = 1;
-		*cczb(a) = *(std.ra._Node**)((ulong)a + 4L);
-		*ccya(a) = *(std.ra._Node**)((ulong)a + 4L);
-		*ccyq(a) = *(std.ra._Node**)((ulong)a + 4L);
+		*(std.ra._Node**)((ulong)a + 4L) = StringMapBuyHeadNode(a);
+		*StringMapNodeIsNil(*(std.ra._Node**)((ulong)a + 4L)) = 1;
+		*StringMapRoot(a) = *(std.ra._Node**)((ulong)a + 4L);
+		*StringMapLeftmost(a) = *(std.ra._Node**)((ulong)a + 4L);
+		*StringMapRightmost(a) = *(std.ra._Node**)((ulong)a + 4L);
 		*(int*)((ulong)a + 8L) = 0;
 	}
 
-	public unsafe static std.ra._Node* ccyp(std.qv* a, std.n* _Keyval)
+	public unsafe static std.ra._Node* StringMapLowerBoundNode(std.qv* a, std.basic_string* _Keyval)
 	{
-		std.ra._Node* node = *cqyn(a);
+		std.ra._Node* node = *StringMapConstRoot(a);
 		std.ra._Node* bound = *(std.ra._Node**)((ulong)a + 4L);
-		while (*ccyi(node) == 0)
+		while (*StringMapNodeIsNil(node) == 0)
 		{
-			if (bprw((std.df*)a, ccxw(node), _Keyval))
+			if (StringKeyLessThan((std.less_string*)a, StringMapNodeKey(node), _Keyval))
 			{
-				node = *ccyk(node);
+				node = *StringMapNodeRight(node);
 			}
 			else
 			{
 				bound = node;
-				node = *ccyj(node);
+				node = *StringMapNodeLeft(node);
 			}
 		}
 		return bound;
 	}
 
-	public unsafe static std.ra._Node** ccyq(std.qv* a)
+	public unsafe static std.ra._Node** StringMapRightmost(std.qv* a)
 	{
-		return ccyk(*(std.ra._Node**)((ulong)a + 4L));
+		return StringMapNodeRight(*(std.ra._Node**)((ulong)a + 4L));
 	}
 
-	public unsafe static std.n* ccys(std.qz* _Val)
+	public unsafe static std.basic_string* StringMapPairKey(std.qz* _Val)
 	{
-		return (std.n*)_Val;
+		return (std.basic_string*)_Val;
 	}
 
 	[SpecialName]
-	public unsafe static std.qy* ccyb(std.qy* a, std.qy* __unnamed000)
+	public unsafe static std.qy* InitStringMapAllocator(std.qy* a, std.qy* __unnamed000)
 	{
 		return a;
 	}
 
-	public unsafe static std.qv.iterator* ccyt(std.qv.iterator* a)
+	public unsafe static std.qv.iterator* StringMapIteratorDecrement(std.qv.iterator* a)
 	{
-		cczh((std.qv.const_iterator*)a);
+		StringMapConstIteratorDecrement((std.qv.const_iterator*)a);
 		return a;
 	}
 
 	[SpecialName]
-	public unsafe static std.qv.const_iterator* ccyd(std.qv.const_iterator* a, std.ra._Node* _Pnode)
+	public unsafe static std.qv.const_iterator* InitStringMapConstIterator(std.qv.const_iterator* a, std.ra._Node* _Pnode)
 	{
 		*(std.ra._Node**)a = _Pnode;
 		return a;
 	}
 
-	public unsafe static std.qz* ccyu(std.qv.const_iterator* a)
+	public unsafe static std.qz* StringMapConstIteratorDeref(std.qv.const_iterator* a)
 	{
-		return ccyl(*(std.ra._Node**)a);
+		return StringMapNodeValue(*(std.ra._Node**)a);
 	}
 
-	public unsafe static void ccyv(std.qv.const_iterator* a)
+	public unsafe static void StringMapIteratorMoveNext(std.qv.const_iterator* a)
 	{
-		if (*ccyi(*(std.ra._Node**)a) != 0)
+		if (*StringMapNodeIsNil(*(std.ra._Node**)a) != 0)
 		{
 			return;
 		}
-		if (*ccyi(*ccyk(*(std.ra._Node**)a)) == 0)
+		if (*StringMapNodeIsNil(*StringMapNodeRight(*(std.ra._Node**)a)) == 0)
 		{
-			*(std.ra._Node**)a = ccza(*ccyk(*(std.ra._Node**)a));
+			*(std.ra._Node**)a = StringMapSubtreeMin(*StringMapNodeRight(*(std.ra._Node**)a));
 			return;
 		}
 		std.ra._Node* parent;
 		while (true)
 		{
-			parent = *ccyx(*(std.ra._Node**)a);
-			if (*ccyi(parent) != 0 || *(std.ra._Node**)a != *ccyk(parent))
+			parent = *StringMapNodeParent(*(std.ra._Node**)a);
+			if (*StringMapNodeIsNil(parent) != 0 || *(std.ra._Node**)a != *StringMapNodeRight(parent))
 			{
 				break;
 			}
@@ -964,121 +964,121 @@ internal partial class Module
 		*(std.ra._Node**)a = parent;
 	}
 
-	public unsafe static sbyte* ccyw(std.ra._Node* _Pnode)
+	public unsafe static sbyte* StringMapNodeColor(std.ra._Node* _Pnode)
 	{
 		return (sbyte*)((ulong)_Pnode + 44L);
 	}
 
-	public unsafe static std.ra._Node** ccyx(std.ra._Node* _Pnode)
+	public unsafe static std.ra._Node** StringMapNodeParent(std.ra._Node* _Pnode)
 	{
 		return (std.ra._Node**)((ulong)_Pnode + 4L);
 	}
 
-	public unsafe static uint ccyy(std.qv* a)
+	public unsafe static uint StringMapMaxSize(std.qv* a)
 	{
-		return cczk((std.qy*)((ulong)a + 3L));
+		return StringMapAllocatorMaxSize((std.qy*)((ulong)a + 3L));
 	}
 
-	public unsafe static void ccyz(std.qv* a, std.ra._Node* _Wherenode)
+	public unsafe static void StringMapRotateLeft(std.qv* a, std.ra._Node* _Wherenode)
 	{
-		std.ra._Node* pivot = *ccyk(_Wherenode);
-		*ccyk(_Wherenode) = *ccyj(pivot);
-		if (*ccyi(*ccyj(pivot)) == 0)
+		std.ra._Node* pivot = *StringMapNodeRight(_Wherenode);
+		*StringMapNodeRight(_Wherenode) = *StringMapNodeLeft(pivot);
+		if (*StringMapNodeIsNil(*StringMapNodeLeft(pivot)) == 0)
 		{
-			*ccyx(*ccyj(pivot)) = _Wherenode;
+			*StringMapNodeParent(*StringMapNodeLeft(pivot)) = _Wherenode;
 		}
-		*ccyx(pivot) = *ccyx(_Wherenode);
-		if (_Wherenode != *cczb(a))
+		*StringMapNodeParent(pivot) = *StringMapNodeParent(_Wherenode);
+		if (_Wherenode != *StringMapRoot(a))
 		{
-			if (_Wherenode != *ccyj(*ccyx(_Wherenode)))
+			if (_Wherenode != *StringMapNodeLeft(*StringMapNodeParent(_Wherenode)))
 			{
-				*ccyk(*ccyx(_Wherenode)) = pivot;
+				*StringMapNodeRight(*StringMapNodeParent(_Wherenode)) = pivot;
 			}
 			else
 			{
-				*ccyj(*ccyx(_Wherenode)) = pivot;
+				*StringMapNodeLeft(*StringMapNodeParent(_Wherenode)) = pivot;
 			}
 		}
 		else
 		{
-			*cczb(a) = pivot;
+			*StringMapRoot(a) = pivot;
 		}
-		*ccyj(pivot) = _Wherenode;
-		*ccyx(_Wherenode) = pivot;
+		*StringMapNodeLeft(pivot) = _Wherenode;
+		*StringMapNodeParent(_Wherenode) = pivot;
 	}
 
-	public unsafe static std.ra._Node* ccza(std.ra._Node* _Pnode)
+	public unsafe static std.ra._Node* StringMapSubtreeMin(std.ra._Node* _Pnode)
 	{
-		while (*ccyi(*ccyj(_Pnode)) == 0)
+		while (*StringMapNodeIsNil(*StringMapNodeLeft(_Pnode)) == 0)
 		{
-			_Pnode = *ccyj(_Pnode);
+			_Pnode = *StringMapNodeLeft(_Pnode);
 		}
 		return _Pnode;
 	}
 
-	public unsafe static std.ra._Node** cczb(std.qv* a)
+	public unsafe static std.ra._Node** StringMapRoot(std.qv* a)
 	{
-		return ccyx(*(std.ra._Node**)((ulong)a + 4L));
+		return StringMapNodeParent(*(std.ra._Node**)((ulong)a + 4L));
 	}
 
-	public unsafe static std.ra._Node** cqyn(std.qv* a)
+	public unsafe static std.ra._Node** StringMapConstRoot(std.qv* a)
 	{
-		return ccyx(*(std.ra._Node**)((ulong)a + 4L));
+		return StringMapNodeParent(*(std.ra._Node**)((ulong)a + 4L));
 	}
 
-	public unsafe static void cczc(std.qv* a, std.ra._Node* _Wherenode)
+	public unsafe static void StringMapRotateRight(std.qv* a, std.ra._Node* _Wherenode)
 	{
-		std.ra._Node* pivot = *ccyj(_Wherenode);
-		*ccyj(_Wherenode) = *ccyk(pivot);
-		if (*ccyi(*ccyk(pivot)) == 0)
+		std.ra._Node* pivot = *StringMapNodeLeft(_Wherenode);
+		*StringMapNodeLeft(_Wherenode) = *StringMapNodeRight(pivot);
+		if (*StringMapNodeIsNil(*StringMapNodeRight(pivot)) == 0)
 		{
-			*ccyx(*ccyk(pivot)) = _Wherenode;
+			*StringMapNodeParent(*StringMapNodeRight(pivot)) = _Wherenode;
 		}
-		*ccyx(pivot) = *ccyx(_Wherenode);
-		if (_Wherenode != *cczb(a))
+		*StringMapNodeParent(pivot) = *StringMapNodeParent(_Wherenode);
+		if (_Wherenode != *StringMapRoot(a))
 		{
-			if (_Wherenode != *ccyk(*ccyx(_Wherenode)))
+			if (_Wherenode != *StringMapNodeRight(*StringMapNodeParent(_Wherenode)))
 			{
-				*ccyj(*ccyx(_Wherenode)) = pivot;
+				*StringMapNodeLeft(*StringMapNodeParent(_Wherenode)) = pivot;
 			}
 			else
 			{
-				*ccyk(*ccyx(_Wherenode)) = pivot;
+				*StringMapNodeRight(*StringMapNodeParent(_Wherenode)) = pivot;
 			}
 		}
 		else
 		{
-			*cczb(a) = pivot;
+			*StringMapRoot(a) = pivot;
 		}
-		*ccyk(pivot) = _Wherenode;
-		*ccyx(_Wherenode) = pivot;
+		*StringMapNodeRight(pivot) = _Wherenode;
+		*StringMapNodeParent(_Wherenode) = pivot;
 	}
 
-	public unsafe static void cczf(std.re* a, std.ra._Node* _Ptr, uint __unnamed001)
+	public unsafe static void StringMapNodeDeallocate(std.re* a, std.ra._Node* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	public unsafe static void cczg(std.rf* a, std.ra._Node** _Ptr)
+	public unsafe static void StringMapNodePtrAllocDestroy(std.rf* a, std.ra._Node** _Ptr)
 	{
-		cczs(_Ptr);
+		StringMapNodePtrDestroy(_Ptr);
 	}
 
-	public unsafe static std.qv.const_iterator* cczh(std.qv.const_iterator* a)
+	public unsafe static std.qv.const_iterator* StringMapConstIteratorDecrement(std.qv.const_iterator* a)
 	{
-		cczn(a);
+		StringMapIteratorMovePrev(a);
 		return a;
 	}
 
 	[SpecialName]
-	public unsafe static std.ra* cczj(std.ra* a, std.df* _Parg, std.qy* _Al)
+	public unsafe static std.ra* InitStringMapNodeHolder(std.ra* a, std.less_string* _Parg, std.qy* _Al)
 	{
-		cczq((std.rg*)a, *_Parg);
-		cczt((std.re*)((ulong)a + 1L), _Al);
+		InitStringMapCompareBase((std.rg*)a, *_Parg);
+		InitStringMapNodeAllocator((std.re*)((ulong)a + 1L), _Al);
 		return a;
 	}
 
-	public unsafe static uint cczk(std.qy* a)
+	public unsafe static uint StringMapAllocatorMaxSize(std.qy* a)
 	{
 		uint num = 134217727U;
 		uint result;
@@ -1093,82 +1093,82 @@ internal partial class Module
 		return result;
 	}
 
-	public unsafe static std.ra._Node* cczl(std.re* a, uint _Count)
+	public unsafe static std.ra._Node* StringMapNodeAllocate(std.re* a, uint _Count)
 	{
-		return cczu(_Count, null);
+		return AllocateStringMapNodes(_Count, null);
 	}
 
-	public unsafe static void cczm(std.rf* a, std.ra._Node** _Ptr, std.ra._Node** _Val)
+	public unsafe static void StringMapNodePtrAllocConstruct(std.rf* a, std.ra._Node** _Ptr, std.ra._Node** _Val)
 	{
-		cczv(_Ptr, _Val);
+		StringMapNodePtrConstruct(_Ptr, _Val);
 	}
 
-	public unsafe static void cczn(std.qv.const_iterator* a)
+	public unsafe static void StringMapIteratorMovePrev(std.qv.const_iterator* a)
 	{
-		if (*ccyi(*(std.ra._Node**)a) != 0)
+		if (*StringMapNodeIsNil(*(std.ra._Node**)a) != 0)
 		{
-			*(std.ra._Node**)a = *ccyk(*(std.ra._Node**)a);
+			*(std.ra._Node**)a = *StringMapNodeRight(*(std.ra._Node**)a);
 		}
-		else if (*ccyi(*ccyj(*(std.ra._Node**)a)) == 0)
+		else if (*StringMapNodeIsNil(*StringMapNodeLeft(*(std.ra._Node**)a)) == 0)
 		{
-			*(std.ra._Node**)a = cczp(*ccyj(*(std.ra._Node**)a));
+			*(std.ra._Node**)a = StringMapSubtreeMax(*StringMapNodeLeft(*(std.ra._Node**)a));
 		}
 		else
 		{
 			std.ra._Node* parent;
 			while (true)
 			{
-				parent = *ccyx(*(std.ra._Node**)a);
-				if (*ccyi(parent) != 0 || *(std.ra._Node**)a != *ccyj(parent))
+				parent = *StringMapNodeParent(*(std.ra._Node**)a);
+				if (*StringMapNodeIsNil(parent) != 0 || *(std.ra._Node**)a != *StringMapNodeLeft(parent))
 				{
 					break;
 				}
 				*(std.ra._Node**)a = parent;
 			}
-			if (*ccyi(parent) == 0)
+			if (*StringMapNodeIsNil(parent) == 0)
 			{
 				*(std.ra._Node**)a = parent;
 			}
 		}
 	}
 
-	public unsafe static std.ra._Node* cczp(std.ra._Node* _Pnode)
+	public unsafe static std.ra._Node* StringMapSubtreeMax(std.ra._Node* _Pnode)
 	{
-		while (*ccyi(*ccyk(_Pnode)) == 0)
+		while (*StringMapNodeIsNil(*StringMapNodeRight(_Pnode)) == 0)
 		{
-			_Pnode = *ccyk(_Pnode);
+			_Pnode = *StringMapNodeRight(_Pnode);
 		}
 		return _Pnode;
 	}
 
 	[SpecialName]
-	public unsafe static std.rg* cczq(std.rg* a, std.df _Parg)
+	public unsafe static std.rg* InitStringMapCompareBase(std.rg* a, std.less_string _Parg)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	public unsafe static std.rf* cczr(std.rf* a, std.qy* __unnamed000)
+	public unsafe static std.rf* InitStringMapNodePtrAllocator(std.rf* a, std.qy* __unnamed000)
 	{
 		return a;
 	}
 
-	public unsafe static void cczs(std.ra._Node** _Ptr)
+	public unsafe static void StringMapNodePtrDestroy(std.ra._Node** _Ptr)
 	{
 	}
 
 	[SpecialName]
-	public unsafe static std.re* cczt(std.re* a, std.qy* __unnamed000)
+	public unsafe static std.re* InitStringMapNodeAllocator(std.re* a, std.qy* __unnamed000)
 	{
 		return a;
 	}
 
-	public unsafe static std.ra._Node* cczu(uint _Count, std.ra._Node* __unnamed001)
+	public unsafe static std.ra._Node* AllocateStringMapNodes(uint _Count, std.ra._Node* __unnamed001)
 	{
 		return (std.ra._Node*)@new(_Count * 48U);
 	}
 
-	public unsafe static void cczv(std.ra._Node** _Ptr, std.ra._Node** _Val)
+	public unsafe static void StringMapNodePtrConstruct(std.ra._Node** _Ptr, std.ra._Node** _Val)
 	{
 		std.ra._Node** slot = (std.ra._Node**)@new(4U, (void*)_Ptr);
 		if (slot != null)
@@ -1358,7 +1358,7 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public unsafe static bt* cdlm(bt* a)
+	public unsafe static ApplicationDelegateHandle* InitAppDelegateHandle(ApplicationDelegateHandle* a)
 	{
 		GCHandle handle = GCHandle.Alloc(null);
 		IntPtr pointer = (IntPtr)handle;
@@ -1366,7 +1366,7 @@ internal partial class Module
 		return a;
 	}
 
-	public unsafe static void cdln(bt* a)
+	public unsafe static void FreeAppDelegateHandle(ApplicationDelegateHandle* a)
 	{
 		IntPtr value = new IntPtr(*(int*)a);
 		GCHandle handle = (GCHandle)value;

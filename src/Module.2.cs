@@ -12,12 +12,12 @@ partial class Module
         }
     }
 
-    public static unsafe std._Nonscalar_ptr_iterator_tag GetRecordIteratorCategory(std.dc.const_iterator* iterator, TRecord** destination)
+    public static unsafe std._Nonscalar_ptr_iterator_tag GetRecordIteratorCategory(std.vector_TRecord.const_iterator* iterator, TRecord** destination)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    public static unsafe TUserDatabase** CopyUserDatabasePointers(TUserDatabase** _First, TUserDatabase** _Last, TUserDatabase** _Dest, std.iw* allocator, std._Scalar_ptr_iterator_tag category)
+    public static unsafe TUserDatabase** CopyUserDatabasePointers(TUserDatabase** _First, TUserDatabase** _Last, TUserDatabase** _Dest, std.allocator_TUserDatabase_ptr* allocator, std._Scalar_ptr_iterator_tag category)
     {
         uint count = (uint)(_Last - _First);
         uint byteCount = count * (uint)sizeof(TUserDatabase*);
@@ -25,18 +25,18 @@ partial class Module
         return (TUserDatabase**)end;
     }
 
-    public static unsafe std.dc.const_iterator* IncrementValueIterator(std.dc.const_iterator* iterator)
+    public static unsafe std.vector_TRecord.const_iterator* IncrementValueIterator(std.vector_TRecord.const_iterator* iterator)
     {
         *(int*)iterator += 8;
         return iterator;
     }
 
-    public static unsafe void AdvanceValueIterator(std.dc.const_iterator* _Where, int _Off, std.random_access_iterator_tag category)
+    public static unsafe void AdvanceValueIterator(std.vector_TRecord.const_iterator* _Where, int _Off, std.random_access_iterator_tag category)
     {
         AddToValueIterator(_Where, _Off);
     }
 
-    public static unsafe std.dc.const_iterator* AddToValueIterator(std.dc.const_iterator* iterator, int _Off)
+    public static unsafe std.vector_TRecord.const_iterator* AddToValueIterator(std.vector_TRecord.const_iterator* iterator, int _Off)
     {
         *(int*)iterator += _Off * 8;
         return iterator;
@@ -137,9 +137,9 @@ partial class Module
         uqa = 1d - urn;
     }
 
-    public static unsafe void DestroyEntryList(std.ch* list)
+    public static unsafe void DestroyEntryList(std.map_string_string* list)
     {
-        TidyEntryList((std.cz*)list);
+        TidyEntryList((std._Tree_string_string*)list);
     }
 
     public static unsafe std.ka* GetEntryNodes(TRecordCacheEntry* entry)
@@ -152,20 +152,20 @@ partial class Module
         return *(TBerkeleyDBXML**)((byte*)entry + 52);
     }
 
-    public static unsafe std.ch* GetEntryList(TRecordCacheEntry* entry)
+    public static unsafe std.map_string_string* GetEntryList(TRecordCacheEntry* entry)
     {
-        return (std.ch*)((byte*)entry + 64);
+        return (std.map_string_string*)((byte*)entry + 64);
     }
 
-    public static unsafe std.n* GetFieldPrimaryText(TFieldDescription* field, std.n* result)
+    public static unsafe std.basic_string* GetFieldPrimaryText(TFieldDescription* field, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)field + 112));
+        StringConstruct(result, (std.basic_string*)((byte*)field + 112));
         return result;
     }
 
-    public static unsafe std.n* GetFieldSecondaryText(TFieldDescription* field, std.n* result)
+    public static unsafe std.basic_string* GetFieldSecondaryText(TFieldDescription* field, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)field + 464));
+        StringConstruct(result, (std.basic_string*)((byte*)field + 464));
         return result;
     }
 
@@ -195,39 +195,39 @@ partial class Module
         DestroyIndexMap((std.dg*)holder);
     }
 
-    public static unsafe std.n* GetSchemaText1(TRecordSchema* schema, std.n* result)
+    public static unsafe std.basic_string* GetSchemaText1(TRecordSchema* schema, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)schema + 4));
+        StringConstruct(result, (std.basic_string*)((byte*)schema + 4));
         return result;
     }
 
-    public static unsafe std.n* GetSchemaText2(TRecordSchema* schema, std.n* result)
+    public static unsafe std.basic_string* GetSchemaText2(TRecordSchema* schema, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)schema + 32));
+        StringConstruct(result, (std.basic_string*)((byte*)schema + 32));
         return result;
     }
 
-    public static unsafe std.n* GetSchemaText3(TRecordSchema* schema, std.n* result)
+    public static unsafe std.basic_string* GetSchemaText3(TRecordSchema* schema, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)schema + 60));
+        StringConstruct(result, (std.basic_string*)((byte*)schema + 60));
         return result;
     }
 
-    public static unsafe std.n* GetSchemaText4(TRecordSchema* schema, std.n* result)
+    public static unsafe std.basic_string* GetSchemaText4(TRecordSchema* schema, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)schema + 88));
+        StringConstruct(result, (std.basic_string*)((byte*)schema + 88));
         return result;
     }
 
-    public static unsafe std.n* GetSchemaText5(TRecordSchema* schema, std.n* result)
+    public static unsafe std.basic_string* GetSchemaText5(TRecordSchema* schema, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)schema + 120));
+        StringConstruct(result, (std.basic_string*)((byte*)schema + 120));
         return result;
     }
 
-    public static unsafe std.n* GetSchemaText6(TRecordSchema* schema, std.n* result)
+    public static unsafe std.basic_string* GetSchemaText6(TRecordSchema* schema, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)schema + 148));
+        StringConstruct(result, (std.basic_string*)((byte*)schema + 148));
         return result;
     }
 
@@ -247,46 +247,46 @@ partial class Module
         DestroyCacheMap((std.jz*)holder);
     }
 
-    public static unsafe TRecordCacheEntry* GetCacheEntry(TRecordCache* cache, std.n* inDocID, TBerkeleyDBXML* inDB)
+    public static unsafe TRecordCacheEntry* GetCacheEntry(TRecordCache* cache, std.basic_string* inDocID, TBerkeleyDBXML* inDB)
     {
-        bqka(cache);
+        RecordCacheTrim(cache);
         TRecordCacheEntry* entry = GetOrCreateCacheEntry(cache, inDocID);
         TBerkeleyDBXML** database = (TBerkeleyDBXML**)((byte*)entry + 52);
         if (*database != inDB || *database == null)
         {
             TBerkeleyDBXML* previous = *database;
-            *database = bqjx(cache, inDocID, inDB);
+            *database = RecordCacheDatabaseForDoc(cache, inDocID, inDB);
             if (previous != *database)
             {
-                bqjk(entry);
+                RecordCacheEntryReset(entry);
             }
         }
         return entry;
     }
 
-    public static unsafe void ResetCacheEntry(TRecordCache* cache, std.n* inDocID)
+    public static unsafe void ResetCacheEntry(TRecordCache* cache, std.basic_string* inDocID)
     {
-        TRecordCacheEntry* entry = bqkj(cache, inDocID);
+        TRecordCacheEntry* entry = RecordCacheFindEntry(cache, inDocID);
         if (entry != null)
         {
-            bqjk(entry);
+            RecordCacheEntryReset(entry);
         }
     }
 
-    public static unsafe std.ka* GetCachedNodes(TRecordCache* cache, std.n* inDocID)
+    public static unsafe std.ka* GetCachedNodes(TRecordCache* cache, std.basic_string* inDocID)
     {
-        TRecordCacheEntry* entry = bqkj(cache, inDocID);
+        TRecordCacheEntry* entry = RecordCacheFindEntry(cache, inDocID);
         if (entry == null)
         {
             entry = GetOrCreateCacheEntry(cache, inDocID);
-            cefe(inDocID);
+            StringEmpty(inDocID);
         }
         return (std.ka*)((byte*)entry + 36);
     }
 
-    public static unsafe TBerkeleyDBXML* GetCachedDatabase(TRecordCache* cache, std.n* inDocID)
+    public static unsafe TBerkeleyDBXML* GetCachedDatabase(TRecordCache* cache, std.basic_string* inDocID)
     {
-        TRecordCacheEntry* entry = bqkj(cache, inDocID);
+        TRecordCacheEntry* entry = RecordCacheFindEntry(cache, inDocID);
         if (entry != null)
         {
             return *(TBerkeleyDBXML**)((byte*)entry + 52);
@@ -294,51 +294,51 @@ partial class Module
         return null;
     }
 
-    public static unsafe std.ch* GetCachedEntryList(TRecordCache* cache, std.n* inDocID)
+    public static unsafe std.map_string_string* GetCachedEntryList(TRecordCache* cache, std.basic_string* inDocID)
     {
-        TRecordCacheEntry* entry = bqkj(cache, inDocID);
+        TRecordCacheEntry* entry = RecordCacheFindEntry(cache, inDocID);
         if (entry != null)
         {
-            return (std.ch*)((byte*)entry + 64);
+            return (std.map_string_string*)((byte*)entry + 64);
         }
         return null;
     }
 
-    public static unsafe XmlDocument* GetCachedDocument(TRecordCache* cache, XmlDocument* result, std.n* inDocID)
+    public static unsafe XmlDocument* GetCachedDocument(TRecordCache* cache, XmlDocument* result, std.basic_string* inDocID)
     {
-        TRecordCacheEntry* entry = bqkj(cache, inDocID);
+        TRecordCacheEntry* entry = RecordCacheFindEntry(cache, inDocID);
         if (entry != null)
         {
-            bqjr(entry, result);
+            RecordCacheEntryGetDocument(entry, result);
         }
         else
         {
-            bxvm(result);
+            InitEmptyXmlDocument(result);
         }
         return result;
     }
 
-    public static unsafe void SetCachedDatabase(TRecordCache* cache, std.n* inDocID, TBerkeleyDBXML* inDB)
+    public static unsafe void SetCachedDatabase(TRecordCache* cache, std.basic_string* inDocID, TBerkeleyDBXML* inDB)
     {
-        TRecordCacheEntry* entry = bqkj(cache, inDocID);
+        TRecordCacheEntry* entry = RecordCacheFindEntry(cache, inDocID);
         if (entry != null)
         {
-            bqjo(entry, inDB);
+            RecordCacheEntrySetDatabase(entry, inDB);
         }
     }
 
-    public static unsafe TRecordCacheEntry* GetOrCreateCacheEntry(TRecordCache* cache, std.n* inDocID)
+    public static unsafe TRecordCacheEntry* GetOrCreateCacheEntry(TRecordCache* cache, std.basic_string* inDocID)
     {
         return FindOrCreateCacheEntry(cache, inDocID);
     }
 
-    public static unsafe TRecordCacheEntry* FindOrCreateCacheEntry(TRecordCache* cache, std.n* inDocID)
+    public static unsafe TRecordCacheEntry* FindOrCreateCacheEntry(TRecordCache* cache, std.basic_string* inDocID)
     {
-        TRecordCacheEntry* entry = bqkj(cache, inDocID);
+        TRecordCacheEntry* entry = RecordCacheFindEntry(cache, inDocID);
         if (entry == null)
         {
-            bqka(cache);
-            entry = bqkl(cache, inDocID);
+            RecordCacheTrim(cache);
+            entry = RecordCacheAddEntry(cache, inDocID);
         }
         return entry;
     }
@@ -350,13 +350,13 @@ partial class Module
     public static unsafe void ReleaseRecordEntry(TRecord* record)
     {
         TRecordCacheEntry** entry = (TRecordCacheEntry**)((byte*)record + 4);
-        bwet(*entry);
+        RecordCacheEntryRelease(*entry);
         *entry = null;
     }
 
     public static unsafe void ResetRecord(TRecord* record)
     {
-        bqjk(*(TRecordCacheEntry**)((byte*)record + 4));
+        RecordCacheEntryReset(*(TRecordCacheEntry**)((byte*)record + 4));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -366,7 +366,7 @@ partial class Module
         return nodes != null && RecordNodeCount(nodes) > 1u;
     }
 
-    public static unsafe int CountFieldNodes(TRecord* record, std.n* inFieldName)
+    public static unsafe int CountFieldNodes(TRecord* record, std.basic_string* inFieldName)
     {
         int nodeNumber = 1;
         while (FieldNodeExists(record, inFieldName, nodeNumber))
@@ -377,35 +377,35 @@ partial class Module
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool HasField(TRecord* record, std.n* inFieldName)
+    public static unsafe bool HasField(TRecord* record, std.basic_string* inFieldName)
     {
         TRecordSchema* schema = GetRecordSchema(record);
-        return schema != null && bqpv(schema, inFieldName) != null;
+        return schema != null && FindSchemaField(schema, inFieldName) != null;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool FieldNodeExists(TRecord* record, std.n* inFieldName, int inNodeNumber)
+    public static unsafe bool FieldNodeExists(TRecord* record, std.basic_string* inFieldName, int inNodeNumber)
     {
         TRecordSchema* schema = GetRecordSchema(record);
         if (schema != null)
         {
-            TFieldDescription* field = bqpv(schema, inFieldName);
+            TFieldDescription* field = FindSchemaField(schema, inFieldName);
             if (field != null && GetFieldType(field) == 4)
             {
                 return inNodeNumber == 1;
             }
         }
-        TCachedField* cachedField = bqla(record, inFieldName, inNodeNumber);
+        TCachedField* cachedField = RecordFindCachedField(record, inFieldName, inNodeNumber);
         if (cachedField == null)
         {
-            cachedField = bqlb(record, inFieldName, inNodeNumber);
+            cachedField = RecordAddCachedField(record, inFieldName, inNodeNumber);
         }
         return *((byte*)cachedField + 64) != 0;
     }
 
     public static unsafe XmlDocument* GetRecordDocument(TRecord* record, XmlDocument* result)
     {
-        bqjr(*(TRecordCacheEntry**)((byte*)record + 4), result);
+        RecordCacheEntryGetDocument(*(TRecordCacheEntry**)((byte*)record + 4), result);
         return result;
     }
 
@@ -414,16 +414,16 @@ partial class Module
         return GetEntryDatabase(*(TRecordCacheEntry**)((byte*)record + 4));
     }
 
-    public static unsafe std.n* GetRecordDocId(TRecord* record, std.n* result)
+    public static unsafe std.basic_string* GetRecordDocId(TRecord* record, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)*(TRecordCacheEntry**)((byte*)record + 4) + 8));
+        StringConstruct(result, (std.basic_string*)((byte*)*(TRecordCacheEntry**)((byte*)record + 4) + 8));
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool IsRecordUnmarked(TRecord* record)
     {
-        return !bqmh(record);
+        return !IsRecordEmpty(record);
     }
 
     public static unsafe void ApplyRecordSchema(TRecord* record)
@@ -431,13 +431,13 @@ partial class Module
         TRecordSchema* schema = GetRecordSchema(record);
         if (schema != null)
         {
-            bqqc(schema, record);
+            SchemaApplyToRecord(schema, record);
         }
     }
 
     public static unsafe TRecordSchema* GetRecordSchema(TRecord* record)
     {
-        return bqjl(*(TRecordCacheEntry**)((byte*)record + 4));
+        return GetEntrySchema(*(TRecordCacheEntry**)((byte*)record + 4));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -446,9 +446,9 @@ partial class Module
         return *(TRecordCacheEntry**)((byte*)record + 4) == *(TRecordCacheEntry**)((byte*)inRecord + 4);
     }
 
-    public static unsafe void SetFieldLink(TRecord* record, std.n* inFieldName, std.n* inLinkName, int inNodeNumber)
+    public static unsafe void SetFieldLink(TRecord* record, std.basic_string* inFieldName, std.basic_string* inLinkName, int inNodeNumber)
     {
-        bqln(record, inFieldName, inLinkName, inNodeNumber, 0);
+        RecordWriteFieldLink(record, inFieldName, inLinkName, inNodeNumber, 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -460,7 +460,7 @@ partial class Module
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool CompareRecords(TRecordSorter* sorter, TRecord* inRow1, TRecord* inRow2)
     {
-        int compareResult = bqoz(inRow1, inRow2, (std.n*)sorter, *((byte*)sorter + 29) != 0);
+        int compareResult = CompareRecordFieldValues(inRow1, inRow2, (std.basic_string*)sorter, *((byte*)sorter + 29) != 0);
         bool greater = IsGreaterResult(compareResult);
         if (*((byte*)sorter + 28) != 0)
         {
@@ -472,8 +472,8 @@ partial class Module
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool CompareLinkedRecords(TLinkRecordSorter* sorter, TRecord* inRow1, TRecord* inRow2)
     {
-        double value1 = bqpc((std.n*)sorter, (std.n*)((byte*)sorter + 28), inRow1);
-        double value2 = bqpc((std.n*)sorter, (std.n*)((byte*)sorter + 28), inRow2);
+        double value1 = LinkedRecordValue((std.basic_string*)sorter, (std.basic_string*)((byte*)sorter + 28), inRow1);
+        double value2 = LinkedRecordValue((std.basic_string*)sorter, (std.basic_string*)((byte*)sorter + 28), inRow2);
         bool greater = value1 > value2;
         if (*((byte*)sorter + 56) != 0)
         {
@@ -492,13 +492,13 @@ partial class Module
         byte* source = (byte*)inSource;
         target[116] = source[116];
         target[117] = source[117];
-        cesd((std.n*)(target + 4), (std.n*)(source + 4));
-        cesd((std.n*)(target + 32), (std.n*)(source + 32));
-        cesd((std.n*)(target + 60), (std.n*)(source + 60));
-        cesd((std.n*)(target + 88), (std.n*)(source + 88));
-        cesd((std.n*)(target + 120), (std.n*)(source + 120));
-        cesd((std.n*)(target + 148), (std.n*)(source + 148));
-        AssignFieldVector((std.dh*)(target + 176), (std.dh*)(source + 176));
+        StringAssignFrom((std.basic_string*)(target + 4), (std.basic_string*)(source + 4));
+        StringAssignFrom((std.basic_string*)(target + 32), (std.basic_string*)(source + 32));
+        StringAssignFrom((std.basic_string*)(target + 60), (std.basic_string*)(source + 60));
+        StringAssignFrom((std.basic_string*)(target + 88), (std.basic_string*)(source + 88));
+        StringAssignFrom((std.basic_string*)(target + 120), (std.basic_string*)(source + 120));
+        StringAssignFrom((std.basic_string*)(target + 148), (std.basic_string*)(source + 148));
+        AssignFieldVector((std.vector_TFieldDescription*)(target + 176), (std.vector_TFieldDescription*)(source + 176));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -507,9 +507,9 @@ partial class Module
         return GetFieldOrder(inField1) < GetFieldOrder(inField2);
     }
 
-    public static unsafe std.n* FormatRecord(TRecordSchema* schema, std.n* result, TRecord* inRecord, [MarshalAs(UnmanagedType.U1)] bool inAllowHTML)
+    public static unsafe std.basic_string* FormatRecord(TRecordSchema* schema, std.basic_string* result, TRecord* inRecord, [MarshalAs(UnmanagedType.U1)] bool inAllowHTML)
     {
-        bqqj(schema, result, inRecord, true, inAllowHTML);
+        FormatRecordFields(schema, result, inRecord, true, inAllowHTML);
         return result;
     }
 
@@ -535,7 +535,7 @@ partial class Module
         *(double*)(target + 16) = *(double*)(source + 16);
         *(double*)(target + 24) = *(double*)(source + 24);
         *(double*)(target + 32) = *(double*)(source + 32);
-        cesd((std.n*)(target + 40), (std.n*)(source + 40));
+        StringAssignFrom((std.basic_string*)(target + 40), (std.basic_string*)(source + 40));
         *(int*)(target + 68) = *(int*)(source + 68);
         target[80] = source[80];
         *(double*)(target + 72) = *(double*)(source + 72);
@@ -548,51 +548,51 @@ partial class Module
         *(int*)(target + 92) = *(int*)(source + 92);
         *(int*)(target + 96) = *(int*)(source + 96);
         *(double*)(target + 104) = *(double*)(source + 104);
-        cesd((std.n*)(target + 112), (std.n*)(source + 112));
-        cesd((std.n*)(target + 140), (std.n*)(source + 140));
-        cesd((std.n*)(target + 168), (std.n*)(source + 168));
-        cesd((std.n*)(target + 196), (std.n*)(source + 196));
-        cesd((std.n*)(target + 224), (std.n*)(source + 224));
-        bkwn((std.dd*)(target + 252), (std.dd*)(source + 252));
-        cesd((std.n*)(target + 268), (std.n*)(source + 268));
-        cesd((std.n*)(target + 296), (std.n*)(source + 296));
-        cesd((std.n*)(target + 324), (std.n*)(source + 324));
-        cesd((std.n*)(target + 352), (std.n*)(source + 352));
-        cesd((std.n*)(target + 380), (std.n*)(source + 380));
-        cesd((std.n*)(target + 408), (std.n*)(source + 408));
-        cesd((std.n*)(target + 436), (std.n*)(source + 436));
-        bkwn((std.dd*)(target + 492), (std.dd*)(source + 492));
-        bkwn((std.dd*)(target + 508), (std.dd*)(source + 508));
-        cesd((std.n*)(target + 464), (std.n*)(source + 464));
+        StringAssignFrom((std.basic_string*)(target + 112), (std.basic_string*)(source + 112));
+        StringAssignFrom((std.basic_string*)(target + 140), (std.basic_string*)(source + 140));
+        StringAssignFrom((std.basic_string*)(target + 168), (std.basic_string*)(source + 168));
+        StringAssignFrom((std.basic_string*)(target + 196), (std.basic_string*)(source + 196));
+        StringAssignFrom((std.basic_string*)(target + 224), (std.basic_string*)(source + 224));
+        StringVectorAssign((std.vector_string*)(target + 252), (std.vector_string*)(source + 252));
+        StringAssignFrom((std.basic_string*)(target + 268), (std.basic_string*)(source + 268));
+        StringAssignFrom((std.basic_string*)(target + 296), (std.basic_string*)(source + 296));
+        StringAssignFrom((std.basic_string*)(target + 324), (std.basic_string*)(source + 324));
+        StringAssignFrom((std.basic_string*)(target + 352), (std.basic_string*)(source + 352));
+        StringAssignFrom((std.basic_string*)(target + 380), (std.basic_string*)(source + 380));
+        StringAssignFrom((std.basic_string*)(target + 408), (std.basic_string*)(source + 408));
+        StringAssignFrom((std.basic_string*)(target + 436), (std.basic_string*)(source + 436));
+        StringVectorAssign((std.vector_string*)(target + 492), (std.vector_string*)(source + 492));
+        StringVectorAssign((std.vector_string*)(target + 508), (std.vector_string*)(source + 508));
+        StringAssignFrom((std.basic_string*)(target + 464), (std.basic_string*)(source + 464));
         *(int*)(target + 524) = *(int*)(source + 524);
-        bkwn((std.dd*)(target + 528), (std.dd*)(source + 528));
-        bkwn((std.dd*)(target + 544), (std.dd*)(source + 544));
-        AssignDoubleVector((std.kp*)(target + 560), (std.kp*)(source + 560));
-        AssignEntryList((std.ch*)(target + 576), (std.ch*)(source + 576));
-        AssignEntryList((std.ch*)(target + 588), (std.ch*)(source + 588));
+        StringVectorAssign((std.vector_string*)(target + 528), (std.vector_string*)(source + 528));
+        StringVectorAssign((std.vector_string*)(target + 544), (std.vector_string*)(source + 544));
+        AssignDoubleVector((std.vector_double*)(target + 560), (std.vector_double*)(source + 560));
+        AssignEntryList((std.map_string_string*)(target + 576), (std.map_string_string*)(source + 576));
+        AssignEntryList((std.map_string_string*)(target + 588), (std.map_string_string*)(source + 588));
     }
 
-    public static unsafe std.ch* AssignEntryList(std.ch* list, std.ch* source)
+    public static unsafe std.map_string_string* AssignEntryList(std.map_string_string* list, std.map_string_string* source)
     {
-        bqsa((std.cz*)list, (std.cz*)source);
+        EntryListAssign((std._Tree_string_string*)list, (std._Tree_string_string*)source);
         return list;
     }
 
-    public static unsafe int CompareStrings(std.n* inString1, std.n* inString2)
+    public static unsafe int CompareStrings(std.basic_string* inString1, std.basic_string* inString2)
     {
-        if (cfix(inString1, inString2))
+        if (StringEquals(inString1, inString2))
         {
             return 0;
         }
-        if (cefe(inString1))
+        if (StringEmpty(inString1))
         {
             return -1;
         }
-        if (cefe(inString2))
+        if (StringEmpty(inString2))
         {
             return 1;
         }
-        if (cift(inString1, inString2))
+        if (StringGreater(inString1, inString2))
         {
             return 1;
         }
@@ -606,7 +606,7 @@ partial class Module
         {
             return 0f;
         }
-        if (inPreviousFieldType == 2 && bojd(field) == 2)
+        if (inPreviousFieldType == 2 && GetFieldSpacingType(field) == 2)
         {
             spacing = 0d;
         }
@@ -643,55 +643,55 @@ partial class Module
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ConvertFieldUnits(TFieldDescription* field, double* ioValue, std.n* ioUnits, std.n* inTargetUnits)
+    public static unsafe bool ConvertFieldUnits(TFieldDescription* field, double* ioValue, std.basic_string* ioUnits, std.basic_string* inTargetUnits)
     {
-        std.dd* units = (std.dd*)((byte*)field + 544);
-        std.kp* factors = (std.kp*)((byte*)field + 560);
-        int sourceIndex = bwsj(units, ioUnits, false);
-        int targetIndex = bwsj(units, inTargetUnits, false);
+        std.vector_string* units = (std.vector_string*)((byte*)field + 544);
+        std.vector_double* factors = (std.vector_double*)((byte*)field + 560);
+        int sourceIndex = StringVectorIndexOf(units, ioUnits, false);
+        int targetIndex = StringVectorIndexOf(units, inTargetUnits, false);
         if (sourceIndex < 0 || targetIndex < 0)
         {
             return false;
         }
         if (sourceIndex == targetIndex || sourceIndex >= (int)DoubleVectorSize(factors) || targetIndex >= (int)DoubleVectorSize(factors))
         {
-            cesd(ioUnits, bksq(units, (uint)sourceIndex));
+            StringAssignFrom(ioUnits, StringVectorAt(units, (uint)sourceIndex));
         }
         else
         {
-            double sourceFactor = *bqtc(factors, (uint)sourceIndex);
-            double targetFactor = *bqtc(factors, (uint)targetIndex);
+            double sourceFactor = *DoubleVectorAt(factors, (uint)sourceIndex);
+            double targetFactor = *DoubleVectorAt(factors, (uint)targetIndex);
             *ioValue = *ioValue * (targetFactor / sourceFactor);
-            cesd(ioUnits, bksq(units, (uint)targetIndex));
+            StringAssignFrom(ioUnits, StringVectorAt(units, (uint)targetIndex));
         }
         return true;
     }
 
-    public static unsafe void GetRecentRecords(TRecentRecordsList* list, std.dc* outRecentRecords)
+    public static unsafe void GetRecentRecords(TRecentRecordsList* list, std.vector_TRecord* outRecentRecords)
     {
-        bqrv(list);
-        bpcp(outRecentRecords, (std.dc*)((byte*)list + 8));
+        RecentRecordsListRefresh(list);
+        AssignRecordVector(outRecentRecords, (std.vector_TRecord*)((byte*)list + 8));
     }
 
-    public static unsafe void TidyEntryList(std.cz* list)
+    public static unsafe void TidyEntryList(std._Tree_string_string* list)
     {
-        bqut(list);
+        EntryListDestruct(list);
     }
 
-    public static unsafe std.cz.iterator* EntryListEnd(std.cz* list, std.cz.iterator* result)
+    public static unsafe std._Tree_string_string.iterator* EntryListEnd(std._Tree_string_string* list, std._Tree_string_string.iterator* result)
     {
-        bqxi(result, ((int*)list)[1]);
+        InitEntryListIterator(result, ((int*)list)[1]);
         return result;
     }
 
-    public static unsafe uint EntryListSize(std.cz* list)
+    public static unsafe uint EntryListSize(std._Tree_string_string* list)
     {
         return (uint)((int*)list)[2];
     }
 
     public static unsafe void DestroyRecordNodes(std.ka* nodes)
     {
-        bqva(nodes);
+        RecordNodesDestruct(nodes);
     }
 
     public static unsafe uint RecordNodeCount(std.ka* nodes)
@@ -706,23 +706,23 @@ partial class Module
 
     public static unsafe void ReleaseRecordNodes(std.ka* nodes)
     {
-        bqva(nodes);
+        RecordNodesDestruct(nodes);
     }
 
     public static unsafe void DestroyCacheMap(std.jz* map)
     {
-        bqvk(map);
+        CacheMapDestruct(map);
     }
 
     public static unsafe std.jz.iterator* CacheMapBegin(std.jz* map, std.jz.iterator* result)
     {
-        bqtt(result, *(int*)bqvj(map));
+        InitCacheMapIteratorAt(result, *(int*)CacheMapLeftmost(map));
         return result;
     }
 
     public static unsafe std.jz.iterator* CacheMapEnd(std.jz* map, std.jz.iterator* result)
     {
-        bqtt(result, ((int*)map)[1]);
+        InitCacheMapIteratorAt(result, ((int*)map)[1]);
         return result;
     }
 
@@ -733,31 +733,31 @@ partial class Module
 
     public static unsafe void DestroyLookupMap(std.ke* map)
     {
-        bqvu(map);
+        LookupMapDestruct(map);
     }
 
     public static unsafe std.ke.iterator* LookupMapEnd(std.ke* map, std.ke.iterator* result)
     {
-        bqxn(result, ((int*)map)[1]);
+        InitLookupMapIterator(result, ((int*)map)[1]);
         return result;
     }
 
     public static unsafe void ClearLookupMap(std.ke* map)
     {
         int* fields = (int*)map;
-        bqvq(map, *(int*)bqvt(map));
-        *(int*)bqvt(map) = fields[1];
+        EraseLookupMapNodes(map, *(int*)LookupMapRoot(map));
+        *(int*)LookupMapRoot(map) = fields[1];
         fields[2] = 0;
-        *(int*)bqvr(map) = fields[1];
-        *(int*)bqvs(map) = fields[1];
+        *(int*)LookupMapLeftmost(map) = fields[1];
+        *(int*)LookupMapRightmost(map) = fields[1];
     }
 
-    public static unsafe void DestroyDoubleVector(std.kp* vector)
+    public static unsafe void DestroyDoubleVector(std.vector_double* vector)
     {
-        bqwd(vector);
+        DoubleVectorDestruct(vector);
     }
 
-    public static unsafe std.kp* AssignDoubleVector(std.kp* vector, std.kp* _Right)
+    public static unsafe std.vector_double* AssignDoubleVector(std.vector_double* vector, std.vector_double* _Right)
     {
         if (vector != _Right)
         {
@@ -765,37 +765,37 @@ partial class Module
             double** theirs = (double**)_Right;
             if (DoubleVectorSize(_Right) == 0u)
             {
-                bqwa(vector);
+                DoubleVectorClear(vector);
             }
             else if (DoubleVectorSize(_Right) <= DoubleVectorSize(vector))
             {
-                double* newLast = brez(theirs[1], theirs[2], mine[1]);
-                bqwc(vector, newLast, mine[2]);
+                double* newLast = CopyDoubles(theirs[1], theirs[2], mine[1]);
+                DoubleVectorDestroyRange(vector, newLast, mine[2]);
                 mine[2] = mine[1] + DoubleVectorSize(_Right);
             }
-            else if (DoubleVectorSize(_Right) <= bqvw(vector))
+            else if (DoubleVectorSize(_Right) <= DoubleVectorCapacity(vector))
             {
                 double* middle = theirs[1] + DoubleVectorSize(vector);
-                brez(theirs[1], middle, mine[1]);
-                mine[2] = brfa(vector, middle, theirs[2], mine[2]);
+                CopyDoubles(theirs[1], middle, mine[1]);
+                mine[2] = DoubleVectorUninitCopy(vector, middle, theirs[2], mine[2]);
             }
             else
             {
                 if (mine[1] != null)
                 {
-                    bqwc(vector, mine[1], mine[2]);
-                    bqwi((std.ko*)vector, mine[1], (uint)(mine[3] - mine[1]));
+                    DoubleVectorDestroyRange(vector, mine[1], mine[2]);
+                    DoubleAllocatorDeallocate((std.allocator_double*)vector, mine[1], (uint)(mine[3] - mine[1]));
                 }
-                if (bqwb(vector, DoubleVectorSize(_Right)))
+                if (DoubleVectorBuy(vector, DoubleVectorSize(_Right)))
                 {
-                    mine[2] = brfa(vector, theirs[1], theirs[2], mine[1]);
+                    mine[2] = DoubleVectorUninitCopy(vector, theirs[1], theirs[2], mine[1]);
                 }
             }
         }
         return vector;
     }
 
-    public static unsafe uint DoubleVectorSize(std.kp* vector)
+    public static unsafe uint DoubleVectorSize(std.vector_double* vector)
     {
         int* fields = (int*)vector;
         if (fields[1] == 0)
@@ -807,106 +807,106 @@ partial class Module
 
     public static unsafe void DestroyIndexMap(std.dg* map)
     {
-        bqwr(map);
+        IndexTreeDestruct(map);
     }
 
     public static unsafe std.dg.iterator* IndexMapBegin(std.dg* map, std.dg.iterator* result)
     {
-        bqub(result, *(int*)bqwo(map));
+        InitIndexTreeIterator(result, *(int*)IndexTreeLeftmost(map));
         return result;
     }
 
     public static unsafe std.dg.iterator* IndexMapEnd(std.dg* map, std.dg.iterator* result)
     {
-        bqub(result, ((int*)map)[1]);
+        InitIndexTreeIterator(result, ((int*)map)[1]);
         return result;
     }
 
     public static unsafe void ClearIndexMap(std.dg* map)
     {
         int* fields = (int*)map;
-        bqwn(map, *(int*)bqwq(map));
-        *(int*)bqwq(map) = fields[1];
+        EraseIndexTreeNodes(map, *(int*)IndexTreeRoot(map));
+        *(int*)IndexTreeRoot(map) = fields[1];
         fields[2] = 0;
-        *(int*)bqwo(map) = fields[1];
-        *(int*)bqwp(map) = fields[1];
+        *(int*)IndexTreeLeftmost(map) = fields[1];
+        *(int*)IndexTreeRightmost(map) = fields[1];
     }
 
-    public static unsafe void DestroyFieldVector(std.dh* vector)
+    public static unsafe void DestroyFieldVector(std.vector_TFieldDescription* vector)
     {
-        bqww(vector);
+        FieldVectorTidy(vector);
     }
 
-    public static unsafe std.dh* AssignFieldVector(std.dh* vector, std.dh* _Right)
+    public static unsafe std.vector_TFieldDescription* AssignFieldVector(std.vector_TFieldDescription* vector, std.vector_TFieldDescription* _Right)
     {
         if (vector != _Right)
         {
             TFieldDescription** mine = (TFieldDescription**)vector;
             TFieldDescription** theirs = (TFieldDescription**)_Right;
-            if (boni(_Right) == 0u)
+            if (FieldVectorSize(_Right) == 0u)
             {
                 ClearFieldVector(vector);
             }
-            else if (boni(_Right) <= boni(vector))
+            else if (FieldVectorSize(_Right) <= FieldVectorSize(vector))
             {
-                TFieldDescription* newLast = brfb(theirs[1], theirs[2], mine[1]);
-                bqwv(vector, newLast, mine[2]);
-                mine[2] = (TFieldDescription*)((byte*)mine[1] + boni(_Right) * 600u);
+                TFieldDescription* newLast = CopyFieldDescriptions(theirs[1], theirs[2], mine[1]);
+                FieldVectorDestroyRange(vector, newLast, mine[2]);
+                mine[2] = (TFieldDescription*)((byte*)mine[1] + FieldVectorSize(_Right) * 600u);
             }
-            else if (boni(_Right) <= bqws(vector))
+            else if (FieldVectorSize(_Right) <= FieldVectorCapacity(vector))
             {
-                TFieldDescription* middle = (TFieldDescription*)((byte*)theirs[1] + boni(vector) * 600u);
-                brfb(theirs[1], middle, mine[1]);
-                mine[2] = brfc(vector, middle, theirs[2], mine[2]);
+                TFieldDescription* middle = (TFieldDescription*)((byte*)theirs[1] + FieldVectorSize(vector) * 600u);
+                CopyFieldDescriptions(theirs[1], middle, mine[1]);
+                mine[2] = FieldVectorUninitCopy(vector, middle, theirs[2], mine[2]);
             }
             else
             {
                 if (mine[1] != null)
                 {
-                    bqwv(vector, mine[1], mine[2]);
-                    bqxb((std.dw*)vector, mine[1], (uint)(((byte*)mine[3] - (byte*)mine[1]) / 600));
+                    FieldVectorDestroyRange(vector, mine[1], mine[2]);
+                    FieldAllocatorDeallocate((std.allocator_TFieldDescription*)vector, mine[1], (uint)(((byte*)mine[3] - (byte*)mine[1]) / 600));
                 }
-                if (bqwu(vector, boni(_Right)))
+                if (FieldVectorBuy(vector, FieldVectorSize(_Right)))
                 {
-                    mine[2] = brfc(vector, theirs[1], theirs[2], mine[1]);
+                    mine[2] = FieldVectorUninitCopy(vector, theirs[1], theirs[2], mine[1]);
                 }
             }
         }
         return vector;
     }
 
-    public static unsafe std.dh.iterator* FieldVectorBegin(std.dh* vector, std.dh.iterator* result)
+    public static unsafe std.vector_TFieldDescription.iterator* FieldVectorBegin(std.vector_TFieldDescription* vector, std.vector_TFieldDescription.iterator* result)
     {
-        bquf(result, ((int*)vector)[1]);
+        InitFieldVectorIterator(result, ((int*)vector)[1]);
         return result;
     }
 
-    public static unsafe std.dh.iterator* FieldVectorEnd(std.dh* vector, std.dh.iterator* result)
+    public static unsafe std.vector_TFieldDescription.iterator* FieldVectorEnd(std.vector_TFieldDescription* vector, std.vector_TFieldDescription.iterator* result)
     {
-        bquf(result, ((int*)vector)[2]);
+        InitFieldVectorIterator(result, ((int*)vector)[2]);
         return result;
     }
 
-    public static unsafe void ClearFieldVector(std.dh* vector)
+    public static unsafe void ClearFieldVector(std.vector_TFieldDescription* vector)
     {
-        bqww(vector);
+        FieldVectorTidy(vector);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.jz.iterator* InitializeCacheMapIterator(std.jz.iterator* iterator)
     {
-        bqxd((std.jz.const_iterator*)iterator);
+        InitCacheMapConstIterator((std.jz.const_iterator*)iterator);
         return iterator;
     }
 
     public static unsafe std.kl* DereferenceCacheMapIterator(std.jz.iterator* iterator)
     {
-        return bqxc(iterator);
+        return CacheMapIteratorValue(iterator);
     }
 
     public static unsafe std.jz.iterator* IncrementCacheMapIterator(std.jz.iterator* iterator)
     {
-        bqxe((std.jz.const_iterator*)iterator);
+        AdvanceCacheMapConstIterator((std.jz.const_iterator*)iterator);
         return iterator;
     }
 }

@@ -3,31 +3,31 @@ using System.Windows.Forms;
 
 internal partial class Module
 {
-	public static unsafe uint bsml(std.mp* a)
+	public static unsafe uint IntVectorCapacity(std.vector_int* a)
 	{
 		return a->_Myhead == null ? 0U : (uint)(a->_Myend - a->_Myhead);
 	}
 
-	public static unsafe std.mp.iterator*
-		bsmm(std.mp* a, std.mp.iterator* ret)
+	public static unsafe std.vector_int.iterator*
+		IntVectorBegin(std.vector_int* a, std.vector_int.iterator* ret)
 	{
-		bspk(ret, a->_Myhead);
+		InitIntVectorIterator(ret, a->_Myhead);
 		return ret;
 	}
 
-	public static unsafe std.mp.iterator*
-		bsmn(std.mp* a, std.mp.iterator* ret)
+	public static unsafe std.vector_int.iterator*
+		IntVectorEnd(std.vector_int* a, std.vector_int.iterator* ret)
 	{
-		bspk(ret, a->_Mylast);
+		InitIntVectorIterator(ret, a->_Mylast);
 		return ret;
 	}
 
-	public static unsafe uint bsmo(std.mp* a)
+	public static unsafe uint IntVectorSize(std.vector_int* a)
 	{
 		return a->_Myhead == null ? 0U : (uint)(a->_Mylast - a->_Myhead);
 	}
 
-	public static unsafe bool bsmq(std.mp* a, uint _Capacity)
+	public static unsafe bool IntVectorBuy(std.vector_int* a, uint _Capacity)
 	{
 		a->_Myhead = null;
 		a->_Mylast = null;
@@ -38,13 +38,13 @@ internal partial class Module
 			return false;
 		}
 
-		if (bsok(a) < _Capacity)
+		if (IntVectorMaxSize(a) < _Capacity)
 		{
-			bson(a);
+			IntVectorLengthError(a);
 		}
 		else
 		{
-			a->_Myhead = bsop((std.mo*)a, _Capacity);
+			a->_Myhead = IntAllocatorAllocate((std.allocator_int*)a, _Capacity);
 			a->_Mylast = a->_Myhead;
 			a->_Myend = a->_Myhead + (int)_Capacity;
 		}
@@ -52,13 +52,13 @@ internal partial class Module
 		return true;
 	}
 
-	public static unsafe void bsmr(std.mp* a)
+	public static unsafe void IntVectorTidy(std.vector_int* a)
 	{
 		if (a->_Myhead != null)
 		{
-			bsol(a, a->_Myhead, a->_Mylast);
+			IntVectorDestroyRange(a, a->_Myhead, a->_Mylast);
 
-			bsoo((std.mo*)a, a->_Myhead,
+			IntAllocatorDeallocate((std.allocator_int*)a, a->_Myhead,
 				(uint)(a->_Myend - a->_Myhead));
 		}
 
@@ -67,21 +67,21 @@ internal partial class Module
 		a->_Myend = null;
 	}
 
-	public static unsafe int* bsms(std.mp* a, int* _Ptr, uint _Count,
+	public static unsafe int* IntVectorUninitFill(std.vector_int* a, int* _Ptr, uint _Count,
 		int* _Val)
 	{
-		bsqj(_Ptr, _Count, _Val, (std.mo*)a);
+		IntUninitFillN(_Ptr, _Count, _Val, (std.allocator_int*)a);
 		return _Ptr + _Count;
 	}
 
-	public static unsafe std.mu* bsmu(std.mu* a, std.mo* _Al)
+	public static unsafe std._Vector_val_int* InitIntVectorBase(std._Vector_val_int* a, std.allocator_int* _Al)
 	{
-		bsmv((std.mo*)a, _Al);
+		InitIntAllocator((std.allocator_int*)a, _Al);
 
 		return a;
 	}
 
-	public static unsafe std.mo* bsmv(std.mo* a)
+	public static unsafe std.allocator_int* InitIntAllocator(std.allocator_int* a)
 	{
 		return a;
 	}
@@ -89,7 +89,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > capacity
 
-	public static unsafe uint bsmw(std.mr* a)
+	public static unsafe uint GraphLabelVectorCapacity(std.vector_TGraphLabel* a)
 	{
 		return a->_Myhead == null ? 0U :
 			(uint)(a->_Myend - a->_Myhead);
@@ -98,24 +98,24 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > begin
 
-	public static unsafe std.mr.iterator*
-		bsmx(std.mr* a, std.mr.iterator* ret)
+	public static unsafe std.vector_TGraphLabel.iterator*
+		GraphLabelVectorBegin(std.vector_TGraphLabel* a, std.vector_TGraphLabel.iterator* ret)
 	{
-		bspo(ret, a->_Myhead);
+		InitGraphLabelVectorIterator(ret, a->_Myhead);
 		return ret;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > end
 
-	public static unsafe std.mr.iterator*
-		bsmy(std.mr* a, std.mr.iterator* ret)
+	public static unsafe std.vector_TGraphLabel.iterator*
+		GraphLabelVectorEnd(std.vector_TGraphLabel* a, std.vector_TGraphLabel.iterator* ret)
 	{
-		bspo(ret, a->_Mylast);
+		InitGraphLabelVectorIterator(ret, a->_Mylast);
 		return ret;
 	}
 
-	public static unsafe bool bsna(std.mr* a, uint _Capacity)
+	public static unsafe bool GraphLabelVectorBuy(std.vector_TGraphLabel* a, uint _Capacity)
 	{
 		a->_Myhead = null;
 		a->_Mylast = null;
@@ -126,13 +126,13 @@ internal partial class Module
 			return false;
 		}
 
-		if (bsoq(a) < _Capacity)
+		if (GraphLabelVectorMaxSize(a) < _Capacity)
 		{
-			bsot(a);
+			GraphLabelVectorLengthError(a);
 		}
 		else
 		{
-			a->_Myhead = bsov((std.mq*)a, _Capacity);
+			a->_Myhead = GraphLabelAllocatorAllocate((std.allocator_TGraphLabel*)a, _Capacity);
 			a->_Mylast = a->_Myhead;
 			a->_Myend = a->_Myhead + (int)_Capacity;
 		}
@@ -140,13 +140,13 @@ internal partial class Module
 		return true;
 	}
 
-	public static unsafe void bsnb(std.mr* a)
+	public static unsafe void GraphLabelVectorTidy(std.vector_TGraphLabel* a)
 	{
 		if (a->_Myhead != null)
 		{
-			bsor(a, a->_Myhead, a->_Mylast);
+			GraphLabelVectorDestroyRange(a, a->_Myhead, a->_Mylast);
 
-			bsou((std.mq*)a, a->_Myhead,
+			GraphLabelAllocatorDeallocate((std.allocator_TGraphLabel*)a, a->_Myhead,
 				(uint)(a->_Myend - a->_Myhead));
 		}
 
@@ -155,21 +155,21 @@ internal partial class Module
 		a->_Myend = null;
 	}
 
-	public static unsafe TGraphLabel* bsnc(std.mr* a, TGraphLabel* _Ptr,
+	public static unsafe TGraphLabel* GraphLabelVectorUninitFill(std.vector_TGraphLabel* a, TGraphLabel* _Ptr,
 		uint _Count, TGraphLabel* _Val)
 	{
-		bsqk(_Ptr, _Count, _Val, (std.mq*)a);
+		UninitFillGraphLabels(_Ptr, _Count, _Val, (std.allocator_TGraphLabel*)a);
 		return _Ptr + _Count;
 	}
 
-	public static unsafe std.mv* bsne(std.mv* a, std.mq* _Al)
+	public static unsafe std._Vector_val_TGraphLabel* InitGraphLabelVectorBase(std._Vector_val_TGraphLabel* a, std.allocator_TGraphLabel* _Al)
 	{
-		bsnf((std.mq*)a, _Al);
+		InitGraphLabelAllocator((std.allocator_TGraphLabel*)a, _Al);
 
 		return a;
 	}
 
-	public static unsafe std.mq* bsnf(std.mq* a)
+	public static unsafe std.allocator_TGraphLabel* InitGraphLabelAllocator(std.allocator_TGraphLabel* a)
 	{
 		return a;
 	}
@@ -177,13 +177,13 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> > capacity
 
-	public static unsafe uint bsng(std.mi* a)
+	public static unsafe uint SeriesVectorCapacity(std.vector_TSeries* a)
 	{
 		return a->_Myhead == null ? 0U :
 			(uint)(a->_Myend - a->_Myhead);
 	}
 
-	public static unsafe bool bsni(std.mi* a, uint _Capacity)
+	public static unsafe bool SeriesVectorBuy(std.vector_TSeries* a, uint _Capacity)
 	{
 		a->_Myhead = null;
 		a->_Mylast = null;
@@ -194,13 +194,13 @@ internal partial class Module
 			return false;
 		}
 
-		if (bsow(a) < _Capacity)
+		if (SeriesVectorMaxSize(a) < _Capacity)
 		{
-			bsoy(a);
+			SeriesVectorLengthError(a);
 		}
 		else
 		{
-			a->_Myhead = bspa((std.ms*)a, _Capacity);
+			a->_Myhead = SeriesAllocatorAllocate((std.allocator_TSeries*)a, _Capacity);
 			a->_Mylast = a->_Myhead;
 			a->_Myend = a->_Myhead + (int)_Capacity;
 		}
@@ -208,19 +208,19 @@ internal partial class Module
 		return true;
 	}
 
-	public static unsafe void bsnj(std.mi* a, TSeries* _First,
+	public static unsafe void SeriesVectorDestroyRange(std.vector_TSeries* a, TSeries* _First,
 		TSeries* _Last)
 	{
-		bsql(_First, _Last, (std.ms*)a);
+		DestroySeriesRange(_First, _Last, (std.allocator_TSeries*)a);
 	}
 
-	public static unsafe void bsnk(std.mi* a)
+	public static unsafe void SeriesVectorTidy(std.vector_TSeries* a)
 	{
 		if (a->_Myhead != null)
 		{
-			bsnj(a, a->_Myhead, a->_Mylast);
+			SeriesVectorDestroyRange(a, a->_Myhead, a->_Mylast);
 
-			bsoz((std.ms*)a, a->_Myhead,
+			SeriesAllocatorDeallocate((std.allocator_TSeries*)a, a->_Myhead,
 				(uint)(a->_Myend - a->_Myhead));
 		}
 
@@ -229,21 +229,21 @@ internal partial class Module
 		a->_Myend = null;
 	}
 
-	public static unsafe TSeries* bsnl(std.mi* a, TSeries* _Ptr, uint _Count,
+	public static unsafe TSeries* SeriesVectorUninitFill(std.vector_TSeries* a, TSeries* _Ptr, uint _Count,
 		TSeries* _Val)
 	{
-		bsqm(_Ptr, _Count, _Val, (std.ms*)a);
+		UninitFillSeries(_Ptr, _Count, _Val, (std.allocator_TSeries*)a);
 		return _Ptr + _Count;
 	}
 
-	public static unsafe std.mw* bsnn(std.mw* a, std.ms* _Al)
+	public static unsafe std._Vector_val_TSeries* InitSeriesVectorBase(std._Vector_val_TSeries* a, std.allocator_TSeries* _Al)
 	{
-		bsno((std.ms*)a, _Al);
+		InitSeriesAllocator((std.allocator_TSeries*)a, _Al);
 
 		return a;
 	}
 
-	public static unsafe std.ms* bsno(std.ms* a)
+	public static unsafe std.allocator_TSeries* InitSeriesAllocator(std.allocator_TSeries* a)
 	{
 		return a;
 	}
@@ -251,26 +251,26 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> >::iterator ctor
 
-	public static unsafe std.mi.iterator* bsnp(std.mi.iterator* a,
+	public static unsafe std.vector_TSeries.iterator* InitSeriesVectorIterator(std.vector_TSeries.iterator* a,
 		TSeries* _Ptr)
 	{
-		bspc((std.mi.const_iterator*)a, _Ptr);
+		InitSeriesVectorConstIterator((std.vector_TSeries.const_iterator*)a, _Ptr);
 		return a;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> >::iterator indirection
 
-	public static unsafe TSeries* bsnq(std.mi.iterator* a)
+	public static unsafe TSeries* SeriesVectorIteratorDeref(std.vector_TSeries.iterator* a)
 	{
-		return bspd((std.mi.const_iterator*)a);
+		return SeriesVectorConstIteratorDeref((std.vector_TSeries.const_iterator*)a);
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> >::iterator operator +=
 
-	public static unsafe std.mi.iterator*
-		bsnr(std.mi.iterator* a, int _Off)
+	public static unsafe std.vector_TSeries.iterator*
+		SeriesVectorIteratorAdd(std.vector_TSeries.iterator* a, int _Off)
 	{
 		a->_Ptr += _Off;
 		return a;
@@ -279,39 +279,39 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> >::iterator operator !=
 
-	public static unsafe bool bsns(std.mi.const_iterator* a,
-		std.mi.const_iterator* _Right)
+	public static unsafe bool SeriesVectorIteratorsDiffer(std.vector_TSeries.const_iterator* a,
+		std.vector_TSeries.const_iterator* _Right)
 	{
-		return !bspe(a, _Right);
+		return !SeriesVectorIteratorsEqual(a, _Right);
 	}
 
-	public static unsafe uint bsnt(std.fq* a)
+	public static unsafe uint FPointVectorCapacity(std.vector_FPoint* a)
 	{
 		return a->_Myhead == null ? 0U :
 			(uint)(a->_Myend - a->_Myhead);
 	}
 
-	public static unsafe std.fq.iterator* bsnu(std.fq* a,
-		std.fq.iterator* ret)
+	public static unsafe std.vector_FPoint.iterator* FPointVectorEnd(std.vector_FPoint* a,
+		std.vector_FPoint.iterator* ret)
 	{
-		bllu(ret, a->_Mylast);
+		InitPointIterator(ret, a->_Mylast);
 		return ret;
 	}
 
-	public static unsafe FPoint* bsnw(std.fq* a, FPoint* _Ptr, uint _Count,
+	public static unsafe FPoint* FPointVectorUninitFill(std.vector_FPoint* a, FPoint* _Ptr, uint _Count,
 		FPoint* _Val)
 	{
-		bsqn(_Ptr, _Count, _Val, (std.fr*)a);
+		UninitFillFPoints(_Ptr, _Count, _Val, (std.allocator_FPoint*)a);
 		return _Ptr + _Count;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> >::iterator ctor
 
-	public static unsafe std.ml.iterator* bsnx(std.ml.iterator* a,
+	public static unsafe std.vector_TSeriesPoint.iterator* InitSeriesPointVectorIterator(std.vector_TSeriesPoint.iterator* a,
 		TSeriesPoint* _Ptr)
 	{
-		bspi((std.ml.const_iterator*)a, _Ptr);
+		InitSeriesPointVectorConstIterator((std.vector_TSeriesPoint.const_iterator*)a, _Ptr);
 		return a;
 	}
 
@@ -319,43 +319,43 @@ internal partial class Module
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> >::iterator
 	// indirection
 
-	public static unsafe TSeriesPoint* bsny(std.ml.iterator* a)
+	public static unsafe TSeriesPoint* SeriesPointVectorIteratorDeref(std.vector_TSeriesPoint.iterator* a)
 	{
-		return bspj((std.ml.const_iterator*)a);
+		return SeriesPointVectorConstIteratorDeref((std.vector_TSeriesPoint.const_iterator*)a);
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> >::iterator indirection
 
-	public static unsafe int* bsoa(std.mp.iterator* a)
+	public static unsafe int* IntVectorIteratorDeref(std.vector_int.iterator* a)
 	{
-		return bspn((std.mp.const_iterator*)a);
+		return IntVectorConstIteratorDeref((std.vector_int.const_iterator*)a);
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> >::iterator
 	// indirection
 
-	public static unsafe TGraphLabel* bsoc(std.mr.iterator* a)
+	public static unsafe TGraphLabel* GraphLabelVectorIteratorDeref(std.vector_TGraphLabel.iterator* a)
 	{
-		return bspr((std.mr.const_iterator*)a);
+		return GraphLabelVectorConstIteratorDeref((std.vector_TGraphLabel.const_iterator*)a);
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> > max_size
 
-	public static unsafe uint bsoe(std.ml* a)
+	public static unsafe uint SeriesPointVectorMaxSize(std.vector_TSeriesPoint* a)
 	{
-		return bspt((std.mm*)a);
+		return SeriesPointAllocatorMaxSize((std.allocator_TSeriesPoint*)a);
 	}
 
-	public static unsafe void bsof(std.ml* a, TSeriesPoint* _First,
+	public static unsafe void SeriesPointVectorDestroyRange(std.vector_TSeriesPoint* a, TSeriesPoint* _First,
 		TSeriesPoint* _Last)
 	{
-		bsqo(_First, _Last, (std.mm*)a);
+		DestroySeriesPointRange(_First, _Last, (std.allocator_TSeriesPoint*)a);
 	}
 
-	public static unsafe std.mm* bsmk(std.mm* a, std.mm* __unnamed000)
+	public static unsafe std.allocator_TSeriesPoint* InitSeriesPointAllocator(std.allocator_TSeriesPoint* a, std.allocator_TSeriesPoint* __unnamed000)
 	{
 		return a;
 	}
@@ -363,7 +363,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> > deallocate
 
-	public static unsafe void bsoi(std.mm* a, TSeriesPoint* _Ptr,
+	public static unsafe void SeriesPointAllocatorDeallocate(std.allocator_TSeriesPoint* a, TSeriesPoint* _Ptr,
 		uint __unnamed001)
 	{
 		delete(_Ptr);
@@ -372,25 +372,25 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> > allocate
 
-	public static unsafe TSeriesPoint* bsoj(std.mm* a, uint _Count)
+	public static unsafe TSeriesPoint* SeriesPointAllocatorAllocate(std.allocator_TSeriesPoint* a, uint _Count)
 	{
-		return bsqs(_Count, null);
+		return AllocateSeriesPoints(_Count, null);
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> > max_size
 
-	public static unsafe uint bsok(std.mp* a)
+	public static unsafe uint IntVectorMaxSize(std.vector_int* a)
 	{
-		return bspu((std.mo*)a);
+		return IntAllocatorMaxSize((std.allocator_int*)a);
 	}
 
-	public static unsafe void bsol(std.mp* a, int* _First, int* _Last)
+	public static unsafe void IntVectorDestroyRange(std.vector_int* a, int* _First, int* _Last)
 	{
-		bsqt(_First, _Last, (std.mo*)a);
+		IntRangeDestroy(_First, _Last, (std.allocator_int*)a);
 	}
 
-	public static unsafe std.mo* bsmv(std.mo* a, std.mo* __unnamed000)
+	public static unsafe std.allocator_int* InitIntAllocator(std.allocator_int* a, std.allocator_int* __unnamed000)
 	{
 		return a;
 	}
@@ -398,7 +398,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> > deallocate
 
-	public static unsafe void bsoo(std.mo* a, int* _Ptr, uint __unnamed001)
+	public static unsafe void IntAllocatorDeallocate(std.allocator_int* a, int* _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
@@ -406,12 +406,12 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> > allocate
 
-	public static unsafe int* bsop(std.mo* a, uint _Count)
+	public static unsafe int* IntAllocatorAllocate(std.allocator_int* a, uint _Count)
 	{
-		return bsqx(_Count, null);
+		return AllocateInts(_Count, null);
 	}
 
-	public static unsafe std.mq* bsnf(std.mq* a, std.mq* __unnamed000)
+	public static unsafe std.allocator_TGraphLabel* InitGraphLabelAllocator(std.allocator_TGraphLabel* a, std.allocator_TGraphLabel* __unnamed000)
 	{
 		return a;
 	}
@@ -419,21 +419,21 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > max_size
 
-	public static unsafe uint bsoq(std.mr* a)
+	public static unsafe uint GraphLabelVectorMaxSize(std.vector_TGraphLabel* a)
 	{
-		return bspv((std.mq*)a);
+		return GraphLabelAllocatorMaxSize((std.allocator_TGraphLabel*)a);
 	}
 
-	public static unsafe void bsor(std.mr* a, TGraphLabel* _First,
+	public static unsafe void GraphLabelVectorDestroyRange(std.vector_TGraphLabel* a, TGraphLabel* _First,
 		TGraphLabel* _Last)
 	{
-		bsqy(_First, _Last, (std.mq*)a);
+		DestroyGraphLabelRange(_First, _Last, (std.allocator_TGraphLabel*)a);
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > deallocate
 
-	public static unsafe void bsou(std.mq* a, TGraphLabel* _Ptr,
+	public static unsafe void GraphLabelAllocatorDeallocate(std.allocator_TGraphLabel* a, TGraphLabel* _Ptr,
 		uint __unnamed001)
 	{
 		delete(_Ptr);
@@ -442,20 +442,20 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > allocate
 
-	public static unsafe TGraphLabel* bsov(std.mq* a, uint _Count)
+	public static unsafe TGraphLabel* GraphLabelAllocatorAllocate(std.allocator_TGraphLabel* a, uint _Count)
 	{
-		return bsrc(_Count, null);
+		return AllocateGraphLabels(_Count, null);
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> > max_size
 
-	public static unsafe uint bsow(std.mi* a)
+	public static unsafe uint SeriesVectorMaxSize(std.vector_TSeries* a)
 	{
-		return bspw((std.ms*)a);
+		return SeriesAllocatorMaxSize((std.allocator_TSeries*)a);
 	}
 
-	public static unsafe std.ms* bsno(std.ms* a, std.ms* __unnamed000)
+	public static unsafe std.allocator_TSeries* InitSeriesAllocator(std.allocator_TSeries* a, std.allocator_TSeries* __unnamed000)
 	{
 		return a;
 	}
@@ -463,7 +463,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> > deallocate
 
-	public static unsafe void bsoz(std.ms* a, TSeries* _Ptr,
+	public static unsafe void SeriesAllocatorDeallocate(std.allocator_TSeries* a, TSeries* _Ptr,
 		uint __unnamed001)
 	{
 		delete(_Ptr);
@@ -472,16 +472,16 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> > allocate
 
-	public static unsafe TSeries* bspa(std.ms* a, uint _Count)
+	public static unsafe TSeries* SeriesAllocatorAllocate(std.allocator_TSeries* a, uint _Count)
 	{
-		return bsrg(_Count, null);
+		return AllocateSeriesArray(_Count, null);
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> >::iterator ctor
 
-	public static unsafe std.mi.const_iterator* bspc(
-		std.mi.const_iterator* a, TSeries* _Ptr)
+	public static unsafe std.vector_TSeries.const_iterator* InitSeriesVectorConstIterator(
+		std.vector_TSeries.const_iterator* a, TSeries* _Ptr)
 	{
 		a->_Ptr = _Ptr;
 		return a;
@@ -490,7 +490,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> >::iterator indirection
 
-	public static unsafe TSeries* bspd(std.mi.const_iterator* a)
+	public static unsafe TSeries* SeriesVectorConstIteratorDeref(std.vector_TSeries.const_iterator* a)
 	{
 		return a->_Ptr;
 	}
@@ -498,8 +498,8 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> >::iterator operator ==
 
-	public static unsafe bool bspe(std.mi.const_iterator* a,
-		std.mi.const_iterator* _Right)
+	public static unsafe bool SeriesVectorIteratorsEqual(std.vector_TSeries.const_iterator* a,
+		std.vector_TSeries.const_iterator* _Right)
 	{
 		return a->_Ptr == _Right->_Ptr;
 	}
@@ -508,8 +508,8 @@ internal partial class Module
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> >::iterator
 	// operator +=
 
-	public static unsafe std.ml.iterator*
-		bspg(std.ml.iterator* a, int _Off)
+	public static unsafe std.vector_TSeriesPoint.iterator*
+		SeriesPointVectorIteratorAdd(std.vector_TSeriesPoint.iterator* a, int _Off)
 	{
 		a->_Ptr += _Off;
 		return a;
@@ -518,8 +518,8 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> >::iterator ctor
 
-	public static unsafe std.ml.const_iterator* bspi(
-		std.ml.const_iterator* a, TSeriesPoint* _Ptr)
+	public static unsafe std.vector_TSeriesPoint.const_iterator* InitSeriesPointVectorConstIterator(
+		std.vector_TSeriesPoint.const_iterator* a, TSeriesPoint* _Ptr)
 	{
 		a->_Ptr = _Ptr;
 		return a;
@@ -529,7 +529,7 @@ internal partial class Module
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> >::iterator
 	// indirection
 
-	public static unsafe TSeriesPoint* bspj(std.ml.const_iterator* a)
+	public static unsafe TSeriesPoint* SeriesPointVectorConstIteratorDeref(std.vector_TSeriesPoint.const_iterator* a)
 	{
 		return a->_Ptr;
 	}
@@ -537,17 +537,17 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> >::iterator ctor
 
-	public static unsafe std.mp.iterator* bspk(std.mp.iterator* a,
+	public static unsafe std.vector_int.iterator* InitIntVectorIterator(std.vector_int.iterator* a,
 		int* _Ptr)
 	{
-		bspz((std.mp.const_iterator*)a, _Ptr);
+		InitIntVectorConstIterator((std.vector_int.const_iterator*)a, _Ptr);
 		return a;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> >::iterator operator +=
 
-	public static unsafe std.mp.iterator* bspl(std.mp.iterator* a, int _Off)
+	public static unsafe std.vector_int.iterator* IntVectorIteratorAdd(std.vector_int.iterator* a, int _Off)
 	{
 		a->_Ptr += _Off;
 		return a;
@@ -556,7 +556,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> >::iterator indirection
 
-	public static unsafe int* bspn(std.mp.const_iterator* a)
+	public static unsafe int* IntVectorConstIteratorDeref(std.vector_int.const_iterator* a)
 	{
 		return a->_Ptr;
 	}
@@ -564,10 +564,10 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> >::iterator ctor
 
-	public static unsafe std.mr.iterator* bspo(std.mr.iterator* a,
+	public static unsafe std.vector_TGraphLabel.iterator* InitGraphLabelVectorIterator(std.vector_TGraphLabel.iterator* a,
 		TGraphLabel* _Ptr)
 	{
-		bsqb((std.mr.const_iterator*)a, _Ptr);
+		InitGraphLabelVectorConstIterator((std.vector_TGraphLabel.const_iterator*)a, _Ptr);
 		return a;
 	}
 
@@ -575,8 +575,8 @@ internal partial class Module
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> >::iterator
 	// operator +=
 
-	public static unsafe std.mr.iterator*
-		bspp(std.mr.iterator* a, int _Off)
+	public static unsafe std.vector_TGraphLabel.iterator*
+		GraphLabelVectorIteratorAdd(std.vector_TGraphLabel.iterator* a, int _Off)
 	{
 		a->_Ptr += _Off;
 		return a;
@@ -586,7 +586,7 @@ internal partial class Module
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> >::iterator
 	// indirection
 
-	public static unsafe TGraphLabel* bspr(std.mr.const_iterator* a)
+	public static unsafe TGraphLabel* GraphLabelVectorConstIteratorDeref(std.vector_TGraphLabel.const_iterator* a)
 	{
 		return a->_Ptr;
 	}
@@ -594,7 +594,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::allocator<TSeriesPoint> max_size
 
-	public static unsafe uint bspt(std.mm* a)
+	public static unsafe uint SeriesPointAllocatorMaxSize(std.allocator_TSeriesPoint* a)
 	{
 		uint ret = 48806446U;
 		return ret > 0U ? ret : 1U;
@@ -603,7 +603,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::allocator<int> max_size
 
-	public static unsafe uint bspu(std.mo* a)
+	public static unsafe uint IntAllocatorMaxSize(std.allocator_int* a)
 	{
 		uint ret = 1073741823U;
 		return ret > 0U ? ret : 1U;
@@ -612,7 +612,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > max_size
 
-	public static unsafe uint bspv(std.mq* a)
+	public static unsafe uint GraphLabelAllocatorMaxSize(std.allocator_TGraphLabel* a)
 	{
 		uint ret = 89478485U;
 		return ret > 0U ? ret : 1U;
@@ -621,7 +621,7 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> > max_size
 
-	public static unsafe uint bspw(std.ms* a)
+	public static unsafe uint SeriesAllocatorMaxSize(std.allocator_TSeries* a)
 	{
 		uint ret = 8801162U;
 		return ret > 0U ? ret : 1U;
@@ -630,8 +630,8 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> >::iterator operator -
 
-	public static unsafe int bspx(std.mi.const_iterator* a,
-		std.mi.const_iterator* _Right)
+	public static unsafe int SeriesVectorIteratorDistance(std.vector_TSeries.const_iterator* a,
+		std.vector_TSeries.const_iterator* _Right)
 	{
 		return (int)(a->_Ptr - _Right->_Ptr);
 	}
@@ -640,8 +640,8 @@ internal partial class Module
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> >::iterator
 	// operator -
 
-	public static unsafe int bspy(std.ml.const_iterator* a,
-		std.ml.const_iterator* _Right)
+	public static unsafe int SeriesPointVectorIteratorDistance(std.vector_TSeriesPoint.const_iterator* a,
+		std.vector_TSeriesPoint.const_iterator* _Right)
 	{
 		return (int)(a->_Ptr - _Right->_Ptr);
 	}
@@ -649,8 +649,8 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> >::iterator ctor
 
-	public static unsafe std.mp.const_iterator* bspz(
-		std.mp.const_iterator* a, int* _Ptr)
+	public static unsafe std.vector_int.const_iterator* InitIntVectorConstIterator(
+		std.vector_int.const_iterator* a, int* _Ptr)
 	{
 		a->_Ptr = _Ptr;
 		return a;
@@ -659,8 +659,8 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> >::iterator operator -
 
-	public static unsafe int bsqa(std.mp.const_iterator* a,
-		std.mp.const_iterator* _Right)
+	public static unsafe int IntVectorIteratorDistance(std.vector_int.const_iterator* a,
+		std.vector_int.const_iterator* _Right)
 	{
 		return (int)(a->_Ptr - _Right->_Ptr);
 	}
@@ -668,8 +668,8 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> >::iterator ctor
 
-	public static unsafe std.mr.const_iterator* bsqb(
-		std.mr.const_iterator* a, TGraphLabel* _Ptr)
+	public static unsafe std.vector_TGraphLabel.const_iterator* InitGraphLabelVectorConstIterator(
+		std.vector_TGraphLabel.const_iterator* a, TGraphLabel* _Ptr)
 	{
 		a->_Ptr = _Ptr;
 		return a;
@@ -679,14 +679,14 @@ internal partial class Module
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> >::iterator
 	// operator -
 
-	public static unsafe int bsqc(std.mr.const_iterator* a,
-		std.mr.const_iterator* _Right)
+	public static unsafe int GraphLabelVectorIteratorDistance(std.vector_TGraphLabel.const_iterator* a,
+		std.vector_TGraphLabel.const_iterator* _Right)
 	{
 		return (int)(a->_Ptr - _Right->_Ptr);
 	}
 
-	public static unsafe int bsqd(std.fq.const_iterator* a,
-		std.fq.const_iterator* _Right)
+	public static unsafe int FPointVectorIteratorDistance(std.vector_FPoint.const_iterator* a,
+		std.vector_FPoint.const_iterator* _Right)
 	{
 		return (int)(a->_Ptr - _Right->_Ptr);
 	}
@@ -694,107 +694,107 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> > begin
 
-	public static unsafe std.ml.const_iterator* bsla(std.ml* a,
-		std.ml.const_iterator* ret)
+	public static unsafe std.vector_TSeriesPoint.const_iterator* SeriesPointVectorBegin(std.vector_TSeriesPoint* a,
+		std.vector_TSeriesPoint.const_iterator* ret)
 	{
-		bspi(ret, a->_Myhead);
+		InitSeriesPointVectorConstIterator(ret, a->_Myhead);
 		return ret;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> > end
 
-	public static unsafe std.ml.const_iterator* bslb(std.ml* a,
-		std.ml.const_iterator* ret)
+	public static unsafe std.vector_TSeriesPoint.const_iterator* SeriesPointVectorEnd(std.vector_TSeriesPoint* a,
+		std.vector_TSeriesPoint.const_iterator* ret)
 	{
-		bspi(ret, a->_Mylast);
+		InitSeriesPointVectorConstIterator(ret, a->_Mylast);
 		return ret;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> > begin
 
-	public static unsafe std.mp.const_iterator* bsmm(std.mp* a,
-		std.mp.const_iterator* ret)
+	public static unsafe std.vector_int.const_iterator* IntVectorBegin(std.vector_int* a,
+		std.vector_int.const_iterator* ret)
 	{
-		bspz(ret, a->_Myhead);
+		InitIntVectorConstIterator(ret, a->_Myhead);
 		return ret;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> > end
 
-	public static unsafe std.mp.const_iterator* bsmn(std.mp* a,
-		std.mp.const_iterator* ret)
+	public static unsafe std.vector_int.const_iterator* IntVectorEnd(std.vector_int* a,
+		std.vector_int.const_iterator* ret)
 	{
-		bspz(ret, a->_Mylast);
+		InitIntVectorConstIterator(ret, a->_Mylast);
 		return ret;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > begin
 
-	public static unsafe std.mr.const_iterator* bsmx(std.mr* a,
-		std.mr.const_iterator* ret)
+	public static unsafe std.vector_TGraphLabel.const_iterator* GraphLabelVectorBegin(std.vector_TGraphLabel* a,
+		std.vector_TGraphLabel.const_iterator* ret)
 	{
-		bsqb(ret, a->_Myhead);
+		InitGraphLabelVectorConstIterator(ret, a->_Myhead);
 		return ret;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > end
 
-	public static unsafe std.mr.const_iterator* bsmy(std.mr* a,
-		std.mr.const_iterator* ret)
+	public static unsafe std.vector_TGraphLabel.const_iterator* GraphLabelVectorEnd(std.vector_TGraphLabel* a,
+		std.vector_TGraphLabel.const_iterator* ret)
 	{
-		bsqb(ret, a->_Mylast);
+		InitGraphLabelVectorConstIterator(ret, a->_Mylast);
 		return ret;
 	}
 
-	public static unsafe void bsqj(int* _First, uint _Count, int* _Val,
-		std.mo* _Al)
+	public static unsafe void IntUninitFillN(int* _First, uint _Count, int* _Val,
+		std.allocator_int* _Al)
 	{
-		bssa(_First, _Count, _Val, _Al, bqcc(_First, _First));
+		UninitFillInts(_First, _Count, _Val, _Al, IntPointerCategory(_First, _First));
 	}
 
-	public static unsafe TSeriesPoint* bsqp(std.ml* a, TSeriesPoint* _First,
+	public static unsafe TSeriesPoint* SeriesPointVectorUninitCopy(std.vector_TSeriesPoint* a, TSeriesPoint* _First,
 		TSeriesPoint* _Last, TSeriesPoint* _Ptr)
 	{
-		return bssf(_First, _Last, _Ptr, (std.mm*)a);
+		return UninitCopySeriesPoints(_First, _Last, _Ptr, (std.allocator_TSeriesPoint*)a);
 	}
 
-	public static unsafe void bsqq(TSeriesPoint* _First,
+	public static unsafe void SeriesPointRangeFill(TSeriesPoint* _First,
 		TSeriesPoint* _Last, TSeriesPoint* _Val)
 	{
 		for (;
 			_First != _Last;
 			_First += 1)
 		{
-			bsrn(_First, _Val);
+			SeriesPointAssign(_First, _Val);
 		}
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> > allocate
 
-	public static unsafe TSeriesPoint* bsqs(uint _Count, TSeriesPoint*
+	public static unsafe TSeriesPoint* AllocateSeriesPoints(uint _Count, TSeriesPoint*
 		__unnamed001)
 	{
 		return (TSeriesPoint*)@new(_Count * 88U);
 	}
 
-	public static unsafe void bsqt(int* _First, int* _Last, std.mo* _Al)
+	public static unsafe void IntRangeDestroy(int* _First, int* _Last, std.allocator_int* _Al)
 	{
-		bsqt(_First, _Last, _Al, bqcc(_First, _Last));
+		IntRangeDestroy(_First, _Last, _Al, IntPointerCategory(_First, _Last));
 	}
 
-	public static unsafe int* bsqu(std.mp* a, int* _First, int* _Last,
+	public static unsafe int* IntVectorUninitCopy(std.vector_int* a, int* _First, int* _Last,
 		int* _Ptr)
 	{
-		return bssh(_First, _Last, _Ptr, (std.mo*)a);
+		return UninitCopyInts(_First, _Last, _Ptr, (std.allocator_int*)a);
 	}
 
-	public static unsafe void bsqv(int* _First, int* _Last, int* _Val)
+	public static unsafe void IntRangeFill(int* _First, int* _Last, int* _Val)
 	{
 		for (;
 			_First != _Last;
@@ -804,102 +804,102 @@ internal partial class Module
 		}
 	}
 
-	public static unsafe int* bsqw(int* _First, int* _Last, int* _Dest)
+	public static unsafe int* IntRangeCopy(int* _First, int* _Last, int* _Dest)
 	{
-		return bssi(_First, _Last, _Dest, bqcc(_First, _Dest));
+		return CopyIntsScalar(_First, _Last, _Dest, IntPointerCategory(_First, _Dest));
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> > allocate
 
-	public static unsafe int* bsqx(uint _Count, int* __unnamed001)
+	public static unsafe int* AllocateInts(uint _Count, int* __unnamed001)
 	{
 		return (int*)@new(_Count * 4U);
 	}
 
-	public static unsafe TGraphLabel* bsqz(std.mr* a, TGraphLabel* _First,
+	public static unsafe TGraphLabel* GraphLabelVectorUninitCopy(std.vector_TGraphLabel* a, TGraphLabel* _First,
 		TGraphLabel* _Last, TGraphLabel* _Ptr)
 	{
-		return bssj(_First, _Last, _Ptr, (std.mq*)a);
+		return UninitCopyGraphLabels(_First, _Last, _Ptr, (std.allocator_TGraphLabel*)a);
 	}
 
-	public static unsafe void bsra(TGraphLabel* _First,
+	public static unsafe void GraphLabelRangeFill(TGraphLabel* _First,
 		TGraphLabel* _Last, TGraphLabel* _Val)
 	{
 		for (;
 			_First != _Last;
 			_First += 1)
 		{
-			bsjg(_First, _Val);
+			GraphLabelAssign(_First, _Val);
 		}
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > allocate
 
-	public static unsafe TGraphLabel* bsrc(uint _Count, TGraphLabel*
+	public static unsafe TGraphLabel* AllocateGraphLabels(uint _Count, TGraphLabel*
 		__unnamed001)
 	{
 		return (TGraphLabel*)@new(_Count * 48U);
 	}
 
-	public static unsafe TSeries* bsrd(std.mi* a, TSeries* _First,
+	public static unsafe TSeries* SeriesVectorUninitCopy(std.vector_TSeries* a, TSeries* _First,
 		TSeries* _Last, TSeries* _Ptr)
 	{
-		return bssl(_First, _Last, _Ptr, (std.ms*)a);
+		return UninitCopySeries(_First, _Last, _Ptr, (std.allocator_TSeries*)a);
 	}
 
-	public static unsafe void bsre(TSeries* _First, TSeries* _Last,
+	public static unsafe void SeriesRangeFill(TSeries* _First, TSeries* _Last,
 		TSeries* _Val)
 	{
 		for (;
 			_First != _Last;
 			_First += 1)
 		{
-			bsro(_First, _Val);
+			SeriesAssign(_First, _Val);
 		}
 	}
 
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeries, std::allocator<TSeries> > allocate
 
-	public static unsafe TSeries* bsrg(uint _Count, TSeries* __unnamed001)
+	public static unsafe TSeries* AllocateSeriesArray(uint _Count, TSeries* __unnamed001)
 	{
 		return (TSeries*)@new(_Count * 488U);
 	}
 
-	public static unsafe FPoint* bsrh(std.fq* a, FPoint* _First,
+	public static unsafe FPoint* FPointVectorUninitCopy(std.vector_FPoint* a, FPoint* _First,
 		FPoint* _Last, FPoint* _Ptr)
 	{
-		return bssn(_First, _Last, _Ptr, (std.fr*)a);
+		return UninitCopyFPoints(_First, _Last, _Ptr, (std.allocator_FPoint*)a);
 	}
 
-	public static unsafe TSeriesPoint* bsrk(std.ml* a, std.ml.const_iterator
-		_First, std.ml.const_iterator _Last, TSeriesPoint* _Ptr)
+	public static unsafe TSeriesPoint* SeriesPointVectorUninitCopyIters(std.vector_TSeriesPoint* a, std.vector_TSeriesPoint.const_iterator
+		_First, std.vector_TSeriesPoint.const_iterator _Last, TSeriesPoint* _Ptr)
 	{
-		return bssp(_First, _Last, _Ptr, (std.mm*)a);
+		return UninitCopySeriesPointIters(_First, _Last, _Ptr, (std.allocator_TSeriesPoint*)a);
 	}
 
-	public static unsafe int* bsrl(std.mp* a, std.mp.const_iterator _First,
-		std.mp.const_iterator _Last, int* _Ptr)
+	public static unsafe int* IntVectorUninitCopyIters(std.vector_int* a, std.vector_int.const_iterator _First,
+		std.vector_int.const_iterator _Last, int* _Ptr)
 	{
-		return bssq(_First, _Last, _Ptr, (std.mo*)a);
+		return UninitCopyIntIters(_First, _Last, _Ptr, (std.allocator_int*)a);
 	}
 
-	public static unsafe TGraphLabel* bsrm(std.mr* a, std.mr.const_iterator
-		_First, std.mr.const_iterator _Last, TGraphLabel* _Ptr)
+	public static unsafe TGraphLabel* GraphLabelVectorUninitCopyIters(std.vector_TGraphLabel* a, std.vector_TGraphLabel.const_iterator
+		_First, std.vector_TGraphLabel.const_iterator _Last, TGraphLabel* _Ptr)
 	{
-		return bssr(_First, _Last, _Ptr, (std.mq*)a);
+		return UninitCopyGraphLabelIters(_First, _Last, _Ptr, (std.allocator_TGraphLabel*)a);
 	}
 
 	/////////////////////////////////////////////////////////////////////////////
 	// Copy assignment operator TSeries TSeries::operator=(const TSeries &)
 
-	public static unsafe TSeries* bsro(TSeries* a, TSeries* b)
+	public static unsafe TSeries* SeriesAssign(TSeries* a, TSeries* b)
 	{
-		cesd(&a->FScript, &b->FScript);
-		cesd(&a->FLegend, &b->FLegend);
-		cesd(&a->FColourString, &b->FColourString);
+		StringAssignFrom(&a->FScript, &b->FScript);
+		StringAssignFrom(&a->FLegend, &b->FLegend);
+		StringAssignFrom(&a->FColourString, &b->FColourString);
 		a->FColour = b->FColour;
 		a->FSmooth = b->FSmooth;
 		a->FShowPoints = b->FShowPoints;
@@ -907,33 +907,33 @@ internal partial class Module
 		a->FLeakStart = b->FLeakStart;
 		a->FLeakEnd = b->FLeakEnd;
 		a->FLeakSplit = b->FLeakSplit;
-		cesd(&a->FTarget, &b->FTarget);
+		StringAssignFrom(&a->FTarget, &b->FTarget);
 		a->FStdDev = b->FStdDev;
 		a->FHilight = b->FHilight;
 		a->FShowHilight = b->FShowHilight;
-		blfu(&a->FHilightColour, &b->FHilightColour);
+		ColourOperatorAssign(&a->FHilightColour, &b->FHilightColour);
 
 		a->FHilightBase = b->FHilightBase;
 		a->FShowHilightBase = b->FShowHilightBase;
-		blfu(&a->FHilightBaseColour, &b->FHilightBaseColour);
+		ColourOperatorAssign(&a->FHilightBaseColour, &b->FHilightBaseColour);
 
 		a->FHilightTarget = b->FHilightTarget;
 		a->FShowHilightTarget = b->FShowHilightTarget;
-		blfu(&a->FHilightTargetColour, &b->FHilightTargetColour);
+		ColourOperatorAssign(&a->FHilightTargetColour, &b->FHilightTargetColour);
 
 		a->FAutoSelect = b->FAutoSelect;
 		a->FShowHilightAutoSelect = b->FShowHilightAutoSelect;
-		blfu(&a->FHilightAutoSelectColour,
+		ColourOperatorAssign(&a->FHilightAutoSelectColour,
 			&b->FHilightAutoSelectColour);
 
 		a->FCompareRange = b->FCompareRange;
 		a->FShowCompareRange = b->FShowCompareRange;
-		cesd(&a->FCompareRangeStart, &b->FCompareRangeStart);
+		StringAssignFrom(&a->FCompareRangeStart, &b->FCompareRangeStart);
 		a->FCachedAvailable = b->FCachedAvailable;
 		a->FMaxDecimalPlaces = b->FMaxDecimalPlaces;
-		bsrp(&a->FData, &b->FData);
-		bsrq(&a->FIndicies, &b->FIndicies);
-		bsrr(&a->FLabels, &b->FLabels);
+		SeriesPointVectorAssign(&a->FData, &b->FData);
+		IntVectorAssign(&a->FIndicies, &b->FIndicies);
+		GraphLabelVectorAssign(&a->FLabels, &b->FLabels);
 		a->FCachedMin = b->FCachedMin;
 		a->FCachedMax = b->FCachedMax;
 		a->FCachedAvg = b->FCachedAvg;
@@ -944,43 +944,43 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TSeriesPoint, std::allocator<TSeriesPoint> > operator =
 
-	public static unsafe std.ml* bsrp(std.ml* a, std.ml* _Right)
+	public static unsafe std.vector_TSeriesPoint* SeriesPointVectorAssign(std.vector_TSeriesPoint* a, std.vector_TSeriesPoint* _Right)
 	{
 		if (a != _Right)
 		{
-			if (bslc(_Right) == 0)
+			if (SeriesPointVectorSize(_Right) == 0)
 			{
-				bslf(a);
+				SeriesPointVectorClear(a);
 			}
-			else if (bslc(_Right) <= bslc(a))
+			else if (SeriesPointVectorSize(_Right) <= SeriesPointVectorSize(a))
 			{
-				TSeriesPoint* p = bsss(_Right->_Myhead,
+				TSeriesPoint* p = CopySeriesPoints(_Right->_Myhead,
 					_Right->_Mylast, a->_Myhead);
 
-				bsof(a, p, a->_Mylast);
-				a->_Mylast = a->_Myhead + (int)bslc(_Right);
+				SeriesPointVectorDestroyRange(a, p, a->_Mylast);
+				a->_Mylast = a->_Myhead + (int)SeriesPointVectorSize(_Right);
 			}
-			else if (bslc(_Right) <= bsmd(a))
+			else if (SeriesPointVectorSize(_Right) <= SeriesPointVectorCapacity(a))
 			{
-				TSeriesPoint* f = _Right->_Myhead + (int)bslc(a);
+				TSeriesPoint* f = _Right->_Myhead + (int)SeriesPointVectorSize(a);
 
-				bsss(_Right->_Myhead, f, a->_Myhead);
-				a->_Mylast = bsqp(a, f, _Right->_Mylast,
+				CopySeriesPoints(_Right->_Myhead, f, a->_Myhead);
+				a->_Mylast = SeriesPointVectorUninitCopy(a, f, _Right->_Mylast,
 					a->_Mylast);
 			}
 			else
 			{
 				if (a->_Myhead != null)
 				{
-					bsof(a, a->_Myhead, a->_Mylast);
+					SeriesPointVectorDestroyRange(a, a->_Myhead, a->_Mylast);
 
-					bsoi((std.mm*)a, a->_Myhead,
+					SeriesPointAllocatorDeallocate((std.allocator_TSeriesPoint*)a, a->_Myhead,
 						(uint)(a->_Myend - a->_Myhead));
 				}
 
-				if (bsmf(a, bslc(_Right)))
+				if (SeriesPointVectorBuy(a, SeriesPointVectorSize(_Right)))
 				{
-					a->_Mylast = bsqp(a, _Right->_Myhead,
+					a->_Mylast = SeriesPointVectorUninitCopy(a, _Right->_Myhead,
 						_Right->_Mylast, a->_Myhead);
 				}
 			}
@@ -992,43 +992,43 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<int, std::allocator<int> > operator =
 
-	public static unsafe std.mp* bsrq(std.mp* a, std.mp* _Right)
+	public static unsafe std.vector_int* IntVectorAssign(std.vector_int* a, std.vector_int* _Right)
 	{
 		if (a != _Right)
 		{
-			if (bsmo(_Right) == 0)
+			if (IntVectorSize(_Right) == 0)
 			{
-				bslk(a);
+				IntVectorClear(a);
 			}
-			else if (bsmo(_Right) <= bsmo(a))
+			else if (IntVectorSize(_Right) <= IntVectorSize(a))
 			{
-				int* p = bsst(_Right->_Myhead,
+				int* p = CopyInts(_Right->_Myhead,
 					_Right->_Mylast, a->_Myhead);
 
-				bsol(a, p, a->_Mylast);
-				a->_Mylast = a->_Myhead + (int)bsmo(_Right);
+				IntVectorDestroyRange(a, p, a->_Mylast);
+				a->_Mylast = a->_Myhead + (int)IntVectorSize(_Right);
 			}
-			else if (bsmo(_Right) <= bsml(a))
+			else if (IntVectorSize(_Right) <= IntVectorCapacity(a))
 			{
-				int* f = _Right->_Myhead + (int)bsmo(a);
+				int* f = _Right->_Myhead + (int)IntVectorSize(a);
 
-				bsst(_Right->_Myhead, f, a->_Myhead);
-				a->_Mylast = bsqu(a, f, _Right->_Mylast,
+				CopyInts(_Right->_Myhead, f, a->_Myhead);
+				a->_Mylast = IntVectorUninitCopy(a, f, _Right->_Mylast,
 					a->_Mylast);
 			}
 			else
 			{
 				if (a->_Myhead != null)
 				{
-					bsol(a, a->_Myhead, a->_Mylast);
+					IntVectorDestroyRange(a, a->_Myhead, a->_Mylast);
 
-					bsoo((std.mo*)a, a->_Myhead,
+					IntAllocatorDeallocate((std.allocator_int*)a, a->_Myhead,
 						(uint)(a->_Myend - a->_Myhead));
 				}
 
-				if (bsmq(a, bsmo(_Right)))
+				if (IntVectorBuy(a, IntVectorSize(_Right)))
 				{
-					a->_Mylast = bsqu(a, _Right->_Myhead,
+					a->_Mylast = IntVectorUninitCopy(a, _Right->_Myhead,
 						_Right->_Mylast, a->_Myhead);
 				}
 			}
@@ -1040,44 +1040,44 @@ internal partial class Module
 	/////////////////////////////////////////////////////////////////////////
 	// std::vector<TGraphLabel, std::allocator<TGraphLabel> > operator =
 
-	public static unsafe std.mr* bsrr(std.mr* a, std.mr* _Right)
+	public static unsafe std.vector_TGraphLabel* GraphLabelVectorAssign(std.vector_TGraphLabel* a, std.vector_TGraphLabel* _Right)
 	{
 		if (a != _Right)
 		{
-			if (bsln(_Right) == 0)
+			if (GraphLabelVectorSize(_Right) == 0)
 			{
-				bslq(a);
+				GraphLabelVectorClear(a);
 			}
-			else if (bsln(_Right) <= bsln(a))
+			else if (GraphLabelVectorSize(_Right) <= GraphLabelVectorSize(a))
 			{
-				TGraphLabel* p = bssu(_Right->_Myhead,
+				TGraphLabel* p = CopyGraphLabels(_Right->_Myhead,
 					_Right->_Mylast, a->_Myhead);
 
-				bsor(a, p, a->_Mylast);
-				a->_Mylast = a->_Myhead + (int)bsln(_Right);
+				GraphLabelVectorDestroyRange(a, p, a->_Mylast);
+				a->_Mylast = a->_Myhead + (int)GraphLabelVectorSize(_Right);
 			}
-			else if (bsln(_Right) <= bsmw(a))
+			else if (GraphLabelVectorSize(_Right) <= GraphLabelVectorCapacity(a))
 			{
 				TGraphLabel* f = _Right->_Myhead +
-					(int)bsln(a);
+					(int)GraphLabelVectorSize(a);
 
-				bssu(_Right->_Myhead, f, a->_Myhead);
-				a->_Mylast = bsqz(a, f, _Right->_Mylast,
+				CopyGraphLabels(_Right->_Myhead, f, a->_Myhead);
+				a->_Mylast = GraphLabelVectorUninitCopy(a, f, _Right->_Mylast,
 					a->_Mylast);
 			}
 			else
 			{
 				if (a->_Myhead != null)
 				{
-					bsor(a, a->_Myhead, a->_Mylast);
+					GraphLabelVectorDestroyRange(a, a->_Myhead, a->_Mylast);
 
-					bsou((std.mq*)a, a->_Myhead,
+					GraphLabelAllocatorDeallocate((std.allocator_TGraphLabel*)a, a->_Myhead,
 						(uint)(a->_Myend - a->_Myhead));
 				}
 
-				if (bsna(a, bsln(_Right)))
+				if (GraphLabelVectorBuy(a, GraphLabelVectorSize(_Right)))
 				{
-					a->_Mylast = bsqz(a, _Right->_Myhead,
+					a->_Mylast = GraphLabelVectorUninitCopy(a, _Right->_Myhead,
 						_Right->_Mylast, a->_Myhead);
 				}
 			}

@@ -1,5 +1,5 @@
 internal partial class Module {
-    public static unsafe bool buch(std.fg* a, uint _Capacity) {
+    public static unsafe bool AllocateBackForwardVector(std.fg* a, uint _Capacity) {
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
@@ -7,10 +7,10 @@ internal partial class Module {
         if (_Capacity == 0u) {
             succeeded = 0;
         } else {
-            if (btzu(a) < _Capacity) {
-                btzv(a);
+            if (BackForwardVectorMaxSize(a) < _Capacity) {
+                BackForwardVectorLengthError(a);
             } else {
-                *(int*)((nint)a + 4) = btzx((std.nk*)a, _Capacity);
+                *(int*)((nint)a + 4) = BackForwardAllocatorAllocate((std.nk*)a, _Capacity);
                 *(int*)((nint)a + 8) = *(int*)((nint)a + 4);
                 *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 56;
             }
@@ -18,33 +18,33 @@ internal partial class Module {
         }
         return succeeded != 0;
     }
-    public static unsafe void buci(std.fg* a) {
+    public static unsafe void TidyBackForwardVector(std.fg* a) {
         if (*(int*)((nint)a + 4) != 0) {
-            btzj(a, *(int*)((nint)a + 4), *(int*)((nint)a + 8));
-            btzw((std.nk*)a, *(int*)((nint)a + 4), (uint)((*(int*)((nint)a + 12) - *(int*)((nint)a + 4)) / 56));
+            BackForwardVectorDestroyRange(a, *(int*)((nint)a + 4), *(int*)((nint)a + 8));
+            BackForwardAllocatorDeallocate((std.nk*)a, *(int*)((nint)a + 4), (uint)((*(int*)((nint)a + 12) - *(int*)((nint)a + 4)) / 56));
         }
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.no* bucj(std.no* a, std.nk* _Al) {
-        buck((std.nk*)a, _Al);
+    public static unsafe std.no* InitBackForwardAllocHolder(std.no* a, std.nk* _Al) {
+        InitBackForwardAllocator((std.nk*)a, _Al);
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.nk* buck(std.nk* a) {
+    public static unsafe std.nk* InitBackForwardAllocator(std.nk* a) {
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.nk* buck(std.nk* a, std.nk* __unnamed000) {
+    public static unsafe std.nk* InitBackForwardAllocator(std.nk* a, std.nk* __unnamed000) {
         return a;
     }
-    public static unsafe bool bucl(std.fg.const_iterator* a, std.fg.const_iterator* _Right) {
-        bool result = 0 == (bucm(a, _Right) ? 1u : 0u);
+    public static unsafe bool BackForwardIteratorsDiffer(std.fg.const_iterator* a, std.fg.const_iterator* _Right) {
+        bool result = 0 == (BackForwardIteratorsEqual(a, _Right) ? 1u : 0u);
         return result;
     }
-    public static unsafe bool bucm(std.fg.const_iterator* a, std.fg.const_iterator* _Right) {
+    public static unsafe bool BackForwardIteratorsEqual(std.fg.const_iterator* a, std.fg.const_iterator* _Right) {
         bool result = *(int*)a == *(int*)_Right;
         return result;
     }
@@ -102,22 +102,22 @@ internal partial class Module {
     public static void budy() {
         abqb = 1d - abre;
     }
-    public static unsafe void* buii(TMessageSender* a, uint b) {
-        buij(a);
+    public static unsafe void* MessageSenderDeletingDtor(TMessageSender* a, uint b) {
+        DestroyMessageSender(a);
         if ((b & 1u) != 0u) {
             delete((void*)a);
         }
         TMessageSender* self = a;
         return (void*)self;
     }
-    public static unsafe void buij(TMessageSender* a) {
-        bksi((ci*)a);
+    public static unsafe void DestroyMessageSender(TMessageSender* a) {
+        FreeObjectHandle((ManagedObjectHandle*)a);
     }
-    public static unsafe int buio(TTabDeimitedFile* a) {
+    public static unsafe int TabDelimitedFileField4(TTabDeimitedFile* a) {
         int result = *(int*)((nint)a + 4);
         return result;
     }
-    public static unsafe int buip(TTabDeimitedFile* a) {
+    public static unsafe int TabDelimitedFileField8(TTabDeimitedFile* a) {
         int result = *(int*)((nint)a + 8);
         return result;
     }
@@ -178,10 +178,10 @@ internal partial class Module {
     public static unsafe bool IsEmpty(DbXml.XmlDocument* inDoc) {
         return 0 == (HasContent(inDoc) ? 1u : 0u);
     }
-    public static unsafe void buse(std.cy* a) {
-        busg(a);
+    public static unsafe void DestroyStringTable(std.vector_vector_string* a) {
+        TidyStringTable(a);
     }
-    public static unsafe bool busf(std.cy* a, uint _Capacity) {
+    public static unsafe bool AllocateStringTable(std.vector_vector_string* a, uint _Capacity) {
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
@@ -189,10 +189,10 @@ internal partial class Module {
         if (_Capacity == 0u) {
             succeeded = 0;
         } else {
-            if (busi(a) < _Capacity) {
-                busk(a);
+            if (StringTableMaxSize(a) < _Capacity) {
+                StringTableLengthError(a);
             } else {
-                *(int*)((nint)a + 4) = (int)busm((std.cx*)a, _Capacity);
+                *(int*)((nint)a + 4) = (int)AllocateStringVectors((std.allocator_vector_string*)a, _Capacity);
                 *(int*)((nint)a + 8) = *(int*)((nint)a + 4);
                 *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 16;
             }
@@ -200,39 +200,39 @@ internal partial class Module {
         }
         return succeeded != 0;
     }
-    public static unsafe void busg(std.cy* a) {
+    public static unsafe void TidyStringTable(std.vector_vector_string* a) {
         if (*(int*)((nint)a + 4) != 0) {
-            busj(a, (std.dd*)(*(int*)((nint)a + 4)), (std.dd*)(*(int*)((nint)a + 8)));
-            busl((std.cx*)a, (std.dd*)(*(int*)((nint)a + 4)), (uint)(*(int*)((nint)a + 12) - *(int*)((nint)a + 4) >> 4));
+            DestroyStringTableRange(a, (std.vector_string*)(*(int*)((nint)a + 4)), (std.vector_string*)(*(int*)((nint)a + 8)));
+            DeallocateStringVectors((std.allocator_vector_string*)a, (std.vector_string*)(*(int*)((nint)a + 4)), (uint)(*(int*)((nint)a + 12) - *(int*)((nint)a + 4) >> 4));
         }
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.di* bush(std.di* a, std.cx* _Al) {
-        bkcl((std.cx*)a, _Al);
+    public static unsafe std._Vector_val_vector_string* InitStringTableAllocHolder(std._Vector_val_vector_string* a, std.allocator_vector_string* _Al) {
+        InitStringTableAllocator((std.allocator_vector_string*)a, _Al);
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.cx* bkcl(std.cx* a) {
+    public static unsafe std.allocator_vector_string* InitStringTableAllocator(std.allocator_vector_string* a) {
         return a;
     }
-    public static unsafe uint busi(std.cy* a) {
-        uint maxSize = busn((std.cx*)a);
+    public static unsafe uint StringTableMaxSize(std.vector_vector_string* a) {
+        uint maxSize = StringTableAllocatorMaxSize((std.allocator_vector_string*)a);
         return maxSize;
     }
-    public static unsafe void busj(std.cy* a, std.dd* _First, std.dd* _Last) {
-        buso(_First, _Last, (std.cx*)a, busq(&_First, &_Last));
+    public static unsafe void DestroyStringTableRange(std.vector_vector_string* a, std.vector_string* _First, std.vector_string* _Last) {
+        DestroyStringVectors(_First, _Last, (std.allocator_vector_string*)a, StringVectorPtrCategory(&_First, &_Last));
     }
-    public static unsafe void busl(std.cx* a, std.dd* _Ptr, uint __unnamed001) {
+    public static unsafe void DeallocateStringVectors(std.allocator_vector_string* a, std.vector_string* _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
-    public static unsafe std.dd* busm(std.cx* a, uint _Count) {
-        std.dd* items = busp(_Count, null);
+    public static unsafe std.vector_string* AllocateStringVectors(std.allocator_vector_string* a, uint _Count) {
+        std.vector_string* items = AllocateStringVectorStorage(_Count, null);
         return items;
     }
-    public static unsafe uint busn(std.cx* a) {
+    public static unsafe uint StringTableAllocatorMaxSize(std.allocator_vector_string* a) {
         uint maxCount = 268435455u;
         uint result;
         if (0u < maxCount) {
@@ -242,33 +242,33 @@ internal partial class Module {
         }
         return result;
     }
-    public static unsafe std.dd* busp(uint _Count, std.dd* __unnamed001) {
+    public static unsafe std.vector_string* AllocateStringVectorStorage(uint _Count, std.vector_string* __unnamed001) {
         void* memory = @new(_Count * 16u);
-        return (std.dd*)memory;
+        return (std.vector_string*)memory;
     }
-    public static unsafe std._Nonscalar_ptr_iterator_tag busq(std.dd** __unnamed000, std.dd** __unnamed001) {
+    public static unsafe std._Nonscalar_ptr_iterator_tag StringVectorPtrCategory(std.vector_string** __unnamed000, std.vector_string** __unnamed001) {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         std._Nonscalar_ptr_iterator_tag result = tag;
         return result;
     }
-    public static unsafe void buso(std.dd* _First, std.dd* _Last, std.cx* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+    public static unsafe void DestroyStringVectors(std.vector_string* _First, std.vector_string* _Last, std.allocator_vector_string* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
         while ((nint)_First != (nint)_Last) {
-            busr(_Al, _First);
-            _First = (std.dd*)((nint)_First + 16);
+            DestroyStringVectorAt(_Al, _First);
+            _First = (std.vector_string*)((nint)_First + 16);
         }
     }
-    public static unsafe void busr(std.cx* a, std.dd* _Ptr) {
-        buss(_Ptr);
+    public static unsafe void DestroyStringVectorAt(std.allocator_vector_string* a, std.vector_string* _Ptr) {
+        DestructStringVector(_Ptr);
     }
-    public static unsafe void buss(std.dd* _Ptr) {
-        bust(_Ptr, 0u);
+    public static unsafe void DestructStringVector(std.vector_string* _Ptr) {
+        StringVectorDeletingDtor(_Ptr, 0u);
     }
-    public static unsafe void* bust(std.dd* a, uint b) {
-        bkso(a);
+    public static unsafe void* StringVectorDeletingDtor(std.vector_string* a, uint b) {
+        StringVectorDestruct(a);
         if ((b & 1u) != 0u) {
             delete((void*)a);
         }
-        std.dd* self = a;
+        std.vector_string* self = a;
         return (void*)self;
     }
     public static void busu() {
@@ -325,43 +325,43 @@ internal partial class Module {
     public static void buub() {
         aevp = 1d - aewt;
     }
-    public static unsafe int buyk(TBuffer* a) {
+    public static unsafe int BufferAllocatedSize(TBuffer* a) {
         int bufferSize = *(int*)((nint)a + 8);
         return bufferSize;
     }
-    public static unsafe int buyl(TBuffer* a, int inBufferSize) {
-        int result = buyv(a, buyk(a) + inBufferSize);
+    public static unsafe int BufferGrowBy(TBuffer* a, int inBufferSize) {
+        int result = BufferSetSize(a, BufferAllocatedSize(a) + inBufferSize);
         return result;
     }
-    public static unsafe byte* buym(TBuffer* a) {
+    public static unsafe byte* BufferWritePointer(TBuffer* a) {
         int address = *(int*)((nint)a + 4) + *(int*)((nint)a + 12);
         return (byte*)address;
     }
-    public static unsafe int buyn(TBuffer* a, int inDataSize) {
-        if (buyo(a) < inDataSize) {
-            buyl(a, inDataSize - buyo(a));
+    public static unsafe int BufferEnsureFreeSpace(TBuffer* a, int inDataSize) {
+        if (BufferFreeSpace(a) < inDataSize) {
+            BufferGrowBy(a, inDataSize - BufferFreeSpace(a));
         }
-        int available = buyo(a);
+        int available = BufferFreeSpace(a);
         return available;
     }
-    public static unsafe int buyo(TBuffer* a) {
+    public static unsafe int BufferFreeSpace(TBuffer* a) {
         int available = *(int*)((nint)a + 8) - *(int*)((nint)a + 12);
         return available;
     }
-    public static unsafe int buyp(TBuffer* a) {
+    public static unsafe int BufferDataSize(TBuffer* a) {
         int dataSize = *(int*)((nint)a + 12);
         return dataSize;
     }
-    public static unsafe int buyq(TBuffer* a, int inDataSize) {
-        int result = buyw(a, buyp(a) + inDataSize);
+    public static unsafe int BufferAddToDataSize(TBuffer* a, int inDataSize) {
+        int result = BufferSetDataSize(a, BufferDataSize(a) + inDataSize);
         return result;
     }
-    public static unsafe bool buyu(TBuffer* a, byte* inData, int inDataSize) {
+    public static unsafe bool BufferAppend(TBuffer* a, byte* inData, int inDataSize) {
         bool succeeded = true;
         if (inData != null && inDataSize > 0) {
-            if (inDataSize <= buyn(a, inDataSize)) {
-                memcpy((void*)buym(a), (void*)inData, (uint)inDataSize);
-                buyq(a, inDataSize);
+            if (inDataSize <= BufferEnsureFreeSpace(a, inDataSize)) {
+                memcpy((void*)BufferWritePointer(a), (void*)inData, (uint)inDataSize);
+                BufferAddToDataSize(a, inDataSize);
             } else {
                 succeeded = false;
             }
@@ -477,21 +477,21 @@ internal partial class Module {
     public static void bvfj() {
         aglw = 1d - agmz;
     }
-    public static unsafe std.n* bvjh(std.n* a, std.n* inPath) {
-        ceec(a, inPath);
-        std.n* result = a;
+    public static unsafe std.basic_string* PathStringCopyConstruct(std.basic_string* a, std.basic_string* inPath) {
+        StringConstruct(a, inPath);
+        std.basic_string* result = a;
         return result;
     }
-    public static unsafe std.n* bvjm(std.n* a, std.n* inPath) {
-        bvjl(a, inPath);
-        std.n* result = a;
+    public static unsafe std.basic_string* PathStringConstructNative(std.basic_string* a, std.basic_string* inPath) {
+        InitStringFromPath(a, inPath);
+        std.basic_string* result = a;
         return result;
     }
-    public static unsafe bool bvjr(std.n* inCurrentFullPath, std.n* inNewFullPath) {
-        int status = bvjd(inNewFullPath);
+    public static unsafe bool RenameFileAtPath(std.basic_string* inCurrentFullPath, std.basic_string* inNewFullPath) {
+        int status = PreparePathForRename(inNewFullPath);
         int succeeded;
         if (status == 0) {
-            status = rename(cefg(inCurrentFullPath), cefg(inNewFullPath));
+            status = rename(StringCStr(inCurrentFullPath), StringCStr(inNewFullPath));
             if (status == 0) {
                 succeeded = 1;
             } else {
@@ -520,23 +520,23 @@ internal partial class Module {
             }
         }
     }
-    public static unsafe bool bvjt(std.n* inSourcePath, std.n* inDestinationPath) {
+    public static unsafe bool CopyFileFolderOverwriting(std.basic_string* inSourcePath, std.basic_string* inDestinationPath) {
         bool copied = CopyFileFolderDotNet(inSourcePath, inDestinationPath, true);
         return copied;
     }
-    public static unsafe bool bvju(std.n* inSourcePath, std.n* inDestinationPath) {
+    public static unsafe bool CopyFileFolderNoOverwrite(std.basic_string* inSourcePath, std.basic_string* inDestinationPath) {
         bool copied = CopyFileFolderDotNet(inSourcePath, inDestinationPath, false);
         return copied;
     }
-    public static unsafe bool bvjv(std.n* inDestinationPath) {
+    public static unsafe bool SetPathAttributesNormal(std.basic_string* inDestinationPath) {
         string path = null;
         path = StdToOSString(inDestinationPath);
         SetFileAttributeNormalRecursive(path);
         bool result = true;
         return result;
     }
-    public static unsafe bool bvjx(std.n* inFullPathToFile) {
-        int status = @remove(cefg(inFullPathToFile));
+    public static unsafe bool DeleteFileAtPath(std.basic_string* inFullPathToFile) {
+        int status = @remove(StringCStr(inFullPathToFile));
         int succeeded;
         if (status == 0) {
             succeeded = 1;
@@ -545,7 +545,7 @@ internal partial class Module {
         }
         return succeeded != 0;
     }
-    public static unsafe uint bvkl(std.cy* a) {
+    public static unsafe uint StringTableSize(std.vector_vector_string* a) {
         int count;
         if (*(int*)((nint)a + 4) == 0) {
             count = 0;
@@ -554,10 +554,10 @@ internal partial class Module {
         }
         return (uint)count;
     }
-    public static unsafe void bvkp(std.hi* a) {
-        bvlb(a);
+    public static unsafe void DestroyFolderItemVector(std.vector_TFolderItem* a) {
+        TidyFolderItemVector(a);
     }
-    public static unsafe uint bvks(std.cy* a) {
+    public static unsafe uint StringTableCapacity(std.vector_vector_string* a) {
         int capacity;
         if (*(int*)((nint)a + 4) == 0) {
             capacity = 0;
@@ -566,22 +566,22 @@ internal partial class Module {
         }
         return (uint)capacity;
     }
-    public static unsafe std.cy.iterator* bvkt(std.cy* a, std.cy.iterator* b) {
-        bvlq(b, (std.dd*)(*(int*)((nint)a + 4)));
-        std.cy.iterator* result = b;
+    public static unsafe std.vector_vector_string.iterator* StringTableBegin(std.vector_vector_string* a, std.vector_vector_string.iterator* b) {
+        InitStringTableIterator(b, (std.vector_string*)(*(int*)((nint)a + 4)));
+        std.vector_vector_string.iterator* result = b;
         return result;
     }
-    public static unsafe std.cy.iterator* bvku(std.cy* a, std.cy.iterator* b) {
-        bvlq(b, (std.dd*)(*(int*)((nint)a + 8)));
-        std.cy.iterator* result = b;
+    public static unsafe std.vector_vector_string.iterator* StringTableEnd(std.vector_vector_string* a, std.vector_vector_string.iterator* b) {
+        InitStringTableIterator(b, (std.vector_string*)(*(int*)((nint)a + 8)));
+        std.vector_vector_string.iterator* result = b;
         return result;
     }
-    public static unsafe std.dd* bvkw(std.cy* a, std.dd* _Ptr, uint _Count, std.dd* _Val) {
-        bvlz(_Ptr, _Count, _Val, (std.cx*)a);
+    public static unsafe std.vector_string* StringTableUninitFill(std.vector_vector_string* a, std.vector_string* _Ptr, uint _Count, std.vector_string* _Val) {
+        UninitFillStringVectors(_Ptr, _Count, _Val, (std.allocator_vector_string*)a);
         nint end = (nint)_Ptr + (int)(_Count * 16u);
-        return (std.dd*)end;
+        return (std.vector_string*)end;
     }
-    public static unsafe uint bvkx(std.hi* a) {
+    public static unsafe uint FolderItemVectorCapacity(std.vector_TFolderItem* a) {
         int capacity;
         if (*(int*)((nint)a + 4) == 0) {
             capacity = 0;
@@ -590,7 +590,7 @@ internal partial class Module {
         }
         return (uint)capacity;
     }
-    public static unsafe uint bvky(std.hi* a) {
+    public static unsafe uint FolderItemVectorSize(std.vector_TFolderItem* a) {
         int count;
         if (*(int*)((nint)a + 4) == 0) {
             count = 0;
@@ -599,7 +599,7 @@ internal partial class Module {
         }
         return (uint)count;
     }
-    public static unsafe bool bvla(std.hi* a, uint _Capacity) {
+    public static unsafe bool AllocateFolderItemVector(std.vector_TFolderItem* a, uint _Capacity) {
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
@@ -607,10 +607,10 @@ internal partial class Module {
         if (_Capacity == 0u) {
             succeeded = 0;
         } else {
-            if (bvli(a) < _Capacity) {
-                bvll(a);
+            if (FolderItemVectorMaxSize(a) < _Capacity) {
+                FolderItemVectorLengthError(a);
             } else {
-                *(int*)((nint)a + 4) = (int)bvln((std.nw*)a, _Capacity);
+                *(int*)((nint)a + 4) = (int)AllocateFolderItems((std.allocator_TFolderItem*)a, _Capacity);
                 *(int*)((nint)a + 8) = *(int*)((nint)a + 4);
                 *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 36;
             }
@@ -618,66 +618,66 @@ internal partial class Module {
         }
         return succeeded != 0;
     }
-    public static unsafe void bvlb(std.hi* a) {
+    public static unsafe void TidyFolderItemVector(std.vector_TFolderItem* a) {
         if (*(int*)((nint)a + 4) != 0) {
-            bvlj(a, (TFolderItem*)(*(int*)((nint)a + 4)), (TFolderItem*)(*(int*)((nint)a + 8)));
-            bvlm((std.nw*)a, (TFolderItem*)(*(int*)((nint)a + 4)), (uint)((*(int*)((nint)a + 12) - *(int*)((nint)a + 4)) / 36));
+            DestroyFolderItemRange(a, (TFolderItem*)(*(int*)((nint)a + 4)), (TFolderItem*)(*(int*)((nint)a + 8)));
+            DeallocateFolderItems((std.allocator_TFolderItem*)a, (TFolderItem*)(*(int*)((nint)a + 4)), (uint)((*(int*)((nint)a + 12) - *(int*)((nint)a + 4)) / 36));
         }
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
     }
-    public static unsafe TFolderItem* bvlc(std.hi* a, TFolderItem* _Ptr, uint _Count, TFolderItem* _Val) {
-        bvma(_Ptr, _Count, _Val, (std.nw*)a);
+    public static unsafe TFolderItem* FolderItemVectorUninitFill(std.vector_TFolderItem* a, TFolderItem* _Ptr, uint _Count, TFolderItem* _Val) {
+        UninitFillFolderItems(_Ptr, _Count, _Val, (std.allocator_TFolderItem*)a);
         nint end = (nint)_Ptr + (int)(_Count * 36u);
         return (TFolderItem*)end;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.nx* bvld(std.nx* a, std.nw* _Al) {
-        bvle((std.nw*)a, _Al);
+    public static unsafe std._Vector_val_TFolderItem* InitFolderItemAllocHolder(std._Vector_val_TFolderItem* a, std.allocator_TFolderItem* _Al) {
+        InitFolderItemAllocator((std.allocator_TFolderItem*)a, _Al);
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.nw* bvle(std.nw* a) {
+    public static unsafe std.allocator_TFolderItem* InitFolderItemAllocator(std.allocator_TFolderItem* a) {
         return a;
     }
-    public static unsafe std.dd* bvlf(std.cy.iterator* a) {
-        std.dd* pointer = bvlt((std.cy.const_iterator*)a);
+    public static unsafe std.vector_string* DerefStringTableIterator(std.vector_vector_string.iterator* a) {
+        std.vector_string* pointer = DerefStringTableConstIterator((std.vector_vector_string.const_iterator*)a);
         return pointer;
     }
-    public static unsafe uint bvli(std.hi* a) {
-        uint maxSize = bvlu((std.nw*)a);
+    public static unsafe uint FolderItemVectorMaxSize(std.vector_TFolderItem* a) {
+        uint maxSize = FolderItemAllocatorMaxSize((std.allocator_TFolderItem*)a);
         return maxSize;
     }
-    public static unsafe void bvlj(std.hi* a, TFolderItem* _First, TFolderItem* _Last) {
-        bvme(_First, _Last, (std.nw*)a, bvml(&_First, &_Last));
+    public static unsafe void DestroyFolderItemRange(std.vector_TFolderItem* a, TFolderItem* _First, TFolderItem* _Last) {
+        DestroyFolderItems(_First, _Last, (std.allocator_TFolderItem*)a, FolderItemPtrCategory(&_First, &_Last));
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.nw* bvle(std.nw* a, std.nw* __unnamed000) {
+    public static unsafe std.allocator_TFolderItem* InitFolderItemAllocator(std.allocator_TFolderItem* a, std.allocator_TFolderItem* __unnamed000) {
         return a;
     }
-    public static unsafe void bvlm(std.nw* a, TFolderItem* _Ptr, uint __unnamed001) {
+    public static unsafe void DeallocateFolderItems(std.allocator_TFolderItem* a, TFolderItem* _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
-    public static unsafe TFolderItem* bvln(std.nw* a, uint _Count) {
-        TFolderItem* items = bvmi(_Count, null);
+    public static unsafe TFolderItem* AllocateFolderItems(std.allocator_TFolderItem* a, uint _Count) {
+        TFolderItem* items = AllocateFolderItemStorage(_Count, null);
         return items;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.cy.iterator* bvlq(std.cy.iterator* a, std.dd* _Ptr) {
-        bvlx((std.cy.const_iterator*)a, _Ptr);
+    public static unsafe std.vector_vector_string.iterator* InitStringTableIterator(std.vector_vector_string.iterator* a, std.vector_string* _Ptr) {
+        InitStringTableConstIterator((std.vector_vector_string.const_iterator*)a, _Ptr);
         return a;
     }
-    public static unsafe std.cy.iterator* bvlr(std.cy.iterator* a, int _Off) {
+    public static unsafe std.vector_vector_string.iterator* AdvanceStringTableIterator(std.vector_vector_string.iterator* a, int _Off) {
         *(int*)a = *(int*)a + _Off * 16;
-        std.cy.iterator* result = a;
+        std.vector_vector_string.iterator* result = a;
         return result;
     }
-    public static unsafe std.dd* bvlt(std.cy.const_iterator* a) {
+    public static unsafe std.vector_string* DerefStringTableConstIterator(std.vector_vector_string.const_iterator* a) {
         int address = *(int*)a;
-        return (std.dd*)address;
+        return (std.vector_string*)address;
     }
-    public static unsafe uint bvlu(std.nw* a) {
+    public static unsafe uint FolderItemAllocatorMaxSize(std.allocator_TFolderItem* a) {
         uint maxCount = 119304647u;
         uint result;
         if (0u < maxCount) {
@@ -687,91 +687,91 @@ internal partial class Module {
         }
         return result;
     }
-    public static unsafe std.hi.iterator* bvlv(std.hi.iterator* a, int _Off) {
+    public static unsafe std.vector_TFolderItem.iterator* AdvanceFolderItemIterator(std.vector_TFolderItem.iterator* a, int _Off) {
         *(int*)a = *(int*)a + _Off * 36;
-        std.hi.iterator* result = a;
+        std.vector_TFolderItem.iterator* result = a;
         return result;
     }
-    public static unsafe int bvlw(std.hi.const_iterator* a, std.hi.const_iterator* _Right) {
+    public static unsafe int FolderItemIteratorDistance(std.vector_TFolderItem.const_iterator* a, std.vector_TFolderItem.const_iterator* _Right) {
         int distance = (*(int*)a - *(int*)_Right) / 36;
         return distance;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.cy.const_iterator* bvlx(std.cy.const_iterator* a, std.dd* _Ptr) {
+    public static unsafe std.vector_vector_string.const_iterator* InitStringTableConstIterator(std.vector_vector_string.const_iterator* a, std.vector_string* _Ptr) {
         *(int*)a = (int)_Ptr;
         return a;
     }
-    public static unsafe int bvly(std.cy.const_iterator* a, std.cy.const_iterator* _Right) {
+    public static unsafe int StringTableIteratorDistance(std.vector_vector_string.const_iterator* a, std.vector_vector_string.const_iterator* _Right) {
         int distance = *(int*)a - *(int*)_Right >> 4;
         return distance;
     }
-    public static unsafe std.dd* bvmb(std.cy* a, std.dd* _First, std.dd* _Last, std.dd* _Ptr) {
-        std.dd* result = bvmn(_First, _Last, _Ptr, (std.cx*)a);
+    public static unsafe std.vector_string* StringTableUninitCopy(std.vector_vector_string* a, std.vector_string* _First, std.vector_string* _Last, std.vector_string* _Ptr) {
+        std.vector_string* result = UninitCopyStringVectors(_First, _Last, _Ptr, (std.allocator_vector_string*)a);
         return result;
     }
-    public static unsafe void bvmc(std.dd* _First, std.dd* _Last, std.dd* _Val) {
+    public static unsafe void FillStringVectors(std.vector_string* _First, std.vector_string* _Last, std.vector_string* _Val) {
         while ((nint)_First != (nint)_Last) {
-            bkwn(_First, _Val);
-            _First = (std.dd*)((nint)_First + 16);
+            StringVectorAssign(_First, _Val);
+            _First = (std.vector_string*)((nint)_First + 16);
         }
     }
-    public static unsafe TFolderItem* bvmf(std.hi* a, TFolderItem* _First, TFolderItem* _Last, TFolderItem* _Ptr) {
-        TFolderItem* result = bvmp(_First, _Last, _Ptr, (std.nw*)a);
+    public static unsafe TFolderItem* FolderItemVectorUninitCopy(std.vector_TFolderItem* a, TFolderItem* _First, TFolderItem* _Last, TFolderItem* _Ptr) {
+        TFolderItem* result = UninitCopyFolderItems(_First, _Last, _Ptr, (std.allocator_TFolderItem*)a);
         return result;
     }
-    public static unsafe void bvmg(TFolderItem* _First, TFolderItem* _Last, TFolderItem* _Val) {
+    public static unsafe void FillFolderItems(TFolderItem* _First, TFolderItem* _Last, TFolderItem* _Val) {
         while ((nint)_First != (nint)_Last) {
-            bvmj(_First, _Val);
+            AssignFolderItem(_First, _Val);
             _First = (TFolderItem*)((nint)_First + 36);
         }
     }
-    public static unsafe TFolderItem* bvmi(uint _Count, TFolderItem* __unnamed001) {
+    public static unsafe TFolderItem* AllocateFolderItemStorage(uint _Count, TFolderItem* __unnamed001) {
         void* memory = @new(_Count * 36u);
         return (TFolderItem*)memory;
     }
-    public static unsafe TFolderItem* bvmj(TFolderItem* a, TFolderItem* b) {
-        cesd((std.n*)((nint)a + 4), (std.n*)((nint)b + 4));
+    public static unsafe TFolderItem* AssignFolderItem(TFolderItem* a, TFolderItem* b) {
+        StringAssignFrom((std.basic_string*)((nint)a + 4), (std.basic_string*)((nint)b + 4));
         *(int*)((nint)a + 32) = *(int*)((nint)b + 32);
         TFolderItem* result = a;
         return result;
     }
-    public static unsafe std._Nonscalar_ptr_iterator_tag bvml(TFolderItem** __unnamed000, TFolderItem** __unnamed001) {
+    public static unsafe std._Nonscalar_ptr_iterator_tag FolderItemPtrCategory(TFolderItem** __unnamed000, TFolderItem** __unnamed001) {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         std._Nonscalar_ptr_iterator_tag result = tag;
         return result;
     }
-    public static unsafe std.dd* bvmo(std.dd* _First, std.dd* _Last, std.dd* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+    public static unsafe std.vector_string* CopyStringVectorsBackward(std.vector_string* _First, std.vector_string* _Last, std.vector_string* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003) {
         while ((nint)_First != (nint)_Last) {
-            _Last = (std.dd*)((nint)_Last - 16);
-            _Dest = (std.dd*)((nint)_Dest - 16);
-            bkwn(_Dest, _Last);
+            _Last = (std.vector_string*)((nint)_Last - 16);
+            _Dest = (std.vector_string*)((nint)_Dest - 16);
+            StringVectorAssign(_Dest, _Last);
         }
-        std.dd* result = _Dest;
+        std.vector_string* result = _Dest;
         return result;
     }
-    public static unsafe void bvme(TFolderItem* _First, TFolderItem* _Last, std.nw* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+    public static unsafe void DestroyFolderItems(TFolderItem* _First, TFolderItem* _Last, std.allocator_TFolderItem* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
         while ((nint)_First != (nint)_Last) {
-            bvmt(_Al, _First);
+            DestroyFolderItemAt(_Al, _First);
             _First = (TFolderItem*)((nint)_First + 36);
         }
     }
-    public static unsafe TFolderItem* bvmq(TFolderItem* _First, TFolderItem* _Last, TFolderItem* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+    public static unsafe TFolderItem* CopyFolderItemsBackward(TFolderItem* _First, TFolderItem* _Last, TFolderItem* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003) {
         while ((nint)_First != (nint)_Last) {
             _Last = (TFolderItem*)((nint)_Last - 36);
             _Dest = (TFolderItem*)((nint)_Dest - 36);
-            bvmj(_Dest, _Last);
+            AssignFolderItem(_Dest, _Last);
         }
         TFolderItem* result = _Dest;
         return result;
     }
-    public static unsafe void bvmr(std.cx* a, std.dd* _Ptr, std.dd* _Val) {
-        bvmw(_Ptr, _Val);
+    public static unsafe void ConstructStringVectorAt(std.allocator_vector_string* a, std.vector_string* _Ptr, std.vector_string* _Val) {
+        StringVectorCopyConstruct(_Ptr, _Val);
     }
-    public static unsafe void bvms(std.nw* a, TFolderItem* _Ptr, TFolderItem* _Val) {
-        bvmx(_Ptr, _Val);
+    public static unsafe void ConstructFolderItemAt(std.allocator_TFolderItem* a, TFolderItem* _Ptr, TFolderItem* _Val) {
+        FolderItemCopyConstruct(_Ptr, _Val);
     }
-    public static unsafe void bvmt(std.nw* a, TFolderItem* _Ptr) {
-        bvmy(_Ptr);
+    public static unsafe void DestroyFolderItemAt(std.allocator_TFolderItem* a, TFolderItem* _Ptr) {
+        FolderItemDestruct(_Ptr);
     }
     public static void bvmz() {
         agyt = ahac / 60d;
@@ -824,7 +824,7 @@ internal partial class Module {
     public static void bvnp() {
         agzu = ahae * ahan;
     }
-    public static unsafe double bvnq(FRect* c, double a, double b) {
+    public static unsafe double RectMinValue(FRect* c, double a, double b) {
         double smaller;
         if (a < b) {
             smaller = a;
@@ -834,7 +834,7 @@ internal partial class Module {
         double result = smaller;
         return result;
     }
-    public static unsafe double bvnr(FRect* c, double a, double b) {
+    public static unsafe double RectMaxValue(FRect* c, double a, double b) {
         double larger;
         if (a > b) {
             larger = a;
@@ -844,18 +844,18 @@ internal partial class Module {
         double result = larger;
         return result;
     }
-    public static unsafe double bvnz() {
-        if (agzt == 0ul) {
-            ahax = 28561ul;
-            ahax = ahax * ahax * ahax * 13ul;
-            agzt = (ulong)time(0);
+    public static unsafe double RandomFraction() {
+        if (RandomGeneratorState == 0ul) {
+            RandomGeneratorMultiplier = 28561ul;
+            RandomGeneratorMultiplier = RandomGeneratorMultiplier * RandomGeneratorMultiplier * RandomGeneratorMultiplier * 13ul;
+            RandomGeneratorState = (ulong)time(0);
         }
-        agzt = agzt * ahax + 1ul;
-        double value = agzt / 1.8446744073709552e+19;
+        RandomGeneratorState = RandomGeneratorState * RandomGeneratorMultiplier + 1ul;
+        double value = RandomGeneratorState / 1.8446744073709552e+19;
         double result = value;
         return result;
     }
-    public static unsafe void bvoa(double* ioInput, double inMinValue, double inMaxValue) {
+    public static unsafe void PinDoubleToRange(double* ioInput, double inMinValue, double inMaxValue) {
         if (*ioInput < inMinValue) {
             *ioInput = inMinValue;
         }
@@ -863,10 +863,10 @@ internal partial class Module {
             *ioInput = inMaxValue;
         }
     }
-    public static bool bvob(double inInput, double inMinValue, double inMaxValue) {
+    public static bool DoubleInRange(double inInput, double inMinValue, double inMaxValue) {
         return !(inInput < inMinValue || inInput > inMaxValue);
     }
-    public static unsafe void bvoc(int* ioInput, int inMinValue, int inMaxValue) {
+    public static unsafe void PinIntToRange(int* ioInput, int inMinValue, int inMaxValue) {
         if (*ioInput < inMinValue) {
             *ioInput = inMinValue;
         }
@@ -874,7 +874,7 @@ internal partial class Module {
             *ioInput = inMaxValue;
         }
     }
-    public static unsafe void bvod(float* ioInput, float inMinValue, float inMaxValue) {
+    public static unsafe void PinFloatToRange(float* ioInput, float inMinValue, float inMaxValue) {
         if (*ioInput < inMinValue) {
             *ioInput = inMinValue;
         }
@@ -882,7 +882,7 @@ internal partial class Module {
             *ioInput = inMaxValue;
         }
     }
-    public static unsafe void bvof(FPoint* a) {
+    public static unsafe void NormalisePoint(FPoint* a) {
         double length = System.Math.Sqrt(*(double*)a * *(double*)a + *(double*)((nint)a + 8) * *(double*)((nint)a + 8));
         if (length == 0d) {
             length = 1d;
@@ -890,7 +890,7 @@ internal partial class Module {
         *(double*)a = *(double*)a / length;
         *(double*)((nint)a + 8) = *(double*)((nint)a + 8) / length;
     }
-    public static unsafe double* bvog(FPoint* a, int sel) {
+    public static unsafe double* PointComponentRef(FPoint* a, int sel) {
         FPoint* component;
         if (sel == 0) {
             component = a;
@@ -899,7 +899,7 @@ internal partial class Module {
         }
         return (double*)component;
     }
-    public static unsafe double* bvoh(FPoint* a, int sel) {
+    public static unsafe double* PointComponentConstRef(FPoint* a, int sel) {
         FPoint* component;
         if (sel == 0) {
             component = a;
@@ -908,13 +908,13 @@ internal partial class Module {
         }
         return (double*)component;
     }
-    public static unsafe FPoint* bvok(FPoint* a, FPoint* pt) {
+    public static unsafe FPoint* PointAddInPlace(FPoint* a, FPoint* pt) {
         *(double*)a = *(double*)a + *(double*)pt;
         *(double*)((nint)a + 8) = *(double*)((nint)a + 8) + *(double*)((nint)pt + 8);
         FPoint* result = a;
         return result;
     }
-    public static unsafe FPoint* bvol(FPoint* a, FPoint* pt) {
+    public static unsafe FPoint* PointSubtractInPlace(FPoint* a, FPoint* pt) {
         *(double*)a = *(double*)a - *(double*)pt;
         *(double*)((nint)a + 8) = *(double*)((nint)a + 8) - *(double*)((nint)pt + 8);
         FPoint* result = a;

@@ -197,8 +197,8 @@ internal partial class Module
 
     public unsafe static void RectPinPoint(FRect* p1, FPoint* ioPoint)
     {
-        bvoa(&ioPoint->x, p1->left, p1->right);
-        bvoa(&ioPoint->y, p1->bottom, p1->top);
+        PinDoubleToRange(&ioPoint->x, p1->left, p1->right);
+        PinDoubleToRange(&ioPoint->y, p1->bottom, p1->top);
     }
 
     public unsafe static TColour* InitColour(TColour* a)
@@ -509,99 +509,99 @@ internal partial class Module
     {
     }
 
-    public unsafe static void BroadcasterVectorDestroy(std.oa* a)
+    public unsafe static void BroadcasterVectorDestroy(std.vector_TBroadcaster_ptr* a)
     {
         BroadcasterVectorTidy(a);
     }
 
-    public unsafe static std.oa.iterator* BroadcasterVectorBegin(std.oa* a,
-        std.oa.iterator* result)
+    public unsafe static std.vector_TBroadcaster_ptr.iterator* BroadcasterVectorBegin(std.vector_TBroadcaster_ptr* a,
+        std.vector_TBroadcaster_ptr.iterator* result)
     {
         InitBroadcasterIterator(result, a->m_head);
         return result;
     }
 
-    public unsafe static std.oa.iterator* BroadcasterVectorEnd(std.oa* a,
-        std.oa.iterator* result)
+    public unsafe static std.vector_TBroadcaster_ptr.iterator* BroadcasterVectorEnd(std.vector_TBroadcaster_ptr* a,
+        std.vector_TBroadcaster_ptr.iterator* result)
     {
         InitBroadcasterIterator(result, a->m_tail);
         return result;
     }
 
-    public unsafe static void ListenerVectorDestroy(std.ob* a)
+    public unsafe static void ListenerVectorDestroy(std.vector_TListener_ptr* a)
     {
         ListenerVectorTidy(a);
     }
 
-    public unsafe static std.ob.iterator* ListenerVectorBegin(std.ob* a,
-        std.ob.iterator* result)
+    public unsafe static std.vector_TListener_ptr.iterator* ListenerVectorBegin(std.vector_TListener_ptr* a,
+        std.vector_TListener_ptr.iterator* result)
     {
         InitListenerIterator(result, a->m_head);
         return result;
     }
 
-    public unsafe static std.ob.iterator* ListenerVectorEnd(std.ob* a,
-        std.ob.iterator* result)
+    public unsafe static std.vector_TListener_ptr.iterator* ListenerVectorEnd(std.vector_TListener_ptr* a,
+        std.vector_TListener_ptr.iterator* result)
     {
         InitListenerIterator(result, a->m_tail);
         return result;
     }
 
-    public unsafe static std.oa.iterator* InitBroadcasterIterator(
-        std.oa.iterator* a)
+    public unsafe static std.vector_TBroadcaster_ptr.iterator* InitBroadcasterIterator(
+        std.vector_TBroadcaster_ptr.iterator* a)
     {
-        InitBroadcasterConstIterator((std.oa.const_iterator*)a);
+        InitBroadcasterConstIterator((std.vector_TBroadcaster_ptr.const_iterator*)a);
         return a;
     }
 
     public unsafe static TBroadcaster** BroadcasterIteratorDereference(
-        std.oa.iterator* a)
+        std.vector_TBroadcaster_ptr.iterator* a)
     {
-        return BroadcasterConstIteratorDereference((std.oa.const_iterator*)a);
+        return BroadcasterConstIteratorDereference((std.vector_TBroadcaster_ptr.const_iterator*)a);
     }
 
-    public unsafe static std.oa.iterator* BroadcasterIteratorIncrement(
-        std.oa.iterator* a)
+    public unsafe static std.vector_TBroadcaster_ptr.iterator* BroadcasterIteratorIncrement(
+        std.vector_TBroadcaster_ptr.iterator* a)
     {
         a->ptr++;
         return a;
     }
 
     public unsafe static bool BroadcasterIteratorNotEqual(
-        std.oa.const_iterator* a,
-        std.oa.const_iterator* _Right)
+        std.vector_TBroadcaster_ptr.const_iterator* a,
+        std.vector_TBroadcaster_ptr.const_iterator* _Right)
     {
         return !BroadcasterConstIteratorEqual(a, _Right);
     }
 
-    public unsafe static std.ob.iterator* InitListenerIterator(
-        std.ob.iterator* a)
+    public unsafe static std.vector_TListener_ptr.iterator* InitListenerIterator(
+        std.vector_TListener_ptr.iterator* a)
     {
-        InitListenerConstIterator((std.ob.const_iterator*)a);
+        InitListenerConstIterator((std.vector_TListener_ptr.const_iterator*)a);
         return a;
     }
 
     public unsafe static TListener** ListenerIteratorDereference(
-        std.ob.iterator* a)
+        std.vector_TListener_ptr.iterator* a)
     {
-        return ListenerConstIteratorDereference((std.ob.const_iterator*)a);
+        return ListenerConstIteratorDereference((std.vector_TListener_ptr.const_iterator*)a);
     }
 
-    public unsafe static std.ob.iterator* ListenerIteratorIncrement(
-        std.ob.iterator* a)
+    public unsafe static std.vector_TListener_ptr.iterator* ListenerIteratorIncrement(
+        std.vector_TListener_ptr.iterator* a)
     {
         a->ptr++;
         return a;
     }
 
     public unsafe static bool ListenerIteratorNotEqual(
-        std.ob.const_iterator* a,
-        std.ob.const_iterator* _Right)
+        std.vector_TListener_ptr.const_iterator* a,
+        std.vector_TListener_ptr.const_iterator* _Right)
     {
         return !ListenerConstIteratorEqual(a, _Right);
     }
 
-    public unsafe static uint BroadcasterVectorCapacity(std.oa* a)
+    public unsafe static uint BroadcasterVectorCapacity(std.vector_TBroadcaster_ptr* a)
     {
         uint count;
         if (a->m_head == null)
@@ -615,7 +615,7 @@ internal partial class Module
         return count;
     }
 
-    public unsafe static uint BroadcasterVectorSize(std.oa* a)
+    public unsafe static uint BroadcasterVectorSize(std.vector_TBroadcaster_ptr* a)
     {
         uint count;
         if (a->m_head == null)
@@ -629,7 +629,7 @@ internal partial class Module
         return count;
     }
 
-    public unsafe static bool BroadcasterVectorBuy(std.oa* a, uint _Capacity)
+    public unsafe static bool BroadcasterVectorBuy(std.vector_TBroadcaster_ptr* a, uint _Capacity)
     {
         a->m_head = null;
         a->m_tail = null;
@@ -643,11 +643,11 @@ internal partial class Module
         {
             if (BroadcasterVectorMaxSize(a) < _Capacity)
             {
-                bvye(a);
+                BroadcasterVectorLengthError(a);
             }
             else
             {
-                a->m_head = bvyg((std.oc*)a, _Capacity);
+                a->m_head = BroadcasterAllocatorAllocate((std.allocator_TBroadcaster_ptr*)a, _Capacity);
                 a->m_tail = a->m_head;
                 a->m_end = a->m_head + _Capacity;
             }
@@ -656,49 +656,49 @@ internal partial class Module
         return result;
     }
 
-    public unsafe static void BroadcasterVectorDestroyRange(std.oa* a,
+    public unsafe static void BroadcasterVectorDestroyRange(std.vector_TBroadcaster_ptr* a,
         TBroadcaster** _First,
         TBroadcaster** _Last)
     {
-        bvyy(_First, _Last, (std.oc*)a);
+        DestroyBroadcasterPointerRange(_First, _Last, (std.allocator_TBroadcaster_ptr*)a);
     }
 
-    public unsafe static void BroadcasterVectorTidy(std.oa* a)
+    public unsafe static void BroadcasterVectorTidy(std.vector_TBroadcaster_ptr* a)
     {
         if (a->m_head != null)
         {
             BroadcasterVectorDestroyRange(a, a->m_head, a->m_tail);
-            BroadcasterAllocatorDeallocate((std.oc*)a, a->m_head, (uint)(a->m_end - a->m_head));
+            BroadcasterAllocatorDeallocate((std.allocator_TBroadcaster_ptr*)a, a->m_head, (uint)(a->m_end - a->m_head));
         }
         a->m_head = null;
         a->m_tail = null;
         a->m_end = null;
     }
 
-    public unsafe static TBroadcaster** BroadcasterVectorFill(std.oa* a,
+    public unsafe static TBroadcaster** BroadcasterVectorFill(std.vector_TBroadcaster_ptr* a,
         TBroadcaster** _Ptr,
         uint _Count,
         TBroadcaster** _Val)
     {
-        bvyz(_Ptr, _Count, _Val, (std.oc*)a);
+        UninitFillBroadcasterPointers(_Ptr, _Count, _Val, (std.allocator_TBroadcaster_ptr*)a);
         return _Ptr + _Count;
     }
 
-    public unsafe static std.oe* InitBroadcasterValue(
-        std.oe* a,
-        std.oc* _Al)
+    public unsafe static std._Vector_val_TBroadcaster_ptr* InitBroadcasterValue(
+        std._Vector_val_TBroadcaster_ptr* a,
+        std.allocator_TBroadcaster_ptr* _Al)
     {
-        InitBroadcasterAllocator((std.oc*)a, _Al);
+        InitBroadcasterAllocator((std.allocator_TBroadcaster_ptr*)a, _Al);
         return a;
     }
 
-    public unsafe static std.oc* InitBroadcasterAllocator(
-        std.oc* a)
+    public unsafe static std.allocator_TBroadcaster_ptr* InitBroadcasterAllocator(
+        std.allocator_TBroadcaster_ptr* a)
     {
         return a;
     }
 
-    public unsafe static uint ListenerVectorCapacity(std.ob* a)
+    public unsafe static uint ListenerVectorCapacity(std.vector_TListener_ptr* a)
     {
         uint count;
         if (a->m_head == null)
@@ -712,7 +712,7 @@ internal partial class Module
         return count;
     }
 
-    public unsafe static uint ListenerVectorSize(std.ob* a)
+    public unsafe static uint ListenerVectorSize(std.vector_TListener_ptr* a)
     {
         uint count;
         if (a->m_head == null)
@@ -726,7 +726,7 @@ internal partial class Module
         return count;
     }
 
-    public unsafe static bool ListenerVectorBuy(std.ob* a, uint _Capacity)
+    public unsafe static bool ListenerVectorBuy(std.vector_TListener_ptr* a, uint _Capacity)
     {
         a->m_head = null;
         a->m_tail = null;
@@ -738,13 +738,13 @@ internal partial class Module
         }
         else
         {
-            if (bvyh(a) < _Capacity)
+            if (ListenerVectorMaxSize(a) < _Capacity)
             {
-                bvyj(a);
+                ListenerVectorLengthError(a);
             }
             else
             {
-                a->m_head = bvyl((std.od*)a, _Capacity);
+                a->m_head = ListenerAllocatorAllocate((std.allocator_TListener_ptr*)a, _Capacity);
                 a->m_tail = a->m_head;
                 a->m_end = a->m_head + _Capacity;
             }
@@ -753,117 +753,117 @@ internal partial class Module
         return result;
     }
 
-    public unsafe static void ListenerVectorDestroyRange(std.ob* a,
+    public unsafe static void ListenerVectorDestroyRange(std.vector_TListener_ptr* a,
         TListener** _First,
         TListener** _Last)
     {
-        bvza(_First, _Last, (std.od*)a);
+        DestroyListenerPointerRange(_First, _Last, (std.allocator_TListener_ptr*)a);
     }
 
-    public unsafe static void ListenerVectorTidy(std.ob* a)
+    public unsafe static void ListenerVectorTidy(std.vector_TListener_ptr* a)
     {
         if (a->m_head != null)
         {
             ListenerVectorDestroyRange(a, a->m_head, a->m_tail);
-            bvyk((std.od*)a, a->m_head, (uint)(a->m_end - a->m_head));
+            ListenerAllocatorDeallocate((std.allocator_TListener_ptr*)a, a->m_head, (uint)(a->m_end - a->m_head));
         }
         a->m_head = null;
         a->m_tail = null;
         a->m_end = null;
     }
 
-    public unsafe static TListener** ListenerVectorFill(std.ob* a,
+    public unsafe static TListener** ListenerVectorFill(std.vector_TListener_ptr* a,
         TListener** _Ptr,
         uint _Count,
         TListener** _Val)
     {
-        bvzb(_Ptr, _Count, _Val, (std.od*)a);
+        UninitFillListenerPointers(_Ptr, _Count, _Val, (std.allocator_TListener_ptr*)a);
         return _Ptr + _Count;
     }
 
-    public unsafe static std.of* InitListenerValue(
-        std.of* a,
-        std.od* _Al)
+    public unsafe static std._Vector_val_TListener_ptr* InitListenerValue(
+        std._Vector_val_TListener_ptr* a,
+        std.allocator_TListener_ptr* _Al)
     {
-        InitListenerAllocator((std.od*)a, _Al);
+        InitListenerAllocator((std.allocator_TListener_ptr*)a, _Al);
         return a;
     }
 
-    public unsafe static std.od* InitListenerAllocator(
-        std.od* a)
+    public unsafe static std.allocator_TListener_ptr* InitListenerAllocator(
+        std.allocator_TListener_ptr* a)
     {
         return a;
     }
 
-    public unsafe static std.oa.iterator* InitBroadcasterIterator(
-        std.oa.iterator* a,
+    public unsafe static std.vector_TBroadcaster_ptr.iterator* InitBroadcasterIterator(
+        std.vector_TBroadcaster_ptr.iterator* a,
         TBroadcaster** _Ptr)
     {
-        InitBroadcasterConstIterator((std.oa.const_iterator*)a, _Ptr);
+        InitBroadcasterConstIterator((std.vector_TBroadcaster_ptr.const_iterator*)a, _Ptr);
         return a;
     }
 
-    public unsafe static std.oa.const_iterator* InitBroadcasterConstIterator(
-        std.oa.const_iterator* a)
+    public unsafe static std.vector_TBroadcaster_ptr.const_iterator* InitBroadcasterConstIterator(
+        std.vector_TBroadcaster_ptr.const_iterator* a)
     {
         a->ptr = null;
         return a;
     }
 
     public unsafe static TBroadcaster** BroadcasterConstIteratorDereference(
-        std.oa.const_iterator* a)
+        std.vector_TBroadcaster_ptr.const_iterator* a)
     {
         return a->ptr;
     }
 
     public unsafe static bool BroadcasterConstIteratorEqual(
-        std.oa.const_iterator* a,
-        std.oa.const_iterator* _Right)
+        std.vector_TBroadcaster_ptr.const_iterator* a,
+        std.vector_TBroadcaster_ptr.const_iterator* _Right)
     {
         return a->ptr == _Right->ptr;
     }
 
-    public unsafe static std.ob.iterator* InitListenerIterator(
-        std.ob.iterator* a,
+    public unsafe static std.vector_TListener_ptr.iterator* InitListenerIterator(
+        std.vector_TListener_ptr.iterator* a,
         TListener** _Ptr)
     {
-        InitListenerConstIterator((std.ob.const_iterator*)a, _Ptr);
+        InitListenerConstIterator((std.vector_TListener_ptr.const_iterator*)a, _Ptr);
         return a;
     }
 
-    public unsafe static std.ob.const_iterator* InitListenerConstIterator(
-        std.ob.const_iterator* a)
+    public unsafe static std.vector_TListener_ptr.const_iterator* InitListenerConstIterator(
+        std.vector_TListener_ptr.const_iterator* a)
     {
         a->ptr = null;
         return a;
     }
 
     public unsafe static TListener** ListenerConstIteratorDereference(
-        std.ob.const_iterator* a)
+        std.vector_TListener_ptr.const_iterator* a)
     {
         return a->ptr;
     }
 
     public unsafe static bool ListenerConstIteratorEqual(
-        std.ob.const_iterator* a,
-        std.ob.const_iterator* _Right)
+        std.vector_TListener_ptr.const_iterator* a,
+        std.vector_TListener_ptr.const_iterator* _Right)
     {
         return a->ptr == _Right->ptr;
     }
 
-    public unsafe static uint BroadcasterVectorMaxSize(std.oa* a)
+    public unsafe static uint BroadcasterVectorMaxSize(std.vector_TBroadcaster_ptr* a)
     {
-        return bvyq((std.oc*)a);
+        return BroadcasterAllocatorMaxSize((std.allocator_TBroadcaster_ptr*)a);
     }
 
-    public unsafe static std.oc* InitBroadcasterAllocator(
-        std.oc* a,
-        std.oc* other)
+    public unsafe static std.allocator_TBroadcaster_ptr* InitBroadcasterAllocator(
+        std.allocator_TBroadcaster_ptr* a,
+        std.allocator_TBroadcaster_ptr* other)
     {
         return a;
     }
 
-    public unsafe static void BroadcasterAllocatorDeallocate(std.oc* a,
+    public unsafe static void BroadcasterAllocatorDeallocate(std.allocator_TBroadcaster_ptr* a,
         TBroadcaster** _Ptr,
         uint count)
     {

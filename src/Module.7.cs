@@ -1,21 +1,21 @@
 internal partial class Module
 {
     /// <summary>
-    /// bwtc runs before bwte, and the order is part of the result.
+    /// StringFirstInPlacePass runs before StringSecondInPlacePass, and the order is part of the result.
     /// </summary>
-    public static unsafe void bwtd(std.n* ioString)
+    public static unsafe void StringRunTwoInPlacePasses(std.basic_string* ioString)
     {
-        bwtc(ioString);
-        bwte(ioString);
+        StringFirstInPlacePass(ioString);
+        StringSecondInPlacePass(ioString);
     }
     
     
-    public static unsafe std.n* bwtg(std.n* a, std.n* src)
+    public static unsafe std.basic_string* StringConvertedFrom(std.basic_string* a, std.basic_string* src)
     {
         uint b = 0u;
-        bwti(a, src);
+        InitStringFrom(a, src);
         b = b | 1u;
-        std.n* c = a;
+        std.basic_string* c = a;
         return c;
     }
     
@@ -23,14 +23,14 @@ internal partial class Module
     /// <summary>
     /// Counts characters accepted by isdigit. An empty string gives 0.
     /// </summary>
-    public static unsafe int bwtm(std.n* inString)
+    public static unsafe int StringCountDigits(std.basic_string* inString)
     {
         int digitCount = 0;
         uint index = 0u;
         
-        while (index < cesf(inString))
+        while (index < StringLength(inString))
         {
-            if (isdigit((byte)*ceev(inString, index)) != 0)
+            if (isdigit((byte)*StringCharAt(inString, index)) != 0)
             {
                 digitCount = digitCount + 1;
             }
@@ -43,24 +43,24 @@ internal partial class Module
     /// <summary>
     /// Character 32 is the ASCII space.
     /// </summary>
-    public static unsafe int bwtn(std.n* inString)
+    public static unsafe int StringCountSpaces(std.basic_string* inString)
     {
-        int spaceCount = bwto(inString, 32);
+        int spaceCount = StringCountChar(inString, 32);
         return spaceCount;
     }
     
     /// <summary>
     /// Counts exact matches of inChar over the whole string length.
     /// </summary>
-    public static unsafe int bwto(std.n* inString,
+    public static unsafe int StringCountChar(std.basic_string* inString,
                                   sbyte inChar)
     {
         int charCount = 0;
         uint index = 0u;
         
-        while (index < cesf(inString))
+        while (index < StringLength(inString))
         {
-            if (*ceev(inString, index) == inChar)
+            if (*StringCharAt(inString, index) == inChar)
             {
                 charCount = charCount + 1;
             }
@@ -74,37 +74,37 @@ internal partial class Module
     /// <summary>
     /// The wide-character buffer is held at offset 4 of the transcoder.
     /// </summary>
-    public static unsafe ushort* bwua(UTF8ToXMLCh* a)
+    public static unsafe ushort* UTF8ToXMLChWideText(UTF8ToXMLCh* a)
     {
         ushort* b = *(ushort**)((nint)a + 4);
         return b;
     }
     
     
-    public static unsafe void bwuc(XMLChToUTF8* a)
+    public static unsafe void DestroyXMLChToUTF8(XMLChToUTF8* a)
     {
-        cefh(*(int*)a);
+        XmlStringRelease(*(int*)a);
     }
     
-    public static unsafe sbyte* bwud(XMLChToUTF8* a)
+    public static unsafe sbyte* XMLChToUTF8Text(XMLChToUTF8* a)
     {
         sbyte* b = *(sbyte**)a;
         return b;
     }
     
-    public static unsafe void bwue()
+    public static unsafe void InitGlobalUIntFromPointer()
     {
-        ajtq = (uint)(*(int*)bjwh);
+        ImportedValueCopy = (uint)(*(int*)ImportedValuePointer);
     }
     
     
-    public static unsafe sbyte* bwuj(std.n.iterator* a)
+    public static unsafe sbyte* DerefStringIterator(std.basic_string.iterator* a)
     {
-        sbyte* b = bwul((std.n.const_iterator*)a);
+        sbyte* b = DerefStringConstIterator((std.basic_string.const_iterator*)a);
         return b;
     }
     
-    public static unsafe sbyte* bwul(std.n.const_iterator* a)
+    public static unsafe sbyte* DerefStringConstIterator(std.basic_string.const_iterator* a)
     {
         sbyte* b = *(sbyte**)a;
         return b;
@@ -113,17 +113,17 @@ internal partial class Module
     /// <summary>
     /// Moves by _Off elements of 28 bytes each.
     /// </summary>
-    public static unsafe std.dd.const_iterator* bwum(std.dd.const_iterator* a, int _Off)
+    public static unsafe std.vector_string.const_iterator* AdvanceStringVectorConstIterator(std.vector_string.const_iterator* a, int _Off)
     {
         *(int*)a = *(int*)a + _Off * 28;
-        std.dd.const_iterator* b = a;
+        std.vector_string.const_iterator* b = a;
         return b;
     }
     
-    public static unsafe std.n.iterator* bwup(std.n.iterator* a)
+    public static unsafe std.basic_string.iterator* IncrementStringIterator(std.basic_string.iterator* a)
     {
         *(int*)a = *(int*)a + 1;
-        std.n.iterator* b = a;
+        std.basic_string.iterator* b = a;
         return b;
     }
     
@@ -131,16 +131,16 @@ internal partial class Module
     /// Two iterators are equal only when they hold the same address.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool bwuq(std.n.const_iterator* a, std.n.const_iterator* _Right)
+    public static unsafe bool StringIteratorsEqual(std.basic_string.const_iterator* a, std.basic_string.const_iterator* _Right)
     {
         byte b = (byte)(*(int*)a == *(int*)_Right ? 1 : 0);
         return b != 0;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool bwur(std.n.const_iterator* a, std.n.const_iterator* _Right)
+    public static unsafe bool StringIteratorsDiffer(std.basic_string.const_iterator* a, std.basic_string.const_iterator* _Right)
     {
-        byte b = (byte)(!bwuq(a, _Right) ? 1 : 0);
+        byte b = (byte)(!StringIteratorsEqual(a, _Right) ? 1 : 0);
         return b != 0;
     }
     
@@ -253,37 +253,37 @@ internal partial class Module
         akps = 1d - akpz;
     }
     
-    public static unsafe int bwvs(OblarelDateTime* a)
+    public static unsafe int DateTimeWeekday(OblarelDateTime* a)
     {
         int b = *(int*)((nint)a + 40);
         return b;
     }
     
     
-    public static unsafe OblarelDateTime* bwwh(OblarelDateTime* a,
+    public static unsafe OblarelDateTime* DateTimeCopyFromLocal(OblarelDateTime* a,
                                                  OblarelDateTime* inDateTimeLocal)
     {
         uint b = 0u;
-        bwwf(a, bscv(inDateTimeLocal), bscw(inDateTimeLocal), bscx(inDateTimeLocal),
-             bscy(inDateTimeLocal), bscz(inDateTimeLocal), bsda(inDateTimeLocal));
+        DateTimeSetComponents(a, DateTimeYear(inDateTimeLocal), DateTimeMonth(inDateTimeLocal), DateTimeDay(inDateTimeLocal),
+             DateTimeHour(inDateTimeLocal), DateTimeMinute(inDateTimeLocal), DateTimeSecond(inDateTimeLocal));
         b = b | 1u;
         OblarelDateTime* c = a;
         return c;
     }
     
-    public static unsafe double bwwi(OblarelDateTime* inDateTime1,
+    public static unsafe double DateTimeDifferenceDays(OblarelDateTime* inDateTime1,
                                      OblarelDateTime* inDateTime2)
     {
-        double a = bwye(inDateTime1) - bwye(inDateTime2);
+        double a = DateTimeJulian(inDateTime1) - DateTimeJulian(inDateTime2);
         return a;
     }
     
     /// <summary>
-    /// Current time as a Julian date, built from bwwv the same way bwyd does it.
+    /// Current time as a Julian date, built from CurrentUnixSeconds the same way DateTimeSetSecondsSince1970 does it.
     /// </summary>
-    public static double bwwu()
+    public static double JulianDateNow()
     {
-        double a = bwwv();
+        double a = CurrentUnixSeconds();
         
         double b = a / akpe + akpg;
         return b;
@@ -294,13 +294,13 @@ internal partial class Module
     /// left before the time at +8. When 0.01 or less remains, the whole amount is returned so the
     /// transition ends.
     /// </summary>
-    public static unsafe double bwww(TTransitionTimer* a,
+    public static unsafe double TransitionTimerNextStep(TTransitionTimer* a,
                                      double inRemainingAmount,
                                      double inAverageFrameTime)
     {
         double b = inRemainingAmount;
         
-        double c = *(double*)((nint)a + 8) - bpdz((TTimer*)a);
+        double c = *(double*)((nint)a + 8) - TimerElapsedSeconds((TTimer*)a);
         
         if (c > 0.01)
         {
@@ -340,17 +340,17 @@ internal partial class Module
     }
     
     /// <summary>
-    /// Returns 0 when cfix holds, 1 when cjfm holds, and -1 otherwise. cfix is tested first.
+    /// Returns 0 when StringEquals holds, 1 when StringGreaterThan holds, and -1 otherwise. StringEquals is tested first.
     /// </summary>
-    public static unsafe int bwxd(std.n* inXmlDate1,
-                                  std.n* inXmlDate2)
+    public static unsafe int CompareXmlDates(std.basic_string* inXmlDate1,
+                                  std.basic_string* inXmlDate2)
     {
         int a;
-        if (cfix(inXmlDate1, inXmlDate2))
+        if (StringEquals(inXmlDate1, inXmlDate2))
         {
             a = 0;
         }
-        else if (cjfm(inXmlDate1, inXmlDate2))
+        else if (StringGreaterThan(inXmlDate1, inXmlDate2))
         {
             a = 1;
         }
@@ -363,10 +363,10 @@ internal partial class Module
     
     /// <summary>
     /// Computes a Julian date from calendar parts, with the day starting at noon. Months and days
-    /// outside the normal range fall through the formula. That is what lets bwyr normalise them:
+    /// outside the normal range fall through the formula. That is what lets DateTimeNormalise normalise them:
     /// month 13 of a year gives the same value as January of the next year.
     /// </summary>
-    public static double bwxf(double y,
+    public static double JulianDateFromParts(double y,
                               double m,
                               double d,
                               double h,
@@ -434,14 +434,14 @@ internal partial class Module
     
     /// <summary>
     /// Converts a Julian date into the year, month, day, hour, minute, second and weekday fields.
-    /// Only values in [0, 1e9] are converted here; anything else goes to bwxg.
+    /// Only values in [0, 1e9] are converted here; anything else goes to DateTimeSetFromOutOfRangeJulian.
     /// </summary>
-    public static unsafe void bwxh(OblarelDateTime* a,
+    public static unsafe void DateTimeSetJulian(OblarelDateTime* a,
                                    double inJulianDate)
     {
         if (inJulianDate < 0d || inJulianDate > 1e+09)
         {
-            bwxg(a, inJulianDate);
+            DateTimeSetFromOutOfRangeJulian(a, inJulianDate);
         }
         else
         {
@@ -470,7 +470,7 @@ internal partial class Module
             @do = c;
             
             // The century correction is applied only from this day number onward. Below it, @do
-            // stays equal to c. This mirrors the 588829 test in bwxf.
+            // stays equal to c. This mirrors the 588829 test in JulianDateFromParts.
             if (c >= 2299161)
             {
                 by = (int)((c - 1.86721625e+06) / 36524.25);
@@ -522,7 +522,7 @@ internal partial class Module
             }
             
             // There is no year zero. Year 0 and earlier are shifted down by one, so 0 becomes -1.
-            // This undoes the mapping at the start of bwxf.
+            // This undoes the mapping at the start of JulianDateFromParts.
             if (b <= 0)
             {
                 b = b - 1;
@@ -565,7 +565,7 @@ internal partial class Module
     /// <summary>
     /// Copies all seven fields and then normalises, so the copy never keeps out-of-range values.
     /// </summary>
-    public static unsafe OblarelDateTime* bwxl(OblarelDateTime* a,
+    public static unsafe OblarelDateTime* DateTimeAssign(OblarelDateTime* a,
                                                  OblarelDateTime* inDateTime)
     {
         *(int*)((nint)a + 8) = *(int*)((nint)inDateTime + 8);
@@ -582,23 +582,23 @@ internal partial class Module
         
         *(int*)((nint)a + 40) = *(int*)((nint)inDateTime + 40);
         
-        bwyr(a);
+        DateTimeNormalise(a);
         
         OblarelDateTime* b = a;
         
         return b;
     }
     
-    public static unsafe OblarelDateTime* bwxl(OblarelDateTime* a,
+    public static unsafe OblarelDateTime* DateTimeAssign(OblarelDateTime* a,
                                                  double inJulian)
     {
-        bwxh(a, inJulian);
+        DateTimeSetJulian(a, inJulian);
         OblarelDateTime* b = a;
         return b;
     }
     
     /// <summary>
-    /// Sets the tolerance that bwxn uses. It must run before any equality test, or akqc is still at
+    /// Sets the tolerance that DateTimeEquals uses. It must run before any equality test, or akqc is still at
     /// its default.
     /// </summary>
     public static void bwxm()
@@ -607,13 +607,13 @@ internal partial class Module
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool bwxn(OblarelDateTime* a,
+    public static unsafe bool DateTimeEquals(OblarelDateTime* a,
                                    OblarelDateTime* inDateTime)
     {
         double b;
-        double c = bwye(a);
+        double c = DateTimeJulian(a);
         
-        b = bwye(inDateTime);
+        b = DateTimeJulian(inDateTime);
         
         int d;
         // Two instants count as equal when their Julian dates differ by less than akqc days.
@@ -629,10 +629,10 @@ internal partial class Module
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool bwxn(OblarelDateTime* a,
+    public static unsafe bool DateTimeEquals(OblarelDateTime* a,
                                    double inJulian)
     {
-        double b = bwye(a);
+        double b = DateTimeJulian(a);
         
         int c;
         if (fabs(b - inJulian) < akqc)
@@ -647,29 +647,29 @@ internal partial class Module
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool bwxo(OblarelDateTime* a,
+    public static unsafe bool DateTimeNotEquals(OblarelDateTime* a,
                                    OblarelDateTime* inDateTime)
     {
-        byte b = (byte)(!bwxn(a, inDateTime) ? 1 : 0);
+        byte b = (byte)(!DateTimeEquals(a, inDateTime) ? 1 : 0);
         return b != 0;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool bwxo(OblarelDateTime* a,
+    public static unsafe bool DateTimeNotEquals(OblarelDateTime* a,
                                    double inJulian)
     {
-        byte b = (byte)(!bwxn(a, inJulian) ? 1 : 0);
+        byte b = (byte)(!DateTimeEquals(a, inJulian) ? 1 : 0);
         return b != 0;
     }
     
-    public static unsafe std.n* bwxr(OblarelDateTime* a,
-                                     std.n* b,
-                                     std.n* inDateAccuracy)
+    public static unsafe std.basic_string* DateTimeToStringWithAccuracy(OblarelDateTime* a,
+                                     std.basic_string* b,
+                                     std.basic_string* inDateAccuracy)
     {
         uint c = 0u;
-        bwxb(b, a, inDateAccuracy);
+        DateTimeFormatWithAccuracy(b, a, inDateAccuracy);
         c = c | 1u;
-        std.n* d = b;
+        std.basic_string* d = b;
         return d;
     }
     
@@ -677,7 +677,7 @@ internal partial class Module
     /// Only years from 500 to 3000 inclusive count as valid. Other fields are not checked.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool bwxx(OblarelDateTime* a)
+    public static unsafe bool DateTimeYearInRange(OblarelDateTime* a)
     {
         int b;
         
@@ -695,20 +695,20 @@ internal partial class Module
     /// <summary>
     /// Sets the year to 1 and normalises the other fields against it.
     /// </summary>
-    public static unsafe void bwxy(OblarelDateTime* a)
+    public static unsafe void DateTimeSetYearOne(OblarelDateTime* a)
     {
-        bwys(a, 1);
+        DateTimeSetYear(a, 1);
     }
     
     /// <summary>
     /// Rounds half away from zero, but an exact .5 stays truncated because the tests are strict. So
     /// 2.5 gives 2, 2.6 gives 3 and -2.6 gives -3.
     /// </summary>
-    public static unsafe int bwya(OblarelDateTime* a)
+    public static unsafe int DateTimeRoundedSeconds(OblarelDateTime* a)
     {
         int b;
         
-        double c = bsda(a);
+        double c = DateTimeSecond(a);
         
         b = (int)c;
         
@@ -727,13 +727,13 @@ internal partial class Module
     }
     
     /// <summary>
-    /// Uses the same rounding as bwya, applied to the value from bwyc.
+    /// Uses the same rounding as DateTimeRoundedSeconds, applied to the value from DateTimeSecondsSince1970.
     /// </summary>
-    public static unsafe int bwyb(OblarelDateTime* a)
+    public static unsafe int DateTimeRoundedUnixSeconds(OblarelDateTime* a)
     {
         int b;
         
-        double c = bwyc(a);
+        double c = DateTimeSecondsSince1970(a);
         
         b = (int)c;
         
@@ -752,47 +752,47 @@ internal partial class Module
     }
     
     /// <summary>
-    /// The inverse of bwyd: (JD - akpg) * akpe. Both must use the same akpe and akpg pair to
+    /// The inverse of DateTimeSetSecondsSince1970: (JD - akpg) * akpe. Both must use the same akpe and akpg pair to
     /// round-trip.
     /// </summary>
-    public static unsafe double bwyc(OblarelDateTime* a)
+    public static unsafe double DateTimeSecondsSince1970(OblarelDateTime* a)
     {
-        double b = bwye(a);
+        double b = DateTimeJulian(a);
         double c = (b - akpg) * akpe;
         return c;
     }
     
-    public static unsafe void bwyd(OblarelDateTime* a,
+    public static unsafe void DateTimeSetSecondsSince1970(OblarelDateTime* a,
                                    double inSecondsSince1970)
     {
         double b = inSecondsSince1970 / akpe + akpg;
-        bwxh(a, b);
+        DateTimeSetJulian(a, b);
     }
     
-    public static unsafe double bwye(OblarelDateTime* a)
+    public static unsafe double DateTimeJulian(OblarelDateTime* a)
     {
-        double b = bwxf(*(int*)((nint)a + 8), *(int*)((nint)a + 12), *(int*)((nint)a + 16), *(int*)((nint)a + 20), *(int*)((nint)a + 24), *(double*)((nint)a + 32));
+        double b = JulianDateFromParts(*(int*)((nint)a + 8), *(int*)((nint)a + 12), *(int*)((nint)a + 16), *(int*)((nint)a + 20), *(int*)((nint)a + 24), *(double*)((nint)a + 32));
         double c = b;
         return c;
     }
     
-    public static unsafe void bwyf(OblarelDateTime* a)
+    public static unsafe void DateTimeSetNow(OblarelDateTime* a)
     {
-        double b = bwwu();
-        bwxh(a, b);
+        double b = JulianDateNow();
+        DateTimeSetJulian(a, b);
     }
     
     /// <summary>
-    /// Compares only the bscv, bscw and bscx values. Any other fields are ignored.
+    /// Compares only the DateTimeYear, DateTimeMonth and DateTimeDay values. Any other fields are ignored.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool bwyh(OblarelDateTime* a,
+    public static unsafe bool DateTimeSameDay(OblarelDateTime* a,
                                    OblarelDateTime* inDate)
     {
         int b;
         
-        if (bscv(inDate) == bscv(a) && bscw(inDate) == bscw(a) &&
-            bscx(inDate) == bscx(a))
+        if (DateTimeYear(inDate) == DateTimeYear(a) && DateTimeMonth(inDate) == DateTimeMonth(a) &&
+            DateTimeDay(inDate) == DateTimeDay(a))
         {
             b = 1;
         }
@@ -810,19 +810,19 @@ internal partial class Module
     /// Order matters: take the current time, clear the time of day, then normalise so the weekday
     /// is consistent with the new fields again.
     /// </summary>
-    public static unsafe void bwyj(OblarelDateTime* a)
+    public static unsafe void DateTimeSetToday(OblarelDateTime* a)
     {
-        bwyf(a);
+        DateTimeSetNow(a);
         
-        bwyk(a);
+        DateTimeClearTime(a);
         
-        bwyr(a);
+        DateTimeNormalise(a);
     }
     
     /// <summary>
     /// Leaves the weekday unchanged. Callers renormalise afterwards.
     /// </summary>
-    public static unsafe void bwyk(OblarelDateTime* a)
+    public static unsafe void DateTimeClearTime(OblarelDateTime* a)
     {
         *(int*)((nint)a + 20) = 0;
         
@@ -835,67 +835,67 @@ internal partial class Module
     /// Adds inDelta to the year, then normalises. February 29 in a non-leap result rolls over to
     /// March 1.
     /// </summary>
-    public static unsafe void bwyl(OblarelDateTime* a,
+    public static unsafe void DateTimeAddYears(OblarelDateTime* a,
                                    int inDelta)
     {
         *(int*)((nint)a + 8) = *(int*)((nint)a + 8) + inDelta;
         
-        bwyr(a);
+        DateTimeNormalise(a);
     }
     
     /// <summary>
     /// Example: adding 3 to November of 2020 gives month 14, which normalises to February 2021.
     /// </summary>
-    public static unsafe void bwym(OblarelDateTime* a,
+    public static unsafe void DateTimeAddMonths(OblarelDateTime* a,
                                    int inDelta)
     {
         *(int*)((nint)a + 12) = *(int*)((nint)a + 12) + inDelta;
         
-        bwyr(a);
+        DateTimeNormalise(a);
     }
     
     /// <summary>
     /// inDelta is in days, fractions included. The whole value goes through a Julian date, so the
     /// time of day carries over.
     /// </summary>
-    public static unsafe void bwyn(OblarelDateTime* a,
+    public static unsafe void DateTimeAddDays(OblarelDateTime* a,
                                    double inDelta)
     {
-        double b = bwye(a);
+        double b = DateTimeJulian(a);
         
         b = b + inDelta;
         
-        bwxh(a, b);
+        DateTimeSetJulian(a, b);
     }
     
     /// <summary>
-    /// inDelta is turned into days by dividing by akso before it is added.
+    /// inDelta is turned into days by dividing by HoursPerDay before it is added.
     /// </summary>
-    public static unsafe void bwyo(OblarelDateTime* a,
+    public static unsafe void DateTimeAddHours(OblarelDateTime* a,
                                    int inDelta)
     {
-        double b = inDelta / akso;
-        bwyn(a, b);
+        double b = inDelta / HoursPerDay;
+        DateTimeAddDays(a, b);
     }
     
     /// <summary>
-    /// inDelta is turned into days by dividing by akrb before it is added.
+    /// inDelta is turned into days by dividing by MinutesPerDay before it is added.
     /// </summary>
-    public static unsafe void bwyp(OblarelDateTime* a,
+    public static unsafe void DateTimeAddMinutes(OblarelDateTime* a,
                                    int inDelta)
     {
-        double b = inDelta / akrb;
-        bwyn(a, b);
+        double b = inDelta / MinutesPerDay;
+        DateTimeAddDays(a, b);
     }
     
     /// <summary>
-    /// inDelta is divided by akpe, the same divisor bwyd uses for seconds.
+    /// inDelta is divided by akpe, the same divisor DateTimeSetSecondsSince1970 uses for seconds.
     /// </summary>
-    public static unsafe void bwyq(OblarelDateTime* a,
+    public static unsafe void DateTimeAddSeconds(OblarelDateTime* a,
                                    double inDelta)
     {
         double b = inDelta / akpe;
-        bwyn(a, b);
+        DateTimeAddDays(a, b);
     }
     
     /// <summary>
@@ -903,58 +903,58 @@ internal partial class Module
     /// weekday at +40. Every setter below depends on it, so writing month 14 or day 0 rolls into a
     /// neighbouring month.
     /// </summary>
-    public static unsafe void bwyr(OblarelDateTime* a)
+    public static unsafe void DateTimeNormalise(OblarelDateTime* a)
     {
-        double b = bwye(a);
-        bwxh(a, b);
+        double b = DateTimeJulian(a);
+        DateTimeSetJulian(a, b);
     }
     
-    public static unsafe void bwys(OblarelDateTime* a,
+    public static unsafe void DateTimeSetYear(OblarelDateTime* a,
                                    int inYear)
     {
         *(int*)((nint)a + 8) = inYear;
         
-        bwyr(a);
+        DateTimeNormalise(a);
     }
     
-    public static unsafe void bwyt(OblarelDateTime* a,
+    public static unsafe void DateTimeSetMonth(OblarelDateTime* a,
                                    int inMonth)
     {
         *(int*)((nint)a + 12) = inMonth;
         
-        bwyr(a);
+        DateTimeNormalise(a);
     }
     
-    public static unsafe void bwyu(OblarelDateTime* a,
+    public static unsafe void DateTimeSetDay(OblarelDateTime* a,
                                    int inDay)
     {
         *(int*)((nint)a + 16) = inDay;
         
-        bwyr(a);
+        DateTimeNormalise(a);
     }
     
-    public static unsafe void bwyv(OblarelDateTime* a,
+    public static unsafe void DateTimeSetHour(OblarelDateTime* a,
                                    int inHour)
     {
         *(int*)((nint)a + 20) = inHour;
         
-        bwyr(a);
+        DateTimeNormalise(a);
     }
     
-    public static unsafe void bwyw(OblarelDateTime* a,
+    public static unsafe void DateTimeSetMinute(OblarelDateTime* a,
                                    int inMinute)
     {
         *(int*)((nint)a + 24) = inMinute;
         
-        bwyr(a);
+        DateTimeNormalise(a);
     }
     
-    public static unsafe void bwyx(OblarelDateTime* a,
+    public static unsafe void DateTimeSetSeconds(OblarelDateTime* a,
                                    double inFractionalSecond)
     {
         *(double*)((nint)a + 32) = inFractionalSecond;
         
-        bwyr(a);
+        DateTimeNormalise(a);
     }
     
     /// <summary>
@@ -1051,24 +1051,24 @@ internal partial class Module
         alft = 1d - algx;
     }
     
-    public static unsafe void* bxel(TCurl* a)
+    public static unsafe void* CurlEasyHandle(TCurl* a)
     {
         void* b = *(void**)a;
         return b;
     }
     
     
-    public static unsafe std.n* bxem(TCurl* a,
-                                     std.n* b)
+    public static unsafe std.basic_string* CurlBuffer28Text(TCurl* a,
+                                     std.basic_string* b)
     {
         uint c = 0u;
-        ceec(b, *(int*)((nint)a + 28));
+        StringConstruct(b, *(int*)((nint)a + 28));
         c = c | 1u;
-        std.n* d = b;
+        std.basic_string* d = b;
         return d;
     }
     
-    public static unsafe void bxeu(TCurlGlobal* a)
+    public static unsafe void DestroyCurlGlobal(TCurlGlobal* a)
     {
         curl_global_cleanup();
     }
@@ -1078,7 +1078,7 @@ internal partial class Module
     /// The buffers at +8 and +20 are freed only when their flags at +4 and +16 are set. The block
     /// at +28 is always freed.
     /// </summary>
-    public static unsafe void bxew(TCurl* a)
+    public static unsafe void DestroyCurl(TCurl* a)
     {
         curl_easy_cleanup(*(int*)a);
         
@@ -1099,7 +1099,7 @@ internal partial class Module
     /// libcurl write callback that appends each chunk to the buffer at TCurl + 8, with its length
     /// at + 12. It returns size * nmemb, the count libcurl needs to keep the transfer going.
     /// </summary>
-    public static unsafe uint bxex(void* ptr,
+    public static unsafe uint CurlWriteMemoryCallback(void* ptr,
                                    uint size,
                                    uint nmemb,
                                    void* data)
@@ -1126,18 +1126,18 @@ internal partial class Module
         return d;
     }
     
-    public static unsafe void bxfs(TDownloadTopicLinks* a)
+    public static unsafe void DownloadTopicLinksForwardToRequest(TDownloadTopicLinks* a)
     {
-        bxfj((TDownloadRequest*)a);
+        DownloadRequestDestruct((TDownloadRequest*)a);
     }
     
     /// <summary>
     /// Bit 0 of b decides whether the object memory itself is also deleted after cleanup.
     /// </summary>
-    public static unsafe void* bxfw(TCurl* a,
+    public static unsafe void* CurlDeletingDtor(TCurl* a,
                                     uint b)
     {
-        bxew(a);
+        DestroyCurl(a);
         
         if ((b & 1u) != 0u)
         {
@@ -1151,37 +1151,37 @@ internal partial class Module
     /// <summary>
     /// The same convention for the document list: cleanup first, then delete only if bit 0 is set.
     /// </summary>
-    public static unsafe void* bxga(std.os* a,
+    public static unsafe void* XmlDocumentVectorDeletingDtor(std.vector_XmlDocument* a,
                                     uint b)
     {
-        bxgd(a);
+        DestroyXmlDocumentVector(a);
         
         if ((b & 1u) != 0u)
         {
             delete((void*)a);
         }
         
-        std.os* c = a;
+        std.vector_XmlDocument* c = a;
         return (void*)c;
     }
     
     
-    public static unsafe std.n* bxgb(std.dd.iterator* a)
+    public static unsafe std.basic_string* DerefStringVectorIterator(std.vector_string.iterator* a)
     {
-        std.n* b = bkud(a);
+        std.basic_string* b = StringVectorIteratorValue(a);
         return b;
     }
     
-    public static unsafe void bxgd(std.os* a)
+    public static unsafe void DestroyXmlDocumentVector(std.vector_XmlDocument* a)
     {
-        bxgm(a);
+        TidyXmlDocumentVector(a);
     }
     
     /// <summary>
     /// The list stores first, last and end at +4, +8 and +12, with elements of 8 bytes. A null
     /// first pointer means empty, so the size is 0.
     /// </summary>
-    public static unsafe uint bxge(std.os* a)
+    public static unsafe uint XmlDocumentVectorSize(std.vector_XmlDocument* a)
     {
         int b;
         
@@ -1197,9 +1197,9 @@ internal partial class Module
     }
     
     /// <summary>
-    /// The same layout as bxge, measured to the end of storage instead of the last element.
+    /// The same layout as XmlDocumentVectorSize, measured to the end of storage instead of the last element.
     /// </summary>
-    public static unsafe uint bxgh(std.os* a)
+    public static unsafe uint XmlDocumentVectorCapacity(std.vector_XmlDocument* a)
     {
         int b;
         
@@ -1214,19 +1214,19 @@ internal partial class Module
         return (uint)b;
     }
     
-    public static unsafe std.os.iterator* bxgi(std.os* a,
-                                               std.os.iterator* b)
+    public static unsafe std.vector_XmlDocument.iterator* XmlDocumentVectorBegin(std.vector_XmlDocument* a,
+                                               std.vector_XmlDocument.iterator* b)
     {
-        bxgz(b, *(DbXml.XmlDocument**)((nint)a + 4));
-        std.os.iterator* c = b;
+        InitXmlDocumentIterator(b, *(DbXml.XmlDocument**)((nint)a + 4));
+        std.vector_XmlDocument.iterator* c = b;
         return c;
     }
     
-    public static unsafe std.os.iterator* bxgj(std.os* a,
-                                               std.os.iterator* b)
+    public static unsafe std.vector_XmlDocument.iterator* XmlDocumentVectorEnd(std.vector_XmlDocument* a,
+                                               std.vector_XmlDocument.iterator* b)
     {
-        bxgz(b, *(DbXml.XmlDocument**)((nint)a + 8));
-        std.os.iterator* c = b;
+        InitXmlDocumentIterator(b, *(DbXml.XmlDocument**)((nint)a + 8));
+        std.vector_XmlDocument.iterator* c = b;
         return c;
     }
     
@@ -1235,7 +1235,7 @@ internal partial class Module
     /// Always starts from an empty list. A capacity of 0 allocates nothing and returns false.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool bxgl(std.os* a,
+    public static unsafe bool AllocateXmlDocumentVector(std.vector_XmlDocument* a,
                                    uint _Capacity)
     {
         *(int*)((nint)a + 4) = 0;
@@ -1252,15 +1252,15 @@ internal partial class Module
         }
         else
         {
-            // Storage is allocated only when the capacity is within bxgt. The new list is then
+            // Storage is allocated only when the capacity is within XmlDocumentVectorMaxSize. The new list is then
             // empty with room for _Capacity documents.
-            if (bxgt(a) < _Capacity)
+            if (XmlDocumentVectorMaxSize(a) < _Capacity)
             {
-                bxgw(a);
+                XmlDocumentVectorLengthError(a);
             }
             else
             {
-                *(DbXml.XmlDocument**)((nint)a + 4) = bxgy((std.ot*)a, _Capacity);
+                *(DbXml.XmlDocument**)((nint)a + 4) = AllocateXmlDocuments((std.allocator_XmlDocument*)a, _Capacity);
                 *(int*)((nint)a + 8) = *(int*)((nint)a + 4);
                 *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 8;
             }
@@ -1275,12 +1275,12 @@ internal partial class Module
     /// Destroys the elements before freeing the storage, then zeroes all three pointers so a second
     /// call does nothing.
     /// </summary>
-    public static unsafe void bxgm(std.os* a)
+    public static unsafe void TidyXmlDocumentVector(std.vector_XmlDocument* a)
     {
         if (*(int*)((nint)a + 4) != 0)
         {
-            bxgu(a, *(DbXml.XmlDocument**)((nint)a + 4), *(DbXml.XmlDocument**)((nint)a + 8));
-            bxgx((std.ot*)a, *(DbXml.XmlDocument**)((nint)a + 4), (uint)(*(int*)((nint)a + 12) - *(int*)((nint)a + 4) >> 3));
+            DestroyXmlDocumentRange(a, *(DbXml.XmlDocument**)((nint)a + 4), *(DbXml.XmlDocument**)((nint)a + 8));
+            DeallocateXmlDocuments((std.allocator_XmlDocument*)a, *(DbXml.XmlDocument**)((nint)a + 4), (uint)(*(int*)((nint)a + 12) - *(int*)((nint)a + 4) >> 3));
         }
         
         *(int*)((nint)a + 4) = 0;
@@ -1293,12 +1293,12 @@ internal partial class Module
     /// <summary>
     /// Fills _Count slots starting at _Ptr and returns the address just past the last one.
     /// </summary>
-    public static unsafe DbXml.XmlDocument* bxgn(std.os* a,
+    public static unsafe DbXml.XmlDocument* XmlDocumentVectorUninitFill(std.vector_XmlDocument* a,
                                                  DbXml.XmlDocument* _Ptr,
                                                  uint _Count,
                                                  DbXml.XmlDocument* _Val)
     {
-        bxhg(_Ptr, _Count, _Val, (std.ot*)a);
+        UninitFillXmlDocuments(_Ptr, _Count, _Val, (std.allocator_XmlDocument*)a);
         
         nint b = (nint)_Ptr + (int)(_Count * 8u);
         
@@ -1306,48 +1306,48 @@ internal partial class Module
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.ou* bxgp(std.ou* a,
-                                      std.ot* _Al)
+    public static unsafe std._Vector_val_XmlDocument* InitXmlDocumentAllocHolder(std._Vector_val_XmlDocument* a,
+                                      std.allocator_XmlDocument* _Al)
     {
-        bxgq((std.ot*)a, _Al);
+        InitXmlDocumentAllocator((std.allocator_XmlDocument*)a, _Al);
         
         return a;
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.ot* bxgq(std.ot* a)
+    public static unsafe std.allocator_XmlDocument* InitXmlDocumentAllocator(std.allocator_XmlDocument* a)
     {
         return a;
     }
     
-    public static unsafe DbXml.XmlDocument* bxgr(std.os.iterator* a)
+    public static unsafe DbXml.XmlDocument* DerefXmlDocumentIterator(std.vector_XmlDocument.iterator* a)
     {
-        DbXml.XmlDocument* b = bxhc((std.os.const_iterator*)a);
+        DbXml.XmlDocument* b = DerefXmlDocumentConstIterator((std.vector_XmlDocument.const_iterator*)a);
         return b;
     }
     
-    public static unsafe uint bxgt(std.os* a)
+    public static unsafe uint XmlDocumentVectorMaxSize(std.vector_XmlDocument* a)
     {
-        uint b = bxhd((std.ot*)a);
+        uint b = XmlDocumentAllocatorMaxSize((std.allocator_XmlDocument*)a);
         
         return b;
     }
     
-    public static unsafe void bxgu(std.os* a,
+    public static unsafe void DestroyXmlDocumentRange(std.vector_XmlDocument* a,
                                    DbXml.XmlDocument* _First,
                                    DbXml.XmlDocument* _Last)
     {
-        bxhh(_First, _Last, (std.ot*)a);
+        DestroyXmlDocuments(_First, _Last, (std.allocator_XmlDocument*)a);
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.ot* bxgq(std.ot* a,
-                                      std.ot* __unnamed000)
+    public static unsafe std.allocator_XmlDocument* InitXmlDocumentAllocator(std.allocator_XmlDocument* a,
+                                      std.allocator_XmlDocument* __unnamed000)
     {
         return a;
     }
     
-    public static unsafe void bxgx(std.ot* a,
+    public static unsafe void DeallocateXmlDocuments(std.allocator_XmlDocument* a,
                                    DbXml.XmlDocument* _Ptr,
                                    uint __unnamed001)
     {
@@ -1355,34 +1355,34 @@ internal partial class Module
     }
     
     
-    public static unsafe DbXml.XmlDocument* bxgy(std.ot* a,
+    public static unsafe DbXml.XmlDocument* AllocateXmlDocuments(std.allocator_XmlDocument* a,
                                                  uint _Count)
     {
-        DbXml.XmlDocument* b = bxhl(_Count, null);
+        DbXml.XmlDocument* b = AllocateXmlDocumentStorage(_Count, null);
         
         return b;
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.os.iterator* bxgz(std.os.iterator* a,
+    public static unsafe std.vector_XmlDocument.iterator* InitXmlDocumentIterator(std.vector_XmlDocument.iterator* a,
                                                DbXml.XmlDocument* _Ptr)
     {
-        bxhe((std.os.const_iterator*)a, _Ptr);
+        InitXmlDocumentConstIterator((std.vector_XmlDocument.const_iterator*)a, _Ptr);
         return a;
     }
     
     /// <summary>
     /// Moves by _Off elements of 8 bytes.
     /// </summary>
-    public static unsafe std.os.iterator* bxha(std.os.iterator* a,
+    public static unsafe std.vector_XmlDocument.iterator* AdvanceXmlDocumentIterator(std.vector_XmlDocument.iterator* a,
                                                int _Off)
     {
         *(int*)a = *(int*)a + _Off * 8;
-        std.os.iterator* b = a;
+        std.vector_XmlDocument.iterator* b = a;
         return b;
     }
     
-    public static unsafe DbXml.XmlDocument* bxhc(std.os.const_iterator* a)
+    public static unsafe DbXml.XmlDocument* DerefXmlDocumentConstIterator(std.vector_XmlDocument.const_iterator* a)
     {
         DbXml.XmlDocument* b = *(DbXml.XmlDocument**)a;
         return b;
@@ -1392,7 +1392,7 @@ internal partial class Module
     /// 536870911 * 8 = 4294967288, the largest element count whose byte size still fits in 32 bits.
     /// The 0u &lt; b test always picks it.
     /// </summary>
-    public static unsafe uint bxhd(std.ot* a)
+    public static unsafe uint XmlDocumentAllocatorMaxSize(std.allocator_XmlDocument* a)
     {
         uint b = 536870911u;
         uint c;
@@ -1408,7 +1408,7 @@ internal partial class Module
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.os.const_iterator* bxhe(std.os.const_iterator* a,
+    public static unsafe std.vector_XmlDocument.const_iterator* InitXmlDocumentConstIterator(std.vector_XmlDocument.const_iterator* a,
                                                      DbXml.XmlDocument* _Ptr)
     {
         *(DbXml.XmlDocument**)a = _Ptr;
@@ -1419,30 +1419,30 @@ internal partial class Module
     /// <summary>
     /// Distance in elements: the byte difference divided by 8.
     /// </summary>
-    public static unsafe int bxhf(std.os.const_iterator* a,
-                                  std.os.const_iterator* _Right)
+    public static unsafe int XmlDocumentIteratorDistance(std.vector_XmlDocument.const_iterator* a,
+                                  std.vector_XmlDocument.const_iterator* _Right)
     {
         int b = *(int*)a - *(int*)_Right >> 3;
         return b;
     }
     
-    public static unsafe DbXml.XmlDocument* bxhi(std.os* a,
+    public static unsafe DbXml.XmlDocument* XmlDocumentVectorUninitCopy(std.vector_XmlDocument* a,
                                                  DbXml.XmlDocument* _First,
                                                  DbXml.XmlDocument* _Last,
                                                  DbXml.XmlDocument* _Ptr)
     {
-        DbXml.XmlDocument* b = bxho(_First, _Last, _Ptr, (std.ot*)a);
+        DbXml.XmlDocument* b = UninitCopyXmlDocuments(_First, _Last, _Ptr, (std.allocator_XmlDocument*)a);
         return b;
     }
     
     
-    public static unsafe void bxhj(DbXml.XmlDocument* _First,
+    public static unsafe void FillXmlDocuments(DbXml.XmlDocument* _First,
                                    DbXml.XmlDocument* _Last,
                                    DbXml.XmlDocument* _Val)
     {
         while ((nint)_First != (nint)_Last)
         {
-            cifb(_First, _Val);
+            XmlDocumentAssign(_First, _Val);
             _First = (DbXml.XmlDocument*)((nint)_First + 8);
         }
     }
@@ -1450,14 +1450,14 @@ internal partial class Module
     /// <summary>
     /// Allocates raw storage only. No document is constructed here.
     /// </summary>
-    public static unsafe DbXml.XmlDocument* bxhl(uint _Count,
+    public static unsafe DbXml.XmlDocument* AllocateXmlDocumentStorage(uint _Count,
                                                  DbXml.XmlDocument* __unnamed001)
     {
         void* a = @new(_Count * 8u);
         return (DbXml.XmlDocument*)a;
     }
     
-    public static unsafe std._Nonscalar_ptr_iterator_tag bxhm(DbXml.XmlDocument** __unnamed000,
+    public static unsafe std._Nonscalar_ptr_iterator_tag XmlDocumentPtrCategory(DbXml.XmlDocument** __unnamed000,
                                                               DbXml.XmlDocument** __unnamed001)
     {
         std._Nonscalar_ptr_iterator_tag a;
@@ -1469,14 +1469,14 @@ internal partial class Module
     /// <summary>
     /// Destroys each document in [_First, _Last). The range is not freed.
     /// </summary>
-    public static unsafe void bxhh(DbXml.XmlDocument* _First,
+    public static unsafe void DestroyXmlDocuments(DbXml.XmlDocument* _First,
                                    DbXml.XmlDocument* _Last,
-                                   std.ot* _Al,
+                                   std.allocator_XmlDocument* _Al,
                                    std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         while ((nint)_First != (nint)_Last)
         {
-            bxhr(_Al, _First);
+            DestroyXmlDocumentAt(_Al, _First);
             _First = (DbXml.XmlDocument*)((nint)_First + 8);
         }
     }
@@ -1485,7 +1485,7 @@ internal partial class Module
     /// Copies from the back toward the front, so a range can move to higher, overlapping addresses
     /// without overwriting unread elements. Returns the new start.
     /// </summary>
-    public static unsafe DbXml.XmlDocument* bxhp(DbXml.XmlDocument* _First,
+    public static unsafe DbXml.XmlDocument* CopyXmlDocumentsBackward(DbXml.XmlDocument* _First,
                                                  DbXml.XmlDocument* _Last,
                                                  DbXml.XmlDocument* _Dest,
                                                  std._Nonscalar_ptr_iterator_tag __unnamed003)
@@ -1495,7 +1495,7 @@ internal partial class Module
             _Last = (DbXml.XmlDocument*)((nint)_Last - 8);
             _Dest = (DbXml.XmlDocument*)((nint)_Dest - 8);
             
-            cifb(_Dest, _Last);
+            XmlDocumentAssign(_Dest, _Last);
         }
         
         DbXml.XmlDocument* a = _Dest;
@@ -1503,17 +1503,17 @@ internal partial class Module
         return a;
     }
     
-    public static unsafe void bxhq(std.ot* a,
+    public static unsafe void ConstructXmlDocumentAt(std.allocator_XmlDocument* a,
                                    DbXml.XmlDocument* _Ptr,
                                    DbXml.XmlDocument* _Val)
     {
-        bxht(_Ptr, _Val);
+        XmlDocumentCopyConstruct(_Ptr, _Val);
     }
     
-    public static unsafe void bxhr(std.ot* a,
+    public static unsafe void DestroyXmlDocumentAt(std.allocator_XmlDocument* a,
                                    DbXml.XmlDocument* _Ptr)
     {
-        bxhu(_Ptr);
+        XmlDocumentDestruct(_Ptr);
     }
     
     /// <summary>
@@ -1796,11 +1796,11 @@ internal partial class Module
         anbw = 1d - andg;
     }
     
-    public static unsafe DbXml.XmlModify* bxtu(TDOMNodeXPathQueryMachine* a,
+    public static unsafe DbXml.XmlModify* QueryMachineCreateModify(TDOMNodeXPathQueryMachine* a,
                                                DbXml.XmlModify* b)
     {
         uint c = 0u;
-        clws((DbXml.XmlManager*)((nint)a + 52), b);
+        XmlManagerCreateModify((DbXml.XmlManager*)((nint)a + 52), b);
         c = c | 1u;
         DbXml.XmlModify* d = b;
         return d;
@@ -1809,14 +1809,14 @@ internal partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool XmlValueIsDocument(DbXml.XmlValue* inValue)
     {
-        bool a = ciei(inValue);
+        bool a = XmlValueHoldsDocument(inValue);
         return a;
     }
     
-    public static unsafe DbXml.XmlDocument* bxvn(DbXml.XmlDocument* a)
+    public static unsafe DbXml.XmlDocument* NewXmlDocumentFromGlobal(DbXml.XmlDocument* a)
     {
         uint b = 0u;
-        cifs(anfr, a);
+        XmlDocumentInitFromGlobal(XmlDocumentInitArgument, a);
         b = b | 1u;
         DbXml.XmlDocument* c = a;
         return c;

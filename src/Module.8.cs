@@ -4,25 +4,25 @@ using System.Runtime.InteropServices;
 
 internal partial class Module {
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool bymi(
+    public static unsafe bool DataSourceGetData(
       TDataSource* a,
       byte** outData,
       int* outDataSize)
     {
       if (outData == null || outDataSize == null)
         return false;
-      *outData = (byte*) byhi((TBuffer*) ((IntPtr) a + 4));
-      *outDataSize = buyp((TBuffer*) ((IntPtr) a + 4));
+      *outData = (byte*) BufferData((TBuffer*) ((IntPtr) a + 4));
+      *outDataSize = BufferDataSize((TBuffer*) ((IntPtr) a + 4));
       return *outData != null && *outDataSize > 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool bymr(
+    public static unsafe bool DataSourceGetRecords(
       TDataSource* a,
-      std.dc* outDocument)
+      std.vector_TRecord* outDocument)
     {
-      bpcp(outDocument, (std.dc*) ((IntPtr) a + 20));
-      return !bpcq((std.dc*) ((IntPtr) a + 20));
+      AssignRecordVector(outDocument, (std.vector_TRecord*) ((IntPtr) a + 20));
+      return !RecordVectorEmpty((std.vector_TRecord*) ((IntPtr) a + 20));
     }
 
     public static void bynd() => apmt = aptl / 60.0;
@@ -61,33 +61,33 @@ internal partial class Module {
 
     public static void byoa() => apot = 1.0 - appy;
 
-    public static unsafe int bysa(TPort* a)
+    public static unsafe int PortOpen(TPort* a)
     {
       *(sbyte*) ((IntPtr) a + 12) = (sbyte) 1;
       return (int) *(byte*) ((IntPtr) a + 12);
     }
 
-    public static unsafe int bysb(TPort* a)
+    public static unsafe int PortClose(TPort* a)
     {
       *(sbyte*) ((IntPtr) a + 12) = (sbyte) 0;
       return *(byte*) ((IntPtr) a + 12) == (byte) 0 ? 1 : 0;
     }
 
-    public static unsafe int bysc(TPort* a, void* inDataPtr, int inLength) => inLength;
+    public static unsafe int PortWrite(TPort* a, void* inDataPtr, int inLength) => inLength;
 
-    public static unsafe int bysd(TPort* a) => 0;
+    public static unsafe int PortBytesAvailable(TPort* a) => 0;
 
-    public static unsafe int byse(TPort* a, void* inDataPtr, int inMaxLength) => 0;
+    public static unsafe int PortRead(TPort* a, void* inDataPtr, int inMaxLength) => 0;
 
-    public static unsafe void byss(TPort* a, std.n* inError, std.n* inErrorInformation)
+    public static unsafe void PortSetError(TPort* a, std.basic_string* inError, std.basic_string* inErrorInformation)
     {
-      if (cefe(inError))
+      if (StringEmpty(inError))
         return;
-      cesd((std.n*) ((IntPtr) a + 16), inError);
-      cesd((std.n*) ((IntPtr) a + 44), inErrorInformation);
+      StringAssignFrom((std.basic_string*) ((IntPtr) a + 16), inError);
+      StringAssignFrom((std.basic_string*) ((IntPtr) a + 44), inErrorInformation);
     }
 
-    public static unsafe int byti(TSerial* a)
+    public static unsafe int SerialClose(TSerial* a)
     {
       if (*(int*) ((IntPtr) a + 244) != -1)
         CloseHandle(*(int*) ((IntPtr) a + 244));
@@ -96,14 +96,14 @@ internal partial class Module {
       return *(byte*) ((IntPtr) a + 12) == (byte) 0 ? 1 : 0;
     }
 
-    public static unsafe int bytp(TFilePort* a) => bysa((TPort*) a);
+    public static unsafe int FilePortOpen(TFilePort* a) => PortOpen((TPort*) a);
 
-    public static unsafe int bytq(TFilePort* a) => bysb((TPort*) a);
+    public static unsafe int FilePortClose(TFilePort* a) => PortClose((TPort*) a);
 
-    public static unsafe int byts(TFilePort* a) => !bvjg((std.n*) ((IntPtr) a + 72)) ? 0 : 30000;
+    public static unsafe int FilePortBytesAvailable(TFilePort* a) => !FileExistsAtPath((std.basic_string*) ((IntPtr) a + 72)) ? 0 : 30000;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool bytt(std.dd* a) => bksp(a) == 0U;
+    public static unsafe bool StringVectorIsEmpty(std.vector_string* a) => StringVectorSize(a) == 0U;
 
     public static void byvd() => aqnq = aqzj / 60.0;
 
@@ -142,17 +142,17 @@ internal partial class Module {
     public static void bywa() => aqrm = 1.0 - aqtl;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool bzaj(TSerial* a, [MarshalAs(UnmanagedType.U1)] bool on) => true;
+    public static unsafe bool SerialSetFirstControlLine(TSerial* a, [MarshalAs(UnmanagedType.U1)] bool on) => true;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool bzak(TSerial* a, [MarshalAs(UnmanagedType.U1)] bool on) => true;
+    public static unsafe bool SerialSetSecondControlLine(TSerial* a, [MarshalAs(UnmanagedType.U1)] bool on) => true;
 
-    public static unsafe void bzbx(TGlucometer* a) => bwyf((OblarelDateTime*) ((IntPtr) a + 408));
+    public static unsafe void GlucometerStampDateNow(TGlucometer* a) => DateTimeSetNow((OblarelDateTime*) ((IntPtr) a + 408));
 
-    public static unsafe void bzby(TGlucometer* a) => bwxy((OblarelDateTime*) ((IntPtr) a + 408));
+    public static unsafe void GlucometerResetDate(TGlucometer* a) => DateTimeSetYearOne((OblarelDateTime*) ((IntPtr) a + 408));
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool bzdm(TAccuChek* a, sbyte* inData, int inDataSize) => true;
+    public static unsafe bool AccuChekCheckData(TAccuChek* a, sbyte* inData, int inDataSize) => true;
 
     public static void bzfc() => arys = asir / 60.0;
 
@@ -262,414 +262,414 @@ internal partial class Module {
 
     public static void bzwl() => auqr = 1.0 - aurz;
 
-    public static unsafe std.n* caak(TSerialBase* a) => (std.n*) ((IntPtr) a + 212);
+    public static unsafe std.basic_string* GetSerialBaseString212(TSerialBase* a) => (std.basic_string*) ((IntPtr) a + 212);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool cabx(TGlucometer* a) => false;
+    public static unsafe bool GlucometerAlwaysFalse(TGlucometer* a) => false;
 
-    public static unsafe void cacg(std.qc* a) => cadb((std.qb*) a);
+    public static unsafe void DestroyDayRecordsMap(std.map_string_TOneDaysBloodSugarRecords* a) => DestroyDayRecordsTree((std._Tree_string_TOneDaysBloodSugar*) a);
 
-    public static unsafe TOneDaysBloodSugarRecords* cacj(
+    public static unsafe TOneDaysBloodSugarRecords* AssignOneDaysBloodSugarRecords(
       TOneDaysBloodSugarRecords* a,
       TOneDaysBloodSugarRecords* b)
     {
       for (uint index = 0; index < 9U; ++index)
-        bpcp((std.dc*) ((IntPtr) a + (int) (index * 16U)), (std.dc*) ((IntPtr) b + (int) (index * 16U)));
+        AssignRecordVector((std.vector_TRecord*) ((IntPtr) a + (int) (index * 16U)), (std.vector_TRecord*) ((IntPtr) b + (int) (index * 16U)));
       return a;
     }
 
-    public static unsafe void cacm(std.qc* inDays)
+    public static unsafe void DayRecordsMapEmptyHook(std.map_string_TOneDaysBloodSugarRecords* inDays)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool caco(
+    public static unsafe bool GlucometerConvertUnits(
       TGlucometer* a,
       double* ioValue,
-      std.n* ioUnits)
+      std.basic_string* ioUnits)
     {
-      return *(int*) ((IntPtr) a + 456) != 0 && bqrl(*(int*) ((IntPtr) a + 456), ioValue, ioUnits, (std.n*) ((IntPtr) a + 216));
+      return *(int*) ((IntPtr) a + 456) != 0 && ConvertBloodSugarUnits(*(int*) ((IntPtr) a + 456), ioValue, ioUnits, (std.basic_string*) ((IntPtr) a + 216));
     }
 
-    public static unsafe void cact(
+    public static unsafe void GlucometerSetRange(
       TGlucometer* a,
       double inLowhRange,
       double inHighRange,
-      std.n* inRangeUnits)
+      std.basic_string* inRangeUnits)
     {
       *(double*) ((IntPtr) a + 248) = inLowhRange;
       *(double*) ((IntPtr) a + 256) = inHighRange;
-      cesd((std.n*) ((IntPtr) a + 264), inRangeUnits);
-      cacu(a);
+      StringAssignFrom((std.basic_string*) ((IntPtr) a + 264), inRangeUnits);
+      GlucometerApplyRange(a);
     }
 
-    public static unsafe void cacx(TGlucometer* a)
+    public static unsafe void GlucometerLoadFields480(TGlucometer* a)
     {
       *(int*) ((IntPtr) a + 468) = *(int*) ((IntPtr) a + 480);
       *(int*) ((IntPtr) a + 472) = *(int*) ((IntPtr) a + 484);
       *(int*) ((IntPtr) a + 476) = *(int*) ((IntPtr) a + 488);
     }
 
-    public static unsafe void cacy(TGlucometer* a)
+    public static unsafe void GlucometerLoadFields492(TGlucometer* a)
     {
       *(int*) ((IntPtr) a + 468) = *(int*) ((IntPtr) a + 492);
       *(int*) ((IntPtr) a + 472) = *(int*) ((IntPtr) a + 496);
       *(int*) ((IntPtr) a + 476) = *(int*) ((IntPtr) a + 500);
     }
 
-    public static unsafe void cadb(std.qb* a) => cadq(a);
+    public static unsafe void DestroyDayRecordsTree(std._Tree_string_TOneDaysBloodSugar* a) => DayRecordsTreeDestruct(a);
 
-    public static unsafe std.qb.iterator* cadc(
-      std.qb* a,
-      std.qb.iterator* b)
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.iterator* DayRecordsMapBegin(
+      std._Tree_string_TOneDaysBloodSugar* a,
+      std._Tree_string_TOneDaysBloodSugar.iterator* b)
     {
-      cadf(b, *cadp(a));
+      InitDayRecordsMapIterator(b, *DayRecordsTreeLeftmost(a));
       return b;
     }
 
-    public static unsafe std.qb.iterator* cadd(
-      std.qb* a,
-      std.qb.iterator* b)
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.iterator* DayRecordsMapEnd(
+      std._Tree_string_TOneDaysBloodSugar* a,
+      std._Tree_string_TOneDaysBloodSugar.iterator* b)
     {
-      cadf(b, *(std.qf._Node**) ((IntPtr) a + 4));
+      InitDayRecordsMapIterator(b, *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4));
       return b;
     }
 
     [SpecialName]
-    public static unsafe std.qb.iterator* cadf(std.qb.iterator* a)
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.iterator* InitDayRecordsMapIterator(std._Tree_string_TOneDaysBloodSugar.iterator* a)
     {
-      cadt((std.qb.const_iterator*) a);
+      InitDayRecordsMapConstIterator((std._Tree_string_TOneDaysBloodSugar.const_iterator*) a);
       return a;
     }
 
-    public static unsafe std.qe* cadg(std.qb.iterator* a) => cads(a);
+    public static unsafe std.pair_string_TOneDaysBloodSugarRecords* DayRecordsMapIteratorPointer(std._Tree_string_TOneDaysBloodSugar.iterator* a) => DerefDayRecordsMapIterator(a);
 
-    public static unsafe std.qb.iterator* cadh(std.qb.iterator* a)
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.iterator* IncrementDayRecordsMapIterator(std._Tree_string_TOneDaysBloodSugar.iterator* a)
     {
-      cadu((std.qb.const_iterator*) a);
+      IncrementDayRecordsMapConstIterator((std._Tree_string_TOneDaysBloodSugar.const_iterator*) a);
       return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool cadi(std.qb.const_iterator* a, std.qb.const_iterator* _Right) => *(int*) a == *(int*) _Right;
+    public static unsafe bool DayRecordsMapIteratorsEqual(std._Tree_string_TOneDaysBloodSugar.const_iterator* a, std._Tree_string_TOneDaysBloodSugar.const_iterator* _Right) => *(int*) a == *(int*) _Right;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool cadj(std.qb.const_iterator* a, std.qb.const_iterator* _Right) => !cadi(a, _Right);
+    public static unsafe bool DayRecordsMapIteratorsDiffer(std._Tree_string_TOneDaysBloodSugar.const_iterator* a, std._Tree_string_TOneDaysBloodSugar.const_iterator* _Right) => !DayRecordsMapIteratorsEqual(a, _Right);
 
-    public static unsafe std.n* cadl(std.qf._Node* _Pnode) => caej(caeb(_Pnode));
+    public static unsafe std.basic_string* DayRecordsNodeKey(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode) => DayRecordsValueKey(DayRecordsNodeValue(_Pnode));
 
-    public static unsafe std.qb.iterator* cado(
-      std.qb* a,
-      std.qb.iterator* b,
-      std.n* _Keyval)
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.iterator* DayRecordsMapLowerBound(
+      std._Tree_string_TOneDaysBloodSugar* a,
+      std._Tree_string_TOneDaysBloodSugar.iterator* b,
+      std.basic_string* _Keyval)
     {
-      cadf(b, caeg(a, _Keyval));
+      InitDayRecordsMapIterator(b, DayRecordsTreeLowerBoundNode(a, _Keyval));
       return b;
     }
 
-    public static unsafe std.qf._Node** cadp(std.qb* a) => cady(*(std.qf._Node**) ((IntPtr) a + 4));
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node** DayRecordsTreeLeftmost(std._Tree_string_TOneDaysBloodSugar* a) => DayRecordsNodeLeft(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4));
 
     [SpecialName]
-    public static unsafe std.qd* cadr(std.qd* a) => a;
+    public static unsafe std.allocator_pair_string_TOneDaysBloodSugar* InitDayRecordsAllocator(std.allocator_pair_string_TOneDaysBloodSugar* a) => a;
 
     [SpecialName]
-    public static unsafe std.qb.iterator* cadf(
-      std.qb.iterator* a,
-      std.qf._Node* _Pnode)
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.iterator* InitDayRecordsMapIterator(
+      std._Tree_string_TOneDaysBloodSugar.iterator* a,
+      std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode)
     {
-      cadt((std.qb.const_iterator*) a, _Pnode);
+      InitDayRecordsMapConstIterator((std._Tree_string_TOneDaysBloodSugar.const_iterator*) a, _Pnode);
       return a;
     }
 
-    public static unsafe std.qe* cads(std.qb.iterator* a) => caen((std.qb.const_iterator*) a);
+    public static unsafe std.pair_string_TOneDaysBloodSugarRecords* DerefDayRecordsMapIterator(std._Tree_string_TOneDaysBloodSugar.iterator* a) => DerefDayRecordsMapConstIterator((std._Tree_string_TOneDaysBloodSugar.const_iterator*) a);
 
     [SpecialName]
-    public static unsafe std.qb.const_iterator* cadt(std.qb.const_iterator* a)
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.const_iterator* InitDayRecordsMapConstIterator(std._Tree_string_TOneDaysBloodSugar.const_iterator* a)
     {
       *(int*) a = 0;
       return a;
     }
 
-    public static unsafe std.qb.const_iterator* cadu(std.qb.const_iterator* a)
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.const_iterator* IncrementDayRecordsMapConstIterator(std._Tree_string_TOneDaysBloodSugar.const_iterator* a)
     {
-      caeo(a);
+      DayRecordsIteratorStepForward(a);
       return a;
     }
 
-    public static unsafe std.qf._Node* cadv(std.qb.const_iterator* a) => *(std.qf._Node**) a;
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* DayRecordsConstIteratorNode(std._Tree_string_TOneDaysBloodSugar.const_iterator* a) => *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a;
 
-    public static unsafe sbyte* cadx(std.qf._Node* _Pnode) => (sbyte*) ((IntPtr) _Pnode + 185);
+    public static unsafe sbyte* DayRecordsNodeIsNil(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode) => (sbyte*) ((IntPtr) _Pnode + 185);
 
-    public static unsafe std.qf._Node** cady(std.qf._Node* _Pnode) => (std.qf._Node**) _Pnode;
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node** DayRecordsNodeLeft(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode) => (std._Tree_nod_string_TOneDaysBloodSugar._Node**) _Pnode;
 
-    public static unsafe std.qf._Node** cadz(std.qf._Node* _Pnode) => (std.qf._Node**) ((IntPtr) _Pnode + 4);
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node** DayRecordsNodeParent(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode) => (std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) _Pnode + 4);
 
-    public static unsafe std.qf._Node** caea(std.qf._Node* _Pnode) => (std.qf._Node**) ((IntPtr) _Pnode + 8);
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node** DayRecordsNodeRight(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode) => (std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) _Pnode + 8);
 
-    public static unsafe std.qe* caeb(std.qf._Node* _Pnode) => (std.qe*) ((IntPtr) _Pnode + 12);
+    public static unsafe std.pair_string_TOneDaysBloodSugarRecords* DayRecordsNodeValue(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode) => (std.pair_string_TOneDaysBloodSugarRecords*) ((IntPtr) _Pnode + 12);
 
-    public static unsafe uint caec(std.qb* a) => (uint) *(int*) ((IntPtr) a + 8);
+    public static unsafe uint DayRecordsMapSize(std._Tree_string_TOneDaysBloodSugar* a) => (uint) *(int*) ((IntPtr) a + 8);
 
-    public static unsafe void caee(std.qb* a)
+    public static unsafe void InitDayRecordsTree(std._Tree_string_TOneDaysBloodSugar* a)
     {
-      *(std.qf._Node**) ((IntPtr) a + 4) = (std.qf._Node*) caew(a);
-      *cadx(*(std.qf._Node**) ((IntPtr) a + 4)) = (sbyte) 1;
-      *caeu(a) = *(std.qf._Node**) ((IntPtr) a + 4);
-      *cadp(a) = *(std.qf._Node**) ((IntPtr) a + 4);
-      *caeh(a) = *(std.qf._Node**) ((IntPtr) a + 4);
+      *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4) = (std._Tree_nod_string_TOneDaysBloodSugar._Node*) DayRecordsTreeBuyHeadNode(a);
+      *DayRecordsNodeIsNil(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4)) = (sbyte) 1;
+      *DayRecordsTreeRoot(a) = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
+      *DayRecordsTreeLeftmost(a) = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
+      *DayRecordsTreeRightmost(a) = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
       *(int*) ((IntPtr) a + 8) = 0;
     }
 
-    public static unsafe std.qf._Node* caeg(
-      std.qb* a,
-      std.n* _Keyval)
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* DayRecordsTreeLowerBoundNode(
+      std._Tree_string_TOneDaysBloodSugar* a,
+      std.basic_string* _Keyval)
     {
-      std.qf._Node* node = *cqym(a);
-      std.qf._Node* nodePtr = *(std.qf._Node**) ((IntPtr) a + 4);
-      while (*cadx(node) == (sbyte) 0)
+      std._Tree_nod_string_TOneDaysBloodSugar._Node* node = *DayRecordsTreeRootConst(a);
+      std._Tree_nod_string_TOneDaysBloodSugar._Node* nodePtr = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
+      while (*DayRecordsNodeIsNil(node) == (sbyte) 0)
       {
-        if (bprw((std.df*) a, cadl(node), _Keyval))
+        if (StringKeyLessThan((std.less_string*) a, DayRecordsNodeKey(node), _Keyval))
         {
-          node = *caea(node);
+          node = *DayRecordsNodeRight(node);
         }
         else
         {
           nodePtr = node;
-          node = *cady(node);
+          node = *DayRecordsNodeLeft(node);
         }
       }
       return nodePtr;
     }
 
-    public static unsafe std.qf._Node** caeh(std.qb* a) => caea(*(std.qf._Node**) ((IntPtr) a + 4));
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node** DayRecordsTreeRightmost(std._Tree_string_TOneDaysBloodSugar* a) => DayRecordsNodeRight(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4));
 
-    public static unsafe std.n* caej(std.qe* _Val) => (std.n*) _Val;
-
-    [SpecialName]
-    public static unsafe std.qd* cadr(
-      std.qd* a,
-      std.qd* __unnamed000)
-    {
-      return a;
-    }
-
-    public static unsafe void caek(std.qi* a, std.qf._Node* _Ptr, uint __unnamed001) => delete((void*) _Ptr);
-
-    public static unsafe void cael(std.qj* a, std.qf._Node** _Ptr) => cafk(_Ptr);
-
-    public static unsafe std.qb.iterator* caem(std.qb.iterator* a)
-    {
-      caey((std.qb.const_iterator*) a);
-      return a;
-    }
+    public static unsafe std.basic_string* DayRecordsValueKey(std.pair_string_TOneDaysBloodSugarRecords* _Val) => (std.basic_string*) _Val;
 
     [SpecialName]
-    public static unsafe std.qb.const_iterator* cadt(
-      std.qb.const_iterator* a,
-      std.qf._Node* _Pnode)
+    public static unsafe std.allocator_pair_string_TOneDaysBloodSugar* InitDayRecordsAllocator(
+      std.allocator_pair_string_TOneDaysBloodSugar* a,
+      std.allocator_pair_string_TOneDaysBloodSugar* __unnamed000)
     {
-      *(std.qf._Node**) a = _Pnode;
       return a;
     }
 
-    public static unsafe std.qe* caen(std.qb.const_iterator* a) => caeb(*(std.qf._Node**) a);
+    public static unsafe void DeallocateDayRecordsNode(std._Alnod_string_TOneDaysBloodSugar* a, std._Tree_nod_string_TOneDaysBloodSugar._Node* _Ptr, uint __unnamed001) => delete((void*) _Ptr);
 
-    public static unsafe void caeo(std.qb.const_iterator* a)
+    public static unsafe void DestroyDayRecordsNodePointer(std._Alptr_string_TOneDaysBloodSugar* a, std._Tree_nod_string_TOneDaysBloodSugar._Node** _Ptr) => DestructDayRecordsNodePointer(_Ptr);
+
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.iterator* DecrementDayRecordsMapIterator(std._Tree_string_TOneDaysBloodSugar.iterator* a)
     {
-      if (*cadx(*(std.qf._Node**) a) != (sbyte) 0)
+      DecrementDayRecordsMapConstIterator((std._Tree_string_TOneDaysBloodSugar.const_iterator*) a);
+      return a;
+    }
+
+    [SpecialName]
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.const_iterator* InitDayRecordsMapConstIterator(
+      std._Tree_string_TOneDaysBloodSugar.const_iterator* a,
+      std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode)
+    {
+      *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = _Pnode;
+      return a;
+    }
+
+    public static unsafe std.pair_string_TOneDaysBloodSugarRecords* DerefDayRecordsMapConstIterator(std._Tree_string_TOneDaysBloodSugar.const_iterator* a) => DayRecordsNodeValue(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a);
+
+    public static unsafe void DayRecordsIteratorStepForward(std._Tree_string_TOneDaysBloodSugar.const_iterator* a)
+    {
+      if (*DayRecordsNodeIsNil(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a) != (sbyte) 0)
         return;
-      if (*cadx(*caea(*(std.qf._Node**) a)) == (sbyte) 0)
+      if (*DayRecordsNodeIsNil(*DayRecordsNodeRight(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == (sbyte) 0)
       {
-        *(std.qf._Node**) a = caet(*caea(*(std.qf._Node**) a));
+        *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = DayRecordsTreeMinNode(*DayRecordsNodeRight(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a));
       }
       else
       {
-        std.qf._Node* node;
-        while (*cadx(node = *cadz(*(std.qf._Node**) a)) == (sbyte) 0 && *(std.qf._Node**) a == *caea(node))
-          *(std.qf._Node**) a = node;
-        *(std.qf._Node**) a = node;
+        std._Tree_nod_string_TOneDaysBloodSugar._Node* node;
+        while (*DayRecordsNodeIsNil(node = *DayRecordsNodeParent(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == (sbyte) 0 && *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a == *DayRecordsNodeRight(node))
+          *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = node;
+        *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = node;
       }
     }
 
-    public static unsafe sbyte* caep(std.qf._Node* _Pnode) => (sbyte*) ((IntPtr) _Pnode + 184);
+    public static unsafe sbyte* DayRecordsNodeColour(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode) => (sbyte*) ((IntPtr) _Pnode + 184);
 
-    public static unsafe uint caeq(std.qb* a) => cafd((std.qd*) ((IntPtr) a + 3));
+    public static unsafe uint DayRecordsMapMaxSize(std._Tree_string_TOneDaysBloodSugar* a) => DayRecordsAllocatorMaxSize((std.allocator_pair_string_TOneDaysBloodSugar*) ((IntPtr) a + 3));
 
-    public static unsafe void caer(std.qb* a)
+    public static unsafe void ClearDayRecordsMap(std._Tree_string_TOneDaysBloodSugar* a)
     {
-      cafa(a, *caeu(a));
-      *caeu(a) = *(std.qf._Node**) ((IntPtr) a + 4);
+      EraseDayRecordsSubtree(a, *DayRecordsTreeRoot(a));
+      *DayRecordsTreeRoot(a) = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
       *(int*) ((IntPtr) a + 8) = 0;
-      *cadp(a) = *(std.qf._Node**) ((IntPtr) a + 4);
-      *caeh(a) = *(std.qf._Node**) ((IntPtr) a + 4);
+      *DayRecordsTreeLeftmost(a) = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
+      *DayRecordsTreeRightmost(a) = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
     }
 
-    public static unsafe void caes(std.qb* a, std.qf._Node* _Wherenode)
+    public static unsafe void DayRecordsTreeRotateLeft(std._Tree_string_TOneDaysBloodSugar* a, std._Tree_nod_string_TOneDaysBloodSugar._Node* _Wherenode)
     {
-      std.qf._Node* node = *caea(_Wherenode);
-      *caea(_Wherenode) = *cady(node);
-      if (*cadx(*cady(node)) == (sbyte) 0)
-        *cadz(*cady(node)) = _Wherenode;
-      *cadz(node) = *cadz(_Wherenode);
-      if (_Wherenode == *caeu(a))
-        *caeu(a) = node;
-      else if (_Wherenode == *cady(*cadz(_Wherenode)))
-        *cady(*cadz(_Wherenode)) = node;
+      std._Tree_nod_string_TOneDaysBloodSugar._Node* node = *DayRecordsNodeRight(_Wherenode);
+      *DayRecordsNodeRight(_Wherenode) = *DayRecordsNodeLeft(node);
+      if (*DayRecordsNodeIsNil(*DayRecordsNodeLeft(node)) == (sbyte) 0)
+        *DayRecordsNodeParent(*DayRecordsNodeLeft(node)) = _Wherenode;
+      *DayRecordsNodeParent(node) = *DayRecordsNodeParent(_Wherenode);
+      if (_Wherenode == *DayRecordsTreeRoot(a))
+        *DayRecordsTreeRoot(a) = node;
+      else if (_Wherenode == *DayRecordsNodeLeft(*DayRecordsNodeParent(_Wherenode)))
+        *DayRecordsNodeLeft(*DayRecordsNodeParent(_Wherenode)) = node;
       else
-        *caea(*cadz(_Wherenode)) = node;
-      *cady(node) = _Wherenode;
-      *cadz(_Wherenode) = node;
+        *DayRecordsNodeRight(*DayRecordsNodeParent(_Wherenode)) = node;
+      *DayRecordsNodeLeft(node) = _Wherenode;
+      *DayRecordsNodeParent(_Wherenode) = node;
     }
 
-    public static unsafe std.qf._Node* caet(std.qf._Node* _Pnode)
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* DayRecordsTreeMinNode(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode)
     {
-      std.qf._Node* node = _Pnode;
-      for (; *cadx(*cady(node)) == (sbyte) 0; node = *cady(node))
-        _Pnode = *cady(node);
+      std._Tree_nod_string_TOneDaysBloodSugar._Node* node = _Pnode;
+      for (; *DayRecordsNodeIsNil(*DayRecordsNodeLeft(node)) == (sbyte) 0; node = *DayRecordsNodeLeft(node))
+        _Pnode = *DayRecordsNodeLeft(node);
       return _Pnode;
     }
 
-    public static unsafe std.qf._Node** caeu(std.qb* a) => cadz(*(std.qf._Node**) ((IntPtr) a + 4));
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node** DayRecordsTreeRoot(std._Tree_string_TOneDaysBloodSugar* a) => DayRecordsNodeParent(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4));
 
-    public static unsafe std.qf._Node** cqym(std.qb* a) => cadz(*(std.qf._Node**) ((IntPtr) a + 4));
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node** DayRecordsTreeRootConst(std._Tree_string_TOneDaysBloodSugar* a) => DayRecordsNodeParent(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4));
 
-    public static unsafe void caev(std.qb* a, std.qf._Node* _Wherenode)
+    public static unsafe void DayRecordsTreeRotateRight(std._Tree_string_TOneDaysBloodSugar* a, std._Tree_nod_string_TOneDaysBloodSugar._Node* _Wherenode)
     {
-      std.qf._Node* node = *cady(_Wherenode);
-      *cady(_Wherenode) = *caea(node);
-      if (*cadx(*caea(node)) == (sbyte) 0)
-        *cadz(*caea(node)) = _Wherenode;
-      *cadz(node) = *cadz(_Wherenode);
-      if (_Wherenode == *caeu(a))
-        *caeu(a) = node;
-      else if (_Wherenode == *caea(*cadz(_Wherenode)))
-        *caea(*cadz(_Wherenode)) = node;
+      std._Tree_nod_string_TOneDaysBloodSugar._Node* node = *DayRecordsNodeLeft(_Wherenode);
+      *DayRecordsNodeLeft(_Wherenode) = *DayRecordsNodeRight(node);
+      if (*DayRecordsNodeIsNil(*DayRecordsNodeRight(node)) == (sbyte) 0)
+        *DayRecordsNodeParent(*DayRecordsNodeRight(node)) = _Wherenode;
+      *DayRecordsNodeParent(node) = *DayRecordsNodeParent(_Wherenode);
+      if (_Wherenode == *DayRecordsTreeRoot(a))
+        *DayRecordsTreeRoot(a) = node;
+      else if (_Wherenode == *DayRecordsNodeRight(*DayRecordsNodeParent(_Wherenode)))
+        *DayRecordsNodeRight(*DayRecordsNodeParent(_Wherenode)) = node;
       else
-        *cady(*cadz(_Wherenode)) = node;
-      *caea(node) = _Wherenode;
-      *cadz(_Wherenode) = node;
+        *DayRecordsNodeLeft(*DayRecordsNodeParent(_Wherenode)) = node;
+      *DayRecordsNodeRight(node) = _Wherenode;
+      *DayRecordsNodeParent(_Wherenode) = node;
     }
 
-    public static unsafe std.qb.const_iterator* caey(std.qb.const_iterator* a)
+    public static unsafe std._Tree_string_TOneDaysBloodSugar.const_iterator* DecrementDayRecordsMapConstIterator(std._Tree_string_TOneDaysBloodSugar.const_iterator* a)
     {
-      cafh(a);
+      DayRecordsIteratorStepBack(a);
       return a;
     }
 
-    public static unsafe void cafa(std.qb* a, std.qf._Node* _Rootnode)
+    public static unsafe void EraseDayRecordsSubtree(std._Tree_string_TOneDaysBloodSugar* a, std._Tree_nod_string_TOneDaysBloodSugar._Node* _Rootnode)
     {
-      while (*cadx(_Rootnode) == (sbyte) 0)
+      while (*DayRecordsNodeIsNil(_Rootnode) == (sbyte) 0)
       {
-        std.qf._Node* node = _Rootnode;
-        cafa(a, *caea(_Rootnode));
-        _Rootnode = *cady(_Rootnode);
-        caff((std.qi*) ((IntPtr) a + 1), node);
-        caek((std.qi*) ((IntPtr) a + 1), node, 1U);
+        std._Tree_nod_string_TOneDaysBloodSugar._Node* node = _Rootnode;
+        EraseDayRecordsSubtree(a, *DayRecordsNodeRight(_Rootnode));
+        _Rootnode = *DayRecordsNodeLeft(_Rootnode);
+        DestroyDayRecordsNode((std._Alnod_string_TOneDaysBloodSugar*) ((IntPtr) a + 1), node);
+        DeallocateDayRecordsNode((std._Alnod_string_TOneDaysBloodSugar*) ((IntPtr) a + 1), node, 1U);
       }
     }
 
-    public static unsafe std.qf._Node* cafb(std.qf._Node* _Pnode)
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* DayRecordsTreeMaxNode(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode)
     {
-      while (*cadx(*caea(_Pnode)) == (sbyte) 0)
-        _Pnode = *caea(_Pnode);
+      while (*DayRecordsNodeIsNil(*DayRecordsNodeRight(_Pnode)) == (sbyte) 0)
+        _Pnode = *DayRecordsNodeRight(_Pnode);
       return _Pnode;
     }
 
     [SpecialName]
-    public static unsafe std.qf* cafc(
-      std.qf* a,
-      std.df* _Parg,
-      std.qd* _Al)
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar* InitDayRecordsTreeValue(
+      std._Tree_nod_string_TOneDaysBloodSugar* a,
+      std.less_string* _Parg,
+      std.allocator_pair_string_TOneDaysBloodSugar* _Al)
     {
-      cafj((std.ql*) a, *_Parg);
-      cafm((std.qi*) ((IntPtr) a + 1), _Al);
+      InitDayRecordsTreeBase((std._Tmap_traits_string_TOneDaysBloodSugar*) a, *_Parg);
+      InitDayRecordsNodeAllocator((std._Alnod_string_TOneDaysBloodSugar*) ((IntPtr) a + 1), _Al);
       return a;
     }
 
-    public static unsafe uint cafd(std.qd* a)
+    public static unsafe uint DayRecordsAllocatorMaxSize(std.allocator_pair_string_TOneDaysBloodSugar* a)
     {
       uint num = 24970740;
       return num <= 1U ? 1U : num;
     }
 
-    public static unsafe std.qf._Node* cafe(
-      std.qi* a,
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* AllocateDayRecordsNodes(
+      std._Alnod_string_TOneDaysBloodSugar* a,
       uint _Count)
     {
-      return cafn(_Count, (std.qf._Node*) null);
+      return AllocateDayRecordsNodeStorage(_Count, (std._Tree_nod_string_TOneDaysBloodSugar._Node*) null);
     }
 
-    public static unsafe void caff(std.qi* a, std.qf._Node* _Ptr) => cafo(_Ptr);
+    public static unsafe void DestroyDayRecordsNode(std._Alnod_string_TOneDaysBloodSugar* a, std._Tree_nod_string_TOneDaysBloodSugar._Node* _Ptr) => DestructDayRecordsNode(_Ptr);
 
-    public static unsafe void cafg(std.qj* a, std.qf._Node** _Ptr, std.qf._Node** _Val) => cafp(_Ptr, _Val);
+    public static unsafe void ConstructDayRecordsNodePointer(std._Alptr_string_TOneDaysBloodSugar* a, std._Tree_nod_string_TOneDaysBloodSugar._Node** _Ptr, std._Tree_nod_string_TOneDaysBloodSugar._Node** _Val) => PlaceDayRecordsNodePointer(_Ptr, _Val);
 
-    public static unsafe void cafh(std.qb.const_iterator* a)
+    public static unsafe void DayRecordsIteratorStepBack(std._Tree_string_TOneDaysBloodSugar.const_iterator* a)
     {
-      if (*cadx(*(std.qf._Node**) a) != (sbyte) 0)
-        *(std.qf._Node**) a = *caea(*(std.qf._Node**) a);
-      else if (*cadx(*cady(*(std.qf._Node**) a)) == (sbyte) 0)
+      if (*DayRecordsNodeIsNil(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a) != (sbyte) 0)
+        *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = *DayRecordsNodeRight(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a);
+      else if (*DayRecordsNodeIsNil(*DayRecordsNodeLeft(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == (sbyte) 0)
       {
-        *(std.qf._Node**) a = cafb(*cady(*(std.qf._Node**) a));
+        *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = DayRecordsTreeMaxNode(*DayRecordsNodeLeft(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a));
       }
       else
       {
-        std.qf._Node* node;
-        while (*cadx(node = *cadz(*(std.qf._Node**) a)) == (sbyte) 0 && *(std.qf._Node**) a == *cady(node))
-          *(std.qf._Node**) a = node;
-        if (*cadx(node) != (sbyte) 0)
+        std._Tree_nod_string_TOneDaysBloodSugar._Node* node;
+        while (*DayRecordsNodeIsNil(node = *DayRecordsNodeParent(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == (sbyte) 0 && *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a == *DayRecordsNodeLeft(node))
+          *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = node;
+        if (*DayRecordsNodeIsNil(node) != (sbyte) 0)
           return;
-        *(std.qf._Node**) a = node;
+        *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = node;
       }
     }
 
     [SpecialName]
-    public static unsafe std.ql* cafj(
-      std.ql* a,
-      std.df _Parg)
+    public static unsafe std._Tmap_traits_string_TOneDaysBloodSugar* InitDayRecordsTreeBase(
+      std._Tmap_traits_string_TOneDaysBloodSugar* a,
+      std.less_string _Parg)
     {
       return a;
     }
 
-    public static unsafe void cafk(std.qf._Node** _Ptr)
+    public static unsafe void DestructDayRecordsNodePointer(std._Tree_nod_string_TOneDaysBloodSugar._Node** _Ptr)
     {
     }
 
     [SpecialName]
-    public static unsafe std.qj* cafl(
-      std.qj* a,
-      std.qd* __unnamed000)
+    public static unsafe std._Alptr_string_TOneDaysBloodSugar* InitDayRecordsNodePtrAllocator(
+      std._Alptr_string_TOneDaysBloodSugar* a,
+      std.allocator_pair_string_TOneDaysBloodSugar* __unnamed000)
     {
       return a;
     }
 
     [SpecialName]
-    public static unsafe std.qi* cafm(
-      std.qi* a,
-      std.qd* __unnamed000)
+    public static unsafe std._Alnod_string_TOneDaysBloodSugar* InitDayRecordsNodeAllocator(
+      std._Alnod_string_TOneDaysBloodSugar* a,
+      std.allocator_pair_string_TOneDaysBloodSugar* __unnamed000)
     {
       return a;
     }
 
-    public static unsafe std.qf._Node* cafn(uint _Count, std.qf._Node* __unnamed001) => (std.qf._Node*) @new(_Count * 188U);
+    public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* AllocateDayRecordsNodeStorage(uint _Count, std._Tree_nod_string_TOneDaysBloodSugar._Node* __unnamed001) => (std._Tree_nod_string_TOneDaysBloodSugar._Node*) @new(_Count * 188U);
 
-    public static unsafe void cafo(std.qf._Node* _Ptr) => cafq(_Ptr, 0U);
+    public static unsafe void DestructDayRecordsNode(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Ptr) => DeleteDayRecordsNode(_Ptr, 0U);
 
-    public static unsafe void cafp(std.qf._Node** _Ptr, std.qf._Node** _Val)
+    public static unsafe void PlaceDayRecordsNodePointer(std._Tree_nod_string_TOneDaysBloodSugar._Node** _Ptr, std._Tree_nod_string_TOneDaysBloodSugar._Node** _Val)
     {
-      std.qf._Node** slot = (std.qf._Node**) @new(4U, (void*) _Ptr);
+      std._Tree_nod_string_TOneDaysBloodSugar._Node** slot = (std._Tree_nod_string_TOneDaysBloodSugar._Node**) @new(4U, (void*) _Ptr);
       if (slot != null)
         *slot = *_Val;
     }
 
-    public static unsafe void* cafq(std.qf._Node* a, uint b)
+    public static unsafe void* DeleteDayRecordsNode(std._Tree_nod_string_TOneDaysBloodSugar._Node* a, uint b)
     {
-      cafr(a);
+      DestroyDayRecordsNodeValue(a);
       if (((int) b & 1) != 0)
         delete((void*) a);
       return a;
     }
 
-    public static unsafe void cafr(std.qf._Node* a) => cadk((std.qe*) ((IntPtr) a + 12));
+    public static unsafe void DestroyDayRecordsNodeValue(std._Tree_nod_string_TOneDaysBloodSugar._Node* a) => DayRecordsEntryDestruct((std.pair_string_TOneDaysBloodSugarRecords*) ((IntPtr) a + 12));
 
     public static void caha() => avsv = awdp / 60.0;
 
@@ -708,20 +708,20 @@ internal partial class Module {
     public static void cahx() => avwj = 1.0 - avyf;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool caou(TOneTouchUltra* a) => caom((TGlucometer*) a);
+    public static unsafe bool OneTouchUltraConnect(TOneTouchUltra* a) => GlucometerConnect((TGlucometer*) a);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool caox(TOneTouchUltra* a) => caor((TGlucometer*) a, false);
+    public static unsafe bool OneTouchUltraReadRecords(TOneTouchUltra* a) => GlucometerReadRecords((TGlucometer*) a, false);
 
-    public static unsafe void caoy(TOneTouchUltra* a) => caos((TGlucometer*) a, false);
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool capa(TOneTouchUltraSmart* a) => caom((TGlucometer*) a);
+    public static unsafe void OneTouchUltraDisconnect(TOneTouchUltra* a) => GlucometerDisconnect((TGlucometer*) a, false);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool capd(TOneTouchUltraSmart* a) => caor((TGlucometer*) a, true);
+    public static unsafe bool OneTouchUltraSmartConnect(TOneTouchUltraSmart* a) => GlucometerConnect((TGlucometer*) a);
 
-    public static unsafe void cape(TOneTouchUltraSmart* a) => caos((TGlucometer*) a, true);
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static unsafe bool OneTouchUltraSmartReadRecords(TOneTouchUltraSmart* a) => GlucometerReadRecords((TGlucometer*) a, true);
+
+    public static unsafe void OneTouchUltraSmartDisconnect(TOneTouchUltraSmart* a) => GlucometerDisconnect((TGlucometer*) a, true);
 
     public static void caph() => awyl = axgd / 60.0;
 

@@ -18,7 +18,7 @@ internal partial class Module
 
 	// string OS methods
 
-	public unsafe static String StdToOSString(std.n* inStdString){
+	public unsafe static String StdToOSString(std.basic_string* inStdString){
 		byte[] byteBuffer;
 		String outOSString;
 		Encoding encoding;
@@ -42,7 +42,7 @@ internal partial class Module
 		return outOSString;
 	}
 
-	public unsafe static String StdToNullOSString(std.n* inStdString){
+	public unsafe static String StdToNullOSString(std.basic_string* inStdString){
 		if (NULL_STRINGP(inStdString)){
 			return null;
 		}else{
@@ -52,7 +52,7 @@ internal partial class Module
 
 	// UI methods
 
-	public unsafe static int NotifyUser(std.n* inDialogTitle, std.n* inDialogMessage, std.n* inPathToPictureIcon, std.n* inOKButton, std.n* inCancelButton, std.n* inThirdButton){
+	public unsafe static int NotifyUser(std.basic_string* inDialogTitle, std.basic_string* inDialogMessage, std.basic_string* inPathToPictureIcon, std.basic_string* inOKButton, std.basic_string* inCancelButton, std.basic_string* inThirdButton){
 		int result;
 
 		result = UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
@@ -60,7 +60,7 @@ internal partial class Module
 		return result;
 	}
 
-	public unsafe static int AlertUser(std.n* inDialogTitle, std.n* inDialogMessage, std.n* inPathToPictureIcon, std.n* inOKButton, std.n* inCancelButton, std.n* inThirdButton){
+	public unsafe static int AlertUser(std.basic_string* inDialogTitle, std.basic_string* inDialogMessage, std.basic_string* inPathToPictureIcon, std.basic_string* inOKButton, std.basic_string* inCancelButton, std.basic_string* inThirdButton){
 		int result;
 
 		result = UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
@@ -68,7 +68,7 @@ internal partial class Module
 		return result;
 	}
 
-	public unsafe static int AlertUserCritical(std.n* inDialogTitle, std.n* inDialogMessage, std.n* inPathToPictureIcon, std.n* inOKButton, std.n* inCancelButton, std.n* inThirdButton){
+	public unsafe static int AlertUserCritical(std.basic_string* inDialogTitle, std.basic_string* inDialogMessage, std.basic_string* inPathToPictureIcon, std.basic_string* inOKButton, std.basic_string* inCancelButton, std.basic_string* inThirdButton){
 		int result;
 
 		result = UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
@@ -215,7 +215,7 @@ internal partial class Module
 	}
 
 
-	public unsafe static void LaunchNotepad(std.n* inFilePath)
+	public unsafe static void LaunchNotepad(std.basic_string* inFilePath)
 	{
 		Process.Start("Notepad.exe", new String(StdStringCStr(inFilePath)));
 	}

@@ -44,7 +44,7 @@ internal partial class Module
 			System.IO.File.Delete(System.IO.Path.Combine(BWGlobals.DataFolder(), "Demo Database.xml"));
 		}
 		WTopicController* topicController = NewTopicWindow();
-		applicationDelegate.MainForm = bmpv((fp*)((int)topicController + 64));
+		applicationDelegate.MainForm = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)topicController + 64));
 		ShowTopicWindow(topicController);
 		applicationDelegate.closeSplash();
 		Application.Run(applicationDelegate);
@@ -57,13 +57,13 @@ internal partial class Module
 	{
 		ResetTopics();
 		WTopicController* controller = (WTopicController*)@new((uint)sizeof(WTopicController));
-		InitTopicWindowHandle((fp*)((int)controller + 64));
-		AssignTopicWindowController((fp*)((int)controller + 64), new BWTopicWindowController(controller));
+		InitTopicWindowHandle((TopicWindowControllerHandle*)((int)controller + 64));
+		AssignTopicWindowController((TopicWindowControllerHandle*)((int)controller + 64), new BWTopicWindowController(controller));
 		TFolderController* folder = (TFolderController*)@new(8);
 		*(int*)((int)folder + 4) = *(int*)((int)controller + 64);
-		bmjm((TTopicController*)controller, folder);
+		TopicControllerSetFolderController((TTopicController*)controller, folder);
 		string home = TStore.Named("Topics").fDocument.DocumentElement.GetAttribute("home");
-		std.n* homeName = NewStdString(home);
+		std.basic_string* homeName = NewStdString(home);
 		SetHomeTopic((TCommonController*)controller, homeName);
 		DeleteStdString(homeName);
 		GoToTopic((TCommonController*)controller, TopicNamed(home), 0);

@@ -174,7 +174,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void DeleteSelectedRecords(WTopicController* inController)
 	{
-		TDataBrowserModel* model = blkx(rv_current_topic((TCommonController*)inController));
+		TDataBrowserModel* model = TopicDataBrowserModel(rv_current_topic((TCommonController*)inController));
 		TDataBrowserRows rows = DataBrowserRows(model);
 		if (rows.fSelected.Count == 0)
 			return;

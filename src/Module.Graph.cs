@@ -34,13 +34,13 @@ internal partial class Module
 
 	public static double JulianDate(DateTime inDate)
 	{
-		return bwxf(inDate.Year, inDate.Month, inDate.Day, inDate.Hour, inDate.Minute, inDate.Second);
+		return JulianDateFromParts(inDate.Year, inDate.Month, inDate.Day, inDate.Hour, inDate.Minute, inDate.Second);
 	}
 
 	public static unsafe DateTime DateOfJulian(double inJulian)
 	{
 		OblarelDateTime date;
-		bwxh(&date, inJulian);
+		DateTimeSetJulian(&date, inJulian);
 		int* parts = (int*)&date;
 		return new DateTime(parts[2], parts[3], parts[4]);
 	}
@@ -52,15 +52,15 @@ internal partial class Module
 	/// </summary>
 	public static unsafe TGraphModel* RebuildGraphModel(TTopic* inTopic, int inGraphByTag, int inDays)
 	{
-		TGraphModel* model = blky(inTopic);
+		TGraphModel* model = TopicGraphModel(inTopic);
 		int m = (int)model;
-		TDataBrowserModel* rows = blkx(inTopic);
+		TDataBrowserModel* rows = TopicDataBrowserModel(inTopic);
 		*(int*)((int)rows + 8) = inDays;
 		RebuildDataBrowserModel(rows);
 		List<string> fields = GraphFields(inTopic);
 		if (inGraphByTag >= 0 && inGraphByTag < fields.Count)
 			fields = new List<string> { fields[inGraphByTag] };
-		std.mi* series = (std.mi*)model;
+		std.vector_TSeries* series = (std.vector_TSeries*)model;
 		series->_Myhead = fields.Count == 0 ? null : (TSeries*)@new((uint)(fields.Count * 488));
 		series->_Mylast = series->_Myhead + fields.Count;
 		series->_Myend = series->_Mylast;
@@ -123,7 +123,7 @@ internal partial class Module
 
 	public static unsafe TSeries* GraphModelSeries(TGraphModel* inModel, int inIndex)
 	{
-		std.mi* series = (std.mi*)inModel;
+		std.vector_TSeries* series = (std.vector_TSeries*)inModel;
 		return inIndex >= 0 && series->_Myhead + inIndex < series->_Mylast ? series->_Myhead + inIndex : null;
 	}
 

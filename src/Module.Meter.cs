@@ -13,7 +13,7 @@ using Oblarel;
 // A meter (TGlucometer, 512 bytes) talks through its port at +0 (a TFilePort: open flag at +12,
 // error at +16 and +44, the port's path at +72), keeps its kind at +4 (0 OneTouch Ultra, 1 OneTouch
 // UltraSmart, 2 Accu-Chek), a handle to the readings it read at +8, the preferred units at +216 and
-// at +456 the units converter (caco). The meter's transfer ("DMP") is read from the port as lines:
+// at +456 the units converter (GlucometerConvertUnits). The meter's transfer ("DMP") is read from the port as lines:
 // a header  P nnn,"serial","MG/DL "  then a line per reading  P "DAY","MM/DD/YY","HH:MM:SS   ","  VALUE ", 00 CHECK.
 internal partial class Module
 {
@@ -28,11 +28,11 @@ internal partial class Module
 	{
 		int meter = (int)@new(512);
 		int port = (int)@new(100);
-		OSToStdString((std.n*)(port + 72), inPortPath);
+		OSToStdString((std.basic_string*)(port + 72), inPortPath);
 		*(int*)meter = port;
 		*(int*)(meter + 4) = inKind;
 		*(int*)(meter + 8) = GCHandle.ToIntPtr(GCHandle.Alloc(new List<TMeterReading>())).ToInt32();
-		OSToStdString((std.n*)(meter + 216), inPreferredUnits);
+		OSToStdString((std.basic_string*)(meter + 216), inPreferredUnits);
 		*(int*)(meter + 456) = 1;
 		return (TGlucometer*)meter;
 	}
@@ -50,7 +50,7 @@ internal partial class Module
 	// The transfer's lines: what the meter sent, from its header on.
 	static unsafe string[] PortLines(TFilePort* inPort)
 	{
-		string[] lines = File.ReadAllLines(StdToOSString((std.n*)((int)inPort + 72)));
+		string[] lines = File.ReadAllLines(StdToOSString((std.basic_string*)((int)inPort + 72)));
 		int header = Array.FindIndex(lines, line => line.StartsWith("P "));
 		return header < 0 ? new string[0] : lines.Skip(header).ToArray();
 	}
@@ -59,28 +59,28 @@ internal partial class Module
 	/// Opens the meter's port and checks that a meter answers there (its transfer starts with the
 	/// meter's header); an error is kept on the port otherwise.
 	/// </summary>
-	public static unsafe bool caom(TGlucometer* inMeter)
+	public static unsafe bool GlucometerConnect(TGlucometer* inMeter)
 	{
 		TFilePort* port = MeterPort(inMeter);
-		string path = StdToOSString((std.n*)((int)port + 72));
-		string[] lines = File.Exists(path) && byts(port) != 0 ? PortLines(port) : new string[0];
+		string path = StdToOSString((std.basic_string*)((int)port + 72));
+		string[] lines = File.Exists(path) && FilePortBytesAvailable(port) != 0 ? PortLines(port) : new string[0];
 		if (lines.Length == 0 || !Regex.IsMatch(lines[0], "^P \\d+,\"[^\"]*\",\"[^\"]*\""))
 		{
-			std.n* error = NewStdString("No meter was found on " + path + ".");
-			std.n* information = NewStdString("Check that the meter is connected and turned on.");
-			byss((TPort*)port, error, information);
+			std.basic_string* error = NewStdString("No meter was found on " + path + ".");
+			std.basic_string* information = NewStdString("Check that the meter is connected and turned on.");
+			PortSetError((TPort*)port, error, information);
 			DeleteStdString(error);
 			DeleteStdString(information);
 			return false;
 		}
-		bytp(port);
+		FilePortOpen(port);
 		return true;
 	}
 
 	/// <summary>
 	/// Reads the meter's readings from the transfer: each reading's time, value and units.
 	/// </summary>
-	public static unsafe bool caor(TGlucometer* inMeter, bool inUltraSmart)
+	public static unsafe bool GlucometerReadRecords(TGlucometer* inMeter, bool inUltraSmart)
 	{
 		TFilePort* port = MeterPort(inMeter);
 		string[] lines = PortLines(port);
@@ -97,30 +97,30 @@ internal partial class Module
 			reading.fUnits = units;
 			readings.Add(reading);
 		}
-		bzbx(inMeter);
+		GlucometerStampDateNow(inMeter);
 		return true;
 	}
 
 	// Whether a file is at the path.
-	public static unsafe bool bvjg(std.n* inPath)
+	public static unsafe bool FileExistsAtPath(std.basic_string* inPath)
 	{
 		return File.Exists(StdToOSString(inPath));
 	}
 
-	// The current time in seconds since 1970 (bwwu makes a Julian date of it).
-	public static double bwwv()
+	// The current time in seconds since 1970 (JulianDateNow makes a Julian date of it).
+	public static double CurrentUnixSeconds()
 	{
 		return (DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
 	}
 
 	// Closes the meter's port.
-	public static unsafe void caos(TGlucometer* inMeter, bool inUltraSmart)
+	public static unsafe void GlucometerDisconnect(TGlucometer* inMeter, bool inUltraSmart)
 	{
-		bytq(MeterPort(inMeter));
+		FilePortClose(MeterPort(inMeter));
 	}
 
 	// Converts a blood sugar value into inTargetUnits with the blood sugar field's unit factors.
-	public static unsafe bool bqrl(int inConverter, double* ioValue, std.n* ioUnits, std.n* inTargetUnits)
+	public static unsafe bool ConvertBloodSugarUnits(int inConverter, double* ioValue, std.basic_string* ioUnits, std.basic_string* inTargetUnits)
 	{
 		return ConvertFieldUnits(SchemaFieldNamed(SchemaNamed("bloodsugar"), "value"), ioValue, ioUnits, inTargetUnits);
 	}
@@ -133,16 +133,16 @@ internal partial class Module
 	{
 		int kind = Math.Max(0, new List<string> { "OneTouch Ultra", "OneTouch UltraSmart", "Accu-Chek" }.IndexOf(BWGlobals.preference("metermodel")));
 		TGlucometer* meter = NewGlucometer(kind, BWGlobals.preference("meterport"), BWGlobals.preference("bloodsugarunits"));
-		bool present = kind == 1 ? capa((TOneTouchUltraSmart*)meter) : caou((TOneTouchUltra*)meter);
+		bool present = kind == 1 ? OneTouchUltraSmartConnect((TOneTouchUltraSmart*)meter) : OneTouchUltraConnect((TOneTouchUltra*)meter);
 		if (!present)
 		{
-			MessageBox.Show(StdToOSString((std.n*)(*(int*)meter + 16)) + " " + StdToOSString((std.n*)(*(int*)meter + 44)), "Import Readings");
+			MessageBox.Show(StdToOSString((std.basic_string*)(*(int*)meter + 16)) + " " + StdToOSString((std.basic_string*)(*(int*)meter + 44)), "Import Readings");
 			return -1;
 		}
 		if (kind == 1)
-			capd((TOneTouchUltraSmart*)meter);
+			OneTouchUltraSmartReadRecords((TOneTouchUltraSmart*)meter);
 		else
-			caox((TOneTouchUltra*)meter);
+			OneTouchUltraReadRecords((TOneTouchUltra*)meter);
 		TStore store = CurrentRecordsStore();
 		int added = 0;
 		foreach (TMeterReading reading in MeterReadings(meter))
@@ -154,8 +154,8 @@ internal partial class Module
 			if (store.fDocument.DocumentElement.SelectSingleNode("record[@kind='bloodsugar' and @meterTime='" + time + "']") != null)
 				continue;
 			double value = reading.fValue;
-			std.n* units = NewStdString(reading.fUnits);
-			caco(meter, &value, units);
+			std.basic_string* units = NewStdString(reading.fUnits);
+			GlucometerConvertUnits(meter, &value, units);
 			XmlElement record = store.fDocument.CreateElement("record");
 			record.SetAttribute("id", Guid.NewGuid().ToString("N"));
 			record.SetAttribute("kind", "bloodsugar");
@@ -170,9 +170,9 @@ internal partial class Module
 			added++;
 		}
 		if (kind == 1)
-			cape((TOneTouchUltraSmart*)meter);
+			OneTouchUltraSmartDisconnect((TOneTouchUltraSmart*)meter);
 		else
-			caoy((TOneTouchUltra*)meter);
+			OneTouchUltraDisconnect((TOneTouchUltra*)meter);
 		store.Save();
 		UpdateAndReloadTopic(inController);
 		return added;
@@ -186,7 +186,7 @@ internal partial class Module
 	public static unsafe int DownloadOnlineRecords(WTopicController* inController, BWProgressController inProgress)
 	{
 		TDownloadRequest* request = (TDownloadRequest*)@new(64);
-		OSToStdString((std.n*)request, BWGlobals.preference("onlineaddress"));
+		OSToStdString((std.basic_string*)request, BWGlobals.preference("onlineaddress"));
 		*(int*)((int)request + 28) = GCHandle.ToIntPtr(GCHandle.Alloc(null)).ToInt32();
 		StartDownloadThread(request);
 		while (*(int*)((int)request + 32) == 0)
@@ -230,7 +230,7 @@ internal partial class Module
 		object result;
 		try
 		{
-			result = new System.Net.WebClient().DownloadString(StdToOSString((std.n*)inRequest));
+			result = new System.Net.WebClient().DownloadString(StdToOSString((std.basic_string*)inRequest));
 		}
 		catch (Exception e)
 		{

@@ -19,987 +19,987 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TTopic* bkrz(int p0);
+	public static extern unsafe TTopic* TopicFromPointerValue(int p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bksg(TRecordExtraStuff* p0);
+	public static extern unsafe void RecordExtraStuffDestruct(TRecordExtraStuff* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bksi(ci* p0);
+	public static extern unsafe void FreeObjectHandle(ManagedObjectHandle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint bksl(std.dc* p0);
+	public static extern unsafe uint RecordVectorSize(std.vector_TRecord* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TRecord* bksm(std.dc* p0, uint p1);
+	public static extern unsafe TRecord* RecordVectorAt(std.vector_TRecord* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkso(std.dd* p0);
+	public static extern unsafe void StringVectorDestruct(std.vector_string* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bksy(std.n* p0, uint p1);
+	public static extern unsafe void StringDeletingDestruct(std.basic_string* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bool bktb(std.dc* p0, uint p1);
+	public static extern unsafe bool RecordVectorBuy(std.vector_TRecord* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bktc(std.dc* p0);
+	public static extern unsafe void RecordVectorClear(std.vector_TRecord* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TRecord* bkub(std.dc.iterator* p0);
+	public static extern unsafe TRecord* RecordVectorIteratorValue(std.vector_TRecord.iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.n* bkud(std.dd.iterator* p0);
+	public static extern unsafe std.basic_string* StringVectorIteratorValue(std.vector_string.iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkum(std.dc* p0, TRecord* p1, TRecord* p2);
+	public static extern unsafe void RecordVectorDestroyRange(std.vector_TRecord* p0, TRecord* p1, TRecord* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkuo(std.db* p0, TRecord* p1, uint p2);
+	public static extern unsafe void RecordAllocatorDeallocate(std.allocator_TRecord* p0, TRecord* p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkva(std.dc.iterator* p0, int p1);
+	public static extern unsafe void InitRecordVectorIterator(std.vector_TRecord.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkvr(std.dc.const_iterator* p0, int p1);
+	public static extern unsafe void InitRecordVectorConstIterator(std.vector_TRecord.const_iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkwm(TRecordExtraStuff* p0, TRecordExtraStuff* p1);
+	public static extern unsafe void RecordExtraStuffAssign(TRecordExtraStuff* p0, TRecordExtraStuff* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkwn(std.dd* p0, std.dd* p1);
+	public static extern unsafe void StringVectorAssign(std.vector_string* p0, std.vector_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkxk(std.n* p0, std.n* p1);
+	public static extern unsafe void StringCopyConstruct(std.basic_string* p0, std.basic_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkxm(TRecord* p0);
+	public static extern unsafe void RecordDestruct(TRecord* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkxn(TRecordExtraStuff* p0, TRecordExtraStuff* p1);
+	public static extern unsafe void RecordExtraStuffCopyConstruct(TRecordExtraStuff* p0, TRecordExtraStuff* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bllr(std.fq* p0);
+	public static extern unsafe void FPointVectorLengthError(std.vector_FPoint* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bnfh(std.gb* p0);
+	public static extern unsafe void ColourVectorLengthError(std.vector_TColour* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bnfp(TColour* p0, TColour* p1, std.gh* p2);
+	public static extern unsafe void DestroyColourElements(TColour* p0, TColour* p1, std.allocator_TColour* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int boje(TRecordSchema* p0);
+	public static extern unsafe int RecordSchemaIntProperty(TRecordSchema* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bojs(TDataBrowserModel* p0);
+	public static extern unsafe void DataBrowserModelRefresh(TDataBrowserModel* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bomd(TRecordEditor* p0);
+	public static extern unsafe void RecordEditorBaseReload(TRecordEditor* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bomi(TRecordEditor* p0);
+	public static extern unsafe void RecordEditorReloadData(TRecordEditor* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TRecord* bpct(TRecord* p0, TRecord* p1, TRecord* p2);
+	public static extern unsafe TRecord* CopyRecords(TRecord* p0, TRecord* p1, TRecord* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TRecord* bpcw(TRecord* p0, TRecord* p1, TRecord* p2, std.db* p3);
+	public static extern unsafe TRecord* UninitCopyRecords(TRecord* p0, TRecord* p1, TRecord* p2, std.allocator_TRecord* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpcz(TRecord* p0, TRecord* p1);
+	public static extern unsafe void RecordCopyConstruct(TRecord* p0, TRecord* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe DbXml.XmlContainer* bpjk(TBerkeleyDBXML* p0);
+	public static extern unsafe DbXml.XmlContainer* BerkeleyDBXMLContainer(TBerkeleyDBXML* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpng(DbXml.XmlDocument* p0, int p1, std.n* p2);
+	public static extern unsafe void XmlContainerGetDocument(DbXml.XmlDocument* p0, int p1, std.basic_string* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpou(bool p0, bool p1);
+	public static extern unsafe void StartWithOptions(bool p0, bool p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bppv(TUserDatabase* p0);
+	public static extern unsafe void UserDatabaseUpgradeToV2(TUserDatabase* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bppw(TUserDatabase* p0);
+	public static extern unsafe int UserDatabaseVersion(TUserDatabase* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpqm(std.ik* p0);
+	public static extern unsafe void NameMapDestructBase(std.ik* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpqs(std.hw* p0);
+	public static extern unsafe void ValueMapDestructBase(std.hw* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bool bprw(std.df* p0, std.n* p1, std.n* p2);
+	public static extern unsafe bool StringKeyLessThan(std.less_string* p0, std.basic_string* p1, std.basic_string* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpsd(std.hx* p0);
+	public static extern unsafe void IndexMapDestruct(std.hx* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpsp(std.ik* p0);
+	public static extern unsafe void NameMapDestruct(std.ik* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpsz(std.hw* p0);
+	public static extern unsafe void ValueMapDestruct(std.hw* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bptt(std.hx.const_iterator* p0, std.iy._Node* p1);
+	public static extern unsafe void InitIndexMapConstIteratorAt(std.hx.const_iterator* p0, std.iy._Node* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpwk(std.ix* p0);
+	public static extern unsafe void DatabaseListLengthError(std.vector_TUserDatabase_ptr* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpwq(std.hw.const_iterator* p0, std.jc._Node* p1);
+	public static extern unsafe void InitValueMapConstIterator(std.hw.const_iterator* p0, std.jc._Node* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpwq(std.hw.const_iterator* p0);
+	public static extern unsafe void InitValueMapConstIterator(std.hw.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.iv* bpwr(std.hw.const_iterator* p0);
+	public static extern unsafe std.iv* ValueMapConstIteratorValue(std.hw.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.ip* bpwt(std.hx.const_iterator* p0);
+	public static extern unsafe std.ip* IndexMapConstIteratorValue(std.hx.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpwu(std.hx.const_iterator* p0);
+	public static extern unsafe void AdvanceIndexMapConstIterator(std.hx.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpwx(std.ik.const_iterator* p0, std.ja._Node* p1);
+	public static extern unsafe void InitNameMapConstIterator(std.ik.const_iterator* p0, std.ja._Node* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.it* bpwy(std.ik.const_iterator* p0);
+	public static extern unsafe std.it* NameMapConstIteratorValue(std.ik.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpxa(std.ix.iterator* p0, int p1);
+	public static extern unsafe void InitDatabaseListIterator(std.vector_TUserDatabase_ptr.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TUserDatabase** bpxd(std.ix.const_iterator* p0);
+	public static extern unsafe TUserDatabase** DatabaseListConstIteratorValue(std.vector_TUserDatabase_ptr.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpxg(std.hx* p0, int p1);
+	public static extern unsafe void EraseIndexMapNodes(std.hx* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bpxk(std.hx* p0);
+	public static extern unsafe int* IndexMapRoot(std.hx* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.iy._Node* bpxm(std.hx* p0, std.n* p1);
+	public static extern unsafe std.iy._Node* IndexMapNodeForKey(std.hx* p0, std.basic_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bpxn(std.hx* p0);
+	public static extern unsafe int IndexMapBuyHeadNode(std.hx* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bpxu(std.ik* p0);
+	public static extern unsafe int NameMapBuyHeadNode(std.ik* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bpya(std.hw* p0);
+	public static extern unsafe int ValueMapBuyHeadNode(std.hw* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint bpyc(std.iw* p0);
+	public static extern unsafe uint DatabaseAllocatorMaxSize(std.allocator_TUserDatabase_ptr* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpye(std.hw.const_iterator* p0);
+	public static extern unsafe void AdvanceValueMapConstIterator(std.hw.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpzs(TRecord* p0, uint p1, TRecord* p2, std.db* p3);
+	public static extern unsafe void UninitFillRecords(TRecord* p0, uint p1, TRecord* p2, std.allocator_TRecord* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpzt(TUserDatabase** p0, uint p1, TUserDatabase** p2, std.iw* p3);
+	public static extern unsafe void UninitFillDatabasePointers(TUserDatabase** p0, uint p1, TUserDatabase** p2, std.allocator_TUserDatabase_ptr* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpzu(std.dk._Node* p0);
+	public static extern unsafe void StringTreeNodeDestruct(std._Tree_nod_string_string._Node* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bpzw(std.iy._Node** p0);
+	public static extern unsafe void IndexMapNodePointerDestruct(std.iy._Node** p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqaa(std.ja._Node* p0);
+	public static extern unsafe void NameMapNodeDestruct(std.ja._Node* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqab(std.ja._Node** p0);
+	public static extern unsafe void NameMapNodePointerDestruct(std.ja._Node** p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqac(std.jc._Node* p0);
+	public static extern unsafe void ValueMapNodeDestruct(std.jc._Node* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqad(std.jc._Node** p0);
+	public static extern unsafe void ValueMapNodePointerDestruct(std.jc._Node** p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqae(TUserDatabase** p0, TUserDatabase** p1, std.iw* p2);
+	public static extern unsafe void DestroyDatabasePointerRange(TUserDatabase** p0, TUserDatabase** p1, std.allocator_TUserDatabase_ptr* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TUserDatabase** bqai(uint p0, void* p1);
+	public static extern unsafe TUserDatabase** AllocateDatabasePointers(uint p0, void* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std._Scalar_ptr_iterator_tag bqcc(int* p0, int* p1);
+	public static extern unsafe std._Scalar_ptr_iterator_tag IntPointerCategory(int* p0, int* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqjk(TRecordCacheEntry* p0);
+	public static extern unsafe void RecordCacheEntryReset(TRecordCacheEntry* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqjo(TRecordCacheEntry* p0, TBerkeleyDBXML* p1);
+	public static extern unsafe void RecordCacheEntrySetDatabase(TRecordCacheEntry* p0, TBerkeleyDBXML* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqjr(TRecordCacheEntry* p0, DbXml.XmlDocument* p1);
+	public static extern unsafe void RecordCacheEntryGetDocument(TRecordCacheEntry* p0, DbXml.XmlDocument* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TBerkeleyDBXML* bqjx(TRecordCache* p0, std.n* p1, TBerkeleyDBXML* p2);
+	public static extern unsafe TBerkeleyDBXML* RecordCacheDatabaseForDoc(TRecordCache* p0, std.basic_string* p1, TBerkeleyDBXML* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqka(TRecordCache* p0);
+	public static extern unsafe void RecordCacheTrim(TRecordCache* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TRecordCacheEntry* bqkj(TRecordCache* p0, std.n* p1);
+	public static extern unsafe TRecordCacheEntry* RecordCacheFindEntry(TRecordCache* p0, std.basic_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TRecordCacheEntry* bqkl(TRecordCache* p0, std.n* p1);
+	public static extern unsafe TRecordCacheEntry* RecordCacheAddEntry(TRecordCache* p0, std.basic_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqkr(TRecord* p0, TRecord* p1);
+	public static extern unsafe void RecordCopyInit(TRecord* p0, TRecord* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqkw(TRecord* p0, TRecord* p1);
+	public static extern unsafe void RecordAssign(TRecord* p0, TRecord* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TCachedField* bqla(TRecord* p0, std.n* p1, int p2);
+	public static extern unsafe TCachedField* RecordFindCachedField(TRecord* p0, std.basic_string* p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TCachedField* bqlb(TRecord* p0, std.n* p1, int p2);
+	public static extern unsafe TCachedField* RecordAddCachedField(TRecord* p0, std.basic_string* p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqln(TRecord* p0, std.n* p1, std.n* p2, int p3, int p4);
+	public static extern unsafe void RecordWriteFieldLink(TRecord* p0, std.basic_string* p1, std.basic_string* p2, int p3, int p4);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqng(TRecord* p0, std.n* p1);
+	public static extern unsafe void RecordGetText(TRecord* p0, std.basic_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TRecordSchema* bqnz(TRecord* p0);
+	public static extern unsafe TRecordSchema* RecordLookupSchema(TRecord* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bool bqof(TRecord* p0, TRecord* p1);
+	public static extern unsafe bool RecordsEqual(TRecord* p0, TRecord* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe double bqpc(std.n* p0, std.n* p1, TRecord* p2);
+	public static extern unsafe double LinkedRecordValue(std.basic_string* p0, std.basic_string* p1, TRecord* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqqc(TRecordSchema* p0, TRecord* p1);
+	public static extern unsafe void SchemaApplyToRecord(TRecordSchema* p0, TRecord* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqrv(TRecentRecordsList* p0);
+	public static extern unsafe void RecentRecordsListRefresh(TRecentRecordsList* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqsa(std.cz* p0, std.cz* p1);
+	public static extern unsafe void EntryListAssign(std._Tree_string_string* p0, std._Tree_string_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqtt(std.jz.iterator* p0, int p1);
+	public static extern unsafe void InitCacheMapIteratorAt(std.jz.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqub(std.dg.iterator* p0, int p1);
+	public static extern unsafe void InitIndexTreeIterator(std.dg.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bquf(std.dh.iterator* p0, int p1);
+	public static extern unsafe void InitFieldVectorIterator(std.vector_TFieldDescription.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqut(std.cz* p0);
+	public static extern unsafe void EntryListDestruct(std._Tree_string_string* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqva(std.ka* p0);
+	public static extern unsafe void RecordNodesDestruct(std.ka* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bqvj(std.jz* p0);
+	public static extern unsafe int* CacheMapLeftmost(std.jz* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqvk(std.jz* p0);
+	public static extern unsafe void CacheMapDestruct(std.jz* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqvq(std.ke* p0, int p1);
+	public static extern unsafe void EraseLookupMapNodes(std.ke* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bqvr(std.ke* p0);
+	public static extern unsafe int* LookupMapLeftmost(std.ke* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bqvs(std.ke* p0);
+	public static extern unsafe int* LookupMapRightmost(std.ke* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bqvt(std.ke* p0);
+	public static extern unsafe int* LookupMapRoot(std.ke* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqvu(std.ke* p0);
+	public static extern unsafe void LookupMapDestruct(std.ke* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint bqvw(std.kp* p0);
+	public static extern unsafe uint DoubleVectorCapacity(std.vector_double* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqwa(std.kp* p0);
+	public static extern unsafe void DoubleVectorClear(std.vector_double* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bool bqwb(std.kp* p0, uint p1);
+	public static extern unsafe bool DoubleVectorBuy(std.vector_double* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqwc(std.kp* p0, double* p1, double* p2);
+	public static extern unsafe void DoubleVectorDestroyRange(std.vector_double* p0, double* p1, double* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqwd(std.kp* p0);
+	public static extern unsafe void DoubleVectorDestruct(std.vector_double* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqwi(std.ko* p0, double* p1, uint p2);
+	public static extern unsafe void DoubleAllocatorDeallocate(std.allocator_double* p0, double* p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqwn(std.dg* p0, int p1);
+	public static extern unsafe void EraseIndexTreeNodes(std.dg* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bqwo(std.dg* p0);
+	public static extern unsafe int* IndexTreeLeftmost(std.dg* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bqwp(std.dg* p0);
+	public static extern unsafe int* IndexTreeRightmost(std.dg* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bqwq(std.dg* p0);
+	public static extern unsafe int* IndexTreeRoot(std.dg* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqwr(std.dg* p0);
+	public static extern unsafe void IndexTreeDestruct(std.dg* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint bqws(std.dh* p0);
+	public static extern unsafe uint FieldVectorCapacity(std.vector_TFieldDescription* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bool bqwu(std.dh* p0, uint p1);
+	public static extern unsafe bool FieldVectorBuy(std.vector_TFieldDescription* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqwv(std.dh* p0, TFieldDescription* p1, TFieldDescription* p2);
+	public static extern unsafe void FieldVectorDestroyRange(std.vector_TFieldDescription* p0, TFieldDescription* p1, TFieldDescription* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqww(std.dh* p0);
+	public static extern unsafe void FieldVectorTidy(std.vector_TFieldDescription* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqxb(std.dw* p0, TFieldDescription* p1, uint p2);
+	public static extern unsafe void FieldAllocatorDeallocate(std.allocator_TFieldDescription* p0, TFieldDescription* p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.kl* bqxc(std.jz.iterator* p0);
+	public static extern unsafe std.kl* CacheMapIteratorValue(std.jz.iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqxd(std.jz.const_iterator* p0);
+	public static extern unsafe void InitCacheMapConstIterator(std.jz.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqxe(std.jz.const_iterator* p0);
+	public static extern unsafe void AdvanceCacheMapConstIterator(std.jz.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqxi(std.cz.iterator* p0, int p1);
+	public static extern unsafe void InitEntryListIterator(std._Tree_string_string.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bqxn(std.ke.iterator* p0, int p1);
+	public static extern unsafe void InitLookupMapIterator(std.ke.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe double* brez(double* p0, double* p1, double* p2);
+	public static extern unsafe double* CopyDoubles(double* p0, double* p1, double* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe double* brfa(std.kp* p0, double* p1, double* p2, double* p3);
+	public static extern unsafe double* DoubleVectorUninitCopy(std.vector_double* p0, double* p1, double* p2, double* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TFieldDescription* brfb(TFieldDescription* p0, TFieldDescription* p1, TFieldDescription* p2);
+	public static extern unsafe TFieldDescription* CopyFieldDescriptions(TFieldDescription* p0, TFieldDescription* p1, TFieldDescription* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TFieldDescription* brfc(std.dh* p0, TFieldDescription* p1, TFieldDescription* p2, TFieldDescription* p3);
+	public static extern unsafe TFieldDescription* FieldVectorUninitCopy(std.vector_TFieldDescription* p0, TFieldDescription* p1, TFieldDescription* p2, TFieldDescription* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bscv(OblarelDateTime* p0);
+	public static extern unsafe int DateTimeYear(OblarelDateTime* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bscw(OblarelDateTime* p0);
+	public static extern unsafe int DateTimeMonth(OblarelDateTime* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bscx(OblarelDateTime* p0);
+	public static extern unsafe int DateTimeDay(OblarelDateTime* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bscy(OblarelDateTime* p0);
+	public static extern unsafe int DateTimeHour(OblarelDateTime* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bscz(OblarelDateTime* p0);
+	public static extern unsafe int DateTimeMinute(OblarelDateTime* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe double bsda(OblarelDateTime* p0);
+	public static extern unsafe double DateTimeSecond(OblarelDateTime* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsjg(TGraphLabel* p0, TGraphLabel* p1);
+	public static extern unsafe void GraphLabelAssign(TGraphLabel* p0, TGraphLabel* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsjt(TSeriesPoint* p0);
+	public static extern unsafe void SeriesPointDestruct(TSeriesPoint* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bslc(std.ml* p0);
+	public static extern unsafe int SeriesPointVectorSize(std.vector_TSeriesPoint* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bslf(std.ml* p0);
+	public static extern unsafe void SeriesPointVectorClear(std.vector_TSeriesPoint* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bslk(std.mp* p0);
+	public static extern unsafe void IntVectorClear(std.vector_int* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint bsln(std.mr* p0);
+	public static extern unsafe uint GraphLabelVectorSize(std.vector_TGraphLabel* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bslq(std.mr* p0);
+	public static extern unsafe void GraphLabelVectorClear(std.vector_TGraphLabel* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint bsmd(std.ml* p0);
+	public static extern unsafe uint SeriesPointVectorCapacity(std.vector_TSeriesPoint* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bool bsmf(std.ml* p0, int p1);
+	public static extern unsafe bool SeriesPointVectorBuy(std.vector_TSeriesPoint* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bson(std.mp* p0);
+	public static extern unsafe void IntVectorLengthError(std.vector_int* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsot(std.mr* p0);
+	public static extern unsafe void GraphLabelVectorLengthError(std.vector_TGraphLabel* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsoy(std.mi* p0);
+	public static extern unsafe void SeriesVectorLengthError(std.vector_TSeries* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsqk(TGraphLabel* p0, uint p1, TGraphLabel* p2, std.mq* p3);
+	public static extern unsafe void UninitFillGraphLabels(TGraphLabel* p0, uint p1, TGraphLabel* p2, std.allocator_TGraphLabel* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsql(TSeries* p0, TSeries* p1, std.ms* p2);
+	public static extern unsafe void DestroySeriesRange(TSeries* p0, TSeries* p1, std.allocator_TSeries* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsqm(TSeries* p0, uint p1, TSeries* p2, std.ms* p3);
+	public static extern unsafe void UninitFillSeries(TSeries* p0, uint p1, TSeries* p2, std.allocator_TSeries* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsqn(FPoint* p0, uint p1, FPoint* p2, std.fr* p3);
+	public static extern unsafe void UninitFillFPoints(FPoint* p0, uint p1, FPoint* p2, std.allocator_FPoint* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsqo(TSeriesPoint* p0, TSeriesPoint* p1, std.mm* p2);
+	public static extern unsafe void DestroySeriesPointRange(TSeriesPoint* p0, TSeriesPoint* p1, std.allocator_TSeriesPoint* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsqy(TGraphLabel* p0, TGraphLabel* p1, std.mq* p2);
+	public static extern unsafe void DestroyGraphLabelRange(TGraphLabel* p0, TGraphLabel* p1, std.allocator_TGraphLabel* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsrn(TSeriesPoint* p0, TSeriesPoint* p1);
+	public static extern unsafe void SeriesPointAssign(TSeriesPoint* p0, TSeriesPoint* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bssa(int* p0, uint p1, int* p2, std.mo* p3, std._Scalar_ptr_iterator_tag p4);
+	public static extern unsafe void UninitFillInts(int* p0, uint p1, int* p2, std.allocator_int* p3, std._Scalar_ptr_iterator_tag p4);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TSeriesPoint* bssf(TSeriesPoint* p0, TSeriesPoint* p1, TSeriesPoint* p2, std.mm* p3);
+	public static extern unsafe TSeriesPoint* UninitCopySeriesPoints(TSeriesPoint* p0, TSeriesPoint* p1, TSeriesPoint* p2, std.allocator_TSeriesPoint* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bssh(int* p0, int* p1, int* p2, std.mo* p3);
+	public static extern unsafe int* UninitCopyInts(int* p0, int* p1, int* p2, std.allocator_int* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bssi(int* p0, int* p1, int* p2, std._Scalar_ptr_iterator_tag p3);
+	public static extern unsafe int* CopyIntsScalar(int* p0, int* p1, int* p2, std._Scalar_ptr_iterator_tag p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TGraphLabel* bssj(TGraphLabel* p0, TGraphLabel* p1, TGraphLabel* p2, std.mq* p3);
+	public static extern unsafe TGraphLabel* UninitCopyGraphLabels(TGraphLabel* p0, TGraphLabel* p1, TGraphLabel* p2, std.allocator_TGraphLabel* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TSeries* bssl(TSeries* p0, TSeries* p1, TSeries* p2, std.ms* p3);
+	public static extern unsafe TSeries* UninitCopySeries(TSeries* p0, TSeries* p1, TSeries* p2, std.allocator_TSeries* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe FPoint* bssn(FPoint* p0, FPoint* p1, FPoint* p2, std.fr* p3);
+	public static extern unsafe FPoint* UninitCopyFPoints(FPoint* p0, FPoint* p1, FPoint* p2, std.allocator_FPoint* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TSeriesPoint* bssp(std.ml.const_iterator p0, std.ml.const_iterator p1, TSeriesPoint* p2, std.mm* p3);
+	public static extern unsafe TSeriesPoint* UninitCopySeriesPointIters(std.vector_TSeriesPoint.const_iterator p0, std.vector_TSeriesPoint.const_iterator p1, TSeriesPoint* p2, std.allocator_TSeriesPoint* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bssq(std.mp.const_iterator p0, std.mp.const_iterator p1, int* p2, std.mo* p3);
+	public static extern unsafe int* UninitCopyIntIters(std.vector_int.const_iterator p0, std.vector_int.const_iterator p1, int* p2, std.allocator_int* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TGraphLabel* bssr(std.mr.const_iterator p0, std.mr.const_iterator p1, TGraphLabel* p2, std.mq* p3);
+	public static extern unsafe TGraphLabel* UninitCopyGraphLabelIters(std.vector_TGraphLabel.const_iterator p0, std.vector_TGraphLabel.const_iterator p1, TGraphLabel* p2, std.allocator_TGraphLabel* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TSeriesPoint* bsss(TSeriesPoint* p0, TSeriesPoint* p1, TSeriesPoint* p2);
+	public static extern unsafe TSeriesPoint* CopySeriesPoints(TSeriesPoint* p0, TSeriesPoint* p1, TSeriesPoint* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* bsst(int* p0, int* p1, int* p2);
+	public static extern unsafe int* CopyInts(int* p0, int* p1, int* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TGraphLabel* bssu(TGraphLabel* p0, TGraphLabel* p1, TGraphLabel* p2);
+	public static extern unsafe TGraphLabel* CopyGraphLabels(TGraphLabel* p0, TGraphLabel* p1, TGraphLabel* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bstv(TSeriesPoint* p0, TSeriesPoint* p1);
+	public static extern unsafe void SeriesPointCopyConstruct(TSeriesPoint* p0, TSeriesPoint* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bstx(TGraphLabel* p0, TGraphLabel* p1);
+	public static extern unsafe void GraphLabelCopyConstruct(TGraphLabel* p0, TGraphLabel* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsty(TGraphLabel* p0);
+	public static extern unsafe void GraphLabelDestruct(TGraphLabel* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bstz(TSeries* p0, TSeries* p1);
+	public static extern unsafe void SeriesCopyConstruct(TSeries* p0, TSeries* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsua(TSeries* p0);
+	public static extern unsafe void SeriesDestruct(TSeries* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsub(FPoint* p0, FPoint* p1);
+	public static extern unsafe void FPointCopyConstruct(FPoint* p0, FPoint* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsvk(std.ml.iterator p0, std.ml.iterator p1, std.ml.iterator p2, int* p3, TSeriesPoint* p4);
+	public static extern unsafe void RotateSeriesPoints(std.vector_TSeriesPoint.iterator p0, std.vector_TSeriesPoint.iterator p1, std.vector_TSeriesPoint.iterator p2, int* p3, TSeriesPoint* p4);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btfu(THTMLParagraph* p0);
+	public static extern unsafe void HTMLParagraphClear(THTMLParagraph* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TParagraphItem** btgm(std.mz* p0, uint p1);
+	public static extern unsafe TParagraphItem** ParagraphItemVectorAt(std.vector_TParagraphItem_ptr* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bthx(std.mz* p0);
+	public static extern unsafe void ParagraphItemVectorLengthError(std.vector_TParagraphItem_ptr* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btic(std.nc* p0);
+	public static extern unsafe void LogBookRowVectorLengthError(std.vector_TLogBookRow* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TLogBookRow* btim(std.nc.const_iterator* p0);
+	public static extern unsafe TLogBookRow* LogBookRowConstIteratorValue(std.vector_TLogBookRow.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint btin(std.na* p0);
+	public static extern unsafe uint ParagraphItemAllocatorMaxSize(std.allocator_TParagraphItem_ptr* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint btio(std.nb* p0);
+	public static extern unsafe uint LogBookRowAllocatorMaxSize(std.allocator_TLogBookRow* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btiq(std.nc.const_iterator* p0, TLogBookRow* p1);
+	public static extern unsafe void InitLogBookRowConstIterator(std.vector_TLogBookRow.const_iterator* p0, TLogBookRow* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TParagraphItem** btit(TParagraphItem** p0, TParagraphItem** p1, TParagraphItem** p2);
+	public static extern unsafe TParagraphItem** CopyParagraphItemPointers(TParagraphItem** p0, TParagraphItem** p1, TParagraphItem** p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TParagraphItem** btiu(std.mz* p0, TParagraphItem** p1, TParagraphItem** p2, TParagraphItem** p3);
+	public static extern unsafe TParagraphItem** ParagraphItemVectorUninitCopy(std.vector_TParagraphItem_ptr* p0, TParagraphItem** p1, TParagraphItem** p2, TParagraphItem** p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btiv(TParagraphItem** p0, TParagraphItem** p1, std.na* p2);
+	public static extern unsafe void DestroyParagraphItemPointerRange(TParagraphItem** p0, TParagraphItem** p1, std.allocator_TParagraphItem_ptr* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btiw(TParagraphItem** p0, uint p1, TParagraphItem** p2, std.na* p3);
+	public static extern unsafe void UninitFillParagraphItemPointers(TParagraphItem** p0, uint p1, TParagraphItem** p2, std.allocator_TParagraphItem_ptr* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btix(TLogBookRow* p0, uint p1, TLogBookRow* p2, std.nb* p3);
+	public static extern unsafe void UninitFillLogBookRows(TLogBookRow* p0, uint p1, TLogBookRow* p2, std.allocator_TLogBookRow* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TParagraphItem** btja(uint p0, void* p1);
+	public static extern unsafe TParagraphItem** AllocateParagraphItemPointers(uint p0, void* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btjb(TLogBookRow* p0, TLogBookRow* p1, std.nb* p2);
+	public static extern unsafe void DestroyLogBookRowRange(TLogBookRow* p0, TLogBookRow* p1, std.allocator_TLogBookRow* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TLogBookRow* btjf(uint p0, void* p1);
+	public static extern unsafe TLogBookRow* AllocateLogBookRows(uint p0, void* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btzj(std.fg* p0, int p1, int p2);
+	public static extern unsafe void BackForwardVectorDestroyRange(std.fg* p0, int p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint btzu(std.fg* p0);
+	public static extern unsafe uint BackForwardVectorMaxSize(std.fg* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btzv(std.fg* p0);
+	public static extern unsafe void BackForwardVectorLengthError(std.fg* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void btzw(std.nk* p0, int p1, uint p2);
+	public static extern unsafe void BackForwardAllocatorDeallocate(std.nk* p0, int p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int btzx(std.nk* p0, uint p1);
+	public static extern unsafe int BackForwardAllocatorAllocate(std.nk* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void buce(std.fg* p0);
+	public static extern unsafe void BackForwardVectorDestruct(std.fg* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void busk(std.cy* p0);
+	public static extern unsafe void StringTableLengthError(std.vector_vector_string* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int buyv(TBuffer* p0, int p1);
+	public static extern unsafe int BufferSetSize(TBuffer* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int buyw(TBuffer* p0, int p1);
+	public static extern unsafe int BufferSetDataSize(TBuffer* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int bvjd(std.n* p0);
+	public static extern unsafe int PreparePathForRename(std.basic_string* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvjl(std.n* p0, std.n* p1);
+	public static extern unsafe void InitStringFromPath(std.basic_string* p0, std.basic_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvll(std.hi* p0);
+	public static extern unsafe void FolderItemVectorLengthError(std.vector_TFolderItem* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvlz(std.dd* p0, uint p1, std.dd* p2, std.cx* p3);
+	public static extern unsafe void UninitFillStringVectors(std.vector_string* p0, uint p1, std.vector_string* p2, std.allocator_vector_string* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvma(TFolderItem* p0, uint p1, TFolderItem* p2, std.nw* p3);
+	public static extern unsafe void UninitFillFolderItems(TFolderItem* p0, uint p1, TFolderItem* p2, std.allocator_TFolderItem* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.dd* bvmn(std.dd* p0, std.dd* p1, std.dd* p2, std.cx* p3);
+	public static extern unsafe std.vector_string* UninitCopyStringVectors(std.vector_string* p0, std.vector_string* p1, std.vector_string* p2, std.allocator_vector_string* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TFolderItem* bvmp(TFolderItem* p0, TFolderItem* p1, TFolderItem* p2, std.nw* p3);
+	public static extern unsafe TFolderItem* UninitCopyFolderItems(TFolderItem* p0, TFolderItem* p1, TFolderItem* p2, std.allocator_TFolderItem* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvmw(std.dd* p0, std.dd* p1);
+	public static extern unsafe void StringVectorCopyConstruct(std.vector_string* p0, std.vector_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvmx(TFolderItem* p0, TFolderItem* p1);
+	public static extern unsafe void FolderItemCopyConstruct(TFolderItem* p0, TFolderItem* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvmy(TFolderItem* p0);
+	public static extern unsafe void FolderItemDestruct(TFolderItem* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bool bvpu(TColour* p0, TColour* p1);
+	public static extern unsafe bool ColourCompareEqual(TColour* p0, TColour* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvqa(TColour* p0, TColour* p1);
+	public static extern unsafe void ColourCopyFrom(TColour* p0, TColour* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvye(std.oa* p0);
+	public static extern unsafe void BroadcasterVectorLengthError(std.vector_TBroadcaster_ptr* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TBroadcaster** bvyg(std.oc* p0, uint p1);
+	public static extern unsafe TBroadcaster** BroadcasterAllocatorAllocate(std.allocator_TBroadcaster_ptr* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint bvyh(std.ob* p0);
+	public static extern unsafe uint ListenerVectorMaxSize(std.vector_TListener_ptr* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvyj(std.ob* p0);
+	public static extern unsafe void ListenerVectorLengthError(std.vector_TListener_ptr* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvyk(std.od* p0, TListener** p1, uint p2);
+	public static extern unsafe void ListenerAllocatorDeallocate(std.allocator_TListener_ptr* p0, TListener** p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe TListener** bvyl(std.od* p0, uint p1);
+	public static extern unsafe TListener** ListenerAllocatorAllocate(std.allocator_TListener_ptr* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint bvyq(std.oc* p0);
+	public static extern unsafe uint BroadcasterAllocatorMaxSize(std.allocator_TBroadcaster_ptr* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvyy(TBroadcaster** p0, TBroadcaster** p1, std.oc* p2);
+	public static extern unsafe void DestroyBroadcasterPointerRange(TBroadcaster** p0, TBroadcaster** p1, std.allocator_TBroadcaster_ptr* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvyz(TBroadcaster** p0, uint p1, TBroadcaster** p2, std.oc* p3);
+	public static extern unsafe void UninitFillBroadcasterPointers(TBroadcaster** p0, uint p1, TBroadcaster** p2, std.allocator_TBroadcaster_ptr* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvza(TListener** p0, TListener** p1, std.od* p2);
+	public static extern unsafe void DestroyListenerPointerRange(TListener** p0, TListener** p1, std.allocator_TListener_ptr* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvzb(TListener** p0, uint p1, TListener** p2, std.od* p3);
+	public static extern unsafe void UninitFillListenerPointers(TListener** p0, uint p1, TListener** p2, std.allocator_TListener_ptr* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bwet(TRecordCacheEntry* p0);
+	public static extern unsafe void RecordCacheEntryRelease(TRecordCacheEntry* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bwtc(std.n* p0);
+	public static extern unsafe void StringFirstInPlacePass(std.basic_string* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bwte(std.n* p0);
+	public static extern unsafe void StringSecondInPlacePass(std.basic_string* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bwti(std.n* p0, std.n* p1);
+	public static extern unsafe void InitStringFrom(std.basic_string* p0, std.basic_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bwwf(OblarelDateTime* p0, int p1, int p2, int p3, int p4, int p5, double p6);
+	public static extern unsafe void DateTimeSetComponents(OblarelDateTime* p0, int p1, int p2, int p3, int p4, int p5, double p6);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bwxb(std.n* p0, OblarelDateTime* p1, std.n* p2);
+	public static extern unsafe void DateTimeFormatWithAccuracy(std.basic_string* p0, OblarelDateTime* p1, std.basic_string* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bwxg(OblarelDateTime* p0, double p1);
+	public static extern unsafe void DateTimeSetFromOutOfRangeJulian(OblarelDateTime* p0, double p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bxfj(TDownloadRequest* p0);
+	public static extern unsafe void DownloadRequestDestruct(TDownloadRequest* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bxgw(std.os* p0);
+	public static extern unsafe void XmlDocumentVectorLengthError(std.vector_XmlDocument* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bxhg(DbXml.XmlDocument* p0, uint p1, DbXml.XmlDocument* p2, std.ot* p3);
+	public static extern unsafe void UninitFillXmlDocuments(DbXml.XmlDocument* p0, uint p1, DbXml.XmlDocument* p2, std.allocator_XmlDocument* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe DbXml.XmlDocument* bxho(DbXml.XmlDocument* p0, DbXml.XmlDocument* p1, DbXml.XmlDocument* p2, std.ot* p3);
+	public static extern unsafe DbXml.XmlDocument* UninitCopyXmlDocuments(DbXml.XmlDocument* p0, DbXml.XmlDocument* p1, DbXml.XmlDocument* p2, std.allocator_XmlDocument* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bxht(DbXml.XmlDocument* p0, DbXml.XmlDocument* p1);
+	public static extern unsafe void XmlDocumentCopyConstruct(DbXml.XmlDocument* p0, DbXml.XmlDocument* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bxhu(DbXml.XmlDocument* p0);
+	public static extern unsafe void XmlDocumentDestruct(DbXml.XmlDocument* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bool bxva(DbXml.XmlDocument* p0);
+	public static extern unsafe bool XmlDocumentIsSet(DbXml.XmlDocument* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bxvm(DbXml.XmlDocument* p0);
+	public static extern unsafe void InitEmptyXmlDocument(DbXml.XmlDocument* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe byte* byhi(TBuffer* p0);
+	public static extern unsafe byte* BufferData(TBuffer* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void cacu(TGlucometer* p0);
+	public static extern unsafe void GlucometerApplyRange(TGlucometer* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void cadk(std.qe* p0);
+	public static extern unsafe void DayRecordsEntryDestruct(std.pair_string_TOneDaysBloodSugarRecords* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void cadq(std.qb* p0);
+	public static extern unsafe void DayRecordsTreeDestruct(std._Tree_string_TOneDaysBloodSugar* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.qf._Node* caew(std.qb* p0);
+	public static extern unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* DayRecordsTreeBuyHeadNode(std._Tree_string_TOneDaysBloodSugar* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.ra._Node* cczd(std.qv* p0);
+	public static extern unsafe std.ra._Node* StringMapBuyHeadNode(std.qv* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void cefh(int p0);
+	public static extern unsafe void XmlStringRelease(int p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void cidt(DbXml.XmlManager* p0);
+	public static extern unsafe void XmlManagerDestruct(DbXml.XmlManager* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bool ciei(DbXml.XmlValue* p0);
+	public static extern unsafe bool XmlValueHoldsDocument(DbXml.XmlValue* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void cifb(DbXml.XmlDocument* p0, DbXml.XmlDocument* p1);
+	public static extern unsafe void XmlDocumentAssign(DbXml.XmlDocument* p0, DbXml.XmlDocument* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void cifs(int p0, DbXml.XmlDocument* p1);
+	public static extern unsafe void XmlDocumentInitFromGlobal(int p0, DbXml.XmlDocument* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1007,19 +1007,19 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void clws(DbXml.XmlManager* p0, DbXml.XmlModify* p1);
+	public static extern unsafe void XmlManagerCreateModify(DbXml.XmlManager* p0, DbXml.XmlModify* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* cqyd(std.ik* p0);
+	public static extern unsafe int* NameMapRootPointer(std.ik* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* cqye(std.hw* p0);
+	public static extern unsafe int* ValueMapRootPointer(std.hw* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* cqyf(std.hx* p0);
+	public static extern unsafe int* IndexMapRootPointer(std.hx* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1031,35 +1031,35 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int UserDialog(std.n* p0, std.n* p1, std.n* p2, std.n* p3, std.n* p4, std.n* p5);
+	public static extern unsafe int UserDialog(std.basic_string* p0, std.basic_string* p1, std.basic_string* p2, std.basic_string* p3, std.basic_string* p4, std.basic_string* p5);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsqt(int* p0, int* p1, std.mo* p2, std._Scalar_ptr_iterator_tag p3);
+	public static extern unsafe void IntRangeDestroy(int* p0, int* p1, std.allocator_int* p2, std._Scalar_ptr_iterator_tag p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bkcl(std.cx* p0, std.cx* p1);
+	public static extern unsafe void InitStringTableAllocator(std.allocator_vector_string* p0, std.allocator_vector_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitListenerAllocator(std.od* p0, std.od* p1);
+	public static extern unsafe void InitListenerAllocator(std.allocator_TListener_ptr* p0, std.allocator_TListener_ptr* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitBroadcasterConstIterator(std.oa.const_iterator* p0, TBroadcaster** p1);
+	public static extern unsafe void InitBroadcasterConstIterator(std.vector_TBroadcaster_ptr.const_iterator* p0, TBroadcaster** p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitListenerConstIterator(std.ob.const_iterator* p0, TListener** p1);
+	public static extern unsafe void InitListenerConstIterator(std.vector_TListener_ptr.const_iterator* p0, TListener** p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bxhh(DbXml.XmlDocument* p0, DbXml.XmlDocument* p1, std.ot* p2);
+	public static extern unsafe void DestroyXmlDocuments(DbXml.XmlDocument* p0, DbXml.XmlDocument* p1, std.allocator_XmlDocument* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bllz(FPoint* p0, FPoint* p1, std.fr* p2);
+	public static extern unsafe void DestroyPoints(FPoint* p0, FPoint* p1, std.allocator_FPoint* p2);
 
 	public static double abmz;
 	public static double abnx;
@@ -1213,7 +1213,7 @@ internal partial class Module
 	public static double agzo;
 	public static double agzr;
 	public static double agzs;
-	public static ulong agzt;
+	public static ulong RandomGeneratorState;
 	public static double agzu;
 	public static double agzv;
 	public static double agzw;
@@ -1228,7 +1228,7 @@ internal partial class Module
 	public static double ahas;
 	public static double ahau;
 	public static double ahaw;
-	public static ulong ahax;
+	public static ulong RandomGeneratorMultiplier;
 	public static double ahga;
 	public static double ahgv;
 	public static double ahht;
@@ -1257,7 +1257,7 @@ internal partial class Module
 	public static double ahpa;
 	public static double ahpf;
 	public static double ahpj;
-	public static uint ajtq;
+	public static uint ImportedValueCopy;
 	public static double akoz;
 	public static double akpb;
 	public static double akpe = 86400;
@@ -1278,7 +1278,7 @@ internal partial class Module
 	public static double akqn;
 	public static double akqs;
 	public static double akqt;
-	public static int akrb;
+	public static int MinutesPerDay;
 	public static double akre;
 	public static double akrf;
 	public static double akrh;
@@ -1291,7 +1291,7 @@ internal partial class Module
 	public static double akse;
 	public static double aksi;
 	public static double aksk;
-	public static int akso;
+	public static int HoursPerDay;
 	public static double alcx;
 	public static double aldt;
 	public static double aleu;
@@ -1365,7 +1365,7 @@ internal partial class Module
 	public static double aneo;
 	public static double aney;
 	public static double anfb;
-	public static int anfr;
+	public static int XmlDocumentInitArgument;
 	public static double anhk;
 	public static double anhm;
 	public static double anho;
@@ -1881,7 +1881,7 @@ internal partial class Module
 	public static double bhwp;
 	public static double bhwu;
 	public static double bhxa;
-	public static unsafe int* bjwh;
+	public static unsafe int* ImportedValuePointer;
 	public static double dda;
 	public static double dea;
 	public static double dfs;
@@ -2111,7 +2111,7 @@ internal partial class Module
 	public static double ioa;
 	public static double ipf;
 	public static double ipo;
-	public static int ips = 30;
+	public static int FolderViewMinHeight = 30;
 	public static double iqb;
 	public static double iqd;
 	public static double iqe;
@@ -2120,7 +2120,7 @@ internal partial class Module
 	public static double irh;
 	public static double iri;
 	public static double irj;
-	public static int irn = 60;
+	public static int WebViewMinHeight = 60;
 	public static double irp;
 	public static double isa;
 	public static double isp;
@@ -2346,7 +2346,7 @@ internal partial class Module
 	public static double qhl;
 	public static double qhm;
 	public static double qhv;
-	public static float qhy = 4;
+	public static float EditorComboBoxBottomGap = 4;
 	public static double qif;
 	public static double qio;
 	public static double qix;
@@ -2446,7 +2446,7 @@ internal partial class Module
 	public static double uyt;
 	public static double uzf;
 	public static double uzp;
-	public static unsafe TRecordCache* vaq;
+	public static unsafe TRecordCache* GlobalRecordCache;
 	public static double ytv;
 	public static double yuy;
 	public static double ywm;

@@ -62,8 +62,8 @@ internal partial class Module
 		int database;
 		if (!sUserDatabases.TryGetValue(inPerson.GetAttribute("id"), out database))
 			sUserDatabases[inPerson.GetAttribute("id")] = database = (int)@new(64);
-		OSToStdString((std.n*)(database + 4), RecordValue(inPerson, "first"));
-		OSToStdString((std.n*)(database + 32), RecordValue(inPerson, "last"));
+		OSToStdString((std.basic_string*)(database + 4), RecordValue(inPerson, "first"));
+		OSToStdString((std.basic_string*)(database + 32), RecordValue(inPerson, "last"));
 		return (TUserDatabase*)database;
 	}
 
@@ -73,7 +73,7 @@ internal partial class Module
 	public static unsafe void SwitchToPerson(WTopicController* inController, XmlElement inPerson)
 	{
 		BWGlobals.setPref("currentPerson", inPerson.GetAttribute("id"));
-		cbpp((TCommonController*)inController, UserDatabase(inPerson));
+		CommonControllerSetUserDatabase((TCommonController*)inController, UserDatabase(inPerson));
 		TStore.sVersion++;
 		ShowCurrentTopic(inController);
 		UpdatePeopleMenu(inController);
@@ -84,18 +84,18 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void UpdatePeopleMenu(WTopicController* inController)
 	{
-		BWTopicWindowController window = bmpv((fp*)((int)inController + 64));
+		BWTopicWindowController window = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)inController + 64));
 		window.userMenu.MenuItems.Clear();
 		List<XmlElement> people = People();
 		string current = CurrentPersonId();
-		cbpp((TCommonController*)inController, UserDatabase(people.Find(p => p.GetAttribute("id") == current)));
+		CommonControllerSetUserDatabase((TCommonController*)inController, UserDatabase(people.Find(p => p.GetAttribute("id") == current)));
 		for (int i = 0; i < people.Count; i++)
 		{
 			TUser* user = (TUser*)UserDatabase(people[i]);
-			std.n first, last;
+			std.basic_string first, last;
 			string name = (StdToOSString(CopyUserFirstString(user, &first)) + " " + StdToOSString(CopyUserSecondString(user, &last))).Trim();
-			ceea(&first);
-			ceea(&last);
+			StringDestruct(&first);
+			StringDestruct(&last);
 			BWTaggedMenuItem item = new BWTaggedMenuItem(name, 2000 + i, people[i].GetAttribute("id"));
 			item.Checked = people[i].GetAttribute("id") == current;
 			window.AddUserMenuActionToMenuItem(item);
@@ -138,7 +138,7 @@ internal partial class Module
 	}
 
 	// Gets the card manager ready: the people's names as their records have them.
-	public static unsafe void cbwc(TCommonController* inController)
+	public static unsafe void PrepareCardManager(TCommonController* inController)
 	{
 		foreach (XmlElement person in People())
 			UserDatabase(person);

@@ -6,24 +6,24 @@ using System.Windows.Forms;
 // Platform functions that the core calls and the first commit lacks.
 internal partial class Module
 {
-	public static unsafe void OSToStdString(std.n* outStdString, string inOSString)
+	public static unsafe void OSToStdString(std.basic_string* outStdString, string inOSString)
 	{
 		byte[] bytes = Encoding.UTF8.GetBytes(inOSString ?? "");
 		fixed (byte* source = bytes)
 			StringAssign(outStdString, source, (uint)bytes.Length);
 	}
 
-	// A native string holding inOSString, for a call that takes std.n*.
-	public static unsafe std.n* NewStdString(string inOSString)
+	// A native string holding inOSString, for a call that takes std.basic_string*.
+	public static unsafe std.basic_string* NewStdString(string inOSString)
 	{
-		std.n* result = (std.n*)@new(28);
+		std.basic_string* result = (std.basic_string*)@new(28);
 		OSToStdString(result, inOSString);
 		return result;
 	}
 
-	public static unsafe void DeleteStdString(std.n* inString)
+	public static unsafe void DeleteStdString(std.basic_string* inString)
 	{
-		ceea(inString);
+		StringDestruct(inString);
 		delete(inString);
 	}
 
@@ -31,7 +31,7 @@ internal partial class Module
 	/// Opens a link that leaves the program (a web page or mail address) with the desktop's
 	/// own program for it.
 	/// </summary>
-	public static unsafe void DoExternalLink(std.n* inURL)
+	public static unsafe void DoExternalLink(std.basic_string* inURL)
 	{
 		string url = StdToOSString(inURL);
 		try

@@ -25,17 +25,17 @@ internal partial class Module
 		SetShowRecordTitle((TRecordEditor*)editor, true);
 		SetAllowsTwoColumns((TRecordEditor*)editor, false);
 		*(int*)(e + 96) = (int)rv_current_topic((TCommonController*)inController);
-		bovk((gw*)(e + 100));
-		bovo((gx*)(e + 104));
-		bovt((gy*)(e + 112));
+		InitEditorPanelHandle((ScrollableControlHandle*)(e + 100));
+		InitEditorToolTipHandle((ToolTipHandle*)(e + 104));
+		InitEditorFocusHandle((ControlHandle*)(e + 112));
 		*(int*)(e + 116) = e;
 		*(int*)(e + 120) = (int)inController;
-		InitEditorWindowHandle((gf*)(e + 68));
+		InitEditorWindowHandle((EditorWindowHandle*)(e + 68));
 		BWEditorWindow window = new BWEditorWindow(inController);
 		window.fRecordEditor = editor;
-		AssignEditorWindow((gf*)(e + 68), window);
-		bovm((gw*)(e + 100), window.editPanel);
-		bovq((gx*)(e + 104), window.fToolTipComponent);
+		AssignEditorWindow((EditorWindowHandle*)(e + 68), window);
+		AssignEditorPanel((ScrollableControlHandle*)(e + 100), window.editPanel);
+		AssignEditorToolTip((ToolTipHandle*)(e + 104), window.fToolTipComponent);
 		TRecordSchema* schema = GetRecordSchema((TRecord*)(e + 32));
 		window.Text = (inIsNew ? "New " : "") + SchemaTitle(schema);
 		window.archiveCheckbox.Checked = inRecord.GetAttribute("archived") == "true";
@@ -56,12 +56,12 @@ internal partial class Module
 	{
 		int e = (int)inEditor;
 		WTopicController* controller = (WTopicController*)*(int*)(e + 120);
-		BWEditorWindow window = GetEditorWindow((gf*)(e + 68));
+		BWEditorWindow window = GetEditorWindow((EditorWindowHandle*)(e + 68));
 		int outerEditor = *(int*)((int)controller + 56);
 		*(int*)((int)controller + 56) = e;
-		botu(inEditor);
-		bova(inEditor);
-		DialogResult result = window.ShowDialog(bmpv((fp*)((int)controller + 64)));
+		RecordEditorClearControls(inEditor);
+		RecordEditorLayoutPanel(inEditor);
+		DialogResult result = window.ShowDialog(TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)controller + 64)));
 		*(int*)((int)controller + 56) = outerEditor;
 		XmlElement original = (XmlElement)GCHandle.FromIntPtr(new IntPtr(*(int*)(e + 48))).Target;
 		TStore store = original == null ? CurrentRecordsStore() : TStore.Holding(original);
@@ -115,7 +115,7 @@ internal partial class Module
 	}
 
 	// The schema of the record's kind (the cache entry keeps it at +40).
-	public static unsafe TRecordSchema* bqjl(TRecordCacheEntry* inEntry)
+	public static unsafe TRecordSchema* GetEntrySchema(TRecordCacheEntry* inEntry)
 	{
 		if (*(int*)((int)inEntry + 40) == 0)
 		{
@@ -140,11 +140,11 @@ internal partial class Module
 	}
 
 	// A list field's popup, holding its values and showing the record's value.
-	public static unsafe ComboBox bouc(WRecordEditor* inEditor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.n* inTooltipString)
+	public static unsafe ComboBox RecordEditorMakeListPopup(WRecordEditor* inEditor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.basic_string* inTooltipString)
 	{
 		ComboBox comboBox = new ComboBox();
 		comboBox.Bounds = XRectToWindowsRect(inValueRect);
-		foreach (string value in StringVector(bose(inField)))
+		foreach (string value in StringVector(GetFieldValueList(inField)))
 			comboBox.Items.Add(value);
 		comboBox.Text = RecordValue(EditedRecord(inEditor), FieldName(inField));
 		comboBox.SelectedIndex = comboBox.Items.IndexOf(comboBox.Text);
@@ -153,24 +153,24 @@ internal partial class Module
 	}
 
 	// A field shown without editing: its value as text.
-	public static unsafe void bomu(TRecordEditor* inEditor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.n* inTooltipString)
+	public static unsafe void RecordEditorLayoutStaticField(TRecordEditor* inEditor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.basic_string* inTooltipString)
 	{
 		Label label = new Label();
 		label.Bounds = XRectToWindowsRect(inValueRect);
 		label.Text = FieldDisplayValue(EditedRecord((WRecordEditor*)inEditor), inField);
-		boup((WRecordEditor*)inEditor, label, inField, outBottomY, inTooltipString, false, true, inTagValue);
+		RecordEditorAddControl((WRecordEditor*)inEditor, label, inField, outBottomY, inTooltipString, false, true, inTagValue);
 	}
 
 	/// <summary>
 	/// Lays out a control for each field that the editor shows, in field order, below its label.
 	/// </summary>
-	public static unsafe void bomy(TRecordEditor* inEditor)
+	public static unsafe void RecordEditorLayoutFields(TRecordEditor* inEditor)
 	{
 		WRecordEditor* editor = (WRecordEditor*)inEditor;
-		BWEditorWindow window = GetEditorWindow((gf*)((int)inEditor + 68));
+		BWEditorWindow window = GetEditorWindow((EditorWindowHandle*)((int)inEditor + 68));
 		TRecordSchema* schema = GetRecordSchema((TRecord*)((int)inEditor + 32));
 		XmlElement record = EditedRecord(editor);
-		float width = bove(editor);
+		float width = RecordEditorPanelWidth(editor);
 		float y = 10;
 		int previousType = -1;
 		int valueIndex = 0;
@@ -188,20 +188,20 @@ internal partial class Module
 			label.Bounds = new Rectangle(10, (int)y + 3, 140, 20);
 			label.Text = FieldLabel(field);
 			if (valueIndex == 0)
-				bovn((gw*)((int)inEditor + 100)).Controls.Add(label);
-			int tag = bond(i, valueIndex);
+				GetEditorPanel((ScrollableControlHandle*)((int)inEditor + 100)).Controls.Add(label);
+			int tag = RecordEditorMakeFieldTag(i, valueIndex);
 			_XRect rect = XRect(160, y, Math.Max(100, width - 180), 22);
-			std.n* tooltip = (std.n*)((int)field + 436);
+			std.basic_string* tooltip = (std.basic_string*)((int)field + 436);
 			float bottom = y + 22;
 			string value = RecordValue(record, FieldName(field), valueIndex);
 			switch (GetFieldType(field))
 			{
 				case FieldList:
-					boud(editor, field, rect, tag, 0, &bottom, tooltip);
+					RecordEditorLayoutListField(editor, field, rect, tag, 0, &bottom, tooltip);
 					break;
 				case FieldWhen:
-					bouf(editor, field, rect, tag, 0, &bottom, tooltip);
-					// picks from the list that bouf has just added are written too
+					RecordEditorLayoutWhenField(editor, field, rect, tag, 0, &bottom, tooltip);
+					// picks from the list that RecordEditorLayoutWhenField has just added are written too
 					window.AddWhenCallback((ComboBox)window.editPanel.Controls[window.editPanel.Controls.Count - 1]);
 					break;
 				case FieldCheckbox:
@@ -210,30 +210,30 @@ internal partial class Module
 					checkBox.Checked = value == "true";
 					checkBox.Tag = new BWFieldTag(editor, tag);
 					window.AddCheckboxCallback(checkBox);
-					boup(editor, checkBox, field, &bottom, tooltip, true, false, tag);
+					RecordEditorAddControl(editor, checkBox, field, &bottom, tooltip, true, false, tag);
 					break;
 				case FieldSlider:
 					TrackBar slider = new TrackBar();
 					slider.Bounds = XRectToWindowsRect(XRect(160, y, Math.Max(100, width - 180), 40));
-					slider.Minimum = (int)blqx(field);
-					slider.Maximum = (int)bosb(field);
+					slider.Minimum = (int)GetFieldMinimum(field);
+					slider.Maximum = (int)GetFieldMaximum(field);
 					int position;
 					slider.Value = int.TryParse(value, out position) ? Math.Max(slider.Minimum, Math.Min(slider.Maximum, position)) : slider.Minimum;
 					slider.Tag = new BWFieldTag(editor, tag);
 					window.AddTrackBarCallback(slider);
-					boup(editor, slider, field, &bottom, tooltip, true, true, tag);
+					RecordEditorAddControl(editor, slider, field, &bottom, tooltip, true, true, tag);
 					break;
 				case FieldRadio:
 					int choice = 0;
-					foreach (string option in StringVector(bose(field)))
+					foreach (string option in StringVector(GetFieldValueList(field)))
 					{
 						RadioButton radio = new RadioButton();
 						radio.Bounds = XRectToWindowsRect(XRect(160, bottom - 22, Math.Max(100, width - 180), 22));
 						radio.Text = option;
 						radio.Checked = option == value;
-						radio.Tag = new BWFieldTag(editor, bond(i, choice++));
+						radio.Tag = new BWFieldTag(editor, RecordEditorMakeFieldTag(i, choice++));
 						window.AddRadioButtonCallback(radio);
-						boup(editor, radio, field, &bottom, tooltip, true, false, tag);
+						RecordEditorAddControl(editor, radio, field, &bottom, tooltip, true, false, tag);
 						bottom += 22;
 					}
 					bottom -= 22;
@@ -244,18 +244,18 @@ internal partial class Module
 					number.Text = value;
 					number.Tag = new BWFieldTag(editor, tag);
 					window.AddLeaveCallback(number);
-					boup(editor, number, field, &bottom, tooltip, true, false, tag);
+					RecordEditorAddControl(editor, number, field, &bottom, tooltip, true, false, tag);
 					ComboBox units = new ComboBox();
 					units.DropDownStyle = ComboBoxStyle.DropDownList;
 					units.Bounds = XRectToWindowsRect(XRect(270, y, 100, 22));
-					foreach (string unit in StringVector(bosf(field)))
+					foreach (string unit in StringVector(GetFieldUnitList(field)))
 						units.Items.Add(unit);
 					XmlElement numberElement = (XmlElement)record.SelectSingleNode(FieldName(field));
 					string currentUnits = numberElement == null ? "" : numberElement.GetAttribute("units");
 					units.SelectedIndex = Math.Max(0, units.Items.IndexOf(currentUnits));
-					units.Tag = new BWFieldTag(editor, bond(i, 1));
+					units.Tag = new BWFieldTag(editor, RecordEditorMakeFieldTag(i, 1));
 					window.AddUnitCallback(units);
-					boup(editor, units, field, &bottom, tooltip, true, false, tag);
+					RecordEditorAddControl(editor, units, field, &bottom, tooltip, true, false, tag);
 					break;
 				case FieldImage:
 					Button image = new Button();
@@ -264,7 +264,7 @@ internal partial class Module
 					image.Tag = new BWFieldTag(editor, tag);
 					window.AddSetImageCallback(image);
 					window.AddImageDoubleClickCallback(image);
-					boup(editor, image, field, &bottom, tooltip, true, false, tag);
+					RecordEditorAddControl(editor, image, field, &bottom, tooltip, true, false, tag);
 					break;
 				case FieldLink:
 					LinkLabel link = new LinkLabel();
@@ -272,7 +272,7 @@ internal partial class Module
 					link.Text = value.Length == 0 ? "(none)" : TopicTitleOrName(value);
 					link.Tag = new BWFieldTag(editor, tag);
 					window.AddLinkCallback(link);
-					boup(editor, link, field, &bottom, tooltip, false, true, tag);
+					RecordEditorAddControl(editor, link, field, &bottom, tooltip, false, true, tag);
 					ContextMenu linkMenu = new ContextMenu();
 					MenuItem addNew = new MenuItem("Add New Record to the Linked Topic...");
 					window.AddAddNewRecordMenuItemCallback(addNew);
@@ -294,18 +294,18 @@ internal partial class Module
 					associate.Text = "Link to Topic...";
 					associate.Tag = new BWFieldTag(editor, tag);
 					window.AddAddAssociationButtonCallback(associate);
-					boup(editor, associate, field, &bottom, tooltip, true, false, tag);
+					RecordEditorAddControl(editor, associate, field, &bottom, tooltip, true, false, tag);
 					break;
 				case FieldCommand:
 					float commandX = 160;
-					foreach (string title in StringVector(bose(field)))
+					foreach (string title in StringVector(GetFieldValueList(field)))
 					{
 						Button command = new Button();
 						command.Bounds = XRectToWindowsRect(XRect(commandX, y, 130, 24));
 						command.Text = title;
 						command.Tag = new BWFieldTag(editor, tag);
 						window.AddCommandExecutedCallback(command);
-						boup(editor, command, field, &bottom, tooltip, true, false, tag);
+						RecordEditorAddControl(editor, command, field, &bottom, tooltip, true, false, tag);
 						commandX += 140;
 					}
 					break;
@@ -320,7 +320,7 @@ internal partial class Module
 						window.AddDateCallback(text);
 					else
 						window.AddLeaveCallback(text);
-					boup(editor, text, field, &bottom, tooltip, true, true, tag);
+					RecordEditorAddControl(editor, text, field, &bottom, tooltip, true, true, tag);
 					break;
 			}
 			if (several)
@@ -337,16 +337,16 @@ internal partial class Module
 
 	// The add button on a field's first row, which adds a value after the last, and the remove
 	// button beside each value, in the label column.
-	static unsafe void LayoutValueCountButtons(WRecordEditor* inEditor, TFieldDescription* inField, int inFieldIndex, int inValueIndex, int inValueCount, float inY, std.n* inTooltip)
+	static unsafe void LayoutValueCountButtons(WRecordEditor* inEditor, TFieldDescription* inField, int inFieldIndex, int inValueIndex, int inValueCount, float inY, std.basic_string* inTooltip)
 	{
 		if (inValueIndex == 0)
-			LayoutValueCountButton(inEditor, inField, "+", 106, inY, bond(inFieldIndex, inValueCount), inTooltip);
-		LayoutValueCountButton(inEditor, inField, "-", 132, inY, bond(inFieldIndex, inValueIndex), inTooltip);
+			LayoutValueCountButton(inEditor, inField, "+", 106, inY, RecordEditorMakeFieldTag(inFieldIndex, inValueCount), inTooltip);
+		LayoutValueCountButton(inEditor, inField, "-", 132, inY, RecordEditorMakeFieldTag(inFieldIndex, inValueIndex), inTooltip);
 	}
 
-	static unsafe void LayoutValueCountButton(WRecordEditor* inEditor, TFieldDescription* inField, string inText, float inX, float inY, int inTagValue, std.n* inTooltip)
+	static unsafe void LayoutValueCountButton(WRecordEditor* inEditor, TFieldDescription* inField, string inText, float inX, float inY, int inTagValue, std.basic_string* inTooltip)
 	{
-		BWEditorWindow window = GetEditorWindow((gf*)((int)inEditor + 68));
+		BWEditorWindow window = GetEditorWindow((EditorWindowHandle*)((int)inEditor + 68));
 		float bottom;
 		Button button = new Button();
 		button.Bounds = XRectToWindowsRect(XRect(inX, inY, 24, 22));
@@ -356,18 +356,18 @@ internal partial class Module
 			window.AddNewDataValueCallback(button);
 		else
 			window.AddDeleteDataValuetCallback(button);
-		boup(inEditor, button, inField, &bottom, inTooltip, true, false, inTagValue);
+		RecordEditorAddControl(inEditor, button, inField, &bottom, inTooltip, true, false, inTagValue);
 		button.BringToFront();
 	}
 
 	// The field's type, as GetFieldSpacing compares it.
-	public static unsafe int bojd(TFieldDescription* inField)
+	public static unsafe int GetFieldSpacingType(TFieldDescription* inField)
 	{
 		return GetFieldType(inField);
 	}
 
 	// Whether the field's control may take the editor's first focus: one that takes typing.
-	public static unsafe bool bojb(TFieldDescription* inField)
+	public static unsafe bool FieldTakesFirstFocus(TFieldDescription* inField)
 	{
 		int type = GetFieldType(inField);
 		return type == FieldText || type == FieldNote || type == FieldNumber || type == FieldDate;
@@ -383,7 +383,7 @@ internal partial class Module
 	public static unsafe TFieldDescription* TaggedField(BWFieldTag inTag, int* outValueIndex)
 	{
 		int fieldIndex;
-		bonc(inTag.fTagValue, &fieldIndex, outValueIndex);
+		RecordEditorSplitFieldTag(inTag.fTagValue, &fieldIndex, outValueIndex);
 		return SchemaField(GetRecordSchema((TRecord*)((int)inTag.fRecordEditor + 32)), fieldIndex);
 	}
 
@@ -425,8 +425,8 @@ internal partial class Module
 			if (GetFieldType(field) == FieldNumber)
 			{
 				XmlElement number = (XmlElement)record.SelectSingleNode(name);
-				if (!number.HasAttribute("units") && bksp(bosf(field)) > 0)
-					number.SetAttribute("units", StdToOSString(bksq(bosf(field), 0)));
+				if (!number.HasAttribute("units") && StringVectorSize(GetFieldUnitList(field)) > 0)
+					number.SetAttribute("units", StdToOSString(StringVectorAt(GetFieldUnitList(field), 0)));
 			}
 		}
 		return true;
@@ -443,8 +443,8 @@ internal partial class Module
 				number.SetAttribute("units", (string)inUnits.SelectedItem);
 			return;
 		}
-		std.n* units = NewStdString(number.HasAttribute("units") ? number.GetAttribute("units") : StdToOSString(bksq(bosf(inField), 0)));
-		std.n* target = NewStdString((string)inUnits.SelectedItem);
+		std.basic_string* units = NewStdString(number.HasAttribute("units") ? number.GetAttribute("units") : StdToOSString(StringVectorAt(GetFieldUnitList(inField), 0)));
+		std.basic_string* target = NewStdString((string)inUnits.SelectedItem);
 		if (ConvertFieldUnits(inField, &value, units, target))
 		{
 			number.InnerText = Math.Round(value, 2).ToString(CultureInfo.InvariantCulture);
@@ -453,7 +453,7 @@ internal partial class Module
 		DeleteStdString(units);
 		DeleteStdString(target);
 		foreach (Control control in inUnits.Parent.Controls)
-			if (control is TextBox && control.Tag is BWFieldTag && ((BWFieldTag)control.Tag).fTagValue == bond(((BWFieldTag)inUnits.Tag).fTagValue >> 16, 0))
+			if (control is TextBox && control.Tag is BWFieldTag && ((BWFieldTag)control.Tag).fTagValue == RecordEditorMakeFieldTag(((BWFieldTag)inUnits.Tag).fTagValue >> 16, 0))
 				control.Text = number.InnerText;
 	}
 
@@ -477,8 +477,8 @@ internal partial class Module
 	{
 		WTopicController* controller = (WTopicController*)*(int*)((int)inTopic + 32);
 		WRecordEditor* editor = NewRecordEditor(controller, TopicRecord(inTopic), false);
-		GetEditorWindow((gf*)((int)editor + 68)).editorDeleteButton.Visible = false;
-		GetEditorWindow((gf*)((int)editor + 68)).archiveCheckbox.Visible = false;
+		GetEditorWindow((EditorWindowHandle*)((int)editor + 68)).editorDeleteButton.Visible = false;
+		GetEditorWindow((EditorWindowHandle*)((int)editor + 68)).archiveCheckbox.Visible = false;
 		if (RunRecordEditor(editor) == DialogResult.OK)
 			ShowCurrentTopic(controller);
 	}
@@ -488,9 +488,9 @@ internal partial class Module
 	public static unsafe WPickerController* NewTopicPicker(string inInstructions)
 	{
 		WPickerController* picker = (WPickerController*)@new(96);
-		bmwc((fz*)((int)picker + 92));
-		AssignTopicPickerController((fz*)((int)picker + 92), new BWTopicPickerController(picker));
-		std.n* instructions = NewStdString(inInstructions);
+		InitTopicPickerHandle((TopicPickerControllerHandle*)((int)picker + 92));
+		AssignTopicPickerController((TopicPickerControllerHandle*)((int)picker + 92), new BWTopicPickerController(picker));
+		std.basic_string* instructions = NewStdString(inInstructions);
 		SetSpecialInstructions((TPickerController*)picker, instructions);
 		DeleteStdString(instructions);
 		return picker;
@@ -502,9 +502,9 @@ internal partial class Module
 			return;
 		*(int*)((int)inPicker + 8) = (int)inTopic;
 		string html = TopicPageHTML(inTopic, false).Replace("</body>", "<p><a href=\"choose:" + TopicName(inTopic) + "\">Choose " + System.Net.WebUtility.HtmlEncode(TopicTitle(inTopic)) + "</a></p></body>");
-		std.n* page = NewStdString(html);
-		std.n* basePath = NewStdString(BWGlobals.DataFolder());
-		bmvw(inPicker, page, basePath);
+		std.basic_string* page = NewStdString(html);
+		std.basic_string* basePath = NewStdString(BWGlobals.DataFolder());
+		PickerControllerSetupWebView(inPicker, page, basePath);
 		DeleteStdString(page);
 		DeleteStdString(basePath);
 	}
@@ -517,8 +517,8 @@ internal partial class Module
 	{
 		WPickerController* picker = NewTopicPicker("Choose the topic that this record is about:");
 		PickerShowTopic(picker, TopicNamed(TStore.Named("Topics").fDocument.DocumentElement.GetAttribute("home")));
-		bmvz(picker);
-		BWTopicPickerController window = GetTopicPickerController((fz*)((int)picker + 92));
+		PickerControllerShowDialog(picker);
+		BWTopicPickerController window = GetTopicPickerController((TopicPickerControllerHandle*)((int)picker + 92));
 		if (window.DialogResult == DialogResult.OK)
 		{
 			int valueIndex;
@@ -534,22 +534,22 @@ internal partial class Module
 
 	public static unsafe void RecordEditorDragEnter(WRecordEditor* inEditor, object inSender, DragEventArgs e)
 	{
-		bovg(inEditor, inSender, e);
+		RecordEditorFileDragEffect(inEditor, inSender, e);
 	}
 
 	public static unsafe void RecordEditorDragOver(WRecordEditor* inEditor, object inSender, DragEventArgs e)
 	{
-		bovg(inEditor, inSender, e);
+		RecordEditorFileDragEffect(inEditor, inSender, e);
 	}
 
 	public static unsafe void RecordEditorDragLeave(WRecordEditor* inEditor, object inSender, EventArgs e)
 	{
-		bovh(inEditor, inSender, e);
+		RecordEditorIgnoreDragLeave(inEditor, inSender, e);
 	}
 
 	public static unsafe void RecordEditorGiveFeedback(WRecordEditor* inEditor, object inSender, GiveFeedbackEventArgs e)
 	{
-		bovj(inEditor, inSender, e);
+		RecordEditorIgnoreGiveFeedback(inEditor, inSender, e);
 	}
 
 	// The current person's Attachments store: the content of the files attached to their records.
@@ -564,7 +564,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void RecordEditorDragDrop(WRecordEditor* inEditor, object inSender, DragEventArgs e)
 	{
-		bovg(inEditor, inSender, e);
+		RecordEditorFileDragEffect(inEditor, inSender, e);
 		string[] files = e.Data.GetData(DataFormats.FileDrop) as string[];
 		if (files == null)
 			return;
@@ -582,8 +582,8 @@ internal partial class Module
 			record.AppendChild(listed);
 		}
 		attachments.Save();
-		botu(inEditor);
-		bova(inEditor);
+		RecordEditorClearControls(inEditor);
+		RecordEditorLayoutPanel(inEditor);
 	}
 
 	// Lists the record's attachments below its fields from inY, each a button that opens it.
@@ -596,13 +596,13 @@ internal partial class Module
 			Label label = new Label();
 			label.Bounds = new Rectangle(10, (int)inY + 3, 140, 20);
 			label.Text = "Attachment";
-			bovn((gw*)((int)inEditor + 100)).Controls.Add(label);
+			GetEditorPanel((ScrollableControlHandle*)((int)inEditor + 100)).Controls.Add(label);
 			Button open = new Button();
-			open.Bounds = XRectToWindowsRect(XRect(160, inY, Math.Max(100, bove(inEditor) - 180), 24));
+			open.Bounds = XRectToWindowsRect(XRect(160, inY, Math.Max(100, RecordEditorPanelWidth(inEditor) - 180), 24));
 			open.Text = attachment.InnerText;
 			string recordId = record.GetAttribute("id"), name = attachment.InnerText;
 			open.Click += delegate { OpenAttachment(recordId, name); };
-			bovn((gw*)((int)inEditor + 100)).Controls.Add(open);
+			GetEditorPanel((ScrollableControlHandle*)((int)inEditor + 100)).Controls.Add(open);
 			inY += 32;
 		}
 		return inY;
@@ -618,7 +618,7 @@ internal partial class Module
 				System.IO.Directory.CreateDirectory(path);
 				path = System.IO.Path.Combine(path, inName);
 				System.IO.File.WriteAllBytes(path, Convert.FromBase64String(attachment.InnerText));
-				std.n* link = NewStdString(path);
+				std.basic_string* link = NewStdString(path);
 				DoExternalLink(link);
 				DeleteStdString(link);
 				return;
@@ -667,8 +667,8 @@ internal partial class Module
 			SetRecordValue(record, name, "", valueIndex);
 		else if (valueIndex < values.Count)
 			record.RemoveChild(values[valueIndex]);
-		botu(inTag.fRecordEditor);
-		bova(inTag.fRecordEditor);
+		RecordEditorClearControls(inTag.fRecordEditor);
+		RecordEditorLayoutPanel(inTag.fRecordEditor);
 	}
 
 	/// <summary>
@@ -701,17 +701,17 @@ internal partial class Module
 	}
 
 	// The topic's records changed: its model is rebuilt when next shown.
-	public static unsafe void ccqj(TTopicController* inController)
+	public static unsafe void TopicControllerMarkRecordsChanged(TTopicController* inController)
 	{
 		TTopic* topic = rv_current_topic((TCommonController*)inController);
 		if (topic != null)
-			*((byte*)blkx(topic) + 60) = 1;
+			*((byte*)TopicDataBrowserModel(topic) + 60) = 1;
 	}
 
-	public static unsafe void bndk(WTopicController* inController)
+	public static unsafe void ReloadTopicViews(WTopicController* inController)
 	{
 		TTopic* topic = rv_current_topic((TCommonController*)inController);
-		bmpv((fp*)((int)inController + 64)).showPage(TopicPageHTML(topic, !IsParentButtonSelected(inController)));
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)inController + 64)).showPage(TopicPageHTML(topic, !IsParentButtonSelected(inController)));
 		InvalidateRecordsTableData(inController);
 		InvalidateRecordsTable(inController);
 		InvalidateGraphView(inController);

@@ -33,45 +33,45 @@ internal partial class Module
 		return (byte*)first;
 	}
 
-	static unsafe void SetStringVector(std.dd* inVector, string[] inStrings)
+	static unsafe void SetStringVector(std.vector_string* inVector, string[] inStrings)
 	{
 		byte* strings = NewVector((int)inVector, inStrings.Length, 28);
 		for (int i = 0; i < inStrings.Length; i++)
-			OSToStdString((std.n*)(strings + i * 28), inStrings[i]);
+			OSToStdString((std.basic_string*)(strings + i * 28), inStrings[i]);
 	}
 
 	// size()
-	public static unsafe uint bksp(std.dd* inVector)
+	public static unsafe uint StringVectorSize(std.vector_string* inVector)
 	{
 		return *(int*)((int)inVector + 4) == 0 ? 0u : (uint)((*(int*)((int)inVector + 8) - *(int*)((int)inVector + 4)) / 28);
 	}
 
 	// operator[]
-	public static unsafe std.n* bksq(std.dd* inVector, uint inIndex)
+	public static unsafe std.basic_string* StringVectorAt(std.vector_string* inVector, uint inIndex)
 	{
-		return (std.n*)(*(int*)((int)inVector + 4) + (int)inIndex * 28);
+		return (std.basic_string*)(*(int*)((int)inVector + 4) + (int)inIndex * 28);
 	}
 
 	// The index of inString in the vector, or -1.
-	public static unsafe int bwsj(std.dd* inVector, std.n* inString, bool inCaseSensitive)
+	public static unsafe int StringVectorIndexOf(std.vector_string* inVector, std.basic_string* inString, bool inCaseSensitive)
 	{
-		for (uint i = 0; i < bksp(inVector); i++)
-			if (string.Compare(StdToOSString(bksq(inVector, i)), StdToOSString(inString), !inCaseSensitive) == 0)
+		for (uint i = 0; i < StringVectorSize(inVector); i++)
+			if (string.Compare(StdToOSString(StringVectorAt(inVector, i)), StdToOSString(inString), !inCaseSensitive) == 0)
 				return (int)i;
 		return -1;
 	}
 
 	// operator[] of a vector of doubles
-	public static unsafe double* bqtc(std.kp* inVector, uint inIndex)
+	public static unsafe double* DoubleVectorAt(std.vector_double* inVector, uint inIndex)
 	{
 		return (double*)(*(int*)((int)inVector + 4)) + inIndex;
 	}
 
-	public static unsafe List<string> StringVector(std.dd* inVector)
+	public static unsafe List<string> StringVector(std.vector_string* inVector)
 	{
 		List<string> strings = new List<string>();
-		for (uint i = 0; i < bksp(inVector); i++)
-			strings.Add(StdToOSString(bksq(inVector, i)));
+		for (uint i = 0; i < StringVectorSize(inVector); i++)
+			strings.Add(StdToOSString(StringVectorAt(inVector, i)));
 		return strings;
 	}
 
@@ -94,16 +94,16 @@ internal partial class Module
 		if (definition == null)
 			return null;
 		schema = (int)@new(192);
-		OSToStdString((std.n*)(schema + 4), inKind);
-		OSToStdString((std.n*)(schema + 32), definition.GetAttribute("title"));
+		OSToStdString((std.basic_string*)(schema + 4), inKind);
+		OSToStdString((std.basic_string*)(schema + 32), definition.GetAttribute("title"));
 		XmlNodeList fields = definition.SelectNodes("field");
 		byte* field = NewVector(schema + 176, fields.Count, 600);
 		for (int i = 0; i < fields.Count; i++, field += 600)
 		{
 			XmlElement f = (XmlElement)fields[i];
-			OSToStdString((std.n*)(field + 40), f.GetAttribute("name"));
-			OSToStdString((std.n*)(field + 112), f.GetAttribute("label"));
-			OSToStdString((std.n*)(field + 436), f.GetAttribute("label"));
+			OSToStdString((std.basic_string*)(field + 40), f.GetAttribute("name"));
+			OSToStdString((std.basic_string*)(field + 112), f.GetAttribute("label"));
+			OSToStdString((std.basic_string*)(field + 436), f.GetAttribute("label"));
 			*(int*)(field + 92) = Array.IndexOf(sFieldTypeNames, f.GetAttribute("type"));
 			*(int*)(field + 524) = i;
 			field[80] = (byte)(f.GetAttribute("date") == "yes" ? 1 : 0);
@@ -113,8 +113,8 @@ internal partial class Module
 			field[85] = (byte)(f.GetAttribute("several") == "yes" ? 1 : 0);
 			*(double*)(field + 16) = f.HasAttribute("min") ? double.Parse(f.GetAttribute("min"), CultureInfo.InvariantCulture) : 0;
 			*(double*)(field + 24) = f.HasAttribute("max") ? double.Parse(f.GetAttribute("max"), CultureInfo.InvariantCulture) : 100;
-			SetStringVector((std.dd*)(field + 528), SplitList(f.GetAttribute("values")));
-			SetStringVector((std.dd*)(field + 544), SplitList(f.GetAttribute("units")));
+			SetStringVector((std.vector_string*)(field + 528), SplitList(f.GetAttribute("values")));
+			SetStringVector((std.vector_string*)(field + 544), SplitList(f.GetAttribute("units")));
 			string[] factors = SplitList(f.GetAttribute("factors"));
 			double* factor = (double*)NewVector((int)(field + 560), factors.Length, 8);
 			for (int j = 0; j < factors.Length; j++)
@@ -126,7 +126,7 @@ internal partial class Module
 
 	public static unsafe string SchemaTitle(TRecordSchema* inSchema)
 	{
-		return StdToOSString((std.n*)((int)inSchema + 32));
+		return StdToOSString((std.basic_string*)((int)inSchema + 32));
 	}
 
 	public static unsafe TFieldDescription* SchemaField(TRecordSchema* inSchema, int inIndex)
@@ -136,19 +136,19 @@ internal partial class Module
 
 	public static unsafe string FieldName(TFieldDescription* inField)
 	{
-		return StdToOSString((std.n*)((int)inField + 40));
+		return StdToOSString((std.basic_string*)((int)inField + 40));
 	}
 
 	public static unsafe string FieldLabel(TFieldDescription* inField)
 	{
-		std.n label;
+		std.basic_string label;
 		string text = StdToOSString(GetFieldPrimaryText(inField, &label));
-		ceea(&label);
+		StringDestruct(&label);
 		return text;
 	}
 
 	// The field of that name, or null.
-	public static unsafe TFieldDescription* bqpv(TRecordSchema* inSchema, std.n* inFieldName)
+	public static unsafe TFieldDescription* FindSchemaField(TRecordSchema* inSchema, std.basic_string* inFieldName)
 	{
 		return SchemaFieldNamed(inSchema, StdToOSString(inFieldName));
 	}
@@ -224,7 +224,7 @@ internal partial class Module
 
 	// Compares the records' values of the field named inFieldName: -1, 0 or 1 (1 when the first
 	// is greater). inNumeric compares them as numbers.
-	public static unsafe int bqoz(TRecord* inRecord1, TRecord* inRecord2, std.n* inFieldName, bool inNumeric)
+	public static unsafe int CompareRecordFieldValues(TRecord* inRecord1, TRecord* inRecord2, std.basic_string* inFieldName, bool inNumeric)
 	{
 		return CompareFieldValues(RecordElement(inRecord1), RecordElement(inRecord2), StdToOSString(inFieldName), inNumeric);
 	}

@@ -18,7 +18,7 @@ internal partial class Module
 	/// Formats a record as its fields' labels and values: those shown in reports (inForReport) or
 	/// in the editor, as HTML or as plain lines.
 	/// </summary>
-	public static unsafe void bqqj(TRecordSchema* inSchema, std.n* outResult, TRecord* inRecord, bool inForReport, bool inAllowHTML)
+	public static unsafe void FormatRecordFields(TRecordSchema* inSchema, std.basic_string* outResult, TRecord* inRecord, bool inForReport, bool inAllowHTML)
 	{
 		XmlElement record = RecordElement(inRecord);
 		StringBuilder text = new StringBuilder();
@@ -40,10 +40,10 @@ internal partial class Module
 	{
 		TRecord* record = (TRecord*)@new(8);
 		SetRecordElement(record, inRecord);
-		std.n result;
+		std.basic_string result;
 		FormatRecord(GetRecordSchema(record), &result, record, true);
 		string html = StdToOSString(&result);
-		ceea(&result);
+		StringDestruct(&result);
 		return html;
 	}
 
@@ -103,11 +103,11 @@ internal partial class Module
 
 	public static unsafe void ShowReport(WTopicController* inController, int inKind)
 	{
-		bmpv((fp*)((int)inController + 64)).showPage(MakeReport(inKind, rv_current_topic((TCommonController*)inController)));
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)inController + 64)).showPage(MakeReport(inKind, rv_current_topic((TCommonController*)inController)));
 	}
 
 	// Copies a file, or a folder with all it holds.
-	public static unsafe bool CopyFileFolderDotNet(std.n* inSourcePath, std.n* inDestinationPath, bool inOverwrite)
+	public static unsafe bool CopyFileFolderDotNet(std.basic_string* inSourcePath, std.basic_string* inDestinationPath, bool inOverwrite)
 	{
 		string source = StdToOSString(inSourcePath), destination = StdToOSString(inDestinationPath);
 		try
@@ -119,8 +119,8 @@ internal partial class Module
 				Directory.CreateDirectory(destination);
 				foreach (string entry in Directory.GetFileSystemEntries(source))
 				{
-					std.n* from = NewStdString(entry);
-					std.n* to = NewStdString(Path.Combine(destination, Path.GetFileName(entry)));
+					std.basic_string* from = NewStdString(entry);
+					std.basic_string* to = NewStdString(Path.Combine(destination, Path.GetFileName(entry)));
 					bool copied = CopyFileFolderDotNet(from, to, inOverwrite);
 					DeleteStdString(from);
 					DeleteStdString(to);
@@ -142,9 +142,9 @@ internal partial class Module
 	public static unsafe string BackupTo(string inFolder)
 	{
 		string backup = Path.Combine(inFolder, "Oblarel Backup");
-		std.n* source = NewStdString(BWGlobals.DataFolder());
-		std.n* destination = NewStdString(backup);
-		bool copied = bvjt(source, destination) && bvjv(destination);
+		std.basic_string* source = NewStdString(BWGlobals.DataFolder());
+		std.basic_string* destination = NewStdString(backup);
+		bool copied = CopyFileFolderOverwriting(source, destination) && SetPathAttributesNormal(destination);
 		DeleteStdString(source);
 		DeleteStdString(destination);
 		return copied ? backup : null;
@@ -161,10 +161,10 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void RestoreFrom(WTopicController* inController, string inBackupFolder)
 	{
-		std.n* source = NewStdString(inBackupFolder);
-		std.n* destination = NewStdString(BWGlobals.DataFolder());
-		if (bvjt(source, destination))
-			bvjv(destination);
+		std.basic_string* source = NewStdString(inBackupFolder);
+		std.basic_string* destination = NewStdString(BWGlobals.DataFolder());
+		if (CopyFileFolderOverwriting(source, destination))
+			SetPathAttributesNormal(destination);
 		DeleteStdString(source);
 		DeleteStdString(destination);
 		TStore.Reset();
@@ -181,7 +181,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void ExportTopicRecords(TTopic* inTopic, string inPath)
 	{
-		TDataBrowserModel* model = blkx(inTopic);
+		TDataBrowserModel* model = TopicDataBrowserModel(inTopic);
 		RebuildDataBrowserModel(model);
 		TDataBrowserRows rows = DataBrowserRows(model);
 		StringBuilder text = new StringBuilder();

@@ -1,16 +1,16 @@
 internal partial class Module {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe void DestroyString (std.n *p0);
+    public static extern unsafe void DestroyString (std.basic_string *p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void SyncContainer (DbXml.XmlContainer *p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static extern unsafe bool StringLess (std.n *p0, std.n *p1);
+    public static extern unsafe bool StringLess (std.basic_string *p0, std.basic_string *p1);
     public static unsafe TPrefsRecord * AssignPrefsRecord (TPrefsRecord *a, TPrefsRecord *b) {
-        bqkw((TRecord *)a, (TRecord *)b);
+        RecordAssign((TRecord *)a, (TRecord *)b);
         TPrefsRecord *c;
         c = a;
         return c;
@@ -18,7 +18,7 @@ internal partial class Module {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool HasOpenManager (TBerkeleyDBXML *a) {
         int b;
-        if (*(int *)((nint)a + 36) != 0 && !bpjf((TDBEnvironment *)*(int *)((nint)a + 36)))
+        if (*(int *)((nint)a + 36) != 0 && !DBEnvironmentFlag61((TDBEnvironment *)*(int *)((nint)a + 36)))
             b = 1;
         else
             b = 0;
@@ -27,34 +27,34 @@ internal partial class Module {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool IsContainerOpen (TBerkeleyDBXML *a) {
         int b;
-        if (*(int *)((nint)a + 36) != 0 && bpjg((TDBEnvironment *)*(int *)((nint)a + 36)) && *(int *)((nint)a + 40) != 0 && bpjd((TDBContainer *)*(int *)((nint)a + 40)))
+        if (*(int *)((nint)a + 36) != 0 && DBEnvironmentIsOpen((TDBEnvironment *)*(int *)((nint)a + 36)) && *(int *)((nint)a + 40) != 0 && DBContainerIsOpen((TDBContainer *)*(int *)((nint)a + 40)))
             b = 1;
         else
             b = 0;
         return b != 0;
     }
     public static unsafe void SyncContainerIfDue (TBerkeleyDBXML *a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool inForceSync) {
-        if (inForceSync || *(byte *)((nint)a + 128) != 0 && bpdz((TTimer *)((nint)a + 120)) > 20d) {
+        if (inForceSync || *(byte *)((nint)a + 128) != 0 && TimerElapsedSeconds((TTimer *)((nint)a + 120)) > 20d) {
             *(sbyte *)((nint)a + 128) = 0;
-            if (bpjk(a) != null)
-                SyncContainer(bpjk(a));
-            bpdy((TTimer *)((nint)a + 120));
+            if (BerkeleyDBXMLContainer(a) != null)
+                SyncContainer(BerkeleyDBXMLContainer(a));
+            TimerRestart((TTimer *)((nint)a + 120));
         }
     }
     public static unsafe void MarkSyncPending (TBerkeleyDBXML *a) {
         *(sbyte *)((nint)a + 128) = 1;
     }
-    public static unsafe DbXml.XmlDocument * GetDocument (TBerkeleyDBXML *a, DbXml.XmlDocument *b, std.n *inDocID) {
-        bpng(b, *(int *)((nint)a + 40), inDocID);
+    public static unsafe DbXml.XmlDocument * GetDocument (TBerkeleyDBXML *a, DbXml.XmlDocument *b, std.basic_string *inDocID) {
+        XmlContainerGetDocument(b, *(int *)((nint)a + 40), inDocID);
         DbXml.XmlDocument *d;
         d = b;
         return d;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool ContainsRecord (TRecord *inRecord, std.dc *ioVectorOfRecords) {
+    public static unsafe bool ContainsRecord (TRecord *inRecord, std.vector_TRecord *ioVectorOfRecords) {
         uint a;
-        for (a = 0u; a < bksl(ioVectorOfRecords); a = a + 1) {
-            if (bqof(inRecord, bksm(ioVectorOfRecords, a)))
+        for (a = 0u; a < RecordVectorSize(ioVectorOfRecords); a = a + 1) {
+            if (RecordsEqual(inRecord, RecordVectorAt(ioVectorOfRecords, a)))
                 return true;
         }
         return false;
@@ -63,27 +63,27 @@ internal partial class Module {
         DestroyIndexMap((std.hx *)a);
     }
     public static void StartWithDefaults () {
-        bpou(false, false);
+        StartWithOptions(false, false);
     }
     public static unsafe void UpgradeUserDatabase (TUserDatabase *a) {
         int b;
-        b = bppw(a);
+        b = UserDatabaseVersion(a);
         if (b < 2)
-            bppv(a);
+            UserDatabaseUpgradeToV2(a);
     }
-    public static unsafe std.hi.iterator * FolderItemsBegin (std.hi *a, std.hi.iterator *b) {
+    public static unsafe std.vector_TFolderItem.iterator * FolderItemsBegin (std.vector_TFolderItem *a, std.vector_TFolderItem.iterator *b) {
         InitFolderItemIterator(b, (TFolderItem *)*(int *)((nint)a + 4));
-        std.hi.iterator *c;
+        std.vector_TFolderItem.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe std.hi.iterator * FolderItemsEnd (std.hi *a, std.hi.iterator *b) {
+    public static unsafe std.vector_TFolderItem.iterator * FolderItemsEnd (std.vector_TFolderItem *a, std.vector_TFolderItem.iterator *b) {
         InitFolderItemIterator(b, (TFolderItem *)*(int *)((nint)a + 8));
-        std.hi.iterator *c;
+        std.vector_TFolderItem.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe void ClearStringTree (std.cz *a) {
+    public static unsafe void ClearStringTree (std._Tree_string_string *a) {
         EraseStringTreeNodes(a, *StringTreeRoot(a));
         *(int *)StringTreeRoot(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
@@ -91,7 +91,7 @@ internal partial class Module {
         *(int *)StringTreeRightmost(a) = *(int *)((nint)a + 4);
     }
     public static unsafe void DestroyIndexMap (std.hx *a) {
-        bpsd(a);
+        IndexMapDestruct(a);
     }
     public static unsafe std.hx.iterator * IndexMapBegin (std.hx *a, std.hx.iterator *b) {
         InitIndexMapIterator(b, *IndexMapLeftmost(a));
@@ -105,20 +105,20 @@ internal partial class Module {
         c = b;
         return c;
     }
-    public static unsafe std.dc.const_iterator * RecordsBegin (std.dc *a, std.dc.const_iterator *b) {
-        bkvr(b, *(int *)((nint)a + 4));
-        std.dc.const_iterator *c;
+    public static unsafe std.vector_TRecord.const_iterator * RecordsBegin (std.vector_TRecord *a, std.vector_TRecord.const_iterator *b) {
+        InitRecordVectorConstIterator(b, *(int *)((nint)a + 4));
+        std.vector_TRecord.const_iterator *c;
         c = b;
         return c;
     }
-    public static unsafe std.dc.const_iterator * RecordsEnd (std.dc *a, std.dc.const_iterator *b) {
-        bkvr(b, *(int *)((nint)a + 8));
-        std.dc.const_iterator *c;
+    public static unsafe std.vector_TRecord.const_iterator * RecordsEnd (std.vector_TRecord *a, std.vector_TRecord.const_iterator *b) {
+        InitRecordVectorConstIterator(b, *(int *)((nint)a + 8));
+        std.vector_TRecord.const_iterator *c;
         c = b;
         return c;
     }
     public static unsafe void DestroyNameMap (std.ik *a) {
-        bpsp(a);
+        NameMapDestruct(a);
     }
     public static unsafe std.ik.iterator * NameMapEnd (std.ik *a, std.ik.iterator *b) {
         InitNameMapIterator(b, (std.ja._Node *)*(int *)((nint)a + 4));
@@ -134,7 +134,7 @@ internal partial class Module {
         *(int *)NameMapRightmost(a) = *(int *)((nint)a + 4);
     }
     public static unsafe void DestroyValueMap (std.hw *a) {
-        bpsz(a);
+        ValueMapDestruct(a);
     }
     public static unsafe std.hw.iterator * ValueMapEnd (std.hw *a, std.hw.iterator *b) {
         InitValueMapIterator(b, (std.jc._Node *)*(int *)((nint)a + 4));
@@ -149,10 +149,10 @@ internal partial class Module {
         *(int *)ValueMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)ValueMapRightmost(a) = *(int *)((nint)a + 4);
     }
-    public static unsafe void DestroyDatabaseList (std.ix *a) {
+    public static unsafe void DestroyDatabaseList (std.vector_TUserDatabase_ptr *a) {
         FreeDatabaseList(a);
     }
-    public static unsafe uint DatabaseListSize (std.ix *a) {
+    public static unsafe uint DatabaseListSize (std.vector_TUserDatabase_ptr *a) {
         int b;
         if (*(int *)((nint)a + 4) == 0)
             b = 0;
@@ -160,31 +160,31 @@ internal partial class Module {
             b = *(int *)((nint)a + 8) - *(int *)((nint)a + 4) >> 2;
         return (uint)(b);
     }
-    public static unsafe void ReleaseDatabaseList (std.ix *a) {
+    public static unsafe void ReleaseDatabaseList (std.vector_TUserDatabase_ptr *a) {
         FreeDatabaseList(a);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.hi.iterator * InitFolderItemIterator (std.hi.iterator *a) {
-        InitFolderItemConstIterator((std.hi.const_iterator *)a);
+    public static unsafe std.vector_TFolderItem.iterator * InitFolderItemIterator (std.vector_TFolderItem.iterator *a) {
+        InitFolderItemConstIterator((std.vector_TFolderItem.const_iterator *)a);
         return a;
     }
-    public static unsafe TFolderItem * DerefFolderItemIterator (std.hi.iterator *a) {
-        TFolderItem *b = DerefFolderItemConstIterator((std.hi.const_iterator *)a);
+    public static unsafe TFolderItem * DerefFolderItemIterator (std.vector_TFolderItem.iterator *a) {
+        TFolderItem *b = DerefFolderItemConstIterator((std.vector_TFolderItem.const_iterator *)a);
         return b;
     }
-    public static unsafe std.hi.iterator * IncrementFolderItemIterator (std.hi.iterator *a) {
+    public static unsafe std.vector_TFolderItem.iterator * IncrementFolderItemIterator (std.vector_TFolderItem.iterator *a) {
         *(int *)a = *(int *)a + 36;
-        std.hi.iterator *b;
+        std.vector_TFolderItem.iterator *b;
         b = a;
         return b;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool FolderItemIteratorsDiffer (std.hi.const_iterator *a, std.hi.const_iterator *_Right) {
+    public static unsafe bool FolderItemIteratorsDiffer (std.vector_TFolderItem.const_iterator *a, std.vector_TFolderItem.const_iterator *_Right) {
         byte b = !FolderItemIteratorsEqual(a, _Right) ? (byte)1 : (byte)0;
         return b != 0;
     }
-    public static unsafe TRecord * DerefRecordIterator (std.dc.iterator *a) {
-        TRecord *b = bkub(a);
+    public static unsafe TRecord * DerefRecordIterator (std.vector_TRecord.iterator *a) {
+        TRecord *b = RecordVectorIteratorValue(a);
         return b;
     }
     public static unsafe std.iv * DerefValueMapIterator (std.hw.iterator *a) {
@@ -227,45 +227,45 @@ internal partial class Module {
         return b != 0;
     }
     public static unsafe void DestroyNameMapEntry (std.it *a) {
-        DestroyString((std.n *)a);
+        DestroyString((std.basic_string *)a);
     }
-    public static unsafe void EraseStringTreeNodes (std.cz *a, std.dk._Node *_Rootnode) {
-        std.dk._Node *b;
+    public static unsafe void EraseStringTreeNodes (std._Tree_string_string *a, std._Tree_nod_string_string._Node *_Rootnode) {
+        std._Tree_nod_string_string._Node *b;
         b = _Rootnode;
         while (*StringTreeNodeIsNil(b) == 0) {
             EraseStringTreeNodes(a, *StringTreeNodeRight(b));
             b = *StringTreeNodeLeft(b);
-            DestroyStringTreeNode((std.dl *)((nint)a + 1), _Rootnode);
-            DeallocateStringTreeNode((std.dl *)((nint)a + 1), _Rootnode, 1u);
+            DestroyStringTreeNode((std._Alnod_string_string *)((nint)a + 1), _Rootnode);
+            DeallocateStringTreeNode((std._Alnod_string_string *)((nint)a + 1), _Rootnode, 1u);
             _Rootnode = b;
         }
     }
-    public static unsafe std.dk._Node ** StringTreeLeftmost (std.cz *a) {
-        std.dk._Node **b;
-        b = StringTreeNodeLeft((std.dk._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_string_string._Node ** StringTreeLeftmost (std._Tree_string_string *a) {
+        std._Tree_nod_string_string._Node **b;
+        b = StringTreeNodeLeft((std._Tree_nod_string_string._Node *)*(int *)((nint)a + 4));
         return b;
     }
-    public static unsafe std.dk._Node ** StringTreeRightmost (std.cz *a) {
-        std.dk._Node **b;
-        b = StringTreeNodeRight((std.dk._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_string_string._Node ** StringTreeRightmost (std._Tree_string_string *a) {
+        std._Tree_nod_string_string._Node **b;
+        b = StringTreeNodeRight((std._Tree_nod_string_string._Node *)*(int *)((nint)a + 4));
         return b;
     }
-    public static unsafe std.dk._Node ** StringTreeRoot (std.cz *a) {
-        std.dk._Node **b;
-        b = StringTreeNodeParent((std.dk._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_string_string._Node ** StringTreeRoot (std._Tree_string_string *a) {
+        std._Tree_nod_string_string._Node **b;
+        b = StringTreeNodeParent((std._Tree_nod_string_string._Node *)*(int *)((nint)a + 4));
         return b;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool KeyLess (std.df *a, std.n *_Left, std.n *_Right) {
+    public static unsafe bool KeyLess (std.less_string *a, std.basic_string *_Left, std.basic_string *_Right) {
         bool b;
         b = StringLess(_Left, _Right);
         return b;
     }
-    public static unsafe std.n * IndexMapNodeKey (std.iy._Node *_Pnode) {
-        std.n *a = IndexMapEntryKey(IndexMapNodeValue(_Pnode));
+    public static unsafe std.basic_string * IndexMapNodeKey (std.iy._Node *_Pnode) {
+        std.basic_string *a = IndexMapEntryKey(IndexMapNodeValue(_Pnode));
         return a;
     }
-    public static unsafe std.hx.iterator * IndexMapLowerBound (std.hx *a, std.hx.iterator *b, std.n *_Keyval) {
+    public static unsafe std.hx.iterator * IndexMapLowerBound (std.hx *a, std.hx.iterator *b, std.basic_string *_Keyval) {
         InitIndexMapIterator(b, IndexMapLowerBoundNode(a, _Keyval));
         std.hx.iterator *c;
         c = b;
@@ -280,16 +280,16 @@ internal partial class Module {
     public static unsafe std.io * InitIndexMapAllocator (std.io *a) {
         return a;
     }
-    public static unsafe TRecord * FillRecords (std.dc *a, TRecord *_Ptr, uint _Count, TRecord *_Val) {
-        bpzs(_Ptr, _Count, _Val, (std.db *)a);
+    public static unsafe TRecord * FillRecords (std.vector_TRecord *a, TRecord *_Ptr, uint _Count, TRecord *_Val) {
+        UninitFillRecords(_Ptr, _Count, _Val, (std.allocator_TRecord *)a);
         nint b = (nint)_Ptr + (int)(_Count << 3);
         return (TRecord *)(b);
     }
-    public static unsafe std.n * NameMapNodeKey (std.ja._Node *_Pnode) {
-        std.n *a = NameMapEntryKey(NameMapNodeValue(_Pnode));
+    public static unsafe std.basic_string * NameMapNodeKey (std.ja._Node *_Pnode) {
+        std.basic_string *a = NameMapEntryKey(NameMapNodeValue(_Pnode));
         return a;
     }
-    public static unsafe std.ik.iterator * NameMapLowerBound (std.ik *a, std.ik.iterator *b, std.n *_Keyval) {
+    public static unsafe std.ik.iterator * NameMapLowerBound (std.ik *a, std.ik.iterator *b, std.basic_string *_Keyval) {
         InitNameMapIterator(b, NameMapLowerBoundNode(a, _Keyval));
         std.ik.iterator *c;
         c = b;
@@ -325,11 +325,11 @@ internal partial class Module {
     public static unsafe std.ir * InitNameMapAllocator (std.ir *a) {
         return a;
     }
-    public static unsafe std.n * ValueMapNodeKey (std.jc._Node *_Pnode) {
-        std.n *a = ValueMapEntryKey(ValueMapNodeValue(_Pnode));
+    public static unsafe std.basic_string * ValueMapNodeKey (std.jc._Node *_Pnode) {
+        std.basic_string *a = ValueMapEntryKey(ValueMapNodeValue(_Pnode));
         return a;
     }
-    public static unsafe std.hw.iterator * ValueMapLowerBound (std.hw *a, std.hw.iterator *b, std.n *_Keyval) {
+    public static unsafe std.hw.iterator * ValueMapLowerBound (std.hw *a, std.hw.iterator *b, std.basic_string *_Keyval) {
         InitValueMapIterator(b, ValueMapLowerBoundNode(a, _Keyval));
         std.hw.iterator *c;
         c = b;
@@ -365,7 +365,7 @@ internal partial class Module {
     public static unsafe std.iu * InitValueMapAllocator (std.iu *a) {
         return a;
     }
-    public static unsafe uint DatabaseListCapacity (std.ix *a) {
+    public static unsafe uint DatabaseListCapacity (std.vector_TUserDatabase_ptr *a) {
         int b;
         if (*(int *)((nint)a + 4) == 0)
             b = 0;
@@ -373,20 +373,20 @@ internal partial class Module {
             b = *(int *)((nint)a + 12) - *(int *)((nint)a + 4) >> 2;
         return (uint)(b);
     }
-    public static unsafe std.ix.iterator * DatabaseListBegin (std.ix *a, std.ix.iterator *b) {
-        bpxa(b, *(int *)((nint)a + 4));
-        std.ix.iterator *c;
+    public static unsafe std.vector_TUserDatabase_ptr.iterator * DatabaseListBegin (std.vector_TUserDatabase_ptr *a, std.vector_TUserDatabase_ptr.iterator *b) {
+        InitDatabaseListIterator(b, *(int *)((nint)a + 4));
+        std.vector_TUserDatabase_ptr.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe std.ix.iterator * DatabaseListEnd (std.ix *a, std.ix.iterator *b) {
-        bpxa(b, *(int *)((nint)a + 8));
-        std.ix.iterator *c;
+    public static unsafe std.vector_TUserDatabase_ptr.iterator * DatabaseListEnd (std.vector_TUserDatabase_ptr *a, std.vector_TUserDatabase_ptr.iterator *b) {
+        InitDatabaseListIterator(b, *(int *)((nint)a + 8));
+        std.vector_TUserDatabase_ptr.iterator *c;
         c = b;
         return c;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool ReserveDatabaseList (std.ix *a, uint _Capacity) {
+    public static unsafe bool ReserveDatabaseList (std.vector_TUserDatabase_ptr *a, uint _Capacity) {
         *(int *)((nint)a + 4) = 0;
         *(int *)((nint)a + 8) = 0;
         *(int *)((nint)a + 12) = 0;
@@ -395,9 +395,9 @@ internal partial class Module {
             b = false;
         else {
             if (DatabaseListMaxSize(a) < _Capacity)
-                bpwk(a);
+                DatabaseListLengthError(a);
             else {
-                *(int *)((nint)a + 4) = (int)AllocateDatabaseSlots((std.iw *)a, _Capacity);
+                *(int *)((nint)a + 4) = (int)AllocateDatabaseSlots((std.allocator_TUserDatabase_ptr *)a, _Capacity);
                 *(int *)((nint)a + 8) = *(int *)((nint)a + 4);
                 *(int *)((nint)a + 12) = *(int *)((nint)a + 4) + (int)(_Capacity << 2);
             }
@@ -405,55 +405,55 @@ internal partial class Module {
         }
         return b;
     }
-    public static unsafe void FreeDatabaseList (std.ix *a) {
+    public static unsafe void FreeDatabaseList (std.vector_TUserDatabase_ptr *a) {
         if (*(int *)((nint)a + 4) != 0) {
             DestroyDatabaseRange(a, (TUserDatabase **)*(int *)((nint)a + 4), (TUserDatabase **)*(int *)((nint)a + 8));
-            DeallocateDatabaseSlots((std.iw *)a, (TUserDatabase **)*(int *)((nint)a + 4), (uint)(*(int *)((nint)a + 12) - *(int *)((nint)a + 4) >> 2));
+            DeallocateDatabaseSlots((std.allocator_TUserDatabase_ptr *)a, (TUserDatabase **)*(int *)((nint)a + 4), (uint)(*(int *)((nint)a + 12) - *(int *)((nint)a + 4) >> 2));
         }
         *(int *)((nint)a + 4) = 0;
         *(int *)((nint)a + 8) = 0;
         *(int *)((nint)a + 12) = 0;
     }
-    public static unsafe TUserDatabase ** FillDatabaseList (std.ix *a, TUserDatabase **_Ptr, uint _Count, TUserDatabase **_Val) {
-        bpzt(_Ptr, _Count, _Val, (std.iw *)a);
+    public static unsafe TUserDatabase ** FillDatabaseList (std.vector_TUserDatabase_ptr *a, TUserDatabase **_Ptr, uint _Count, TUserDatabase **_Val) {
+        UninitFillDatabasePointers(_Ptr, _Count, _Val, (std.allocator_TUserDatabase_ptr *)a);
         nint b = (nint)_Ptr + (int)(_Count << 2);
         return (TUserDatabase **)(b);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.je * InitDatabaseListBase (std.je *a, std.iw *_Al) {
-        InitDatabaseListAllocator((std.iw *)a, _Al);
+    public static unsafe std._Vector_val_TUserDatabase_ptr * InitDatabaseListBase (std._Vector_val_TUserDatabase_ptr *a, std.allocator_TUserDatabase_ptr *_Al) {
+        InitDatabaseListAllocator((std.allocator_TUserDatabase_ptr *)a, _Al);
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.iw * InitDatabaseListAllocator (std.iw *a) {
+    public static unsafe std.allocator_TUserDatabase_ptr * InitDatabaseListAllocator (std.allocator_TUserDatabase_ptr *a) {
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.hi.iterator * InitFolderItemIterator (std.hi.iterator *a, TFolderItem *_Ptr) {
-        InitFolderItemConstIterator((std.hi.const_iterator *)a, _Ptr);
+    public static unsafe std.vector_TFolderItem.iterator * InitFolderItemIterator (std.vector_TFolderItem.iterator *a, TFolderItem *_Ptr) {
+        InitFolderItemConstIterator((std.vector_TFolderItem.const_iterator *)a, _Ptr);
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.hi.const_iterator * InitFolderItemConstIterator (std.hi.const_iterator *a) {
+    public static unsafe std.vector_TFolderItem.const_iterator * InitFolderItemConstIterator (std.vector_TFolderItem.const_iterator *a) {
         *(int *)a = 0;
         return a;
     }
-    public static unsafe TFolderItem * DerefFolderItemConstIterator (std.hi.const_iterator *a) {
+    public static unsafe TFolderItem * DerefFolderItemConstIterator (std.vector_TFolderItem.const_iterator *a) {
         TFolderItem *b = (TFolderItem *)*(int *)a;
         return b;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool FolderItemIteratorsEqual (std.hi.const_iterator *a, std.hi.const_iterator *_Right) {
+    public static unsafe bool FolderItemIteratorsEqual (std.vector_TFolderItem.const_iterator *a, std.vector_TFolderItem.const_iterator *_Right) {
         byte b = *(int *)a == *(int *)_Right ? (byte)1 : (byte)0;
         return b != 0;
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.hw.iterator * InitValueMapIterator (std.hw.iterator *a, std.jc._Node *_Pnode) {
-        bpwq((std.hw.const_iterator *)a, _Pnode);
+        InitValueMapConstIterator((std.hw.const_iterator *)a, _Pnode);
         return a;
     }
     public static unsafe std.iv * ValueMapIteratorValue (std.hw.iterator *a) {
-        std.iv *b = bpwr((std.hw.const_iterator *)a);
+        std.iv *b = ValueMapConstIteratorValue((std.hw.const_iterator *)a);
         return b;
     }
     public static unsafe std.jc._Node * ValueMapConstIteratorNode (std.hw.const_iterator *a) {
@@ -462,11 +462,11 @@ internal partial class Module {
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.hx.iterator * InitIndexMapIterator (std.hx.iterator *a, std.iy._Node *_Pnode) {
-        bptt((std.hx.const_iterator *)a, _Pnode);
+        InitIndexMapConstIteratorAt((std.hx.const_iterator *)a, _Pnode);
         return a;
     }
     public static unsafe std.ip * IndexMapIteratorValue (std.hx.iterator *a) {
-        std.ip *b = bpwt((std.hx.const_iterator *)a);
+        std.ip *b = IndexMapConstIteratorValue((std.hx.const_iterator *)a);
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
@@ -475,7 +475,7 @@ internal partial class Module {
         return a;
     }
     public static unsafe std.hx.const_iterator * IncrementIndexMapConstIterator (std.hx.const_iterator *a) {
-        bpwu(a);
+        AdvanceIndexMapConstIterator(a);
         std.hx.const_iterator *b;
         b = a;
         return b;
@@ -486,11 +486,11 @@ internal partial class Module {
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.ik.iterator * InitNameMapIterator (std.ik.iterator *a, std.ja._Node *_Pnode) {
-        bpwx((std.ik.const_iterator *)a, _Pnode);
+        InitNameMapConstIterator((std.ik.const_iterator *)a, _Pnode);
         return a;
     }
     public static unsafe std.it * DerefNameMapIterator (std.ik.iterator *a) {
-        std.it *b = bpwy((std.ik.const_iterator *)a);
+        std.it *b = NameMapConstIteratorValue((std.ik.const_iterator *)a);
         return b;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -502,32 +502,32 @@ internal partial class Module {
         std.ja._Node *b = (std.ja._Node *)*(int *)a;
         return b;
     }
-    public static unsafe TUserDatabase ** DerefDatabaseListIterator (std.ix.iterator *a) {
-        TUserDatabase **b = bpxd((std.ix.const_iterator *)a);
+    public static unsafe TUserDatabase ** DerefDatabaseListIterator (std.vector_TUserDatabase_ptr.iterator *a) {
+        TUserDatabase **b = DatabaseListConstIteratorValue((std.vector_TUserDatabase_ptr.const_iterator *)a);
         return b;
     }
-    public static unsafe sbyte * StringTreeNodeIsNil (std.dk._Node *_Pnode) {
+    public static unsafe sbyte * StringTreeNodeIsNil (std._Tree_nod_string_string._Node *_Pnode) {
         nint a = (nint)_Pnode + 69;
         return (sbyte *)(a);
     }
-    public static unsafe std.dk._Node ** StringTreeNodeLeft (std.dk._Node *_Pnode) {
-        std.dk._Node *a;
+    public static unsafe std._Tree_nod_string_string._Node ** StringTreeNodeLeft (std._Tree_nod_string_string._Node *_Pnode) {
+        std._Tree_nod_string_string._Node *a;
         a = _Pnode;
-        return (std.dk._Node **)(a);
+        return (std._Tree_nod_string_string._Node **)(a);
     }
-    public static unsafe std.dk._Node ** StringTreeNodeParent (std.dk._Node *_Pnode) {
+    public static unsafe std._Tree_nod_string_string._Node ** StringTreeNodeParent (std._Tree_nod_string_string._Node *_Pnode) {
         nint a = (nint)_Pnode + 4;
-        return (std.dk._Node **)(a);
+        return (std._Tree_nod_string_string._Node **)(a);
     }
-    public static unsafe std.dk._Node ** StringTreeNodeRight (std.dk._Node *_Pnode) {
+    public static unsafe std._Tree_nod_string_string._Node ** StringTreeNodeRight (std._Tree_nod_string_string._Node *_Pnode) {
         nint a = (nint)_Pnode + 8;
-        return (std.dk._Node **)(a);
+        return (std._Tree_nod_string_string._Node **)(a);
     }
-    public static unsafe void DeallocateStringTreeNode (std.dl *a, std.dk._Node *_Ptr, uint __unnamed001) {
+    public static unsafe void DeallocateStringTreeNode (std._Alnod_string_string *a, std._Tree_nod_string_string._Node *_Ptr, uint __unnamed001) {
         delete(_Ptr);
     }
-    public static unsafe void DestroyStringTreeNode (std.dl *a, std.dk._Node *_Ptr) {
-        bpzu(_Ptr);
+    public static unsafe void DestroyStringTreeNode (std._Alnod_string_string *a, std._Tree_nod_string_string._Node *_Ptr) {
+        StringTreeNodeDestruct(_Ptr);
     }
     public static unsafe sbyte * IndexMapNodeIsNil (std.iy._Node *_Pnode) {
         nint a = (nint)_Pnode + 49;
@@ -555,32 +555,32 @@ internal partial class Module {
         return (uint)(b);
     }
     public static unsafe void ClearIndexMap (std.hx *a) {
-        bpxg(a, *(int *)bpxk(a));
-        *(int *)bpxk(a) = *(int *)((nint)a + 4);
+        EraseIndexMapNodes(a, *(int *)IndexMapRoot(a));
+        *(int *)IndexMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
         *(int *)IndexMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)IndexMapRightmost(a) = *(int *)((nint)a + 4);
     }
-    public static unsafe std.hx.iterator * IndexMapSearch (std.hx *a, std.hx.iterator *b, std.n *_Keyval) {
-        InitIndexMapIterator(b, bpxm(a, _Keyval));
+    public static unsafe std.hx.iterator * IndexMapSearch (std.hx *a, std.hx.iterator *b, std.basic_string *_Keyval) {
+        InitIndexMapIterator(b, IndexMapNodeForKey(a, _Keyval));
         std.hx.iterator *c;
         c = b;
         return c;
     }
     public static unsafe void InitIndexMapHead (std.hx *a) {
-        *(int *)((nint)a + 4) = bpxn(a);
+        *(int *)((nint)a + 4) = IndexMapBuyHeadNode(a);
         *IndexMapNodeIsNil((std.iy._Node *)*(int *)((nint)a + 4)) = 1;
-        *(int *)bpxk(a) = *(int *)((nint)a + 4);
+        *(int *)IndexMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)IndexMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)IndexMapRightmost(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
     }
-    public static unsafe std.iy._Node * IndexMapLowerBoundNode (std.hx *a, std.n *_Keyval) {
-        std.iy._Node *b = (std.iy._Node *)*(int *)cqyf(a);
+    public static unsafe std.iy._Node * IndexMapLowerBoundNode (std.hx *a, std.basic_string *_Keyval) {
+        std.iy._Node *b = (std.iy._Node *)*(int *)IndexMapRootPointer(a);
         std.iy._Node *c;
         c = (std.iy._Node *)*(int *)((nint)a + 4);
         while (*IndexMapNodeIsNil(b) == 0) {
-            if (KeyLess((std.df *)a, IndexMapNodeKey(b), _Keyval))
+            if (KeyLess((std.less_string *)a, IndexMapNodeKey(b), _Keyval))
                 b = *IndexMapNodeRight(b);
             else {
                 c = b;
@@ -596,10 +596,10 @@ internal partial class Module {
         b = IndexMapNodeRight((std.iy._Node *)*(int *)((nint)a + 4));
         return b;
     }
-    public static unsafe std.n * IndexMapEntryKey (std.ip *_Val) {
+    public static unsafe std.basic_string * IndexMapEntryKey (std.ip *_Val) {
         std.ip *a;
         a = _Val;
-        return (std.n *)(a);
+        return (std.basic_string *)(a);
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.io * InitIndexMapAllocator (std.io *a, std.io *__unnamed000) {
@@ -609,7 +609,7 @@ internal partial class Module {
         delete(_Ptr);
     }
     public static unsafe void DestroyIndexMapNodePointer (std.jh *a, std.iy._Node **_Ptr) {
-        bpzw(_Ptr);
+        IndexMapNodePointerDestruct(_Ptr);
     }
     public static unsafe sbyte * NameMapNodeIsNil (std.ja._Node *_Pnode) {
         nint a = (nint)_Pnode + 45;
@@ -643,19 +643,19 @@ internal partial class Module {
         return (uint)(b);
     }
     public static unsafe void InitNameMapHead (std.ik *a) {
-        *(int *)((nint)a + 4) = bpxu(a);
+        *(int *)((nint)a + 4) = NameMapBuyHeadNode(a);
         *NameMapNodeIsNil((std.ja._Node *)*(int *)((nint)a + 4)) = 1;
         *(int *)NameMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)NameMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)NameMapRightmost(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
     }
-    public static unsafe std.ja._Node * NameMapLowerBoundNode (std.ik *a, std.n *_Keyval) {
-        std.ja._Node *b = (std.ja._Node *)*(int *)cqyd(a);
+    public static unsafe std.ja._Node * NameMapLowerBoundNode (std.ik *a, std.basic_string *_Keyval) {
+        std.ja._Node *b = (std.ja._Node *)*(int *)NameMapRootPointer(a);
         std.ja._Node *c;
         c = (std.ja._Node *)*(int *)((nint)a + 4);
         while (*NameMapNodeIsNil(b) == 0) {
-            if (KeyLess((std.df *)a, NameMapNodeKey(b), _Keyval))
+            if (KeyLess((std.less_string *)a, NameMapNodeKey(b), _Keyval))
                 b = *NameMapNodeRight(b);
             else {
                 c = b;
@@ -666,10 +666,10 @@ internal partial class Module {
         d = c;
         return d;
     }
-    public static unsafe std.n * NameMapEntryKey (std.it *_Val) {
+    public static unsafe std.basic_string * NameMapEntryKey (std.it *_Val) {
         std.it *a;
         a = _Val;
-        return (std.n *)(a);
+        return (std.basic_string *)(a);
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.ir * InitNameMapAllocator (std.ir *a, std.ir *__unnamed000) {
@@ -679,10 +679,10 @@ internal partial class Module {
         delete(_Ptr);
     }
     public static unsafe void DestroyNameMapNode (std.jj *a, std.ja._Node *_Ptr) {
-        bqaa(_Ptr);
+        NameMapNodeDestruct(_Ptr);
     }
     public static unsafe void DestroyNameMapNodePointer (std.jk *a, std.ja._Node **_Ptr) {
-        bqab(_Ptr);
+        NameMapNodePointerDestruct(_Ptr);
     }
     public static unsafe sbyte * ValueMapNodeIsNil (std.jc._Node *_Pnode) {
         nint a = (nint)_Pnode + 57;
@@ -716,19 +716,19 @@ internal partial class Module {
         return (uint)(b);
     }
     public static unsafe void InitValueMapHead (std.hw *a) {
-        *(int *)((nint)a + 4) = bpya(a);
+        *(int *)((nint)a + 4) = ValueMapBuyHeadNode(a);
         *ValueMapNodeIsNil((std.jc._Node *)*(int *)((nint)a + 4)) = 1;
         *(int *)ValueMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)ValueMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)ValueMapRightmost(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
     }
-    public static unsafe std.jc._Node * ValueMapLowerBoundNode (std.hw *a, std.n *_Keyval) {
-        std.jc._Node *b = (std.jc._Node *)*(int *)cqye(a);
+    public static unsafe std.jc._Node * ValueMapLowerBoundNode (std.hw *a, std.basic_string *_Keyval) {
+        std.jc._Node *b = (std.jc._Node *)*(int *)ValueMapRootPointer(a);
         std.jc._Node *c;
         c = (std.jc._Node *)*(int *)((nint)a + 4);
         while (*ValueMapNodeIsNil(b) == 0) {
-            if (KeyLess((std.df *)a, ValueMapNodeKey(b), _Keyval))
+            if (KeyLess((std.less_string *)a, ValueMapNodeKey(b), _Keyval))
                 b = *ValueMapNodeRight(b);
             else {
                 c = b;
@@ -739,10 +739,10 @@ internal partial class Module {
         d = c;
         return d;
     }
-    public static unsafe std.n * ValueMapEntryKey (std.iv *_Val) {
+    public static unsafe std.basic_string * ValueMapEntryKey (std.iv *_Val) {
         std.iv *a;
         a = _Val;
-        return (std.n *)(a);
+        return (std.basic_string *)(a);
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.iu * InitValueMapAllocator (std.iu *a, std.iu *__unnamed000) {
@@ -752,41 +752,41 @@ internal partial class Module {
         delete(_Ptr);
     }
     public static unsafe void DestroyValueMapNode (std.jm *a, std.jc._Node *_Ptr) {
-        bqac(_Ptr);
+        ValueMapNodeDestruct(_Ptr);
     }
     public static unsafe void DestroyValueMapNodePointer (std.jn *a, std.jc._Node **_Ptr) {
-        bqad(_Ptr);
+        ValueMapNodePointerDestruct(_Ptr);
     }
-    public static unsafe uint DatabaseListMaxSize (std.ix *a) {
-        uint b = bpyc((std.iw *)a);
+    public static unsafe uint DatabaseListMaxSize (std.vector_TUserDatabase_ptr *a) {
+        uint b = DatabaseAllocatorMaxSize((std.allocator_TUserDatabase_ptr *)a);
         return b;
     }
-    public static unsafe void DestroyDatabaseRange (std.ix *a, TUserDatabase **_First, TUserDatabase **_Last) {
-        bqae(_First, _Last, (std.iw *)a);
+    public static unsafe void DestroyDatabaseRange (std.vector_TUserDatabase_ptr *a, TUserDatabase **_First, TUserDatabase **_Last) {
+        DestroyDatabasePointerRange(_First, _Last, (std.allocator_TUserDatabase_ptr *)a);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.iw * InitDatabaseListAllocator (std.iw *a, std.iw *__unnamed000) {
+    public static unsafe std.allocator_TUserDatabase_ptr * InitDatabaseListAllocator (std.allocator_TUserDatabase_ptr *a, std.allocator_TUserDatabase_ptr *__unnamed000) {
         return a;
     }
-    public static unsafe void DeallocateDatabaseSlots (std.iw *a, TUserDatabase **_Ptr, uint __unnamed001) {
+    public static unsafe void DeallocateDatabaseSlots (std.allocator_TUserDatabase_ptr *a, TUserDatabase **_Ptr, uint __unnamed001) {
         delete(_Ptr);
     }
-    public static unsafe TUserDatabase ** AllocateDatabaseSlots (std.iw *a, uint _Count) {
-        TUserDatabase **b = bqai(_Count, (void *)0);
+    public static unsafe TUserDatabase ** AllocateDatabaseSlots (std.allocator_TUserDatabase_ptr *a, uint _Count) {
+        TUserDatabase **b = AllocateDatabasePointers(_Count, (void *)0);
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.hi.const_iterator * InitFolderItemConstIterator (std.hi.const_iterator *a, TFolderItem *_Ptr) {
+    public static unsafe std.vector_TFolderItem.const_iterator * InitFolderItemConstIterator (std.vector_TFolderItem.const_iterator *a, TFolderItem *_Ptr) {
         *(int *)a = (int)_Ptr;
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.hw.iterator * InitValueMapIterator (std.hw.iterator *a) {
-        bpwq((std.hw.const_iterator *)a);
+        InitValueMapConstIterator((std.hw.const_iterator *)a);
         return a;
     }
     public static unsafe std.hw.iterator * IncrementValueMapIterator (std.hw.iterator *a) {
-        bpye((std.hw.const_iterator *)a);
+        AdvanceValueMapConstIterator((std.hw.const_iterator *)a);
         std.hw.iterator *b;
         b = a;
         return b;

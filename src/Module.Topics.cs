@@ -38,11 +38,11 @@ internal partial class Module
 		}
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)(entry + 36)));
 		handle.Target = inElement;
-		OSToStdString((std.n*)(entry + 8), inElement == null ? "" : inElement.GetAttribute("id"));
+		OSToStdString((std.basic_string*)(entry + 8), inElement == null ? "" : inElement.GetAttribute("id"));
 	}
 
 	// Whether the record is empty (stands for no record).
-	public static unsafe bool bqmh(TRecord* inRecord)
+	public static unsafe bool IsRecordEmpty(TRecord* inRecord)
 	{
 		return RecordElement(inRecord) == null;
 	}
@@ -73,7 +73,7 @@ internal partial class Module
 		if (definition == null)
 			return null;
 		topic = (int)@new(TopicSize);
-		OSToStdString((std.n*)(topic + 136), inName);
+		OSToStdString((std.basic_string*)(topic + 136), inName);
 		SetRecordElement((TRecord*)(topic + 1336), definition);
 		*(double*)(topic + 1344) = 260;
 		sTopics[inName] = topic;
@@ -88,7 +88,7 @@ internal partial class Module
 
 	public static unsafe string TopicName(TTopic* inTopic)
 	{
-		return StdToOSString((std.n*)((int)inTopic + 136));
+		return StdToOSString((std.basic_string*)((int)inTopic + 136));
 	}
 
 	public static unsafe XmlElement TopicRecord(TTopic* inTopic)
@@ -154,14 +154,14 @@ internal partial class Module
 			return;
 		TTopic* current = rv_current_topic(inController);
 		if (current != null)
-			DataBrowserRows(blkx(current)).fSearch = null;
+			DataBrowserRows(TopicDataBrowserModel(current)).fSearch = null;
 		if (current != null && inHistory == 1 && current != inTopic)
 		{
 			BackTopics(inController).Add(TopicName(current));
 			ForwardTopics(inController).Clear();
 		}
 		*(int*)((int)inController + 8) = (int)inTopic;
-		ccnw(inTopic, (TTopicController*)inController);
+		TopicSetController(inTopic, (TTopicController*)inController);
 		List<string> visited = VisitedTopics(inController);
 		visited.Remove(TopicName(inTopic));
 		visited.Insert(0, TopicName(inTopic));
@@ -175,7 +175,7 @@ internal partial class Module
 
 	public static unsafe void CommonControllerNavigateHome(TCommonController* inController)
 	{
-		GoToTopic(inController, TopicNamed(StdToOSString((std.n*)((int)inController + 24))), 1);
+		GoToTopic(inController, TopicNamed(StdToOSString((std.basic_string*)((int)inController + 24))), 1);
 	}
 
 	public static unsafe void CommonControllerNavigateBack(TCommonController* inController)
@@ -217,7 +217,7 @@ internal partial class Module
 	public static unsafe void ShowCurrentTopic(WTopicController* inController)
 	{
 		TTopic* topic = rv_current_topic((TCommonController*)inController);
-		BWTopicWindowController window = bmpv((fp*)((int)inController + 64));
+		BWTopicWindowController window = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)inController + 64));
 		window.showPage(TopicPageHTML(topic, !IsParentButtonSelected(inController)));
 		window.Text = "Oblarel - " + TopicTitle(topic);
 		SelectButtonForTopic(inController, topic);
@@ -235,31 +235,31 @@ internal partial class Module
 		if (TopicRecordKinds(topic).Length == 0)
 			window.webView.Height = window.flapView.Bottom - window.webView.Top;
 		else
-			cccf(bmjn((TTopicController*)inController), topic, true);
+			FolderControllerRestoreForTopic(TopicControllerFolderController((TTopicController*)inController), topic, true);
 		InvalidateRecordsTableData(inController);
 		InvalidateRecordsTable(inController);
 	}
 
 	// The records folder: fully open, closed to its top edge, or where the topic left it.
-	public static double btvw()
+	public static double FolderOpenPosition()
 	{
 		return 100000;
 	}
 
-	public static unsafe double btvx(TTopic* inTopic)
+	public static unsafe double TopicFolderPosition(TTopic* inTopic)
 	{
 		return inTopic == null ? 260 : *(double*)((int)inTopic + 1344);
 	}
 
-	public static unsafe double btvy(TTopic* inTopic)
+	public static unsafe double TopicFolderClosedPosition(TTopic* inTopic)
 	{
-		return ips;
+		return FolderViewMinHeight;
 	}
 
-	public static unsafe void ccce(TFolderController* inFolder, TTopic* inTopic, double inScrollTo, bool inForceNoAnimation)
+	public static unsafe void FolderControllerScrollTo(TFolderController* inFolder, TTopic* inTopic, double inScrollTo, bool inForceNoAnimation)
 	{
-		bmpq((WFolderController*)inFolder, inScrollTo);
+		FolderControllerSetFolderTop((WFolderController*)inFolder, inScrollTo);
 		if (inTopic != null)
-			*(double*)((int)inTopic + 1344) = bmpn((WFolderController*)inFolder);
+			*(double*)((int)inTopic + 1344) = FolderControllerVisibleHeight((WFolderController*)inFolder);
 	}
 }

@@ -7,56 +7,56 @@ using System.Runtime.InteropServices;
 
 internal partial class Module
 {
-    public unsafe static void bomf(TRecordEditor* editor, [MarshalAs(UnmanagedType.U1)] bool inEditing, [MarshalAs(UnmanagedType.U1)] bool inReloadData)
+    public unsafe static void RecordEditorSetEditing(TRecordEditor* editor, [MarshalAs(UnmanagedType.U1)] bool inEditing, [MarshalAs(UnmanagedType.U1)] bool inReloadData)
     {
         *(bool*)((byte*)editor + 40) = inEditing;
         if (inReloadData)
         {
-            bomi(editor);
+            RecordEditorReloadData(editor);
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bomt(TRecordEditor* editor)
+    public unsafe static bool RecordEditorAlwaysTrue(TRecordEditor* editor)
     {
         return true;
     }
 
-    public unsafe static int bonb(TRecordEditor* editor)
+    public unsafe static int RecordEditorSchemaIntProperty(TRecordEditor* editor)
     {
         TRecord* record = (TRecord*)((byte*)editor + 32);
-        if (!bqmh(record))
+        if (!IsRecordEmpty(record))
         {
-            TRecordSchema* schema = bqnz(record);
+            TRecordSchema* schema = RecordLookupSchema(record);
             if (schema != null)
             {
-                return boje(schema);
+                return RecordSchemaIntProperty(schema);
             }
         }
         return 0;
     }
 
-    public unsafe static void bonc(int inTag, int* outItemIndex, int* outNodeIndex)
+    public unsafe static void RecordEditorSplitFieldTag(int inTag, int* outItemIndex, int* outNodeIndex)
     {
         *outItemIndex = (int)((uint)inTag >> 16);
         *outNodeIndex = inTag & 65535;
     }
 
-    public static int bond(int inItemIndex, int inNodeIndex)
+    public static int RecordEditorMakeFieldTag(int inItemIndex, int inNodeIndex)
     {
         return (inItemIndex << 16) + inNodeIndex;
     }
 
-    public unsafe static void bone(TRecordEditor* editor)
+    public unsafe static void RecordEditorRefreshTopicModel(TRecordEditor* editor)
     {
-        TTopic* topic = bkrz(*(int*)((byte*)editor + 96));
-        if (blrz(topic))
+        TTopic* topic = TopicFromPointerValue(*(int*)((byte*)editor + 96));
+        if (TopicHasOwnRecord(topic))
         {
-            bojs(blkx(topic));
+            DataBrowserModelRefresh(TopicDataBrowserModel(topic));
         }
     }
 
-    public unsafe static uint boni(std.dh* list)
+    public unsafe static uint FieldVectorSize(std.vector_TFieldDescription* list)
     {
         int count;
         if (*(int*)((byte*)list + 4) == 0)
@@ -160,118 +160,118 @@ internal partial class Module
         qfx = 1d - qhj;
     }
 
-    public unsafe static std.n* bosa(TFieldDescription* field, std.n* result)
+    public unsafe static std.basic_string* GetFieldString168(TFieldDescription* field, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)field + 168));
+        StringConstruct(result, (std.basic_string*)((byte*)field + 168));
         return result;
     }
 
-    public unsafe static float bosb(TFieldDescription* field)
+    public unsafe static float GetFieldMaximum(TFieldDescription* field)
     {
         return (float)*(double*)((byte*)field + 24);
     }
 
-    public unsafe static float bosc(TFieldDescription* field)
+    public unsafe static float GetFieldFloat32(TFieldDescription* field)
     {
         return (float)*(double*)((byte*)field + 32);
     }
 
-    public unsafe static double bosd(TFieldDescription* field)
+    public unsafe static double GetFieldDouble104(TFieldDescription* field)
     {
         return *(double*)((byte*)field + 104);
     }
 
-    public unsafe static std.dd* bose(TFieldDescription* field)
+    public unsafe static std.vector_string* GetFieldValueList(TFieldDescription* field)
     {
-        return (std.dd*)((byte*)field + 528);
+        return (std.vector_string*)((byte*)field + 528);
     }
 
-    public unsafe static std.dd* bosf(TFieldDescription* field)
+    public unsafe static std.vector_string* GetFieldUnitList(TFieldDescription* field)
     {
-        return (std.dd*)((byte*)field + 544);
+        return (std.vector_string*)((byte*)field + 544);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bosh(TRecordEditor* editor)
+    public unsafe static bool RecordEditorHasRecord(TRecordEditor* editor)
     {
-        return !bqmh((TRecord*)((byte*)editor + 32));
+        return !IsRecordEmpty((TRecord*)((byte*)editor + 32));
     }
 
-    public unsafe static void botr(WRecordEditor* editor)
+    public unsafe static void RecordEditorReloadScrollTop(WRecordEditor* editor)
     {
-        bomd((TRecordEditor*)editor);
+        RecordEditorBaseReload((TRecordEditor*)editor);
         Point scrollPosition = new Point(new Size(0, 0));
-        bovn((gw*)((byte*)editor + 100)).AutoScrollPosition = scrollPosition;
+        GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).AutoScrollPosition = scrollPosition;
     }
 
-    public unsafe static void botu(WRecordEditor* editor)
+    public unsafe static void RecordEditorClearControls(WRecordEditor* editor)
     {
-        bovv((gy*)((byte*)editor + 112), null);
+        AssignEditorFocusControl((ControlHandle*)((byte*)editor + 112), null);
         *(int*)((byte*)editor + 108) = 1;
-        Control.ControlCollection controls = bovn((gw*)((byte*)editor + 100)).Controls;
+        Control.ControlCollection controls = GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).Controls;
         for (int i = controls.Count - 1; i >= 0; i--) controls[i].Dispose();
     }
 
-    public unsafe static void botv(WRecordEditor* editor, [MarshalAs(UnmanagedType.U1)] bool inDisplayNeedsUpdate)
+    public unsafe static void RecordEditorInvalidatePanel(WRecordEditor* editor, [MarshalAs(UnmanagedType.U1)] bool inDisplayNeedsUpdate)
     {
-        bovn((gw*)((byte*)editor + 100)).Invalidate();
+        GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).Invalidate();
     }
 
-    public unsafe static string botw(std.n* inXMLString, int inPresentationType)
+    public unsafe static string XmlStringToFormsString(std.basic_string* inXMLString, int inPresentationType)
     {
         return StdToOSString(inXMLString);
     }
 
-    public unsafe static std.n* botx(std.n* result, string inFormsString, int inPresentationType)
+    public unsafe static std.basic_string* FormsStringToXmlString(std.basic_string* result, string inFormsString, int inPresentationType)
     {
         OSToStdString(result, inFormsString);
         return result;
     }
 
-    public unsafe static void boud(WRecordEditor* editor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.n* inTooltipString)
+    public unsafe static void RecordEditorLayoutListField(WRecordEditor* editor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.basic_string* inTooltipString)
     {
         if (*((byte*)editor + 40) == 0)
         {
-            bomu((TRecordEditor*)editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
+            RecordEditorLayoutStaticField((TRecordEditor*)editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
         }
         else
         {
-            ComboBox comboBox = bouc(editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
+            ComboBox comboBox = RecordEditorMakeListPopup(editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
             comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            GetEditorWindow((gf*)(*(int*)((byte*)editor + 116) + 68)).AddSelectedCallback(comboBox);
-            boup(editor, comboBox, inField, outBottomY, inTooltipString, true, true, inTagValue);
-            *outBottomY = *outBottomY + qhy;
+            GetEditorWindow((EditorWindowHandle*)(*(int*)((byte*)editor + 116) + 68)).AddSelectedCallback(comboBox);
+            RecordEditorAddControl(editor, comboBox, inField, outBottomY, inTooltipString, true, true, inTagValue);
+            *outBottomY = *outBottomY + EditorComboBoxBottomGap;
         }
     }
 
-    public unsafe static void bouf(WRecordEditor* editor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.n* inTooltipString)
+    public unsafe static void RecordEditorLayoutWhenField(WRecordEditor* editor, TFieldDescription* inField, _XRect inValueRect, int inTagValue, int inValueIndex, float* outBottomY, std.basic_string* inTooltipString)
     {
         if (*((byte*)editor + 40) == 0)
         {
-            bomu((TRecordEditor*)editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
+            RecordEditorLayoutStaticField((TRecordEditor*)editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
         }
         else
         {
-            ComboBox comboBox = bouc(editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
-            GetEditorWindow((gf*)(*(int*)((byte*)editor + 116) + 68)).AddLeaveCallback(comboBox);
-            boup(editor, comboBox, inField, outBottomY, inTooltipString, true, true,
+            ComboBox comboBox = RecordEditorMakeListPopup(editor, inField, inValueRect, inTagValue, inValueIndex, outBottomY, inTooltipString);
+            GetEditorWindow((EditorWindowHandle*)(*(int*)((byte*)editor + 116) + 68)).AddLeaveCallback(comboBox);
+            RecordEditorAddControl(editor, comboBox, inField, outBottomY, inTooltipString, true, true,
                 inTagValue);
-            *outBottomY = *outBottomY + qhy;
+            *outBottomY = *outBottomY + EditorComboBoxBottomGap;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool boul(WRecordEditor* editor)
+    public unsafe static bool RecordEditorAlwaysFalse(WRecordEditor* editor)
     {
         return false;
     }
 
-    public unsafe static void boup(
+    public unsafe static void RecordEditorAddControl(
         WRecordEditor* editor,
         Control inControl,
         TFieldDescription* inField,
         float* outBottomY,
-        std.n* inTooltipString,
+        std.basic_string* inTooltipString,
         [MarshalAs(UnmanagedType.U1)] bool inIsTabStop,
         [MarshalAs(UnmanagedType.U1)] bool inExpandRight,
         int inTagValue
@@ -284,24 +284,24 @@ internal partial class Module
         {
             inControl.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
         }
-        if (bovr((gx*)((byte*)editor + 104)) != null)
+        if (PeekEditorToolTip((ToolTipHandle*)((byte*)editor + 104)) != null)
         {
-            bovs((gx*)((byte*)editor + 104)).SetToolTip(inControl, StdToOSString(inTooltipString));
+            GetEditorToolTip((ToolTipHandle*)((byte*)editor + 104)).SetToolTip(inControl, StdToOSString(inTooltipString));
         }
         if (*((byte*)editor + 40) == 0)
         {
             inControl.BackColor = Color.Transparent;
         }
-        bovn((gw*)((byte*)editor + 100)).Controls.Add(inControl);
+        GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).Controls.Add(inControl);
         int* focusTag = (int*)((byte*)editor + 92);
         if (*focusTag != 0 && *focusTag == inTagValue)
         {
-            bovv((gy*)((byte*)editor + 112), inControl);
+            AssignEditorFocusControl((ControlHandle*)((byte*)editor + 112), inControl);
             *focusTag = 0;
         }
-        else if (bovw((gy*)((byte*)editor + 112)) == null && bojb(inField))
+        else if (PeekEditorFocusControl((ControlHandle*)((byte*)editor + 112)) == null && FieldTakesFirstFocus(inField))
         {
-            bovv((gy*)((byte*)editor + 112), inControl);
+            AssignEditorFocusControl((ControlHandle*)((byte*)editor + 112), inControl);
         }
         if (inIsTabStop)
         {
@@ -313,7 +313,7 @@ internal partial class Module
         }
     }
 
-    public unsafe static void bouv(WRecordEditor* editor, std.n* inNoteString, _XRect inValueRect, float* outBottomY)
+    public unsafe static void RecordEditorAddNoteLabel(WRecordEditor* editor, std.basic_string* inNoteString, _XRect inValueRect, float* outBottomY)
     {
         Label label = new Label();
         label.Bounds = XRectToWindowsRect(inValueRect);
@@ -328,54 +328,54 @@ internal partial class Module
         Size size = label.Size;
         *outBottomY = (float)location.Y + (float)size.Height;
         label.BackColor = Color.Transparent;
-        bovn((gw*)((byte*)editor + 100)).Controls.Add(label);
+        GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).Controls.Add(label);
     }
 
-    public unsafe static void bouy(WRecordEditor* editor)
+    public unsafe static void RecordEditorEmptyHook(WRecordEditor* editor)
     {
     }
 
-    public unsafe static void bova(WRecordEditor* editor)
+    public unsafe static void RecordEditorLayoutPanel(WRecordEditor* editor)
     {
-        bovn((gw*)((byte*)editor + 100)).SuspendLayout();
-        bovn((gw*)((byte*)editor + 100)).AutoScroll = false;
-        bomy((TRecordEditor*)editor);
-        if (bovw((gy*)((byte*)editor + 112)) != null)
+        GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).SuspendLayout();
+        GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).AutoScroll = false;
+        RecordEditorLayoutFields((TRecordEditor*)editor);
+        if (PeekEditorFocusControl((ControlHandle*)((byte*)editor + 112)) != null)
         {
-            bovx((gy*)((byte*)editor + 112)).Select();
+            GetEditorFocusControl((ControlHandle*)((byte*)editor + 112)).Select();
         }
-        bovn((gw*)((byte*)editor + 100)).AutoScroll = true;
-        bovn((gw*)((byte*)editor + 100)).AutoScrollMinSize = new Size(10, (int)*(float*)((byte*)editor + 88));
-        bovn((gw*)((byte*)editor + 100)).ResumeLayout(true);
+        GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).AutoScroll = true;
+        GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).AutoScrollMinSize = new Size(10, (int)*(float*)((byte*)editor + 88));
+        GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).ResumeLayout(true);
     }
 
-    public unsafe static void bovd(WRecordEditor* editor)
+    public unsafe static void WRecordEditorRefreshTopicModel(WRecordEditor* editor)
     {
-        bone((TRecordEditor*)editor);
+        RecordEditorRefreshTopicModel((TRecordEditor*)editor);
     }
 
-    public unsafe static float bove(WRecordEditor* editor)
+    public unsafe static float RecordEditorPanelWidth(WRecordEditor* editor)
     {
-        Size clientSize = bovn((gw*)((byte*)editor + 100)).ClientSize;
+        Size clientSize = GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).ClientSize;
         float width = clientSize.Width;
         return width;
     }
 
-    public unsafe static void bovg(WRecordEditor* editor, object sender, DragEventArgs e)
+    public unsafe static void RecordEditorFileDragEffect(WRecordEditor* editor, object sender, DragEventArgs e)
     {
         e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
     }
 
-    public unsafe static void bovh(WRecordEditor* editor, object sender, EventArgs e)
+    public unsafe static void RecordEditorIgnoreDragLeave(WRecordEditor* editor, object sender, EventArgs e)
     {
     }
 
-    public unsafe static void bovj(WRecordEditor* editor, object sender, GiveFeedbackEventArgs e)
+    public unsafe static void RecordEditorIgnoreGiveFeedback(WRecordEditor* editor, object sender, GiveFeedbackEventArgs e)
     {
     }
 
     [SpecialName]
-    public unsafe static gw* bovk(gw* holder)
+    public unsafe static ScrollableControlHandle* InitEditorPanelHandle(ScrollableControlHandle* holder)
     {
         GCHandle handle = GCHandle.Alloc(null);
         IntPtr pointer = GCHandle.ToIntPtr(handle);
@@ -383,28 +383,28 @@ internal partial class Module
         return holder;
     }
 
-    public unsafe static void bovl(gw* holder)
+    public unsafe static void FreeEditorPanelHandle(ScrollableControlHandle* holder)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         handle.Free();
         *(int*)holder = 0;
     }
 
-    public unsafe static gw* bovm(gw* holder, ScrollableControl t)
+    public unsafe static ScrollableControlHandle* AssignEditorPanel(ScrollableControlHandle* holder, ScrollableControl t)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         handle.Target = t;
         return holder;
     }
 
-    public unsafe static ScrollableControl bovn(gw* holder)
+    public unsafe static ScrollableControl GetEditorPanel(ScrollableControlHandle* holder)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         return (ScrollableControl)handle.Target;
     }
 
     [SpecialName]
-    public unsafe static gx* bovo(gx* holder)
+    public unsafe static ToolTipHandle* InitEditorToolTipHandle(ToolTipHandle* holder)
     {
         GCHandle handle = GCHandle.Alloc(null);
         IntPtr pointer = GCHandle.ToIntPtr(handle);
@@ -412,34 +412,34 @@ internal partial class Module
         return holder;
     }
 
-    public unsafe static void bovp(gx* holder)
+    public unsafe static void FreeEditorToolTipHandle(ToolTipHandle* holder)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         handle.Free();
         *(int*)holder = 0;
     }
 
-    public unsafe static gx* bovq(gx* holder, ToolTip t)
+    public unsafe static ToolTipHandle* AssignEditorToolTip(ToolTipHandle* holder, ToolTip t)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         handle.Target = t;
         return holder;
     }
 
-    public unsafe static ToolTip bovr(gx* holder)
+    public unsafe static ToolTip PeekEditorToolTip(ToolTipHandle* holder)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         return (ToolTip)handle.Target;
     }
 
-    public unsafe static ToolTip bovs(gx* holder)
+    public unsafe static ToolTip GetEditorToolTip(ToolTipHandle* holder)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         return (ToolTip)handle.Target;
     }
 
     [SpecialName]
-    public unsafe static gy* bovt(gy* holder)
+    public unsafe static ControlHandle* InitEditorFocusHandle(ControlHandle* holder)
     {
         GCHandle handle = GCHandle.Alloc(null);
         IntPtr pointer = GCHandle.ToIntPtr(handle);
@@ -447,47 +447,47 @@ internal partial class Module
         return holder;
     }
 
-    public unsafe static void bovu(gy* holder)
+    public unsafe static void FreeEditorFocusHandle(ControlHandle* holder)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         handle.Free();
         *(int*)holder = 0;
     }
 
-    public unsafe static gy* bovv(gy* holder, Control t)
+    public unsafe static ControlHandle* AssignEditorFocusControl(ControlHandle* holder, Control t)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         handle.Target = t;
         return holder;
     }
 
-    public unsafe static Control bovw(gy* holder)
+    public unsafe static Control PeekEditorFocusControl(ControlHandle* holder)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         return (Control)handle.Target;
     }
 
-    public unsafe static Control bovx(gy* holder)
+    public unsafe static Control GetEditorFocusControl(ControlHandle* holder)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)holder));
         return (Control)handle.Target;
     }
 
     [SpecialName]
-    public unsafe static std.dd.iterator* bkvd(std.dd.iterator* iterator)
+    public unsafe static std.vector_string.iterator* InitStringVectorIterator(std.vector_string.iterator* iterator)
     {
-        bkvs((std.dd.const_iterator*)iterator);
+        InitStringVectorConstIterator((std.vector_string.const_iterator*)iterator);
         return iterator;
     }
 
-    public unsafe static std.dd.iterator* bovy(std.dd.iterator* iterator)
+    public unsafe static std.vector_string.iterator* IncrementStringVectorIterator(std.vector_string.iterator* iterator)
     {
         *(int*)iterator = *(int*)iterator + 28;
         return iterator;
     }
 
     [SpecialName]
-    public unsafe static std.dd.const_iterator* bkvs(std.dd.const_iterator* iterator)
+    public unsafe static std.vector_string.const_iterator* InitStringVectorConstIterator(std.vector_string.const_iterator* iterator)
     {
         *(int*)iterator = 0;
         return iterator;
@@ -583,22 +583,22 @@ internal partial class Module
         rgo = 1d - rhx;
     }
 
-    public unsafe static TRecordCache* bpap()
+    public unsafe static TRecordCache* GetRecordCache()
     {
-        return vaq;
+        return GlobalRecordCache;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bpcn(TSearchResultsCache* cache, std.n* inSearchTerm, std.dc* outCachedRecords)
+    public unsafe static bool SearchResultsCacheLookup(TSearchResultsCache* cache, std.basic_string* inSearchTerm, std.vector_TRecord* outCachedRecords)
     {
         for (int index = 0; index < 8; index++)
         {
             byte* entry = (byte*)cache + index * 64;
-            if (cfix((std.n*)(entry + 8), inSearchTerm))
+            if (StringEquals((std.basic_string*)(entry + 8), inSearchTerm))
             {
-                if (*(double*)(entry + 56) + 20d > bwwv())
+                if (*(double*)(entry + 56) + 20d > CurrentUnixSeconds())
                 {
-                    bpcp(outCachedRecords, (std.dc*)(entry + 36));
+                    AssignRecordVector(outCachedRecords, (std.vector_TRecord*)(entry + 36));
                     return true;
                 }
                 return false;
@@ -607,36 +607,36 @@ internal partial class Module
         return false;
     }
 
-    public unsafe static std.dc* bpcp(std.dc* records, std.dc* _Right)
+    public unsafe static std.vector_TRecord* AssignRecordVector(std.vector_TRecord* records, std.vector_TRecord* _Right)
     {
         if (records != _Right)
         {
-            if (bksl(_Right) == 0u)
+            if (RecordVectorSize(_Right) == 0u)
             {
-                bpcs(records);
+                ClearRecordVector(records);
             }
-            else if (bksl(_Right) <= bksl(records))
+            else if (RecordVectorSize(_Right) <= RecordVectorSize(records))
             {
-                TRecord* copyEnd = bpct((TRecord*)*(int*)((byte*)_Right + 4), (TRecord*)*(int*)((byte*)_Right + 8), (TRecord*)*(int*)((byte*)records + 4));
-                bkum(records, copyEnd, (TRecord*)*(int*)((byte*)records + 8));
-                *(int*)((byte*)records + 8) = *(int*)((byte*)records + 4) + (int)bksl(_Right) * 8;
+                TRecord* copyEnd = CopyRecords((TRecord*)*(int*)((byte*)_Right + 4), (TRecord*)*(int*)((byte*)_Right + 8), (TRecord*)*(int*)((byte*)records + 4));
+                RecordVectorDestroyRange(records, copyEnd, (TRecord*)*(int*)((byte*)records + 8));
+                *(int*)((byte*)records + 8) = *(int*)((byte*)records + 4) + (int)RecordVectorSize(_Right) * 8;
             }
-            else if (bksl(_Right) <= bpcr(records))
+            else if (RecordVectorSize(_Right) <= RecordVectorCapacity(records))
             {
-                TRecord* middle = (TRecord*)(*(int*)((byte*)_Right + 4) + (int)(bksl(records) * 8u));
-                bpct((TRecord*)*(int*)((byte*)_Right + 4), middle, (TRecord*)*(int*)((byte*)records + 4));
-                *(int*)((byte*)records + 8) = (int)bpcu(records, middle, (TRecord*)*(int*)((byte*)_Right + 8), (TRecord*)*(int*)((byte*)records + 8));
+                TRecord* middle = (TRecord*)(*(int*)((byte*)_Right + 4) + (int)(RecordVectorSize(records) * 8u));
+                CopyRecords((TRecord*)*(int*)((byte*)_Right + 4), middle, (TRecord*)*(int*)((byte*)records + 4));
+                *(int*)((byte*)records + 8) = (int)RecordVectorUninitCopy(records, middle, (TRecord*)*(int*)((byte*)_Right + 8), (TRecord*)*(int*)((byte*)records + 8));
             }
             else
             {
                 if (*(int*)((byte*)records + 4) != 0)
                 {
-                    bkum(records, (TRecord*)*(int*)((byte*)records + 4), (TRecord*)*(int*)((byte*)records + 8));
-                    bkuo((std.db*)records, (TRecord*)*(int*)((byte*)records + 4), (uint)((*(int*)((byte*)records + 12) - *(int*)((byte*)records + 4)) >> 3));
+                    RecordVectorDestroyRange(records, (TRecord*)*(int*)((byte*)records + 4), (TRecord*)*(int*)((byte*)records + 8));
+                    RecordAllocatorDeallocate((std.allocator_TRecord*)records, (TRecord*)*(int*)((byte*)records + 4), (uint)((*(int*)((byte*)records + 12) - *(int*)((byte*)records + 4)) >> 3));
                 }
-                if (bktb(records, bksl(_Right)))
+                if (RecordVectorBuy(records, RecordVectorSize(_Right)))
                 {
-                    *(int*)((byte*)records + 8) = (int)bpcu(records, (TRecord*)*(int*)((byte*)_Right + 4), (TRecord*)*(int*)((byte*)_Right + 8), (TRecord*)*(int*)((byte*)records + 4));
+                    *(int*)((byte*)records + 8) = (int)RecordVectorUninitCopy(records, (TRecord*)*(int*)((byte*)_Right + 4), (TRecord*)*(int*)((byte*)_Right + 8), (TRecord*)*(int*)((byte*)records + 4));
                 }
             }
         }
@@ -644,12 +644,12 @@ internal partial class Module
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bpcq(std.dc* records)
+    public unsafe static bool RecordVectorEmpty(std.vector_TRecord* records)
     {
-        return bksl(records) == 0u;
+        return RecordVectorSize(records) == 0u;
     }
 
-    public unsafe static uint bpcr(std.dc* records)
+    public unsafe static uint RecordVectorCapacity(std.vector_TRecord* records)
     {
         int capacity;
         if (*(int*)((byte*)records + 4) == 0)
@@ -663,17 +663,17 @@ internal partial class Module
         return (uint)capacity;
     }
 
-    public unsafe static void bpcs(std.dc* records)
+    public unsafe static void ClearRecordVector(std.vector_TRecord* records)
     {
-        bktc(records);
+        RecordVectorClear(records);
     }
 
-    public unsafe static TRecord* bpcu(std.dc* records, TRecord* _First, TRecord* _Last, TRecord* _Ptr)
+    public unsafe static TRecord* RecordVectorUninitCopy(std.vector_TRecord* records, TRecord* _First, TRecord* _Last, TRecord* _Ptr)
     {
-        return bpcw(_First, _Last, _Ptr, (std.db*)records);
+        return UninitCopyRecords(_First, _Last, _Ptr, (std.allocator_TRecord*)records);
     }
 
-    public unsafe static TRecord* bpcv(
+    public unsafe static TRecord* CopyConstructRecords(
         TRecord* _First,
         TRecord* _Last,
         TRecord* _Dest,
@@ -682,16 +682,16 @@ internal partial class Module
     {
         while (_First != _Last)
         {
-            bqkw(_Dest, _First);
+            RecordAssign(_Dest, _First);
             _Dest = (TRecord*)((byte*)_Dest + 8);
             _First = (TRecord*)((byte*)_First + 8);
         }
         return _Dest;
     }
 
-    public unsafe static void bpcy(std.db* allocator, TRecord* _Ptr, TRecord* _Val)
+    public unsafe static void RecordAllocatorConstruct(std.allocator_TRecord* allocator, TRecord* _Ptr, TRecord* _Val)
     {
-        bpcz(_Ptr, _Val);
+        RecordCopyConstruct(_Ptr, _Val);
     }
 
     public static void bpda()
@@ -780,20 +780,20 @@ internal partial class Module
     }
 
     [SpecialName]
-    public unsafe static TTimer* bpdx(TTimer* timer)
+    public unsafe static TTimer* ConstructTimer(TTimer* timer)
     {
-        bpdy(timer);
+        TimerRestart(timer);
         return timer;
     }
 
-    public unsafe static void bpdy(TTimer* timer)
+    public unsafe static void TimerRestart(TTimer* timer)
     {
-        *(double*)timer = bwwv();
+        *(double*)timer = CurrentUnixSeconds();
     }
 
-    public unsafe static double bpdz(TTimer* timer)
+    public unsafe static double TimerElapsedSeconds(TTimer* timer)
     {
-        return bwwv() - *(double*)timer;
+        return CurrentUnixSeconds() - *(double*)timer;
     }
 
     public static void bpea()
@@ -801,19 +801,19 @@ internal partial class Module
         szo = 1d - tay;
     }
 
-    public unsafe static int bpec(TLockFile* lockFile)
+    public unsafe static int GetLockFileInt4(TLockFile* lockFile)
     {
         return *(int*)((byte*)lockFile + 4);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bpee(TFolderItem* folderItem)
+    public unsafe static bool FolderItemTypeIs1(TFolderItem* folderItem)
     {
         return *(int*)((byte*)folderItem + 32) == 1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bpef(TFolderItem* folderItem)
+    public unsafe static bool FolderItemTypeIs2(TFolderItem* folderItem)
     {
         return *(int*)((byte*)folderItem + 32) == 2;
     }
@@ -821,116 +821,116 @@ internal partial class Module
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe static bool HasContent(DbXml.XmlDocument* inDoc)
     {
-        return bxva(inDoc);
+        return XmlDocumentIsSet(inDoc);
     }
 
-    public unsafe static uint bpet(TMessage* message)
+    public unsafe static uint GetMessageUInt4(TMessage* message)
     {
         return (uint)*(int*)((byte*)message + 4);
     }
 
-    public unsafe static int bpeu(TMessage* message)
+    public unsafe static int GetMessageInt8(TMessage* message)
     {
         return *(int*)((byte*)message + 8);
     }
 
-    public unsafe static std.dd* bpim(TFieldDescription* field)
+    public unsafe static std.vector_string* GetFieldStrings252(TFieldDescription* field)
     {
-        return (std.dd*)((byte*)field + 252);
+        return (std.vector_string*)((byte*)field + 252);
     }
 
-    public unsafe static DbXml.XmlContainer* bpiz(TDBContainer* container)
+    public unsafe static DbXml.XmlContainer* DBContainerXmlContainer(TDBContainer* container)
     {
         return (DbXml.XmlContainer*)((byte*)container + 44);
     }
 
-    public unsafe static std.n* bpja(TDBContainer* container, std.n* result)
+    public unsafe static std.basic_string* DBContainerString4(TDBContainer* container, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)container + 4));
+        StringConstruct(result, (std.basic_string*)((byte*)container + 4));
         return result;
     }
 
-    public unsafe static void bpjb(TDBContainer* container, std.n* outError)
+    public unsafe static void DBContainerGetError(TDBContainer* container, std.basic_string* outError)
     {
-        cesd(outError, (std.n*)((byte*)container + 52));
+        StringAssignFrom(outError, (std.basic_string*)((byte*)container + 52));
     }
 
-    public unsafe static TDOMNodeXPathQueryMachine* bpjc(TDBContainer* container)
+    public unsafe static TDOMNodeXPathQueryMachine* DBContainerQueryMachine(TDBContainer* container)
     {
         return (TDOMNodeXPathQueryMachine*)*(int*)((byte*)container + 36);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bpjd(TDBContainer* container)
+    public unsafe static bool DBContainerIsOpen(TDBContainer* container)
     {
         return *((byte*)container + 48) != 0;
     }
 
-    public unsafe static std.n* bpje(TDBEnvironment* environment)
+    public unsafe static std.basic_string* DBEnvironmentString32(TDBEnvironment* environment)
     {
-        return (std.n*)((byte*)environment + 32);
+        return (std.basic_string*)((byte*)environment + 32);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bpjf(TDBEnvironment* environment)
+    public unsafe static bool DBEnvironmentFlag61(TDBEnvironment* environment)
     {
         return *((byte*)environment + 61) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bpjg(TDBEnvironment* environment)
+    public unsafe static bool DBEnvironmentIsOpen(TDBEnvironment* environment)
     {
         return *((byte*)environment + 60) != 0;
     }
 
-    public unsafe static void bpjh(TDBEnvironment* environment, std.n* outError)
+    public unsafe static void DBEnvironmentGetError(TDBEnvironment* environment, std.basic_string* outError)
     {
-        cesd(outError, (std.n*)((byte*)environment + 4));
+        StringAssignFrom(outError, (std.basic_string*)((byte*)environment + 4));
     }
 
-    public unsafe static TDBEnvironment* bpji(TBerkeleyDBXML* database)
+    public unsafe static TDBEnvironment* BerkeleyDBEnvironment(TBerkeleyDBXML* database)
     {
         return (TDBEnvironment*)*(int*)((byte*)database + 36);
     }
 
-    public unsafe static TDBContainer* bpjj(TBerkeleyDBXML* database)
+    public unsafe static TDBContainer* BerkeleyDBContainer(TBerkeleyDBXML* database)
     {
         return (TDBContainer*)*(int*)((byte*)database + 40);
     }
 
-    public unsafe static std.n* bpjl(TBerkeleyDBXML* database, std.n* result)
+    public unsafe static std.basic_string* BerkeleyDBString76(TBerkeleyDBXML* database, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)database + 76));
+        StringConstruct(result, (std.basic_string*)((byte*)database + 76));
         return result;
     }
 
-    public unsafe static TBerkeleyDBXML* bpjp(TBerkeleyDBXMLPtrHolder* holder)
+    public unsafe static TBerkeleyDBXML* BerkeleyDBPtrHolderGet(TBerkeleyDBXMLPtrHolder* holder)
     {
         return (TBerkeleyDBXML*)*(int*)((byte*)holder + 4);
     }
 
-    public unsafe static void bpkr(std.hg* tree)
+    public unsafe static void DestroyNameMapBase(std.hg* tree)
     {
-        bpqm((std.ik*)tree);
+        NameMapDestructBase((std.ik*)tree);
     }
 
-    public unsafe static TLockFile* bpld(TLockFile* lockFile, TLockFile* other)
+    public unsafe static TLockFile* AssignLockFile(TLockFile* lockFile, TLockFile* other)
     {
         *(int*)((byte*)lockFile + 4) = *(int*)((byte*)other + 4);
         return lockFile;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bple(TDBEnvironment* environment)
+    public unsafe static bool DBEnvironmentClosedFlag72(TDBEnvironment* environment)
     {
-        if (bpjg(environment))
+        if (DBEnvironmentIsOpen(environment))
         {
             return false;
         }
         return *((byte*)environment + 72) != 0;
     }
 
-    public static uint bplf(
+    public static uint DBEnvironmentOpenFlags(
         [MarshalAs(UnmanagedType.U1)] bool inReadOnly,
         [MarshalAs(UnmanagedType.U1)] bool inNeedFatalRecovery,
         [MarshalAs(UnmanagedType.U1)] bool inUseTransactions
@@ -964,7 +964,7 @@ internal partial class Module
         return flags;
     }
 
-    public unsafe static void bplh(TDBEnvironment* environment)
+    public unsafe static void DBEnvironmentClearOpen(TDBEnvironment* environment)
     {
         if (*((byte*)environment + 60) != 0)
         {
@@ -972,14 +972,14 @@ internal partial class Module
         }
     }
 
-    public unsafe static void bplp(std.hh* tree)
+    public unsafe static void DestroyValueMapBase(std.hh* tree)
     {
-        bpqs((std.hw*)tree);
+        ValueMapDestructBase((std.hw*)tree);
     }
 
-    public unsafe static void* bpls(DbXml.XmlManager* manager, uint flags)
+    public unsafe static void* DeleteXmlManager(DbXml.XmlManager* manager, uint flags)
     {
-        cidt(manager);
+        XmlManagerDestruct(manager);
         if ((flags & 1u) != 0u)
         {
             delete((void*)manager);
@@ -988,13 +988,13 @@ internal partial class Module
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe static bool bply(TBerkeleyDBXML* database)
+    public unsafe static bool BerkeleyDBEnvClosedFlag72(TBerkeleyDBXML* database)
     {
         int environment = *(int*)((byte*)database + 36);
-        return environment != 0 && bple((TDBEnvironment*)environment);
+        return environment != 0 && DBEnvironmentClosedFlag72((TDBEnvironment*)environment);
     }
 
-    public unsafe static void bpme(TBerkeleyDBXML* database)
+    public unsafe static void BerkeleyDBEmptyHook(TBerkeleyDBXML* database)
     {
     }
 }

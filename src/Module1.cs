@@ -3,79 +3,79 @@ using System.Runtime.InteropServices;
 
 internal partial class Module
 {
-	public static unsafe void bkwg(TRecordExtraStuff* _First, TRecordExtraStuff* _Last, std.fh* _Al, std._Nonscalar_ptr_iterator_tag iteratorTag)
+	public static unsafe void DestroyRecordExtraStuffRange(TRecordExtraStuff* _First, TRecordExtraStuff* _Last, std.allocator_TRecordExtraStuff* _Al, std._Nonscalar_ptr_iterator_tag iteratorTag)
 	{
 		for (; (IntPtr)_First != (IntPtr)_Last; _First = (TRecordExtraStuff*)((long)_First + 20L))
 		{
-			bkxe(_Al, _First);
+			RecordExtraStuffAllocatorDestroy(_Al, _First);
 		}
 	}
 
-	public static unsafe TRecordExtraStuff* bkwx(TRecordExtraStuff* _First, TRecordExtraStuff* _Last, TRecordExtraStuff* _Dest, std._Nonscalar_ptr_iterator_tag iteratorTag)
+	public static unsafe TRecordExtraStuff* CopyRecordExtraStuffBackward(TRecordExtraStuff* _First, TRecordExtraStuff* _Last, TRecordExtraStuff* _Dest, std._Nonscalar_ptr_iterator_tag iteratorTag)
 	{
 		while ((IntPtr)_First != (IntPtr)_Last)
 		{
 			_Last = (TRecordExtraStuff*)((long)_Last - 20L);
 			_Dest = (TRecordExtraStuff*)((long)_Dest - 20L);
-			bkwm(_Dest, _Last);
+			RecordExtraStuffAssign(_Dest, _Last);
 		}
 		return _Dest;
 	}
 
-	public static unsafe void bkxa(std.dn* self, std.n* _Ptr, std.n* _Val)
+	public static unsafe void StringAllocatorConstruct(std.allocator_string* self, std.basic_string* _Ptr, std.basic_string* _Val)
 	{
-		bkxk(_Ptr, _Val);
+		StringCopyConstruct(_Ptr, _Val);
 	}
 
-	public static unsafe void bkxb(std.dn* self, std.n* _Ptr)
+	public static unsafe void StringAllocatorDestroy(std.allocator_string* self, std.basic_string* _Ptr)
 	{
-		bkxl(_Ptr);
+		DestructString(_Ptr);
 	}
 
-	public static unsafe void bkxc(std.db* self, TRecord* _Ptr)
+	public static unsafe void RecordAllocatorDestroy(std.allocator_TRecord* self, TRecord* _Ptr)
 	{
-		bkxm(_Ptr);
+		RecordDestruct(_Ptr);
 	}
 
-	public static unsafe void bkxd(std.fh* self, TRecordExtraStuff* _Ptr, TRecordExtraStuff* _Val)
+	public static unsafe void RecordExtraStuffAllocatorConstruct(std.allocator_TRecordExtraStuff* self, TRecordExtraStuff* _Ptr, TRecordExtraStuff* _Val)
 	{
-		bkxn(_Ptr, _Val);
+		RecordExtraStuffCopyConstruct(_Ptr, _Val);
 	}
 
-	public static unsafe void bkxe(std.fh* self, TRecordExtraStuff* _Ptr)
+	public static unsafe void RecordExtraStuffAllocatorDestroy(std.allocator_TRecordExtraStuff* self, TRecordExtraStuff* _Ptr)
 	{
-		bkxo(_Ptr);
+		DestructRecordExtraStuff(_Ptr);
 	}
 
-	public static unsafe std._Nonscalar_ptr_iterator_tag bkxh(std.dd.const_iterator* iterator, std.n** element)
+	public static unsafe std._Nonscalar_ptr_iterator_tag GetStringIteratorCategory(std.vector_string.const_iterator* iterator, std.basic_string** element)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	public static unsafe std.n* bkxj(std.n* _First, std.n* _Last, std.n* _Dest, std._Nonscalar_ptr_iterator_tag iteratorTag)
+	public static unsafe std.basic_string* CopyStringRange(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Dest, std._Nonscalar_ptr_iterator_tag iteratorTag)
 	{
-		for (; (IntPtr)_First != (IntPtr)_Last; _First = (std.n*)((long)_First + 28L))
+		for (; (IntPtr)_First != (IntPtr)_Last; _First = (std.basic_string*)((long)_First + 28L))
 		{
-			cesd(_Dest, _First);
-			_Dest = (std.n*)((long)_Dest + 28L);
+			StringAssignFrom(_Dest, _First);
+			_Dest = (std.basic_string*)((long)_Dest + 28L);
 		}
 		return _Dest;
 	}
 
-	public static unsafe void bkxl(std.n* _Ptr)
+	public static unsafe void DestructString(std.basic_string* _Ptr)
 	{
-		bksy(_Ptr, 0u);
+		StringDeletingDestruct(_Ptr, 0u);
 	}
 
-	public static unsafe void bkxo(TRecordExtraStuff* _Ptr)
+	public static unsafe void DestructRecordExtraStuff(TRecordExtraStuff* _Ptr)
 	{
-		bkxp(_Ptr, 0u);
+		DeleteRecordExtraStuff(_Ptr, 0u);
 	}
 
-	public static unsafe void* bkxp(TRecordExtraStuff* self, uint _Flags)
+	public static unsafe void* DeleteRecordExtraStuff(TRecordExtraStuff* self, uint _Flags)
 	{
-		bksg(self);
+		RecordExtraStuffDestruct(self);
 		if ((_Flags & 1) != 0)
 		{
 			delete(self);
@@ -83,18 +83,18 @@ internal partial class Module
 		return self;
 	}
 
-	public static unsafe std.dd.const_iterator* bkxq(std.dd.const_iterator* self)
+	public static unsafe std.vector_string.const_iterator* IncrementStringConstIterator(std.vector_string.const_iterator* self)
 	{
 		*(int*)self += 28;
 		return self;
 	}
 
-	public static unsafe bool bkxr(std.dd.const_iterator* self, std.dd.const_iterator* _Right)
+	public static unsafe bool StringConstIteratorsDiffer(std.vector_string.const_iterator* self, std.vector_string.const_iterator* _Right)
 	{
-		return !bkxs(self, _Right);
+		return !StringConstIteratorsEqual(self, _Right);
 	}
 
-	public static unsafe bool bkxs(std.dd.const_iterator* self, std.dd.const_iterator* _Right)
+	public static unsafe bool StringConstIteratorsEqual(std.vector_string.const_iterator* self, std.vector_string.const_iterator* _Right)
 	{
 		return *(int*)self == *(int*)_Right;
 	}
@@ -189,9 +189,9 @@ internal partial class Module
 		dgt = 1.0 - die;
 	}
 
-	public static unsafe TRecord* bldl(TRecordEditor* self, TRecord* inRecord)
+	public static unsafe TRecord* GetRecordEditorRecord(TRecordEditor* self, TRecord* inRecord)
 	{
-		bqkr(inRecord, (TRecord*)((long)self + 32L));
+		RecordCopyInit(inRecord, (TRecord*)((long)self + 32L));
 		return inRecord;
 	}
 
@@ -285,24 +285,24 @@ internal partial class Module
 		edh = egs * emy;
 	}
 
-	public static unsafe FPoint* blfr(FPoint* self)
+	public static unsafe FPoint* ConstructPoint(FPoint* self)
 	{
 		return self;
 	}
 
-	public static unsafe FPoint* blfr(FPoint* self, double iX, double iY)
+	public static unsafe FPoint* ConstructPoint(FPoint* self, double iX, double iY)
 	{
 		*(double*)self = iX;
 		*(double*)((long)self + 8L) = iY;
 		return self;
 	}
 
-	public static unsafe FRect* bjxv(FRect* self)
+	public static unsafe FRect* ConstructRect(FRect* self)
 	{
 		return self;
 	}
 
-	public static unsafe bool blfs(FRect* inRect, FPoint* pt)
+	public static unsafe bool RectContainsPoint(FRect* inRect, FPoint* pt)
 	{
 		return *(double*)((long)pt + 8L) < *(double*)inRect
 			&& *(double*)((long)pt + 8L) >= *(double*)((long)inRect + 16L)
@@ -310,14 +310,14 @@ internal partial class Module
 			&& *(double*)pt < *(double*)((long)inRect + 24L);
 	}
 
-	public static unsafe bool blft(TColour* self, TColour* colour)
+	public static unsafe bool ColourOperatorEquals(TColour* self, TColour* colour)
 	{
-		return bvpu(self, colour);
+		return ColourCompareEqual(self, colour);
 	}
 
-	public static unsafe void blfu(TColour* self, TColour* colour)
+	public static unsafe void ColourOperatorAssign(TColour* self, TColour* colour)
 	{
-		bvqa(self, colour);
+		ColourCopyFrom(self, colour);
 	}
 
 	public static void blgl()
@@ -325,67 +325,67 @@ internal partial class Module
 		egt = 1.0 - ehy;
 	}
 
-	public static unsafe bool bljy(TSeries* self)
+	public static unsafe bool SeriesHasCompareRange(TSeries* self)
 	{
 		return *(byte*)((long)self + 224L) != 0;
 	}
 
-	public static unsafe bool bljz(TSeries* self)
+	public static unsafe bool SeriesShowsPoints(TSeries* self)
 	{
 		return *(byte*)((long)self + 177L) != 0;
 	}
 
-	public static unsafe void blka(TGraphModel* self, bool inTurnPrintedLookOn)
+	public static unsafe void GraphModelSetPrintedLook(TGraphModel* self, bool inTurnPrintedLookOn)
 	{
 		*(bool*)((long)self + 188L) = inTurnPrintedLookOn;
 	}
 
-	public static unsafe double blkb(TGraphModel* self)
+	public static unsafe double GraphModelSelectedValue(TGraphModel* self)
 	{
 		return *(double*)((long)self + 160L);
 	}
 
-	public static unsafe TDataBrowserModel* blkx(TTopic* self)
+	public static unsafe TDataBrowserModel* TopicDataBrowserModel(TTopic* self)
 	{
 		return (TDataBrowserModel*)((IntPtr)self + 224);
 	}
 
-	public static unsafe TGraphModel* blky(TTopic* self)
+	public static unsafe TGraphModel* TopicGraphModel(TTopic* self)
 	{
 		return (TGraphModel*)((IntPtr)self + 984);
 	}
 
-	public static unsafe void blle(std.fq* self)
+	public static unsafe void DestroyPointVector(std.vector_FPoint* self)
 	{
-		bllj(self);
+		TidyPointVector(self);
 	}
 
-	public static unsafe uint bllf(std.fq* self)
+	public static unsafe uint PointVectorSize(std.vector_FPoint* self)
 	{
 		int num = ((*(int*)((long)self + 4L) != 0) ? *(int*)((long)self + 8L) - *(int*)((long)self + 4L) >> 4 : 0);
 		return (uint)num;
 	}
 
-	public static unsafe std.fq.iterator* bllh(std.fq* self, std.fq.iterator* iterator)
+	public static unsafe std.vector_FPoint.iterator* PointVectorBegin(std.vector_FPoint* self, std.vector_FPoint.iterator* iterator)
 	{
-		bllu(iterator, (FPoint*)*(int*)((long)self + 4L));
+		InitPointIterator(iterator, (FPoint*)*(int*)((long)self + 4L));
 		return iterator;
 	}
 
-	public static unsafe bool blli(std.fq* self, uint _Capacity)
+	public static unsafe bool AllocatePointVector(std.vector_FPoint* self, uint _Capacity)
 	{
 		*(int*)((long)self + 4L) = 0;
 		*(int*)((long)self + 8L) = 0;
 		*(int*)((long)self + 12L) = 0;
 		if (_Capacity != 0)
 		{
-			if (bllp(self) < _Capacity)
+			if (PointVectorMaxSize(self) < _Capacity)
 			{
-				bllr(self);
+				FPointVectorLengthError(self);
 			}
 			else
 			{
-				*(int*)((long)self + 4L) = (int)bllt((std.fr*)self, _Capacity);
+				*(int*)((long)self + 4L) = (int)AllocatePoints((std.allocator_FPoint*)self, _Capacity);
 				*(int*)((long)self + 8L) = *(int*)((long)self + 4L);
 				*(int*)((long)self + 12L) = *(int*)((long)self + 4L) + (int)_Capacity * 16;
 			}
@@ -394,77 +394,77 @@ internal partial class Module
 		return false;
 	}
 
-	public static unsafe void bllj(std.fq* self)
+	public static unsafe void TidyPointVector(std.vector_FPoint* self)
 	{
 		if (*(int*)((long)self + 4L) != 0)
 		{
-			bllq(self, (FPoint*)*(int*)((long)self + 4L), (FPoint*)*(int*)((long)self + 8L));
-			blls((std.fr*)self, (FPoint*)*(int*)((long)self + 4L), (uint)(*(int*)((long)self + 12L) - *(int*)((long)self + 4L) >> 4));
+			DestroyPointRange(self, (FPoint*)*(int*)((long)self + 4L), (FPoint*)*(int*)((long)self + 8L));
+			DeallocatePoints((std.allocator_FPoint*)self, (FPoint*)*(int*)((long)self + 4L), (uint)(*(int*)((long)self + 12L) - *(int*)((long)self + 4L) >> 4));
 		}
 		*(int*)((long)self + 4L) = 0;
 		*(int*)((long)self + 8L) = 0;
 		*(int*)((long)self + 12L) = 0;
 	}
 
-	public static unsafe std.fs* blll(std.fs* self, std.fr* _Al)
+	public static unsafe std._Vector_val_FPoint* InitPointAllocatorHolder(std._Vector_val_FPoint* self, std.allocator_FPoint* _Al)
 	{
-		bllm((std.fr*)self, _Al);
+		InitPointAllocator((std.allocator_FPoint*)self, _Al);
 		return self;
 	}
 
-	public static unsafe std.fr* bllm(std.fr* self)
-	{
-		return self;
-	}
-
-	public static unsafe FPoint* blln(std.fq.iterator* self)
-	{
-		return bllw((std.fq.const_iterator*)self);
-	}
-
-	public static unsafe uint bllp(std.fq* self)
-	{
-		return bllx((std.fr*)self);
-	}
-
-	public static unsafe void bllq(std.fq* self, FPoint* _First, FPoint* _Last)
-	{
-		bllz(_First, _Last, (std.fr*)self);
-	}
-
-	public static unsafe std.fr* bllm(std.fr* self, std.fr* other)
+	public static unsafe std.allocator_FPoint* InitPointAllocator(std.allocator_FPoint* self)
 	{
 		return self;
 	}
 
-	public static unsafe void blls(std.fr* self, FPoint* _Ptr, uint count)
+	public static unsafe FPoint* GetPointAtIterator(std.vector_FPoint.iterator* self)
+	{
+		return GetPointIteratorPointer((std.vector_FPoint.const_iterator*)self);
+	}
+
+	public static unsafe uint PointVectorMaxSize(std.vector_FPoint* self)
+	{
+		return GetPointAllocatorMaxSize((std.allocator_FPoint*)self);
+	}
+
+	public static unsafe void DestroyPointRange(std.vector_FPoint* self, FPoint* _First, FPoint* _Last)
+	{
+		DestroyPoints(_First, _Last, (std.allocator_FPoint*)self);
+	}
+
+	public static unsafe std.allocator_FPoint* InitPointAllocator(std.allocator_FPoint* self, std.allocator_FPoint* other)
+	{
+		return self;
+	}
+
+	public static unsafe void DeallocatePoints(std.allocator_FPoint* self, FPoint* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
 
-	public static unsafe FPoint* bllt(std.fr* self, uint _Count)
+	public static unsafe FPoint* AllocatePoints(std.allocator_FPoint* self, uint _Count)
 	{
-		return blma(_Count, null);
+		return AllocatePointStorage(_Count, null);
 	}
 
-	public static unsafe std.fq.iterator* bllu(std.fq.iterator* self, FPoint* _Ptr)
+	public static unsafe std.vector_FPoint.iterator* InitPointIterator(std.vector_FPoint.iterator* self, FPoint* _Ptr)
 	{
-		blly((std.fq.const_iterator*)self, _Ptr);
+		InitPointConstIterator((std.vector_FPoint.const_iterator*)self, _Ptr);
 		return self;
 	}
 
-	public static unsafe std.fq.iterator* bllv(std.fq.iterator* self, int _Off)
+	public static unsafe std.vector_FPoint.iterator* AdvancePointIterator(std.vector_FPoint.iterator* self, int _Off)
 	{
 		*(int*)self += _Off * 16;
 		return self;
 	}
 
-	public static unsafe FPoint* bllw(std.fq.const_iterator* self)
+	public static unsafe FPoint* GetPointIteratorPointer(std.vector_FPoint.const_iterator* self)
 	{
 		return (FPoint*)*(int*)self;
 	}
 
-	public static unsafe uint bllx(std.fr* self)
+	public static unsafe uint GetPointAllocatorMaxSize(std.allocator_FPoint* self)
 	{
 		const uint num = uint.MaxValue / 16u;
 		uint result;
@@ -479,38 +479,38 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe std.fq.const_iterator* blly(std.fq.const_iterator* self, FPoint* _Ptr)
+	public static unsafe std.vector_FPoint.const_iterator* InitPointConstIterator(std.vector_FPoint.const_iterator* self, FPoint* _Ptr)
 	{
 		*(int*)self = (int)_Ptr;
 		return self;
 	}
 
-	public static unsafe FPoint* blma(uint _Count, FPoint* hint)
+	public static unsafe FPoint* AllocatePointStorage(uint _Count, FPoint* hint)
 	{
 		void* ptr = @new(_Count * 16);
 		return (FPoint*)ptr;
 	}
 
-	public static unsafe std._Nonscalar_ptr_iterator_tag blmb(FPoint** first, FPoint** second)
+	public static unsafe std._Nonscalar_ptr_iterator_tag GetPointIteratorCategory(FPoint** first, FPoint** second)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	public static unsafe void bllz(FPoint* _First, FPoint* _Last, std.fr* _Al, std._Nonscalar_ptr_iterator_tag iteratorTag)
+	public static unsafe void DestroyPoints(FPoint* _First, FPoint* _Last, std.allocator_FPoint* _Al, std._Nonscalar_ptr_iterator_tag iteratorTag)
 	{
 		for (; (IntPtr)_First != (IntPtr)_Last; _First = (FPoint*)((long)_First + 16L))
 		{
-			blmc(_Al, _First);
+			DestroyPoint(_Al, _First);
 		}
 	}
 
-	public static unsafe void blmc(std.fr* self, FPoint* _Ptr)
+	public static unsafe void DestroyPoint(std.allocator_FPoint* self, FPoint* _Ptr)
 	{
-		blmd(_Ptr);
+		DestructPoint(_Ptr);
 	}
 
-	public static unsafe void blmd(FPoint* _Ptr)
+	public static unsafe void DestructPoint(FPoint* _Ptr)
 	{
 	}
 
@@ -604,45 +604,45 @@ internal partial class Module
 		fdb = 1.0 - feg;
 	}
 
-	public static unsafe std.n* blqu(TRecord* self, std.n* result)
+	public static unsafe std.basic_string* GetRecordString(TRecord* self, std.basic_string* result)
 	{
-		bqng(self, result);
+		RecordGetText(self, result);
 		return result;
 	}
 
-	public static unsafe std.n* blqv(TFieldDescription* self, std.n* result)
+	public static unsafe std.basic_string* GetFieldString268(TFieldDescription* self, std.basic_string* result)
 	{
-		ceec(result, (std.n*)((long)self + 268L));
+		StringConstruct(result, (std.basic_string*)((long)self + 268L));
 		return result;
 	}
 
-	public static unsafe std.n* blqw(TFieldDescription* self, std.n* result)
+	public static unsafe std.basic_string* CopyFieldDescriptionText(TFieldDescription* self, std.basic_string* result)
 	{
-		ceec(result, (std.n*)((long)self + 436L));
+		StringConstruct(result, (std.basic_string*)((long)self + 436L));
 		return result;
 	}
 
-	public static unsafe float blqx(TFieldDescription* self)
+	public static unsafe float GetFieldMinimum(TFieldDescription* self)
 	{
 		return (float)*(double*)((long)self + 16L);
 	}
 
-	public static unsafe bool blrb(TDataBrowserModel* self)
+	public static unsafe bool DataBrowserNeedsRebuild(TDataBrowserModel* self)
 	{
 		return *(byte*)((long)self + 60L) != 0;
 	}
 
-	public static unsafe TReportOptions* blry(TTopic* self)
+	public static unsafe TReportOptions* TopicReportOptions(TTopic* self)
 	{
 		return (TReportOptions*)((IntPtr)self + 76);
 	}
 
-	public static unsafe bool blrz(TTopic* self)
+	public static unsafe bool TopicHasOwnRecord(TTopic* self)
 	{
-		return !bqmh((TRecord*)((IntPtr)self + 1336));
+		return !IsRecordEmpty((TRecord*)((IntPtr)self + 1336));
 	}
 
-	public static unsafe TUserDatabase* blsa(TCommonController* self)
+	public static unsafe TUserDatabase* CommonControllerUserDatabase(TCommonController* self)
 	{
 		return (TUserDatabase*)*(int*)((long)self + 12L);
 	}
@@ -939,27 +939,27 @@ internal partial class Module
 		htq = 1.0 - huu;
 	}
 
-	public static unsafe void bmjm(TTopicController* self, TFolderController* inController)
+	public static unsafe void TopicControllerSetFolderController(TTopicController* self, TFolderController* inController)
 	{
 		*(int*)((long)self + 60L) = (int)inController;
 	}
 
-	public static unsafe TFolderController* bmjn(TTopicController* self)
+	public static unsafe TFolderController* TopicControllerFolderController(TTopicController* self)
 	{
 		return (TFolderController*)*(int*)((long)self + 60L);
 	}
 
-	public static unsafe void bmjo(TTopicController* self)
+	public static unsafe void TopicControllerOpenFolder(TTopicController* self)
 	{
-		cccd((TFolderController*)*(int*)((long)self + 60L), (TTopic*)*(int*)((long)self + 8L));
+		FolderControllerOpen((TFolderController*)*(int*)((long)self + 60L), (TTopic*)*(int*)((long)self + 8L));
 	}
 
-	public static unsafe void bmjp(TTopicController* self)
+	public static unsafe void TopicControllerCloseFolder(TTopicController* self)
 	{
-		cccc((TFolderController*)*(int*)((long)self + 60L), (TTopic*)*(int*)((long)self + 8L));
+		FolderControllerClose((TFolderController*)*(int*)((long)self + 60L), (TTopic*)*(int*)((long)self + 8L));
 	}
 
-	public static unsafe BWApplicationDelegate bmjq(bt* self)
+	public static unsafe BWApplicationDelegate ApplicationDelegateFromHandle(ApplicationDelegateHandle* self)
 	{
 		GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)self);
 		return (BWApplicationDelegate)gCHandle.Target;
@@ -1055,38 +1055,38 @@ internal partial class Module
 		iqd = 1.0 - irh;
 	}
 
-	public static unsafe void bmpm(WFolderController* self)
+	public static unsafe void FolderControllerEmptyHook(WFolderController* self)
 	{
 	}
 
-	public static unsafe double bmpn(WFolderController* self)
+	public static unsafe double FolderControllerVisibleHeight(WFolderController* self)
 	{
-		int height = ((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).Height;
-		if (((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).Bottom > ((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).flapView).Bottom)
+		int height = ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Height;
+		if (((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Bottom > ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView).Bottom)
 		{
-			height -= ((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).Bottom - ((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).flapView).Bottom;
+			height -= ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Bottom - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView).Bottom;
 		}
 		double result = height;
 		return result;
 	}
 
-	public static unsafe bool bmpo(WFolderController* self)
+	public static unsafe bool IsFolderViewHidden(WFolderController* self)
 	{
-		return !((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).Visible;
+		return !((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Visible;
 	}
 
-	public static unsafe int bmpp(WFolderController* self)
+	public static unsafe int FolderControllerMaxFolderTop(WFolderController* self)
 	{
-		int result = ((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).flapView).Bottom - ((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).webView).Top - (int)irn;
+		int result = ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView).Bottom - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Top - (int)WebViewMinHeight;
 		return result;
 	}
 
-	public static unsafe void bmpq(WFolderController* self, double inFolderTop)
+	public static unsafe void FolderControllerSetFolderTop(WFolderController* self, double inFolderTop)
 	{
-		((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).SuspendLayout();
-		((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).webView).SuspendLayout();
+		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).SuspendLayout();
+		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).SuspendLayout();
 		int num = (int)inFolderTop;
-		int num3 = bmpp(self);
+		int num3 = FolderControllerMaxFolderTop(self);
 		if (num > num3)
 		{
 			num = num3;
@@ -1095,31 +1095,31 @@ internal partial class Module
 		{
 			num = 0;
 		}
-		int num2 = (int)btvy(bmpv((fp*)((long)self + 4L)).currentTopic());
+		int num2 = (int)TopicFolderClosedPosition(TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).currentTopic());
 		if (num < num2)
 		{
 			num = num2;
 		}
 		int num4;
-		if (num < ips)
+		if (num < FolderViewMinHeight)
 		{
-			num4 = (int)ips;
+			num4 = (int)FolderViewMinHeight;
 		}
 		else
 		{
 			num4 = num;
 		}
 		int num5 = num4;
-		((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).Height = num5;
-		((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).Top = ((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).flapView).Bottom - num;
-		((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).webView).Height = ((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).Top - ((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).webView).Top - 1;
-		((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).ResumeLayout(true);
-		((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).folderView).PerformLayout();
-		((System.Windows.Forms.Control)bmpv((fp*)((long)self + 4L)).webView).ResumeLayout(true);
-		bmpv((fp*)((long)self + 4L)).setFolderArrowImage();
+		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Height = num5;
+		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Top = ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView).Bottom - num;
+		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Height = ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Top - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Top - 1;
+		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).ResumeLayout(true);
+		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).PerformLayout();
+		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).ResumeLayout(true);
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).setFolderArrowImage();
 	}
 
-	public static unsafe fp* bmpt(fp* self, Oblarel.BWTopicWindowController t)
+	public static unsafe TopicWindowControllerHandle* AllocTopicWindowHandle(TopicWindowControllerHandle* self, Oblarel.BWTopicWindowController t)
 	{
 		GCHandle gCHandle = GCHandle.Alloc(t);
 		System.IntPtr intPtr = (IntPtr)gCHandle;
@@ -1127,14 +1127,14 @@ internal partial class Module
 		return self;
 	}
 
-	public static unsafe void bmpu(fp* self)
+	public static unsafe void FreeTopicWindowHandle(TopicWindowControllerHandle* self)
 	{
 		GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)self);
 		gCHandle.Free();
 		*(int*)self = 0;
 	}
 
-	public static unsafe Oblarel.BWTopicWindowController bmpv(fp* self)
+	public static unsafe Oblarel.BWTopicWindowController TopicWindowControllerFromHandle(TopicWindowControllerHandle* self)
 	{
 		GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)self);
 		return (Oblarel.BWTopicWindowController)gCHandle.Target;
@@ -1230,34 +1230,34 @@ internal partial class Module
 		jlw = 1.0 - joe;
 	}
 
-	public static unsafe void bmvw(WPickerController* self, std.n* inHTML, std.n* inFileBasePath)
+	public static unsafe void PickerControllerSetupWebView(WPickerController* self, std.basic_string* inHTML, std.basic_string* inFileBasePath)
 	{
-		GetTopicPickerController((fz*)((long)self + 92L)).setupWebView(inHTML, inFileBasePath);
+		GetTopicPickerController((TopicPickerControllerHandle*)((long)self + 92L)).setupWebView(inHTML, inFileBasePath);
 	}
 
-	public static unsafe void bmvy(WPickerController* self, std.n* inExternalURL)
+	public static unsafe void PickerControllerOpenExternalLink(WPickerController* self, std.basic_string* inExternalURL)
 	{
 		DoExternalLink(inExternalURL);
 	}
 
-	public static unsafe void bmvz(WPickerController* self)
+	public static unsafe void PickerControllerShowDialog(WPickerController* self)
 	{
-		GetTopicPickerController((fz*)((long)self + 92L)).ShowDialog();
+		GetTopicPickerController((TopicPickerControllerHandle*)((long)self + 92L)).ShowDialog();
 	}
 
-	public static unsafe void bmwb(WPickerController* self)
+	public static unsafe void PickerControllerUpdateNavButtons(WPickerController* self)
 	{
-		GetTopicPickerController((fz*)((long)self + 92L)).enableDisableNavButtons();
+		GetTopicPickerController((TopicPickerControllerHandle*)((long)self + 92L)).enableDisableNavButtons();
 	}
 
-	public static unsafe fz* bmwc(fz* self)
+	public static unsafe TopicPickerControllerHandle* InitTopicPickerHandle(TopicPickerControllerHandle* self)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(int*)self = intPtr.ToInt32();
 		return self;
 	}
 
-	public static unsafe void bmwd(fz* self)
+	public static unsafe void FreeTopicPickerHandle(TopicPickerControllerHandle* self)
 	{
 		GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)self);
 		gCHandle.Free();

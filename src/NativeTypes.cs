@@ -105,9 +105,9 @@ public unsafe struct TSerialBase { }
 [StructLayout(LayoutKind.Explicit, Size = 488)]
 public unsafe struct TSeries
 {
-	[FieldOffset(0)] public std.n FScript;
-	[FieldOffset(28)] public std.n FLegend;
-	[FieldOffset(56)] public std.n FColourString;
+	[FieldOffset(0)] public std.basic_string FScript;
+	[FieldOffset(28)] public std.basic_string FLegend;
+	[FieldOffset(56)] public std.basic_string FColourString;
 	[FieldOffset(88)] public TColour FColour;
 	[FieldOffset(120)] public double FSmoothing;
 	[FieldOffset(128)] public double FLeakStart;
@@ -136,11 +136,11 @@ public unsafe struct TSeries
 	[FieldOffset(280)] public TColour FHilightBaseColour;
 	[FieldOffset(312)] public TColour FHilightTargetColour;
 	[FieldOffset(344)] public TColour FHilightAutoSelectColour;
-	[FieldOffset(376)] public std.n FTarget;
-	[FieldOffset(404)] public std.n FCompareRangeStart;
-	[FieldOffset(432)] public std.ml FData;
-	[FieldOffset(448)] public std.mp FIndicies;
-	[FieldOffset(464)] public std.mr FLabels;
+	[FieldOffset(376)] public std.basic_string FTarget;
+	[FieldOffset(404)] public std.basic_string FCompareRangeStart;
+	[FieldOffset(432)] public std.vector_TSeriesPoint FData;
+	[FieldOffset(448)] public std.vector_int FIndicies;
+	[FieldOffset(464)] public std.vector_TGraphLabel FLabels;
 }
 [StructLayout(LayoutKind.Explicit, Size = 88)]
 public unsafe struct TSeriesPoint { }
@@ -166,12 +166,14 @@ public unsafe struct _XRect { }
 public unsafe struct TApplication { }
 public unsafe struct TCachedField { }
 public unsafe struct structMemoryStruct { }
-public unsafe struct bt { }
-public unsafe struct ci { }
-public unsafe struct fp { }
-public unsafe struct fz { }
-public unsafe struct gf { }
-public unsafe struct gg { }
-public unsafe struct gw { }
-public unsafe struct gx { }
-public unsafe struct gy { }
+public unsafe struct ApplicationDelegateHandle { }
+public unsafe struct ManagedObjectHandle { }
+public unsafe struct TopicWindowControllerHandle { }
+public unsafe struct TopicPickerControllerHandle { }
+public unsafe struct EditorWindowHandle { }
+public unsafe struct TaggedMenuItemHandle { }
+public unsafe struct ScrollableControlHandle { }
+public unsafe struct ToolTipHandle { }
+public unsafe struct ControlHandle { }
+public unsafe struct TextBoxHandle { }
+public unsafe struct LabelHandle { }

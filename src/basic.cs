@@ -16,7 +16,7 @@ public unsafe class basic
 
 	public static TDataBrowserModel* BWTopicWindowController_dataBrowserModelForCurrentTopic(TTopic* inTopic)
 	{
-		return inTopic == null ? null : Module.blkx(inTopic);
+		return inTopic == null ? null : Module.TopicDataBrowserModel(inTopic);
 	}
 
 	public static void BWTopicWindowController_bloodSugarMeterSetup(WTopicController* inController)
@@ -77,8 +77,8 @@ public unsafe class basic
 	{
 		System.Xml.XmlElement person = Module.People().Find(p => p.GetAttribute("id") == Module.CurrentPersonId());
 		WRecordEditor* editor = Module.NewRecordEditor(inController, person, false);
-		Module.GetEditorWindow((gf*)((int)editor + 68)).editorDeleteButton.Visible = false;
-		Module.GetEditorWindow((gf*)((int)editor + 68)).archiveCheckbox.Visible = false;
+		Module.GetEditorWindow((EditorWindowHandle*)((int)editor + 68)).editorDeleteButton.Visible = false;
+		Module.GetEditorWindow((EditorWindowHandle*)((int)editor + 68)).archiveCheckbox.Visible = false;
 		Module.RunRecordEditor(editor);
 		Module.UpdatePeopleMenu(inController);
 	}
@@ -99,7 +99,7 @@ public unsafe class basic
 
 	public static void BWTopicWindowController_editSelected(WTopicController* inController)
 	{
-		TDataBrowserModel* model = Module.blkx(Module.rv_current_topic((TCommonController*)inController));
+		TDataBrowserModel* model = Module.TopicDataBrowserModel(Module.rv_current_topic((TCommonController*)inController));
 		System.Xml.XmlElement record = Module.DataBrowserRecord(model, Module.DataBrowserRows(model).fMostRecentRow);
 		if (record != null)
 			Module.RunRecordEditor(Module.NewRecordEditor(inController, record, false));
@@ -130,12 +130,12 @@ public unsafe class basic
 
 	public static void BWTopicWindowController_openRecordsFolder(WTopicController* inController)
 	{
-		Module.bmjo((TTopicController*)inController);
+		Module.TopicControllerOpenFolder((TTopicController*)inController);
 	}
 
 	public static void BWTopicWindowController_closeRecordsFolder(WTopicController* inController)
 	{
-		Module.bmjp((TTopicController*)inController);
+		Module.TopicControllerCloseFolder((TTopicController*)inController);
 	}
 
 	public static bool BWTopicWindowController_shouldHideTimeRangePopupMenu(TTopic* inTopic)
@@ -160,7 +160,7 @@ public unsafe class basic
 
 	public static void BWTopicWindowController_showUserManual(WTopicController* inController)
 	{
-		Module.bmpv((fp*)((int)inController + 64)).showPage(System.IO.File.ReadAllText(BWDataFiles.PathTo("Manual.html")));
+		Module.TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)inController + 64)).showPage(System.IO.File.ReadAllText(BWDataFiles.PathTo("Manual.html")));
 	}
 
 	public static WTopicController* BWTopicWindowController_webViewController(WTopicController* inController)
@@ -175,7 +175,7 @@ public unsafe class basic
 
 	public static void BWWebViewController_downArrowAction(WTopicController* inWebViewController, TTopic* inTopic)
 	{
-		Module.bmpv((fp*)((int)inWebViewController + 64)).scrollPageDown();
+		Module.TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)inWebViewController + 64)).scrollPageDown();
 	}
 
 	public static void BWWebViewController_setTopicVisibleInGraphTab(WTopicController* inWebViewController, TTopic* inTopic)

@@ -8,7 +8,7 @@ using Oblarel;
 
 internal partial class Module
 {
-	public static unsafe fz* AssignTopicPickerController(fz* a, BWTopicPickerController t)
+	public static unsafe TopicPickerControllerHandle* AssignTopicPickerController(TopicPickerControllerHandle* a, BWTopicPickerController t)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -17,7 +17,7 @@ internal partial class Module
 		return a;
 	}
 
-	public static unsafe BWTopicPickerController GetTopicPickerController(fz* a)
+	public static unsafe BWTopicPickerController GetTopicPickerController(TopicPickerControllerHandle* a)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -121,85 +121,85 @@ internal partial class Module
 		return num;
 	}
 
-	public static unsafe std.n* CopyUserFirstString(TUser* a, std.n* b)
+	public static unsafe std.basic_string* CopyUserFirstString(TUser* a, std.basic_string* b)
 	{
 		uint num = 0;
-		ceec(b, (std.n*)((int)a + 4));
+		StringConstruct(b, (std.basic_string*)((int)a + 4));
 		num = num | 1;
 		return b;
 	}
 
-	public static unsafe std.n* CopyUserSecondString(TUser* a, std.n* b)
+	public static unsafe std.basic_string* CopyUserSecondString(TUser* a, std.basic_string* b)
 	{
 		uint num = 0;
-		ceec(b, (std.n*)((int)a + 32));
+		StringConstruct(b, (std.basic_string*)((int)a + 32));
 		num = num | 1;
 		return b;
 	}
 
-	public static unsafe void SetHomeTopic(TCommonController* a, std.n* inHomeTopic)
+	public static unsafe void SetHomeTopic(TCommonController* a, std.basic_string* inHomeTopic)
 	{
-		cesd((std.n*)((int)a + 24), inHomeTopic);
+		StringAssignFrom((std.basic_string*)((int)a + 24), inHomeTopic);
 	}
 
 	public static unsafe void SetupTableView(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).setupTableView();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).setupTableView();
 	}
 
 	public static unsafe void ShowAndHideAppropriateTabButtons(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).showAndHideAppropriateTabButtons();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).showAndHideAppropriateTabButtons();
 	}
 
 	public static unsafe void InvalidateRecordsTable(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).recordsTable.Invalidate();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).recordsTable.Invalidate();
 	}
 
 	public static unsafe void InvalidateWebView(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).webView.Invalidate();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).webView.Invalidate();
 	}
 
 	public static unsafe void InvalidateGraphView(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).graphView.Invalidate();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).graphView.Invalidate();
 	}
 
 	public static unsafe void ShowTopicWindow(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).Show();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).Show();
 	}
 
 	public static unsafe void SelectButtonForTopic(WTopicController* a, TTopic* inTopic)
 	{
-		bmpv((fp*)((int)a + 64)).selectButtonForTopic(inTopic);
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).selectButtonForTopic(inTopic);
 	}
 
 	public static unsafe void EnableDisableNavButtons(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).enableDisableNavButtons();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).enableDisableNavButtons();
 	}
 
 	public static unsafe void UpdateHistoryMenu(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).updateHistoryMenu();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).updateHistoryMenu();
 	}
 
 	public static unsafe void EnableDeleteRecordButton(WTopicController* a, [MarshalAs(UnmanagedType.U1)] bool inEnable)
 	{
-		bmpv((fp*)((int)a + 64)).deleteRecordButton.Enabled = inEnable;
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).deleteRecordButton.Enabled = inEnable;
 	}
 
 	public static unsafe void ShowNewUserDialog(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).showNewUserDialog();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).showNewUserDialog();
 	}
 
-	public static unsafe void SetSpecialInstructions(TPickerController* a, std.n* inSpecialInstructions)
+	public static unsafe void SetSpecialInstructions(TPickerController* a, std.basic_string* inSpecialInstructions)
 	{
-		cesd((std.n*)((int)a + 52), inSpecialInstructions);
+		StringAssignFrom((std.basic_string*)((int)a + 52), inSpecialInstructions);
 	}
 
 	public static unsafe void UpdateTopicDisplay(WTopicController* a)
@@ -212,25 +212,25 @@ internal partial class Module
 
 	public static unsafe void SetFolderViewHidden(WTopicController* a, [MarshalAs(UnmanagedType.U1)] bool inFolderViewHidden)
 	{
-		bmpv((fp*)((int)a + 64)).folderView.Visible = !inFolderViewHidden;
-		bmpv((fp*)((int)a + 64)).flapView.Visible = !inFolderViewHidden;
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).folderView.Visible = !inFolderViewHidden;
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).flapView.Visible = !inFolderViewHidden;
 	}
 
 	public static unsafe void InvalidateRecordsTableData(WTopicController* a)
 	{
-		bmpv((fp*)((int)a + 64)).recordsTable.fDataValid = false;
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).recordsTable.fDataValid = false;
 	}
 
 	public static unsafe void UpdateAndReloadTopic(WTopicController* a)
 	{
-		ccqj((TTopicController*)a);
-		bndk(a);
+		TopicControllerMarkRecordsChanged((TTopicController*)a);
+		ReloadTopicViews(a);
 	}
 
 	public static unsafe void ShowCardManager(WTopicController* a)
 	{
-		cbwc((TCommonController*)a);
-		bmpv((fp*)((int)a + 64)).showCardManagerAction();
+		PrepareCardManager((TCommonController*)a);
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).showCardManagerAction();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -241,13 +241,13 @@ internal partial class Module
 		Color color3;
 		Color color5;
 		Color color6;
-		Color selectionBackColor = bmpv((fp*)((int)a + 64)).recordsTable.SelectionBackColor;
+		Color selectionBackColor = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).recordsTable.SelectionBackColor;
 		color6 = selectionBackColor;
 		Color color7 = color6;
-		Color color8 = bmpv((fp*)((int)a + 64)).recordsTable.SelectionBackColor;
+		Color color8 = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).recordsTable.SelectionBackColor;
 		color5 = color8;
 		color3 = color5;
-		Color backColor = bmpv((fp*)((int)a + 64)).parentButton.BackColor;
+		Color backColor = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.BackColor;
 		color2 = backColor;
 		color1 = color2;
 		bool flag = color1 == color3;
@@ -267,38 +267,38 @@ internal partial class Module
 			Color white = Color.White;
 			color4 = white;
 			color2 = color4;
-			bmpv((fp*)((int)a + 64)).parentButton.BackColor = color2;
+			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.BackColor = color2;
 			Color controlText = SystemColors.ControlText;
 			color1 = controlText;
 			color = color1;
-			bmpv((fp*)((int)a + 64)).parentButton.ForeColor = color;
+			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.ForeColor = color;
 		}
 		else
 		{
-			Color selectionBackColor = bmpv((fp*)((int)a + 64)).recordsTable.SelectionBackColor;
+			Color selectionBackColor = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).recordsTable.SelectionBackColor;
 			color5 = selectionBackColor;
 			Color color6 = color5;
-			bmpv((fp*)((int)a + 64)).parentButton.BackColor = color6;
+			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.BackColor = color6;
 			Color white1 = Color.White;
 			color3 = white1;
 			Color color7 = color3;
-			bmpv((fp*)((int)a + 64)).parentButton.ForeColor = color7;
+			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.ForeColor = color7;
 		}
 	}
 
 	public static unsafe void RemoveCustomTimeRange(WTopicController* a)
 	{
-		int num = indexOfItemWithTag(bmpv((fp*)((int)a + 64)).timeRangePopup, 789789);
+		int num = indexOfItemWithTag(TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).timeRangePopup, 789789);
 		if (num != -1)
 		{
-			bmpv((fp*)((int)a + 64)).timeRangePopup.Items.RemoveAt(num);
+			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).timeRangePopup.Items.RemoveAt(num);
 		}
 	}
 
 	public static unsafe int GetSelectedTimeRangeTag(WTopicController* a)
 	{
 		int num;
-		BWTaggedObject selectedItem = bmpv((fp*)((int)a + 64)).timeRangePopup.SelectedItem as BWTaggedObject;
+		BWTaggedObject selectedItem = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).timeRangePopup.SelectedItem as BWTaggedObject;
 		if (selectedItem == null)
 		{
 			num = -1;
@@ -313,7 +313,7 @@ internal partial class Module
 	public static unsafe int GetSelectedGraphByTag(WTopicController* a)
 	{
 		int num;
-		BWTaggedObject selectedItem = bmpv((fp*)((int)a + 64)).graphByPopup.SelectedItem as BWTaggedObject;
+		BWTaggedObject selectedItem = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).graphByPopup.SelectedItem as BWTaggedObject;
 		if (selectedItem == null)
 		{
 			num = -1;
@@ -329,7 +329,7 @@ internal partial class Module
 	{
 	}
 
-	public static unsafe ci* AssignObjectHandle(ci* a, object t)
+	public static unsafe ManagedObjectHandle* AssignObjectHandle(ManagedObjectHandle* a, object t)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -338,14 +338,14 @@ internal partial class Module
 		return a;
 	}
 
-	public static unsafe std.dc.iterator* GetVectorEnd(std.dc* a, std.dc.iterator* b)
+	public static unsafe std.vector_TRecord.iterator* GetVectorEnd(std.vector_TRecord* a, std.vector_TRecord.iterator* b)
 	{
-		bkva(b, *(int*)((int)a + 8));
+		InitRecordVectorIterator(b, *(int*)((int)a + 8));
 		return b;
 	}
 
 	[SpecialName]
-	public static unsafe fp* InitTopicWindowHandle(fp* a)
+	public static unsafe TopicWindowControllerHandle* InitTopicWindowHandle(TopicWindowControllerHandle* a)
 	{
 		IntPtr intPtr;
 		GCHandle gCHandle1 = GCHandle.Alloc(null);
@@ -357,7 +357,7 @@ internal partial class Module
 		return a;
 	}
 
-	public static unsafe fp* AssignTopicWindowController(fp* a, BWTopicWindowController t)
+	public static unsafe TopicWindowControllerHandle* AssignTopicWindowController(TopicWindowControllerHandle* a, BWTopicWindowController t)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -366,7 +366,7 @@ internal partial class Module
 		return a;
 	}
 
-	public static unsafe BWTopicWindowController GetTopicWindowController(fp* a)
+	public static unsafe BWTopicWindowController GetTopicWindowController(TopicWindowControllerHandle* a)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -375,7 +375,7 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe gf* InitEditorWindowHandle(gf* a)
+	public static unsafe EditorWindowHandle* InitEditorWindowHandle(EditorWindowHandle* a)
 	{
 		IntPtr intPtr;
 		GCHandle gCHandle1 = GCHandle.Alloc(null);
@@ -387,7 +387,7 @@ internal partial class Module
 		return a;
 	}
 
-	public static unsafe void FreeEditorWindowHandle(gf* a)
+	public static unsafe void FreeEditorWindowHandle(EditorWindowHandle* a)
 	{
 		GCHandle gCHandle;
 		IntPtr intPtr;
@@ -399,7 +399,7 @@ internal partial class Module
 		*(int*)a = 0;
 	}
 
-	public static unsafe gf* AssignEditorWindow(gf* a, BWEditorWindow t)
+	public static unsafe EditorWindowHandle* AssignEditorWindow(EditorWindowHandle* a, BWEditorWindow t)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -408,7 +408,7 @@ internal partial class Module
 		return a;
 	}
 
-	public static unsafe BWEditorWindow GetEditorWindow(gf* a)
+	public static unsafe BWEditorWindow GetEditorWindow(EditorWindowHandle* a)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -417,7 +417,7 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe gg* InitMenuItemHandle(gg* a)
+	public static unsafe TaggedMenuItemHandle* InitMenuItemHandle(TaggedMenuItemHandle* a)
 	{
 		IntPtr intPtr;
 		GCHandle gCHandle1 = GCHandle.Alloc(null);
@@ -429,7 +429,7 @@ internal partial class Module
 		return a;
 	}
 
-	public static unsafe void FreeMenuItemHandle(gg* a)
+	public static unsafe void FreeMenuItemHandle(TaggedMenuItemHandle* a)
 	{
 		GCHandle gCHandle;
 		IntPtr intPtr;
@@ -441,7 +441,7 @@ internal partial class Module
 		*(int*)a = 0;
 	}
 
-	public static unsafe gg* AssignMenuItem(gg* a, BWTaggedMenuItem t)
+	public static unsafe TaggedMenuItemHandle* AssignMenuItem(TaggedMenuItemHandle* a, BWTaggedMenuItem t)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -450,7 +450,7 @@ internal partial class Module
 		return a;
 	}
 
-	public static unsafe BWTaggedMenuItem GetMenuItem(gg* a)
+	public static unsafe BWTaggedMenuItem GetMenuItem(TaggedMenuItemHandle* a)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -458,7 +458,7 @@ internal partial class Module
 		return (BWTaggedMenuItem)gCHandle1.Target;
 	}
 
-	public static unsafe BWTaggedMenuItem PeekMenuItem(gg* a)
+	public static unsafe BWTaggedMenuItem PeekMenuItem(TaggedMenuItemHandle* a)
 	{
 		GCHandle gCHandle = default(GCHandle);
 		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
@@ -466,39 +466,39 @@ internal partial class Module
 		return (BWTaggedMenuItem)gCHandle1.Target;
 	}
 
-	public static unsafe void DestroyColourVector(std.gb* a)
+	public static unsafe void DestroyColourVector(std.vector_TColour* a)
 	{
 		TidyColourVector(a);
 	}
 
 	[SpecialName]
-	public static unsafe std.dc.iterator* InitVectorIterator(std.dc.iterator* a)
+	public static unsafe std.vector_TRecord.iterator* InitVectorIterator(std.vector_TRecord.iterator* a)
 	{
-		InitVectorConstIterator((std.dc.const_iterator*)a);
+		InitVectorConstIterator((std.vector_TRecord.const_iterator*)a);
 		return a;
 	}
 
-	public static unsafe std.dc.iterator* AdvanceVectorIterator(std.dc.iterator* a)
+	public static unsafe std.vector_TRecord.iterator* AdvanceVectorIterator(std.vector_TRecord.iterator* a)
 	{
 		*(int*)a = *(int*)a + 8;
-		std.dc.iterator* iterator = a;
+		std.vector_TRecord.iterator* iterator = a;
 		return iterator;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool VectorIteratorsDiffer(std.dc.const_iterator* a, std.dc.const_iterator* _Right)
+	public static unsafe bool VectorIteratorsDiffer(std.vector_TRecord.const_iterator* a, std.vector_TRecord.const_iterator* _Right)
 	{
 		byte num = (byte)(!VectorIteratorsEqual(a, _Right) ? 1 : 0);
 		return num != 0;
 	}
 
-	public static unsafe std.gb.iterator* GetColourVectorBegin(std.gb* a, std.gb.iterator* b)
+	public static unsafe std.vector_TColour.iterator* GetColourVectorBegin(std.vector_TColour* a, std.vector_TColour.iterator* b)
 	{
 		InitColourIterator(b, (TColour*)*(int*)((int)a + 4));
 		return b;
 	}
 
-	public static unsafe uint GetColourVectorSize(std.gb* a)
+	public static unsafe uint GetColourVectorSize(std.vector_TColour* a)
 	{
 		int num;
 		if (*(int*)((int)a + 4) == 0)
@@ -513,7 +513,7 @@ internal partial class Module
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool AllocateColourVector(std.gb* a, uint _Capacity)
+	public static unsafe bool AllocateColourVector(std.vector_TColour* a, uint _Capacity)
 	{
 		*(int*)((int)a + 4) = 0;
 		*(int*)((int)a + 8) = 0;
@@ -523,11 +523,11 @@ internal partial class Module
 		{
 			if (GetColourVectorMaxSize(a) < _Capacity)
 			{
-				bnfh(a);
+				ColourVectorLengthError(a);
 			}
 			else
 			{
-				int num1 = (int)AllocateColours((std.gh*)a, _Capacity);
+				int num1 = (int)AllocateColours((std.allocator_TColour*)a, _Capacity);
 				*(int*)((int)a + 4) = num1;
 				*(int*)((int)a + 8) = *(int*)((int)a + 4);
 				*(int*)((int)a + 12) = *(int*)((int)a + 4) + (int)_Capacity * 32;
@@ -541,12 +541,12 @@ internal partial class Module
 		return num != 0;
 	}
 
-	public static unsafe void TidyColourVector(std.gb* a)
+	public static unsafe void TidyColourVector(std.vector_TColour* a)
 	{
 		if (*(int*)((int)a + 4) != 0)
 		{
 			DestroyColourRange(a, (TColour*)*(int*)((int)a + 4), (TColour*)*(int*)((int)a + 8));
-			DeallocateColours((std.gh*)a, (TColour*)*(int*)((int)a + 4), (uint)((*(int*)((int)a + 12) - *(int*)((int)a + 4)) >> 5));
+			DeallocateColours((std.allocator_TColour*)a, (TColour*)*(int*)((int)a + 4), (uint)((*(int*)((int)a + 12) - *(int*)((int)a + 4)) >> 5));
 		}
 		*(int*)((int)a + 4) = 0;
 		*(int*)((int)a + 8) = 0;
@@ -554,87 +554,87 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe std.gi* InitAllocatorHolder(std.gi* a, std.gh* _Al)
+	public static unsafe std._Vector_val_TColour* InitAllocatorHolder(std._Vector_val_TColour* a, std.allocator_TColour* _Al)
 	{
-		CopyColourAllocator((std.gh*)a, _Al);
+		CopyColourAllocator((std.allocator_TColour*)a, _Al);
 		return a;
 	}
 
 	[SpecialName]
-	public static unsafe std.gh* InitColourAllocator(std.gh* a)
+	public static unsafe std.allocator_TColour* InitColourAllocator(std.allocator_TColour* a)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	public static unsafe std.dc.const_iterator* InitVectorConstIterator(std.dc.const_iterator* a)
+	public static unsafe std.vector_TRecord.const_iterator* InitVectorConstIterator(std.vector_TRecord.const_iterator* a)
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool VectorIteratorsEqual(std.dc.const_iterator* a, std.dc.const_iterator* _Right)
+	public static unsafe bool VectorIteratorsEqual(std.vector_TRecord.const_iterator* a, std.vector_TRecord.const_iterator* _Right)
 	{
 		byte num = (byte)(*(int*)a == *(int*)_Right ? 1 : 0);
 		return num != 0;
 	}
 
-	public static unsafe TColour* GetColourAtIterator(std.gb.iterator* a)
+	public static unsafe TColour* GetColourAtIterator(std.vector_TColour.iterator* a)
 	{
-		TColour* colour = GetColourIteratorPointer((std.gb.const_iterator*)a);
+		TColour* colour = GetColourIteratorPointer((std.vector_TColour.const_iterator*)a);
 		return colour;
 	}
 
-	public static unsafe uint GetColourVectorMaxSize(std.gb* a)
+	public static unsafe uint GetColourVectorMaxSize(std.vector_TColour* a)
 	{
-		uint num = GetAllocatorMaxSize((std.gh*)a);
+		uint num = GetAllocatorMaxSize((std.allocator_TColour*)a);
 		return num;
 	}
 
-	public static unsafe void DestroyColourRange(std.gb* a, TColour* _First, TColour* _Last)
+	public static unsafe void DestroyColourRange(std.vector_TColour* a, TColour* _First, TColour* _Last)
 	{
-		bnfp(_First, _Last, (std.gh*)a);
+		DestroyColourElements(_First, _Last, (std.allocator_TColour*)a);
 	}
 
 	[SpecialName]
-	public static unsafe std.gh* CopyColourAllocator(std.gh* a, std.gh* other)
+	public static unsafe std.allocator_TColour* CopyColourAllocator(std.allocator_TColour* a, std.allocator_TColour* other)
 	{
 		return a;
 	}
 
-	public static unsafe void DeallocateColours(std.gh* a, TColour* _Ptr, uint count)
+	public static unsafe void DeallocateColours(std.allocator_TColour* a, TColour* _Ptr, uint count)
 	{
 		@delete((void*)_Ptr);
 	}
 
-	public static unsafe TColour* AllocateColours(std.gh* a, uint _Count)
+	public static unsafe TColour* AllocateColours(std.allocator_TColour* a, uint _Count)
 	{
 		TColour* colour = AllocateColourStorage(_Count, (TColour*)null);
 		return colour;
 	}
 
 	[SpecialName]
-	public static unsafe std.gb.iterator* InitColourIterator(std.gb.iterator* a, TColour* _Ptr)
+	public static unsafe std.vector_TColour.iterator* InitColourIterator(std.vector_TColour.iterator* a, TColour* _Ptr)
 	{
-		InitColourConstIterator((std.gb.const_iterator*)a, _Ptr);
+		InitColourConstIterator((std.vector_TColour.const_iterator*)a, _Ptr);
 		return a;
 	}
 
-	public static unsafe std.gb.iterator* AdvanceColourIterator(std.gb.iterator* a, int _Off)
+	public static unsafe std.vector_TColour.iterator* AdvanceColourIterator(std.vector_TColour.iterator* a, int _Off)
 	{
 		*(int*)a = *(int*)a + _Off * 32;
-		std.gb.iterator* iterator = a;
+		std.vector_TColour.iterator* iterator = a;
 		return iterator;
 	}
 
-	public static unsafe TColour* GetColourIteratorPointer(std.gb.const_iterator* a)
+	public static unsafe TColour* GetColourIteratorPointer(std.vector_TColour.const_iterator* a)
 	{
 		int num = *(int*)a;
 		return (TColour*)num;
 	}
 
-	public static unsafe uint GetAllocatorMaxSize(std.gh* a)
+	public static unsafe uint GetAllocatorMaxSize(std.allocator_TColour* a)
 	{
 		uint num = (uint)134217727;
 		uint num1;
@@ -650,7 +650,7 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe std.gb.const_iterator* InitColourConstIterator(std.gb.const_iterator* a, TColour* _Ptr)
+	public static unsafe std.vector_TColour.const_iterator* InitColourConstIterator(std.vector_TColour.const_iterator* a, TColour* _Ptr)
 	{
 		*(int*)a = (int)_Ptr;
 		return a;
@@ -669,7 +669,7 @@ internal partial class Module
 		return tag1;
 	}
 
-	public static unsafe void DestroyColours(TColour* _First, TColour* _Last, std.gh* _Al, std._Nonscalar_ptr_iterator_tag category)
+	public static unsafe void DestroyColours(TColour* _First, TColour* _Last, std.allocator_TColour* _Al, std._Nonscalar_ptr_iterator_tag category)
 	{
 		while (_First != _Last)
 		{
@@ -678,7 +678,7 @@ internal partial class Module
 		}
 	}
 
-	public static unsafe void DestroyColour(std.gh* a, TColour* _Ptr)
+	public static unsafe void DestroyColour(std.allocator_TColour* a, TColour* _Ptr)
 	{
 		DestructColour(_Ptr);
 	}
@@ -987,10 +987,10 @@ internal partial class Module
 		nbu = 1d - ndd;
 	}
 
-	public static unsafe std.n* GetFieldDescriptionText(TFieldDescription* a, std.n* b)
+	public static unsafe std.basic_string* GetFieldDescriptionText(TFieldDescription* a, std.basic_string* b)
 	{
 		uint num = 0;
-		blqw(a, b);
+		CopyFieldDescriptionText(a, b);
 		num = num | 1;
 		return b;
 	}
@@ -1085,10 +1085,10 @@ internal partial class Module
 		obb = 1d - och;
 	}
 
-	public static unsafe std.n* GetFieldString324(TFieldDescription* a, std.n* b)
+	public static unsafe std.basic_string* GetFieldString324(TFieldDescription* a, std.basic_string* b)
 	{
 		uint num = 0;
-		ceec(b, (std.n*)((int)a + 324));
+		StringConstruct(b, (std.basic_string*)((int)a + 324));
 		num = num | 1;
 		return b;
 	}
@@ -1096,7 +1096,7 @@ internal partial class Module
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool FieldHasListValues(TFieldDescription* a)
 	{
-		byte num = (byte)(bksp((std.dd*)((int)a + 544)) != 0 ? 1 : 0);
+		byte num = (byte)(StringVectorSize((std.vector_string*)((int)a + 544)) != 0 ? 1 : 0);
 		return num != 0;
 	}
 
@@ -1126,7 +1126,7 @@ internal partial class Module
 	{
 	}
 
-	public static unsafe void LayoutValueButton(THtmlRecordEditor* a, TFieldDescription* inField, std.n* inButtonTitle, [MarshalAs(UnmanagedType.U1)] bool inButtonIsSetImageButton, [MarshalAs(UnmanagedType.U1)] bool inShowPlusIcon, _XRect inValueRect, int inTagValue, float* outBottomY)
+	public static unsafe void LayoutValueButton(THtmlRecordEditor* a, TFieldDescription* inField, std.basic_string* inButtonTitle, [MarshalAs(UnmanagedType.U1)] bool inButtonIsSetImageButton, [MarshalAs(UnmanagedType.U1)] bool inShowPlusIcon, _XRect inValueRect, int inTagValue, float* outBottomY)
 	{
 	}
 
@@ -1234,26 +1234,26 @@ internal partial class Module
 		pdq = 1d - pfg;
 	}
 
-	public static unsafe std.n* GetFieldString196(TFieldDescription* a, std.n* b)
+	public static unsafe std.basic_string* GetFieldString196(TFieldDescription* a, std.basic_string* b)
 	{
 		uint num = 0;
-		ceec(b, (std.n*)((int)a + 196));
+		StringConstruct(b, (std.basic_string*)((int)a + 196));
 		num = num | 1;
 		return b;
 	}
 
-	public static unsafe std.n* GetFieldString380(TFieldDescription* a, std.n* b)
+	public static unsafe std.basic_string* GetFieldString380(TFieldDescription* a, std.basic_string* b)
 	{
 		uint num = 0;
-		ceec(b, (std.n*)((int)a + 380));
+		StringConstruct(b, (std.basic_string*)((int)a + 380));
 		num = num | 1;
 		return b;
 	}
 
-	public static unsafe std.n* GetFieldString408(TFieldDescription* a, std.n* b)
+	public static unsafe std.basic_string* GetFieldString408(TFieldDescription* a, std.basic_string* b)
 	{
 		uint num = 0;
-		ceec(b, (std.n*)((int)a + 408));
+		StringConstruct(b, (std.basic_string*)((int)a + 408));
 		num = num | 1;
 		return b;
 	}
@@ -1261,14 +1261,14 @@ internal partial class Module
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool CheckFieldName(TFieldDescription* a)
 	{
-		byte num = (byte)(cesf((std.n*)((int)a + 40)) != 0 ? 1 : 0);
+		byte num = (byte)(StringLength((std.basic_string*)((int)a + 40)) != 0 ? 1 : 0);
 		return num != 0;
 	}
 
-	public static unsafe std.n* GetFieldName(TFieldDescription* a, std.n* b)
+	public static unsafe std.basic_string* GetFieldName(TFieldDescription* a, std.basic_string* b)
 	{
 		uint num = 0;
-		ceec(b, (std.n*)((int)a + 40));
+		StringConstruct(b, (std.basic_string*)((int)a + 40));
 		num = num | 1;
 		return b;
 	}
@@ -1299,7 +1299,7 @@ internal partial class Module
 
 	public static unsafe int GetSchemaFieldCount(TRecordSchema* a)
 	{
-		uint num = boni((std.dh*)((int)a + 176));
+		uint num = FieldVectorSize((std.vector_TFieldDescription*)((int)a + 176));
 		return (int)num;
 	}
 

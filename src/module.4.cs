@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 partial class Module
 {
-    public static unsafe std.mi.iterator* Increment(std.mi.iterator* iterator)
+    public static unsafe std.vector_TSeries.iterator* Increment(std.vector_TSeries.iterator* iterator)
     {
         *(int*)iterator += 488;
         return iterator;
@@ -18,7 +18,7 @@ partial class Module
     {
         for (; _First != _Last; _First = (TSeries*)((byte*)_First + 488), _Dest = (TSeries*)((byte*)_Dest + 488))
         {
-            bsro(_Dest, _First);
+            SeriesAssign(_Dest, _First);
         }
         return _Dest;
     }
@@ -28,7 +28,7 @@ partial class Module
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    public static unsafe void UninitializedFill(int* _First, uint _Count, int* _Val, std.mo* allocator, std._Scalar_ptr_iterator_tag tag)
+    public static unsafe void UninitializedFill(int* _First, uint _Count, int* _Val, std.allocator_int* allocator, std._Scalar_ptr_iterator_tag tag)
     {
         Fill(_First, _Count, _Val);
     }
@@ -38,7 +38,7 @@ partial class Module
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    public static unsafe void DestroyRange(TSeries* _First, TSeries* _Last, std.ms* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    public static unsafe void DestroyRange(TSeries* _First, TSeries* _Last, std.allocator_TSeries* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First = (TSeries*)((byte*)_First + 488))
         {
@@ -46,7 +46,7 @@ partial class Module
         }
     }
 
-    public static unsafe void DestroyRange(TSeriesPoint* _First, TSeriesPoint* _Last, std.mm* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    public static unsafe void DestroyRange(TSeriesPoint* _First, TSeriesPoint* _Last, std.allocator_TSeriesPoint* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First = (TSeriesPoint*)((byte*)_First + 88))
         {
@@ -60,18 +60,18 @@ partial class Module
         {
             _Last = (TSeriesPoint*)((byte*)_Last - 88);
             _Dest = (TSeriesPoint*)((byte*)_Dest - 88);
-            bsrn(_Dest, _Last);
+            SeriesPointAssign(_Dest, _Last);
         }
         return _Dest;
     }
 
-    public static unsafe void DestroyRange(int* _First, int* _Last, std.mo* _Al, std._Scalar_ptr_iterator_tag tag)
+    public static unsafe void DestroyRange(int* _First, int* _Last, std.allocator_int* _Al, std._Scalar_ptr_iterator_tag tag)
     {
     }
 
-    public static unsafe int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.mo* _Al)
+    public static unsafe int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.allocator_int* _Al)
     {
-        return UninitializedCopy(_First, _Last, _Dest, _Al, bqcc(_First, _Dest));
+        return UninitializedCopy(_First, _Last, _Dest, _Al, IntPointerCategory(_First, _Dest));
     }
 
     public static unsafe int* CopyBackward(int* _First, int* _Last, int* _Dest, std._Scalar_ptr_iterator_tag tag)
@@ -80,7 +80,7 @@ partial class Module
         return (int*)memmove(_Dest - count, _First, (uint)(count * 4));
     }
 
-    public static unsafe void DestroyRange(TGraphLabel* _First, TGraphLabel* _Last, std.mq* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    public static unsafe void DestroyRange(TGraphLabel* _First, TGraphLabel* _Last, std.allocator_TGraphLabel* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First = (TGraphLabel*)((byte*)_First + 48))
         {
@@ -94,7 +94,7 @@ partial class Module
         {
             _Last = (TGraphLabel*)((byte*)_Last - 48);
             _Dest = (TGraphLabel*)((byte*)_Dest - 48);
-            bsjg(_Dest, _Last);
+            GraphLabelAssign(_Dest, _Last);
         }
         return _Dest;
     }
@@ -105,49 +105,49 @@ partial class Module
         {
             _Last = (TSeries*)((byte*)_Last - 488);
             _Dest = (TSeries*)((byte*)_Dest - 488);
-            bsro(_Dest, _Last);
+            SeriesAssign(_Dest, _Last);
         }
         return _Dest;
     }
 
     public static unsafe int* Copy(int* _First, int* _Last, int* _Dest)
     {
-        return Copy(_First, _Last, _Dest, bqcc(_First, _Dest));
+        return Copy(_First, _Last, _Dest, IntPointerCategory(_First, _Dest));
     }
 
-    public static unsafe void Construct(std.mm* allocator, TSeriesPoint* _Ptr, TSeriesPoint* _Val)
+    public static unsafe void Construct(std.allocator_TSeriesPoint* allocator, TSeriesPoint* _Ptr, TSeriesPoint* _Val)
     {
-        bstv(_Ptr, _Val);
+        SeriesPointCopyConstruct(_Ptr, _Val);
     }
 
-    public static unsafe void Destroy(std.mm* allocator, TSeriesPoint* _Ptr)
+    public static unsafe void Destroy(std.allocator_TSeriesPoint* allocator, TSeriesPoint* _Ptr)
     {
         Destroy(_Ptr);
     }
 
-    public static unsafe void Construct(std.mq* allocator, TGraphLabel* _Ptr, TGraphLabel* _Val)
+    public static unsafe void Construct(std.allocator_TGraphLabel* allocator, TGraphLabel* _Ptr, TGraphLabel* _Val)
     {
-        bstx(_Ptr, _Val);
+        GraphLabelCopyConstruct(_Ptr, _Val);
     }
 
-    public static unsafe void Destroy(std.mq* allocator, TGraphLabel* _Ptr)
+    public static unsafe void Destroy(std.allocator_TGraphLabel* allocator, TGraphLabel* _Ptr)
     {
-        bsty(_Ptr);
+        GraphLabelDestruct(_Ptr);
     }
 
-    public static unsafe void Construct(std.ms* allocator, TSeries* _Ptr, TSeries* _Val)
+    public static unsafe void Construct(std.allocator_TSeries* allocator, TSeries* _Ptr, TSeries* _Val)
     {
-        bstz(_Ptr, _Val);
+        SeriesCopyConstruct(_Ptr, _Val);
     }
 
-    public static unsafe void Destroy(std.ms* allocator, TSeries* _Ptr)
+    public static unsafe void Destroy(std.allocator_TSeries* allocator, TSeries* _Ptr)
     {
-        bsua(_Ptr);
+        SeriesDestruct(_Ptr);
     }
 
-    public static unsafe void Construct(std.fr* allocator, FPoint* _Ptr, FPoint* _Val)
+    public static unsafe void Construct(std.allocator_FPoint* allocator, FPoint* _Ptr, FPoint* _Val)
     {
-        bsub(_Ptr, _Val);
+        FPointCopyConstruct(_Ptr, _Val);
     }
 
     public static unsafe void Fill(int* _First, uint _Count, int* _Val)
@@ -158,23 +158,23 @@ partial class Module
         }
     }
 
-    public static unsafe int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.mo* allocator, std._Scalar_ptr_iterator_tag tag)
+    public static unsafe int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.allocator_int* allocator, std._Scalar_ptr_iterator_tag tag)
     {
         uint count = (uint)(_Last - _First);
         return (int*)((byte*)memmove(_Dest, _First, count * 4u) + count * 4u);
     }
 
-    public static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.ml.const_iterator* iterator, TSeriesPoint** pointer)
+    public static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.vector_TSeriesPoint.const_iterator* iterator, TSeriesPoint** pointer)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    public static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.mp.const_iterator* iterator, int** pointer)
+    public static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.vector_int.const_iterator* iterator, int** pointer)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    public static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.mr.const_iterator* iterator, TGraphLabel** pointer)
+    public static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.vector_TGraphLabel.const_iterator* iterator, TGraphLabel** pointer)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
@@ -183,7 +183,7 @@ partial class Module
     {
         for (; _First != _Last; _First = (TSeriesPoint*)((byte*)_First + 88), _Dest = (TSeriesPoint*)((byte*)_Dest + 88))
         {
-            bsrn(_Dest, _First);
+            SeriesPointAssign(_Dest, _First);
         }
         return _Dest;
     }
@@ -198,7 +198,7 @@ partial class Module
     {
         for (; _First != _Last; _First = (TGraphLabel*)((byte*)_First + 48), _Dest = (TGraphLabel*)((byte*)_Dest + 48))
         {
-            bsjg(_Dest, _First);
+            GraphLabelAssign(_Dest, _First);
         }
         return _Dest;
     }
@@ -210,7 +210,7 @@ partial class Module
 
     public static unsafe void* DeletingDestructor(TSeriesPoint* point, uint flags)
     {
-        bsjt(point);
+        SeriesPointDestruct(point);
         if ((flags & 1u) != 0u)
         {
             delete(point);
@@ -218,99 +218,99 @@ partial class Module
         return point;
     }
 
-    public static unsafe void Construct(std.mo* allocator, int* _Ptr, int* _Val)
+    public static unsafe void Construct(std.allocator_int* allocator, int* _Ptr, int* _Val)
     {
         Construct(_Ptr, _Val);
     }
 
-    public static unsafe void Destroy(std.mo* allocator, int* _Ptr)
+    public static unsafe void Destroy(std.allocator_int* allocator, int* _Ptr)
     {
         Destroy(_Ptr);
     }
 
-    public static unsafe std.ml.iterator* Increment(std.ml.iterator* iterator)
+    public static unsafe std.vector_TSeriesPoint.iterator* Increment(std.vector_TSeriesPoint.iterator* iterator)
     {
         *(int*)iterator += 88;
         return iterator;
     }
 
-    public static unsafe std.ml.iterator* Decrement(std.ml.iterator* iterator)
+    public static unsafe std.vector_TSeriesPoint.iterator* Decrement(std.vector_TSeriesPoint.iterator* iterator)
     {
         *(int*)iterator -= 88;
         return iterator;
     }
 
-    public static unsafe std.ml.const_iterator* Increment(std.ml.const_iterator* iterator)
+    public static unsafe std.vector_TSeriesPoint.const_iterator* Increment(std.vector_TSeriesPoint.const_iterator* iterator)
     {
         *(int*)iterator += 88;
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool IsEqual(std.ml.const_iterator* iterator, std.ml.const_iterator* _Right)
+    public static unsafe bool IsEqual(std.vector_TSeriesPoint.const_iterator* iterator, std.vector_TSeriesPoint.const_iterator* _Right)
     {
         return *(int*)iterator == *(int*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool IsNotEqual(std.ml.const_iterator* iterator, std.ml.const_iterator* _Right)
+    public static unsafe bool IsNotEqual(std.vector_TSeriesPoint.const_iterator* iterator, std.vector_TSeriesPoint.const_iterator* _Right)
     {
         return !IsEqual(iterator, _Right);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool IsLess(std.ml.const_iterator* iterator, std.ml.const_iterator* _Right)
+    public static unsafe bool IsLess(std.vector_TSeriesPoint.const_iterator* iterator, std.vector_TSeriesPoint.const_iterator* _Right)
     {
         return *(uint*)iterator < *(uint*)_Right;
     }
 
-    public static unsafe std.mp.const_iterator* Increment(std.mp.const_iterator* iterator)
+    public static unsafe std.vector_int.const_iterator* Increment(std.vector_int.const_iterator* iterator)
     {
         *(int*)iterator += 4;
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool IsNotEqual(std.mp.const_iterator* iterator, std.mp.const_iterator* _Right)
+    public static unsafe bool IsNotEqual(std.vector_int.const_iterator* iterator, std.vector_int.const_iterator* _Right)
     {
         return !IsEqual(iterator, _Right);
     }
 
-    public static unsafe std.mr.const_iterator* Increment(std.mr.const_iterator* iterator)
+    public static unsafe std.vector_TGraphLabel.const_iterator* Increment(std.vector_TGraphLabel.const_iterator* iterator)
     {
         *(int*)iterator += 48;
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool IsNotEqual(std.mr.const_iterator* iterator, std.mr.const_iterator* _Right)
+    public static unsafe bool IsNotEqual(std.vector_TGraphLabel.const_iterator* iterator, std.vector_TGraphLabel.const_iterator* _Right)
     {
         return !IsEqual(iterator, _Right);
     }
 
-    public static unsafe std.ml.iterator* SubtractAssign(std.ml.iterator* iterator, int _Off)
+    public static unsafe std.vector_TSeriesPoint.iterator* SubtractAssign(std.vector_TSeriesPoint.iterator* iterator, int _Off)
     {
-        return bspg(iterator, -_Off);
+        return SeriesPointVectorIteratorAdd(iterator, -_Off);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool IsEqual(std.mp.const_iterator* iterator, std.mp.const_iterator* _Right)
+    public static unsafe bool IsEqual(std.vector_int.const_iterator* iterator, std.vector_int.const_iterator* _Right)
     {
         return *(int*)iterator == *(int*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool IsEqual(std.mr.const_iterator* iterator, std.mr.const_iterator* _Right)
+    public static unsafe bool IsEqual(std.vector_TGraphLabel.const_iterator* iterator, std.vector_TGraphLabel.const_iterator* _Right)
     {
         return *(int*)iterator == *(int*)_Right;
     }
 
-    public static unsafe int* GetDistanceType(std.ml.iterator iterator)
+    public static unsafe int* GetDistanceType(std.vector_TSeriesPoint.iterator iterator)
     {
         return null;
     }
 
-    public static unsafe TSeriesPoint* GetValueType(std.ml.iterator iterator)
+    public static unsafe TSeriesPoint* GetValueType(std.vector_TSeriesPoint.iterator iterator)
     {
         return null;
     }
@@ -328,14 +328,14 @@ partial class Module
     {
     }
 
-    public static unsafe std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* tag, std.ml.iterator* iterator)
+    public static unsafe std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* tag, std.vector_TSeriesPoint.iterator* iterator)
     {
         return tag;
     }
 
-    public static unsafe void Rotate(std.ml.iterator _First, std.ml.iterator _Mid, std.ml.iterator _Last, std.random_access_iterator_tag tag)
+    public static unsafe void Rotate(std.vector_TSeriesPoint.iterator _First, std.vector_TSeriesPoint.iterator _Mid, std.vector_TSeriesPoint.iterator _Last, std.random_access_iterator_tag tag)
     {
-        bsvk(_First, _Mid, _Last, GetDistanceType(_First), GetValueType(_First));
+        RotateSeriesPoints(_First, _Mid, _Last, GetDistanceType(_First), GetValueType(_First));
     }
 
     public static void UpdateFactor1()
@@ -433,7 +433,7 @@ partial class Module
         *(int*)((byte*)parser + 4) = inMaxRepeats;
     }
 
-    public static unsafe void HandleIncludeFile(THtmlParserMixin* parser, std.n* inFileName, std.n* outDestinationString)
+    public static unsafe void HandleIncludeFile(THtmlParserMixin* parser, std.basic_string* inFileName, std.basic_string* outDestinationString)
     {
     }
 
@@ -448,9 +448,9 @@ partial class Module
         *((byte*)model + 128) = 0;
     }
 
-    public static unsafe std.n* GetName(TTopic* topic, std.n* result)
+    public static unsafe std.basic_string* GetName(TTopic* topic, std.basic_string* result)
     {
-        ceec(result, (std.n*)((byte*)topic + 136));
+        StringConstruct(result, (std.basic_string*)((byte*)topic + 136));
         return result;
     }
 
@@ -458,13 +458,13 @@ partial class Module
     {
     }
 
-    public static unsafe void HandleCommand(THtmlParserMixin* parser, std.n* inCommandName, std.n* inCommandArg, std.n* outDestinationString)
+    public static unsafe void HandleCommand(THtmlParserMixin* parser, std.basic_string* inCommandName, std.basic_string* inCommandArg, std.basic_string* outDestinationString)
     {
     }
 
     public static unsafe void ResetParagraph(THTMLModel* model)
     {
-        btfu((THTMLParagraph*)((byte*)model - 32 + 216));
+        HTMLParagraphClear((THTMLParagraph*)((byte*)model - 32 + 216));
     }
 
     public static unsafe THTMLParagraph* Assign(THTMLParagraph* paragraph, THTMLParagraph* other)
@@ -477,17 +477,17 @@ partial class Module
         }
         for (int offset = 8; offset <= 260; offset += 28)
         {
-            cesd((std.n*)(target + offset), (std.n*)(source + offset));
+            StringAssignFrom((std.basic_string*)(target + offset), (std.basic_string*)(source + offset));
         }
         target[288] = source[288];
-        cesd((std.n*)(target + 292), (std.n*)(source + 292));
-        cesd((std.n*)(target + 320), (std.n*)(source + 320));
+        StringAssignFrom((std.basic_string*)(target + 292), (std.basic_string*)(source + 292));
+        StringAssignFrom((std.basic_string*)(target + 320), (std.basic_string*)(source + 320));
         for (int offset = 348; offset <= 351; offset++)
         {
             target[offset] = source[offset];
         }
-        cesd((std.n*)(target + 352), (std.n*)(source + 352));
-        Assign((std.mz*)(target + 380), (std.mz*)(source + 380));
+        StringAssignFrom((std.basic_string*)(target + 352), (std.basic_string*)(source + 352));
+        Assign((std.vector_TParagraphItem_ptr*)(target + 380), (std.vector_TParagraphItem_ptr*)(source + 380));
         *(int*)(target + 396) = *(int*)(source + 396);
         target[400] = source[400];
         *(int*)(target + 404) = *(int*)(source + 404);
@@ -495,23 +495,23 @@ partial class Module
         return paragraph;
     }
 
-    public static unsafe void OnDocumentChanged(THTMLModel* model, std.n* inDocIDThatChanged)
+    public static unsafe void OnDocumentChanged(THTMLModel* model, std.basic_string* inDocIDThatChanged)
     {
         *((byte*)model + 220) = 0;
         *((byte*)model + 128) = 0;
     }
 
-    public static unsafe int CountItemsWithParent(THTMLParagraph* paragraph, std.n* inParent)
+    public static unsafe int CountItemsWithParent(THTMLParagraph* paragraph, std.basic_string* inParent)
     {
-        std.mz* items = (std.mz*)((byte*)paragraph + 380);
+        std.vector_TParagraphItem_ptr* items = (std.vector_TParagraphItem_ptr*)((byte*)paragraph + 380);
         uint size = Size(items);
         int count = 0;
         for (uint index = 0u; index < size; index++)
         {
-            TParagraphItem* item = *(TParagraphItem**)btgm(items, index);
+            TParagraphItem* item = *(TParagraphItem**)ParagraphItemVectorAt(items, index);
             if (*((byte*)item + 192) == 0)
             {
-                if (bwsj((std.dd*)((byte*)item + 116), inParent, true) >= 0)
+                if (StringVectorIndexOf((std.vector_string*)((byte*)item + 116), inParent, true) >= 0)
                 {
                     count++;
                 }
@@ -522,12 +522,12 @@ partial class Module
 
     public static unsafe int CountVisibleItems(THTMLParagraph* paragraph)
     {
-        std.mz* items = (std.mz*)((byte*)paragraph + 380);
+        std.vector_TParagraphItem_ptr* items = (std.vector_TParagraphItem_ptr*)((byte*)paragraph + 380);
         uint size = Size(items);
         int count = 0;
         for (uint index = 0u; index < size; index++)
         {
-            TParagraphItem* item = *(TParagraphItem**)btgm(items, index);
+            TParagraphItem* item = *(TParagraphItem**)ParagraphItemVectorAt(items, index);
             if (*((byte*)item + 192) == 0)
             {
                 count++;
@@ -549,12 +549,12 @@ partial class Module
         return in1 > in2 ? in1 : in2;
     }
 
-    public static unsafe void DestroyVector(std.mz* vector)
+    public static unsafe void DestroyVector(std.vector_TParagraphItem_ptr* vector)
     {
         Tidy(vector);
     }
 
-    public static unsafe std.mz* Assign(std.mz* vector, std.mz* _Right)
+    public static unsafe std.vector_TParagraphItem_ptr* Assign(std.vector_TParagraphItem_ptr* vector, std.vector_TParagraphItem_ptr* _Right)
     {
         if (vector != _Right)
         {
@@ -569,45 +569,45 @@ partial class Module
             }
             else if (Size(_Right) <= Size(vector))
             {
-                TParagraphItem** copyEnd = btit(rightFirst, rightLast, *first);
+                TParagraphItem** copyEnd = CopyParagraphItemPointers(rightFirst, rightLast, *first);
                 DestroyRange(vector, copyEnd, *last);
                 *last = *first + Size(_Right);
             }
             else if (Size(_Right) <= Capacity(vector))
             {
                 TParagraphItem** middle = rightFirst + Size(vector);
-                btit(rightFirst, middle, *first);
-                *last = btiu(vector, middle, rightLast, *last);
+                CopyParagraphItemPointers(rightFirst, middle, *first);
+                *last = ParagraphItemVectorUninitCopy(vector, middle, rightLast, *last);
             }
             else
             {
                 if (*first != null)
                 {
                     DestroyRange(vector, *first, *last);
-                    Deallocate((std.na*)vector, *first, (uint)(*end - *first));
+                    Deallocate((std.allocator_TParagraphItem_ptr*)vector, *first, (uint)(*end - *first));
                 }
                 if (Buy(vector, Size(_Right)))
                 {
-                    *last = btiu(vector, rightFirst, rightLast, *first);
+                    *last = ParagraphItemVectorUninitCopy(vector, rightFirst, rightLast, *first);
                 }
             }
         }
         return vector;
     }
 
-    public static unsafe std.mz.iterator* Begin(std.mz* vector, std.mz.iterator* result)
+    public static unsafe std.vector_TParagraphItem_ptr.iterator* Begin(std.vector_TParagraphItem_ptr* vector, std.vector_TParagraphItem_ptr.iterator* result)
     {
         ConstructIterator(result, *(TParagraphItem***)((byte*)vector + 4));
         return result;
     }
 
-    public static unsafe std.mz.iterator* End(std.mz* vector, std.mz.iterator* result)
+    public static unsafe std.vector_TParagraphItem_ptr.iterator* End(std.vector_TParagraphItem_ptr* vector, std.vector_TParagraphItem_ptr.iterator* result)
     {
         ConstructIterator(result, *(TParagraphItem***)((byte*)vector + 8));
         return result;
     }
 
-    public static unsafe uint Size(std.mz* vector)
+    public static unsafe uint Size(std.vector_TParagraphItem_ptr* vector)
     {
         TParagraphItem** first = *(TParagraphItem***)((byte*)vector + 4);
         if (first == null)
@@ -617,17 +617,17 @@ partial class Module
         return (uint)(*(TParagraphItem***)((byte*)vector + 8) - first);
     }
 
-    public static unsafe void Clear(std.mz* vector)
+    public static unsafe void Clear(std.vector_TParagraphItem_ptr* vector)
     {
         Tidy(vector);
     }
 
-    public static unsafe void DestroyVector(std.nc* vector)
+    public static unsafe void DestroyVector(std.vector_TLogBookRow* vector)
     {
         Tidy(vector);
     }
 
-    public static unsafe uint Size(std.nc* vector)
+    public static unsafe uint Size(std.vector_TLogBookRow* vector)
     {
         byte* first = *(byte**)((byte*)vector + 4);
         if (first == null)
@@ -637,12 +637,12 @@ partial class Module
         return (uint)((*(byte**)((byte*)vector + 8) - first) / 292);
     }
 
-    public static unsafe void Clear(std.nc* vector)
+    public static unsafe void Clear(std.vector_TLogBookRow* vector)
     {
         Tidy(vector);
     }
 
-    public static unsafe uint Capacity(std.mz* vector)
+    public static unsafe uint Capacity(std.vector_TParagraphItem_ptr* vector)
     {
         TParagraphItem** first = *(TParagraphItem***)((byte*)vector + 4);
         if (first == null)
@@ -653,7 +653,7 @@ partial class Module
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Buy(std.mz* vector, uint _Capacity)
+    public static unsafe bool Buy(std.vector_TParagraphItem_ptr* vector, uint _Capacity)
     {
         TParagraphItem*** first = (TParagraphItem***)((byte*)vector + 4);
         TParagraphItem*** last = (TParagraphItem***)((byte*)vector + 8);
@@ -667,23 +667,23 @@ partial class Module
         }
         if (MaxSize(vector) < _Capacity)
         {
-            bthx(vector);
+            ParagraphItemVectorLengthError(vector);
         }
         else
         {
-            *first = Allocate((std.na*)vector, _Capacity);
+            *first = Allocate((std.allocator_TParagraphItem_ptr*)vector, _Capacity);
             *last = *first;
             *end = *first + _Capacity;
         }
         return true;
     }
 
-    public static unsafe void DestroyRange(std.mz* vector, TParagraphItem** _First, TParagraphItem** _Last)
+    public static unsafe void DestroyRange(std.vector_TParagraphItem_ptr* vector, TParagraphItem** _First, TParagraphItem** _Last)
     {
-        btiv(_First, _Last, (std.na*)vector);
+        DestroyParagraphItemPointerRange(_First, _Last, (std.allocator_TParagraphItem_ptr*)vector);
     }
 
-    public static unsafe void Tidy(std.mz* vector)
+    public static unsafe void Tidy(std.vector_TParagraphItem_ptr* vector)
     {
         TParagraphItem*** first = (TParagraphItem***)((byte*)vector + 4);
         TParagraphItem*** last = (TParagraphItem***)((byte*)vector + 8);
@@ -691,38 +691,38 @@ partial class Module
         if (*first != null)
         {
             DestroyRange(vector, *first, *last);
-            Deallocate((std.na*)vector, *first, (uint)(*end - *first));
+            Deallocate((std.allocator_TParagraphItem_ptr*)vector, *first, (uint)(*end - *first));
         }
         *first = null;
         *last = null;
         *end = null;
     }
 
-    public static unsafe TParagraphItem** UninitializedFill(std.mz* vector, TParagraphItem** _Ptr, uint _Count, TParagraphItem** _Val)
+    public static unsafe TParagraphItem** UninitializedFill(std.vector_TParagraphItem_ptr* vector, TParagraphItem** _Ptr, uint _Count, TParagraphItem** _Val)
     {
-        btiw(_Ptr, _Count, _Val, (std.na*)vector);
+        UninitFillParagraphItemPointers(_Ptr, _Count, _Val, (std.allocator_TParagraphItem_ptr*)vector);
         return _Ptr + _Count;
     }
 
     [SpecialName]
-    public static unsafe std.nd* ConstructVectorValue(std.nd* value, std.na* _Al)
+    public static unsafe std._Vector_val_TParagraphItem_ptr* ConstructVectorValue(std._Vector_val_TParagraphItem_ptr* value, std.allocator_TParagraphItem_ptr* _Al)
     {
-        ConstructAllocator((std.na*)value, _Al);
+        ConstructAllocator((std.allocator_TParagraphItem_ptr*)value, _Al);
         return value;
     }
 
     [SpecialName]
-    public static unsafe std.na* ConstructAllocator(std.na* allocator)
+    public static unsafe std.allocator_TParagraphItem_ptr* ConstructAllocator(std.allocator_TParagraphItem_ptr* allocator)
     {
         return allocator;
     }
 
-    public static unsafe void Deallocate(std.na* allocator, TParagraphItem** _Ptr, uint count)
+    public static unsafe void Deallocate(std.allocator_TParagraphItem_ptr* allocator, TParagraphItem** _Ptr, uint count)
     {
         delete(_Ptr);
     }
 
-    public static unsafe uint Capacity(std.nc* vector)
+    public static unsafe uint Capacity(std.vector_TLogBookRow* vector)
     {
         byte* first = *(byte**)((byte*)vector + 4);
         if (first == null)
@@ -732,20 +732,20 @@ partial class Module
         return (uint)((*(byte**)((byte*)vector + 12) - first) / 292);
     }
 
-    public static unsafe std.nc.iterator* Begin(std.nc* vector, std.nc.iterator* result)
+    public static unsafe std.vector_TLogBookRow.iterator* Begin(std.vector_TLogBookRow* vector, std.vector_TLogBookRow.iterator* result)
     {
         ConstructIterator(result, *(TLogBookRow**)((byte*)vector + 4));
         return result;
     }
 
-    public static unsafe std.nc.iterator* End(std.nc* vector, std.nc.iterator* result)
+    public static unsafe std.vector_TLogBookRow.iterator* End(std.vector_TLogBookRow* vector, std.vector_TLogBookRow.iterator* result)
     {
         ConstructIterator(result, *(TLogBookRow**)((byte*)vector + 8));
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Buy(std.nc* vector, uint _Capacity)
+    public static unsafe bool Buy(std.vector_TLogBookRow* vector, uint _Capacity)
     {
         TLogBookRow** first = (TLogBookRow**)((byte*)vector + 4);
         TLogBookRow** last = (TLogBookRow**)((byte*)vector + 8);
@@ -759,18 +759,18 @@ partial class Module
         }
         if (MaxSize(vector) < _Capacity)
         {
-            btic(vector);
+            LogBookRowVectorLengthError(vector);
         }
         else
         {
-            *first = Allocate((std.nb*)vector, _Capacity);
+            *first = Allocate((std.allocator_TLogBookRow*)vector, _Capacity);
             *last = *first;
             *end = (TLogBookRow*)((byte*)*first + _Capacity * 292u);
         }
         return true;
     }
 
-    public static unsafe void Tidy(std.nc* vector)
+    public static unsafe void Tidy(std.vector_TLogBookRow* vector)
     {
         TLogBookRow** first = (TLogBookRow**)((byte*)vector + 4);
         TLogBookRow** last = (TLogBookRow**)((byte*)vector + 8);
@@ -778,113 +778,113 @@ partial class Module
         if (*first != null)
         {
             DestroyRange(vector, *first, *last);
-            Deallocate((std.nb*)vector, *first, (uint)(((byte*)*end - (byte*)*first) / 292));
+            Deallocate((std.allocator_TLogBookRow*)vector, *first, (uint)(((byte*)*end - (byte*)*first) / 292));
         }
         *first = null;
         *last = null;
         *end = null;
     }
 
-    public static unsafe TLogBookRow* UninitializedFill(std.nc* vector, TLogBookRow* _Ptr, uint _Count, TLogBookRow* _Val)
+    public static unsafe TLogBookRow* UninitializedFill(std.vector_TLogBookRow* vector, TLogBookRow* _Ptr, uint _Count, TLogBookRow* _Val)
     {
-        btix(_Ptr, _Count, _Val, (std.nb*)vector);
+        UninitFillLogBookRows(_Ptr, _Count, _Val, (std.allocator_TLogBookRow*)vector);
         return (TLogBookRow*)((byte*)_Ptr + _Count * 292u);
     }
 
     [SpecialName]
-    public static unsafe std.nf* ConstructVectorValue(std.nf* value, std.nb* _Al)
+    public static unsafe std._Vector_val_TLogBookRow* ConstructVectorValue(std._Vector_val_TLogBookRow* value, std.allocator_TLogBookRow* _Al)
     {
-        ConstructAllocator((std.nb*)value, _Al);
+        ConstructAllocator((std.allocator_TLogBookRow*)value, _Al);
         return value;
     }
 
     [SpecialName]
-    public static unsafe std.nb* ConstructAllocator(std.nb* allocator)
+    public static unsafe std.allocator_TLogBookRow* ConstructAllocator(std.allocator_TLogBookRow* allocator)
     {
         return allocator;
     }
 
     [SpecialName]
-    public static unsafe std.mz.iterator* ConstructIterator(std.mz.iterator* iterator, TParagraphItem** _Ptr)
+    public static unsafe std.vector_TParagraphItem_ptr.iterator* ConstructIterator(std.vector_TParagraphItem_ptr.iterator* iterator, TParagraphItem** _Ptr)
     {
-        ConstructIterator((std.mz.const_iterator*)iterator, _Ptr);
+        ConstructIterator((std.vector_TParagraphItem_ptr.const_iterator*)iterator, _Ptr);
         return iterator;
     }
 
-    public static unsafe TParagraphItem** Dereference(std.mz.iterator* iterator)
+    public static unsafe TParagraphItem** Dereference(std.vector_TParagraphItem_ptr.iterator* iterator)
     {
-        return Dereference((std.mz.const_iterator*)iterator);
+        return Dereference((std.vector_TParagraphItem_ptr.const_iterator*)iterator);
     }
 
-    public static unsafe TLogBookRow* Dereference(std.nc.iterator* iterator)
+    public static unsafe TLogBookRow* Dereference(std.vector_TLogBookRow.iterator* iterator)
     {
-        return btim((std.nc.const_iterator*)iterator);
+        return LogBookRowConstIteratorValue((std.vector_TLogBookRow.const_iterator*)iterator);
     }
 
-    public static unsafe uint MaxSize(std.mz* vector)
+    public static unsafe uint MaxSize(std.vector_TParagraphItem_ptr* vector)
     {
-        return btin((std.na*)vector);
+        return ParagraphItemAllocatorMaxSize((std.allocator_TParagraphItem_ptr*)vector);
     }
 
     [SpecialName]
-    public static unsafe std.na* ConstructAllocator(std.na* allocator, std.na* other)
+    public static unsafe std.allocator_TParagraphItem_ptr* ConstructAllocator(std.allocator_TParagraphItem_ptr* allocator, std.allocator_TParagraphItem_ptr* other)
     {
         return allocator;
     }
 
-    public static unsafe TParagraphItem** Allocate(std.na* allocator, uint _Count)
+    public static unsafe TParagraphItem** Allocate(std.allocator_TParagraphItem_ptr* allocator, uint _Count)
     {
-        return btja(_Count, null);
+        return AllocateParagraphItemPointers(_Count, null);
     }
 
-    public static unsafe uint MaxSize(std.nc* vector)
+    public static unsafe uint MaxSize(std.vector_TLogBookRow* vector)
     {
-        return btio((std.nb*)vector);
+        return LogBookRowAllocatorMaxSize((std.allocator_TLogBookRow*)vector);
     }
 
-    public static unsafe void DestroyRange(std.nc* vector, TLogBookRow* _First, TLogBookRow* _Last)
+    public static unsafe void DestroyRange(std.vector_TLogBookRow* vector, TLogBookRow* _First, TLogBookRow* _Last)
     {
-        btjb(_First, _Last, (std.nb*)vector);
+        DestroyLogBookRowRange(_First, _Last, (std.allocator_TLogBookRow*)vector);
     }
 
     [SpecialName]
-    public static unsafe std.nb* ConstructAllocator(std.nb* allocator, std.nb* other)
+    public static unsafe std.allocator_TLogBookRow* ConstructAllocator(std.allocator_TLogBookRow* allocator, std.allocator_TLogBookRow* other)
     {
         return allocator;
     }
 
-    public static unsafe void Deallocate(std.nb* allocator, TLogBookRow* _Ptr, uint count)
+    public static unsafe void Deallocate(std.allocator_TLogBookRow* allocator, TLogBookRow* _Ptr, uint count)
     {
         delete(_Ptr);
     }
 
-    public static unsafe TLogBookRow* Allocate(std.nb* allocator, uint _Count)
+    public static unsafe TLogBookRow* Allocate(std.allocator_TLogBookRow* allocator, uint _Count)
     {
-        return btjf(_Count, null);
+        return AllocateLogBookRows(_Count, null);
     }
 
-    public static unsafe std.mz.iterator* AddAssign(std.mz.iterator* iterator, int _Off)
+    public static unsafe std.vector_TParagraphItem_ptr.iterator* AddAssign(std.vector_TParagraphItem_ptr.iterator* iterator, int _Off)
     {
         *(TParagraphItem***)iterator += _Off;
         return iterator;
     }
 
     [SpecialName]
-    public static unsafe std.mz.const_iterator* ConstructIterator(std.mz.const_iterator* iterator, TParagraphItem** _Ptr)
+    public static unsafe std.vector_TParagraphItem_ptr.const_iterator* ConstructIterator(std.vector_TParagraphItem_ptr.const_iterator* iterator, TParagraphItem** _Ptr)
     {
         *(TParagraphItem***)iterator = _Ptr;
         return iterator;
     }
 
-    public static unsafe TParagraphItem** Dereference(std.mz.const_iterator* iterator)
+    public static unsafe TParagraphItem** Dereference(std.vector_TParagraphItem_ptr.const_iterator* iterator)
     {
         return *(TParagraphItem***)iterator;
     }
 
     [SpecialName]
-    public static unsafe std.nc.iterator* ConstructIterator(std.nc.iterator* iterator, TLogBookRow* _Ptr)
+    public static unsafe std.vector_TLogBookRow.iterator* ConstructIterator(std.vector_TLogBookRow.iterator* iterator, TLogBookRow* _Ptr)
     {
-        btiq((std.nc.const_iterator*)iterator, _Ptr);
+        InitLogBookRowConstIterator((std.vector_TLogBookRow.const_iterator*)iterator, _Ptr);
         return iterator;
     }
 }

@@ -4,56 +4,55 @@ using System.Runtime.InteropServices;
 
 namespace std
 {
-	public unsafe struct StdString { }
 	public unsafe struct _Nonscalar_ptr_iterator_tag { }
 	public unsafe struct _Scalar_ptr_iterator_tag { }
-	public unsafe struct ch { }
+	public unsafe struct map_string_string { }
 	public unsafe struct cu { }
-	public unsafe struct cx { }
-	public unsafe struct cy
+	public unsafe struct allocator_vector_string { }
+	public unsafe struct vector_vector_string
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct cz
+	public unsafe struct _Tree_string_string
 	{
 		public unsafe struct iterator { }
 	}
-	public unsafe struct db { }
-	public unsafe struct dc
-	{
-		public unsafe struct const_iterator { }
-		public unsafe struct iterator { }
-	}
-	public unsafe struct dd
+	public unsafe struct allocator_TRecord { }
+	public unsafe struct vector_TRecord
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct df { }
+	public unsafe struct vector_string
+	{
+		public unsafe struct const_iterator { }
+		public unsafe struct iterator { }
+	}
+	public unsafe struct less_string { }
 	public unsafe struct dg
 	{
 		public unsafe struct iterator { }
 	}
-	public unsafe struct dh
+	public unsafe struct vector_TFieldDescription
 	{
 		public unsafe struct iterator { }
 	}
-	public unsafe struct di { }
-	public unsafe struct dk
+	public unsafe struct _Vector_val_vector_string { }
+	public unsafe struct _Tree_nod_string_string
 	{
 		public unsafe struct _Node { }
 	}
-	public unsafe struct dl { }
-	public unsafe struct dn { }
-	public unsafe struct dw { }
+	public unsafe struct _Alnod_string_string { }
+	public unsafe struct allocator_string { }
+	public unsafe struct allocator_TFieldDescription { }
 	public unsafe struct fg
 	{
 		public unsafe struct const_iterator { }
 	}
-	public unsafe struct fh { }
+	public unsafe struct allocator_TRecordExtraStuff { }
 	[StructLayout(LayoutKind.Explicit, Size = 16)]
-	public unsafe struct fq
+	public unsafe struct vector_FPoint
 	{
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
@@ -72,18 +71,18 @@ namespace std
 			public FPoint* _Ptr { get { return (FPoint*)ptr; } set { ptr = (int)value; } }
 		}
 	}
-	public unsafe struct fr { }
-	public unsafe struct fs { }
-	public unsafe struct gb
+	public unsafe struct allocator_FPoint { }
+	public unsafe struct _Vector_val_FPoint { }
+	public unsafe struct vector_TColour
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct gh { }
-	public unsafe struct gi { }
+	public unsafe struct allocator_TColour { }
+	public unsafe struct _Vector_val_TColour { }
 	public unsafe struct hg { }
 	public unsafe struct hh { }
-	public unsafe struct hi
+	public unsafe struct vector_TFolderItem
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
@@ -110,8 +109,8 @@ namespace std
 	public unsafe struct it { }
 	public unsafe struct iu { }
 	public unsafe struct iv { }
-	public unsafe struct iw { }
-	public unsafe struct ix
+	public unsafe struct allocator_TUserDatabase_ptr { }
+	public unsafe struct vector_TUserDatabase_ptr
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
@@ -128,7 +127,7 @@ namespace std
 	{
 		public unsafe struct _Node { }
 	}
-	public unsafe struct je { }
+	public unsafe struct _Vector_val_TUserDatabase_ptr { }
 	public unsafe struct jg { }
 	public unsafe struct jh { }
 	public unsafe struct jj { }
@@ -148,10 +147,10 @@ namespace std
 		public unsafe struct iterator { }
 	}
 	public unsafe struct kl { }
-	public unsafe struct ko { }
-	public unsafe struct kp { }
+	public unsafe struct allocator_double { }
+	public unsafe struct vector_double { }
 	[StructLayout(LayoutKind.Explicit, Size = 16)]
-	public unsafe struct mi
+	public unsafe struct vector_TSeries
 	{
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
@@ -171,7 +170,7 @@ namespace std
 		}
 	}
 	[StructLayout(LayoutKind.Explicit, Size = 16)]
-	public unsafe struct ml
+	public unsafe struct vector_TSeriesPoint
 	{
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
@@ -190,10 +189,10 @@ namespace std
 			public TSeriesPoint* _Ptr { get { return (TSeriesPoint*)ptr; } set { ptr = (int)value; } }
 		}
 	}
-	public unsafe struct mm { }
-	public unsafe struct mo { }
+	public unsafe struct allocator_TSeriesPoint { }
+	public unsafe struct allocator_int { }
 	[StructLayout(LayoutKind.Explicit, Size = 16)]
-	public unsafe struct mp
+	public unsafe struct vector_int
 	{
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
@@ -212,9 +211,9 @@ namespace std
 			public int* _Ptr { get { return (int*)ptr; } set { ptr = (int)value; } }
 		}
 	}
-	public unsafe struct mq { }
+	public unsafe struct allocator_TGraphLabel { }
 	[StructLayout(LayoutKind.Explicit, Size = 16)]
-	public unsafe struct mr
+	public unsafe struct vector_TGraphLabel
 	{
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
@@ -233,37 +232,37 @@ namespace std
 			public TGraphLabel* _Ptr { get { return (TGraphLabel*)ptr; } set { ptr = (int)value; } }
 		}
 	}
-	public unsafe struct ms { }
-	public unsafe struct mu { }
-	public unsafe struct mv { }
-	public unsafe struct mw { }
-	public unsafe struct mz
+	public unsafe struct allocator_TSeries { }
+	public unsafe struct _Vector_val_int { }
+	public unsafe struct _Vector_val_TGraphLabel { }
+	public unsafe struct _Vector_val_TSeries { }
+	public unsafe struct vector_TParagraphItem_ptr
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
 	// std::string: +4 pointer to a NUL-terminated UTF-8 buffer, +20 size, +24 capacity.
 	[StructLayout(LayoutKind.Explicit, Size = 28)]
-	public unsafe struct n
+	public unsafe struct basic_string
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct na { }
-	public unsafe struct nb { }
-	public unsafe struct nc
+	public unsafe struct allocator_TParagraphItem_ptr { }
+	public unsafe struct allocator_TLogBookRow { }
+	public unsafe struct vector_TLogBookRow
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct nd { }
-	public unsafe struct nf { }
+	public unsafe struct _Vector_val_TParagraphItem_ptr { }
+	public unsafe struct _Vector_val_TLogBookRow { }
 	public unsafe struct nk { }
 	public unsafe struct no { }
-	public unsafe struct nw { }
-	public unsafe struct nx { }
+	public unsafe struct allocator_TFolderItem { }
+	public unsafe struct _Vector_val_TFolderItem { }
 	[StructLayout(LayoutKind.Explicit, Size = 16)]
-	public unsafe struct oa
+	public unsafe struct vector_TBroadcaster_ptr
 	{
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int tail;
@@ -283,7 +282,7 @@ namespace std
 		}
 	}
 	[StructLayout(LayoutKind.Explicit, Size = 16)]
-	public unsafe struct ob
+	public unsafe struct vector_TListener_ptr
 	{
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int tail;
@@ -302,39 +301,37 @@ namespace std
 			public TListener** ptr { get { return (TListener**)slot; } set { slot = (int)value; } }
 		}
 	}
-	public unsafe struct oc { }
-	public unsafe struct od { }
-	public unsafe struct oe { }
-	public unsafe struct of { }
-	public unsafe struct os
+	public unsafe struct allocator_TBroadcaster_ptr { }
+	public unsafe struct allocator_TListener_ptr { }
+	public unsafe struct _Vector_val_TBroadcaster_ptr { }
+	public unsafe struct _Vector_val_TListener_ptr { }
+	public unsafe struct vector_XmlDocument
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct ot { }
-	public unsafe struct ou { }
-	public unsafe struct qb
+	public unsafe struct allocator_XmlDocument { }
+	public unsafe struct _Vector_val_XmlDocument { }
+	public unsafe struct _Tree_string_TOneDaysBloodSugar
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct qc { }
-	public unsafe struct qd { }
-	public unsafe struct qe { }
-	public unsafe struct qf
+	public unsafe struct map_string_TOneDaysBloodSugarRecords { }
+	public unsafe struct allocator_pair_string_TOneDaysBloodSugar { }
+	public unsafe struct pair_string_TOneDaysBloodSugarRecords { }
+	public unsafe struct _Tree_nod_string_TOneDaysBloodSugar
 	{
 		public unsafe struct _Node { }
 	}
-	public unsafe struct qi { }
-	public unsafe struct qj { }
-	public unsafe struct ql { }
+	public unsafe struct _Alnod_string_TOneDaysBloodSugar { }
+	public unsafe struct _Alptr_string_TOneDaysBloodSugar { }
+	public unsafe struct _Tmap_traits_string_TOneDaysBloodSugar { }
 	public unsafe struct qv
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct qw { }
-	public unsafe struct qx { }
 	public unsafe struct qy { }
 	public unsafe struct qz { }
 	public unsafe struct ra

@@ -17,7 +17,7 @@ public unsafe class GraphTests
 	static double[][] Points(BWTopicWindowController inWindow)
 	{
 		inWindow.graphView.Refresh();
-		TSeries* series = Module.GraphModelSeries(Module.blky(inWindow.currentTopic()), 0);
+		TSeries* series = Module.GraphModelSeries(Module.TopicGraphModel(inWindow.currentTopic()), 0);
 		double[][] points = new double[Module.SeriesPointCount(series)][];
 		for (int p = 0; p < points.Length; p++)
 			points[p] = new[] { *(double*)(series->FData._Myhead + p), *((double*)(series->FData._Myhead + p) + 1) };
@@ -57,15 +57,15 @@ public unsafe class GraphTests
 			UserDriver.Field<Button>(window, "monitoringButton").PerformClick();
 			window.graphTabButton.PerformClick();
 			Points(window);
-			TGraphModel* model = Module.blky(window.currentTopic());
+			TGraphModel* model = Module.TopicGraphModel(window.currentTopic());
 			PointF point = Module.GraphPointToScreen(model, Module.GraphModelSeries(model, 0)->FData._Myhead + 1, window.graphView.ClientRectangle.Height);
 			UserDriver.Click(window.graphView, (int)point.X + 3, (int)point.Y - 2);
-			Assert.Equal(140.0, Module.blkb(model));
+			Assert.Equal(140.0, Module.GraphModelSelectedValue(model));
 
 			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
 			window.graphTabButton.PerformClick();
 			window.graphView.Refresh();
-			Assert.True(Module.GraphModelSeries(Module.blky(window.currentTopic()), 0) == null);
+			Assert.True(Module.GraphModelSeries(Module.TopicGraphModel(window.currentTopic()), 0) == null);
 		});
 	}
 }

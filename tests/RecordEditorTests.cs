@@ -9,7 +9,7 @@ public class RecordEditorTests
 {
 	static Control FieldControl(BWEditorWindow inEditor, int inFieldIndex)
 	{
-		return inEditor.editPanel.Controls.Cast<Control>().First(c => c.Tag is BWFieldTag && ((BWFieldTag)c.Tag).fTagValue == Module.bond(inFieldIndex, 0));
+		return inEditor.editPanel.Controls.Cast<Control>().First(c => c.Tag is BWFieldTag && ((BWFieldTag)c.Tag).fTagValue == Module.RecordEditorMakeFieldTag(inFieldIndex, 0));
 	}
 
 	// Types into a field of the editor as a user does: the text, then focus leaves.
@@ -192,7 +192,7 @@ public unsafe class FieldCallbackTests
 {
 	static T Control<T>(BWEditorWindow inEditor, int inFieldIndex, int inValueIndex = 0) where T : Control
 	{
-		return inEditor.editPanel.Controls.OfType<T>().First(c => c.Tag is BWFieldTag && ((BWFieldTag)c.Tag).fTagValue == Module.bond(inFieldIndex, inValueIndex));
+		return inEditor.editPanel.Controls.OfType<T>().First(c => c.Tag is BWFieldTag && ((BWFieldTag)c.Tag).fTagValue == Module.RecordEditorMakeFieldTag(inFieldIndex, inValueIndex));
 	}
 
 	static System.Xml.XmlElement Edit(string inKind, Action<BWEditorWindow> inEdit)
@@ -271,9 +271,9 @@ public class ValueButtonTests
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
 				UserDriver.Click(Control<Button>(editor, b => b.Text == "+"));
-				UserDriver.Click(Control<TextBox>(editor, t => ((BWFieldTag)t.Tag).fTagValue == Module.bond(2, 1)));
+				UserDriver.Click(Control<TextBox>(editor, t => ((BWFieldTag)t.Tag).fTagValue == Module.RecordEditorMakeFieldTag(2, 1)));
 				UserDriver.Type("555-0199");
-				UserDriver.Click(Control<Button>(editor, b => b.Text == "-" && ((BWFieldTag)b.Tag).fTagValue == Module.bond(2, 0)));
+				UserDriver.Click(Control<Button>(editor, b => b.Text == "-" && ((BWFieldTag)b.Tag).fTagValue == Module.RecordEditorMakeFieldTag(2, 0)));
 				editor.okButton.PerformClick();
 			});
 			window.addButton.PerformClick();
@@ -335,7 +335,7 @@ public class EditorRecordTests
 			UserDriver.Field<Button>(window, "medicationsButton").PerformClick();
 			UserDriver.WhenDialog<BWEditorWindow>(editor =>
 			{
-				UserDriver.Enter(editor.editPanel.Controls.OfType<ComboBox>().First(c => ((BWFieldTag)c.Tag).fTagValue == Module.bond(5, 0)), "Morning");
+				UserDriver.Enter(editor.editPanel.Controls.OfType<ComboBox>().First(c => ((BWFieldTag)c.Tag).fTagValue == Module.RecordEditorMakeFieldTag(5, 0)), "Morning");
 				editor.okButton.PerformClick();
 			});
 			window.addButton.PerformClick();

@@ -68,7 +68,7 @@ namespace Oblarel
 			string path = Module.RecordValue(Module.EditedRecord(tag.fRecordEditor), Module.FieldName(Module.TaggedField(tag, &valueIndex)));
 			if (path.Length > 0)
 			{
-				std.n* link = Module.NewStdString(path);
+				std.basic_string* link = Module.NewStdString(path);
 				Module.DoExternalLink(link);
 				Module.DeleteStdString(link);
 			}

@@ -1,7 +1,7 @@
 namespace Oblarel
 {
 	// The Tag of each field control in the record editor: which editor it belongs to and which
-	// field and value it edits (Module.bond packs the two indexes into fTagValue).
+	// field and value it edits (Module.RecordEditorMakeFieldTag packs the two indexes into fTagValue).
 	public class BWFieldTag
 	{
 		unsafe public WRecordEditor* fRecordEditor;

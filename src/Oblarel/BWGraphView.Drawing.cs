@@ -14,7 +14,7 @@ namespace Oblarel
 		{
 			if (inTopic == null)
 				return null;
-			TGraphModel* model = Module.blky(inTopic);
+			TGraphModel* model = Module.TopicGraphModel(inTopic);
 			WTopicController* controller = (WTopicController*)*(int*)((int)inTopic + 32);
 			int m = (int)model;
 			int graphBy = Module.GetSelectedGraphByTag(controller);
@@ -37,12 +37,12 @@ namespace Oblarel
 
 		unsafe static bool rv_series_should_draw_points(TSeries* inSeries)
 		{
-			return Module.bljz(inSeries);
+			return Module.SeriesShowsPoints(inSeries);
 		}
 
 		unsafe static bool rv_series_has_vertical_bars(TSeries* inSeries)
 		{
-			return Module.bljy(inSeries);
+			return Module.SeriesHasCompareRange(inSeries);
 		}
 
 		unsafe static bool rv_series_has_connecting_lines(TSeries* inSeries)
@@ -59,7 +59,7 @@ namespace Oblarel
 			inGraphics.Clear(Color.White);
 			if (inGraphModel == null)
 				return;
-			Module.blka(inGraphModel, inPrintedLook);
+			Module.GraphModelSetPrintedLook(inGraphModel, inPrintedLook);
 			sDrawingModel = inGraphModel;
 			Rectangle plot = new Rectangle(inBounds.Left + 56, inBounds.Top + 10, Math.Max(10, inBounds.Width - 76), Math.Max(10, inBounds.Height - 40));
 			Module.InitRect((FRect*)((int)inGraphModel + 48), ref plot, fClientRectHeight);
@@ -155,7 +155,7 @@ namespace Oblarel
 				return;
 			PointF point = Module.GraphPointToScreen(model, series->FData._Myhead + *(int*)((int)model + 84), fClientRectHeight);
 			inGraphics.DrawEllipse(Pens.Black, point.X - 7, point.Y - 7, 14, 14);
-			inGraphics.DrawString(Module.blkb(model).ToString("0.##"), this.Font, Brushes.Black, point.X + 9, point.Y - 18);
+			inGraphics.DrawString(Module.GraphModelSelectedValue(model).ToString("0.##"), this.Font, Brushes.Black, point.X + 9, point.Y - 18);
 		}
 
 		protected override unsafe void OnMouseDown(MouseEventArgs e)

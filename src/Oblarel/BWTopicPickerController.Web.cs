@@ -9,12 +9,12 @@ namespace Oblarel
 		/// Shows the page the core made for the picker (through a page file, as a browser loads
 		/// pages); relative links resolve against inFileBasePath.
 		/// </summary>
-		public unsafe void setupWebView(std.n* inHTML, std.n* inFileBasePath)
+		public unsafe void setupWebView(std.basic_string* inHTML, std.basic_string* inFileBasePath)
 		{
 			string path = System.IO.Path.Combine(BWGlobals.DataFolder(), "Picker.html");
 			System.IO.File.WriteAllText(path, Module.StdToOSString(inHTML));
 			this._webView.Navigate(path);
-			this.promptStringField.Text = Module.StdToOSString((std.n*)((int)fPickerControllerWin + 52));
+			this.promptStringField.Text = Module.StdToOSString((std.basic_string*)((int)fPickerControllerWin + 52));
 		}
 
 		/// <summary>

@@ -43,7 +43,7 @@ namespace Oblarel
 			else if (url.Contains("://") && !url.StartsWith("file://"))
 			{
 				e.cancel = true;
-				std.n* link = Module.NewStdString(url);
+				std.basic_string* link = Module.NewStdString(url);
 				Module.DoExternalLink(link);
 				Module.DeleteStdString(link);
 			}
@@ -304,7 +304,7 @@ namespace Oblarel
 		unsafe void doPreferences()
 		{
 			WRecordEditor* editor = Module.NewRecordEditor(this.fTopicController, BWGlobals.prefsRecord(), false);
-			BWEditorWindow window = Module.GetEditorWindow((gf*)((int)editor + 68));
+			BWEditorWindow window = Module.GetEditorWindow((EditorWindowHandle*)((int)editor + 68));
 			window.editorDeleteButton.Visible = false;
 			window.archiveCheckbox.Visible = false;
 			Module.RunRecordEditor(editor);
@@ -341,7 +341,7 @@ namespace Oblarel
 
 		unsafe void openPreferredPage(string inPreference)
 		{
-			std.n* link = Module.NewStdString(BWGlobals.preference(inPreference));
+			std.basic_string* link = Module.NewStdString(BWGlobals.preference(inPreference));
 			Module.DoExternalLink(link);
 			Module.DeleteStdString(link);
 		}
