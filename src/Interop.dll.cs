@@ -5,134 +5,134 @@ using System.Windows.Forms;
 
 internal partial class Module
 {
-	public static void cbcz()
+	public static void InitializeInteropCombinedProduct()
 	{
-		azge = ayzm * azho;
+		gInteropCombinedProduct = gInteropCombinedRatio * gInteropSecondaryFactor;
 	}
 
-	public static void cbda()
+	public static void InitializeInteropCombinedProductReciprocal()
 	{
-		ayzc = (double)1 / azge;
+		gInteropCombinedProductReciprocal = (double)1 / gInteropCombinedProduct;
 	}
 
-	public static void cbdb()
+	public static void InitializeInteropBaseLengthTimesTen()
 	{
-		azbl = azjb * 10.0;
+		gInteropBaseLengthTimesTen = gInteropBaseLength * 10.0;
 	}
 
-	public static void cbdc()
+	public static void InitializeInteropBaseLengthTimesTenReciprocal()
 	{
-		azgn = (double)1 / azbl;
+		gInteropBaseLengthTimesTenReciprocal = (double)1 / gInteropBaseLengthTimesTen;
 	}
 
-	public static void cbdd()
+	public static void InitializeInteropLengthInFeet()
 	{
-		azaj = azjb * 12.0 / 100.0;
+		gInteropLengthInFeet = gInteropBaseLength * 12.0 / 100.0;
 	}
 
-	public static void cbde()
+	public static void InitializeInteropLengthInMiles()
 	{
-		azbe = azaj * 5280.0;
+		gInteropLengthInMiles = gInteropLengthInFeet * 5280.0;
 	}
 
-	public static void cbdf()
+	public static void InitializeInteropWeightedProduct()
 	{
-		azcu = azge * azhw;
+		gInteropWeightedProduct = gInteropCombinedProduct * gInteropPrimaryFactor;
 	}
 
-	public static void cbee()
+	public static void InitializeInteropFractionComplement()
 	{
-		azai = 1.0 - azbo;
+		gInteropFractionComplement = 1.0 - gInteropFraction;
 	}
 
-	public static void cbjg()
+	public static void InitializeCommonControllerMinuteRate()
 	{
-		azxo = baes / 60.0;
+		gCommonControllerMinuteRate = gCommonControllerHourlyRate / 60.0;
 	}
 
-	public static void cbjh()
+	public static void InitializeCommonControllerSecondSpan()
 	{
-		bacy = 60.0 * bafb;
+		gCommonControllerSecondSpan = 60.0 * gCommonControllerMinuteSpan;
 	}
 
-	public static void cbji()
+	public static void InitializeCommonControllerTimeBaseReciprocal()
 	{
-		bagu = (double)1 / bahd;
+		gCommonControllerTimeBaseReciprocal = (double)1 / gCommonControllerTimeBase;
 	}
 
-	public static void cbjj()
+	public static void InitializeCommonControllerHourSpanInMinutes()
 	{
-		badb = babj * 60.0;
+		gCommonControllerHourSpanInMinutes = gCommonControllerHourSpan * 60.0;
 	}
 
-	public static void cbjk()
+	public static void InitializeCommonControllerPrimaryFactorReciprocal()
 	{
-		babn = (double)1 / bagm;
+		gCommonControllerPrimaryFactorReciprocal = (double)1 / gCommonControllerPrimaryFactor;
 	}
 
-	public static void cbjl()
+	public static void InitializeCommonControllerSecondaryFactorReciprocal()
 	{
-		bahm = (double)1 / bagf;
+		gCommonControllerSecondaryFactorReciprocal = (double)1 / gCommonControllerSecondaryFactor;
 	}
 
-	public static void cbjm()
+	public static void InitializeCommonControllerScaledSecondaryReciprocal()
 	{
-		azws = bahm * baeq;
+		gCommonControllerScaledSecondaryReciprocal = gCommonControllerSecondaryFactorReciprocal * gCommonControllerScaleFactor;
 	}
 
-	public static void cbjn()
+	public static void InitializeCommonControllerTertiaryFactorReciprocal()
 	{
-		baby = (double)1 / babi;
+		gCommonControllerTertiaryFactorReciprocal = (double)1 / gCommonControllerTertiaryFactor;
 	}
 
-	public static void cbjo()
+	public static void InitializeCommonControllerCombinedRatio()
 	{
-		azzh = baby / bagm;
+		gCommonControllerCombinedRatio = gCommonControllerTertiaryFactorReciprocal / gCommonControllerPrimaryFactor;
 	}
 
-	public static void cbjp()
+	public static void InitializeCommonControllerCombinedRatioReciprocal()
 	{
-		azzv = (double)1 / azzh;
+		gCommonControllerCombinedRatioReciprocal = (double)1 / gCommonControllerCombinedRatio;
 	}
 
-	public static void cbjq()
+	public static void InitializeCommonControllerCombinedProduct()
 	{
-		baev = azzh * bagf;
+		gCommonControllerCombinedProduct = gCommonControllerCombinedRatio * gCommonControllerSecondaryFactor;
 	}
 
-	public static void cbjr()
+	public static void InitializeCommonControllerCombinedProductReciprocal()
 	{
-		azyy = (double)1 / baev;
+		gCommonControllerCombinedProductReciprocal = (double)1 / gCommonControllerCombinedProduct;
 	}
 
-	public static void cbjs()
+	public static void InitializeCommonControllerBaseLengthTimesTen()
 	{
-		babd = bahr * 10.0;
+		gCommonControllerBaseLengthTimesTen = gCommonControllerBaseLength * 10.0;
 	}
 
-	public static void cbjt()
+	public static void InitializeCommonControllerBaseLengthTimesTenReciprocal()
 	{
-		baez = (double)1 / babd;
+		gCommonControllerBaseLengthTimesTenReciprocal = (double)1 / gCommonControllerBaseLengthTimesTen;
 	}
 
-	public static void cbju()
+	public static void InitializeCommonControllerLengthInFeet()
 	{
-		azzz = bahr * 12.0 / 100.0;
+		gCommonControllerLengthInFeet = gCommonControllerBaseLength * 12.0 / 100.0;
 	}
 
-	public static void cbjv()
+	public static void InitializeCommonControllerLengthInMiles()
 	{
-		baas = azzz * 5280.0;
+		gCommonControllerLengthInMiles = gCommonControllerLengthInFeet * 5280.0;
 	}
 
-	public static void cbjw()
+	public static void InitializeCommonControllerWeightedProduct()
 	{
-		bacn = baev * bagm;
+		gCommonControllerWeightedProduct = gCommonControllerCombinedProduct * gCommonControllerPrimaryFactor;
 	}
 
-	public static void cbkd()
+	public static void InitializeCommonControllerFractionComplement()
 	{
-		azzx = 1.0 - babg;
+		gCommonControllerFractionComplement = 1.0 - gCommonControllerFraction;
 	}
 
 	public static void NoOpUnitInitializer()
@@ -150,94 +150,94 @@ internal partial class Module
 		return b;
 	}
 
-	public static void cbpr()
+	public static void InitializeWebHistoryMinuteRate()
 	{
-		bave = bbcb / 60.0;
+		gWebHistoryMinuteRate = gWebHistoryHourlyRate / 60.0;
 	}
 
-	public static void cbps()
+	public static void InitializeWebHistorySecondSpan()
 	{
-		bbae = 60.0 * bbcn;
+		gWebHistorySecondSpan = 60.0 * gWebHistoryMinuteSpan;
 	}
 
-	public static void cbpt()
+	public static void InitializeWebHistoryTimeBaseReciprocal()
 	{
-		bbed = (double)1 / bbel;
+		gWebHistoryTimeBaseReciprocal = (double)1 / gWebHistoryTimeBase;
 	}
 
-	public static void cbpu()
+	public static void InitializeWebHistoryHourSpanInMinutes()
 	{
-		bbai = bayu * 60.0;
+		gWebHistoryHourSpanInMinutes = gWebHistoryHourSpan * 60.0;
 	}
 
-	public static void cbpv()
+	public static void InitializeWebHistoryPrimaryFactorReciprocal()
 	{
-		bayy = (double)1 / bbdu;
+		gWebHistoryPrimaryFactorReciprocal = (double)1 / gWebHistoryPrimaryFactor;
 	}
 
-	public static void cbpw()
+	public static void InitializeWebHistorySecondaryFactorReciprocal()
 	{
-		bbet = (double)1 / bbdn;
+		gWebHistorySecondaryFactorReciprocal = (double)1 / gWebHistorySecondaryFactor;
 	}
 
-	public static void cbpx()
+	public static void InitializeWebHistoryScaledSecondaryReciprocal()
 	{
-		baui = bbet * bbbz;
+		gWebHistoryScaledSecondaryReciprocal = gWebHistorySecondaryFactorReciprocal * gWebHistoryScaleFactor;
 	}
 
-	public static void cbpy()
+	public static void InitializeWebHistoryTertiaryFactorReciprocal()
 	{
-		bazi = (double)1 / bayt;
+		gWebHistoryTertiaryFactorReciprocal = (double)1 / gWebHistoryTertiaryFactor;
 	}
 
-	public static void cbpz()
+	public static void InitializeWebHistoryCombinedRatio()
 	{
-		baww = bazi / bbdu;
+		gWebHistoryCombinedRatio = gWebHistoryTertiaryFactorReciprocal / gWebHistoryPrimaryFactor;
 	}
 
-	public static void cbqa()
+	public static void InitializeWebHistoryCombinedRatioReciprocal()
 	{
-		baxk = (double)1 / baww;
+		gWebHistoryCombinedRatioReciprocal = (double)1 / gWebHistoryCombinedRatio;
 	}
 
-	public static void cbqb()
+	public static void InitializeWebHistoryCombinedProduct()
 	{
-		bbce = baww * bbdn;
+		gWebHistoryCombinedProduct = gWebHistoryCombinedRatio * gWebHistorySecondaryFactor;
 	}
 
-	public static void cbqc()
+	public static void InitializeWebHistoryCombinedProductReciprocal()
 	{
-		bawm = (double)1 / bbce;
+		gWebHistoryCombinedProductReciprocal = (double)1 / gWebHistoryCombinedProduct;
 	}
 
-	public static void cbqd()
+	public static void InitializeWebHistoryBaseLengthTimesTen()
 	{
-		bayo = bbex * 10.0;
+		gWebHistoryBaseLengthTimesTen = gWebHistoryBaseLength * 10.0;
 	}
 
-	public static void cbqe()
+	public static void InitializeWebHistoryBaseLengthTimesTenReciprocal()
 	{
-		bbck = (double)1 / bayo;
+		gWebHistoryBaseLengthTimesTenReciprocal = (double)1 / gWebHistoryBaseLengthTimesTen;
 	}
 
-	public static void cbqf()
+	public static void InitializeWebHistoryLengthInFeet()
 	{
-		baxm = bbex * 12.0 / 100.0;
+		gWebHistoryLengthInFeet = gWebHistoryBaseLength * 12.0 / 100.0;
 	}
 
-	public static void cbqg()
+	public static void InitializeWebHistoryLengthInMiles()
 	{
-		baye = baxm * 5280.0;
+		gWebHistoryLengthInMiles = gWebHistoryLengthInFeet * 5280.0;
 	}
 
-	public static void cbqh()
+	public static void InitializeWebHistoryWeightedProduct()
 	{
-		bazv = bbce * bbdu;
+		gWebHistoryWeightedProduct = gWebHistoryCombinedProduct * gWebHistoryPrimaryFactor;
 	}
 
-	public static void cbqq()
+	public static void InitializeWebHistoryFractionComplement()
 	{
-		bawj = 1.0 - bayr;
+		gWebHistoryFractionComplement = 1.0 - gWebHistoryFraction;
 	}
 
 	public unsafe static void OpenExternalLinkURL(std.basic_string* inURL)
@@ -284,94 +284,94 @@ internal partial class Module
 		return result != 0;
 	}
 
-	public static void cbwh()
+	public static void InitializeFolderOpeningMinuteRate()
 	{
-		bbrl = bbyh / 60.0;
+		gFolderOpeningMinuteRate = gFolderOpeningHourlyRate / 60.0;
 	}
 
-	public static void cbwi()
+	public static void InitializeFolderOpeningSecondSpan()
 	{
-		bbwn = 60.0 * bbyq;
+		gFolderOpeningSecondSpan = 60.0 * gFolderOpeningMinuteSpan;
 	}
 
-	public static void cbwj()
+	public static void InitializeFolderOpeningTimeBaseReciprocal()
 	{
-		bcaf = (double)1 / bcam;
+		gFolderOpeningTimeBaseReciprocal = (double)1 / gFolderOpeningTimeBase;
 	}
 
-	public static void cbwk()
+	public static void InitializeFolderOpeningHourSpanInMinutes()
 	{
-		bbwq = bbvb * 60.0;
+		gFolderOpeningHourSpanInMinutes = gFolderOpeningHourSpan * 60.0;
 	}
 
-	public static void cbwl()
+	public static void InitializeFolderOpeningPrimaryFactorReciprocal()
 	{
-		bbvg = (double)1 / bbzx;
+		gFolderOpeningPrimaryFactorReciprocal = (double)1 / gFolderOpeningPrimaryFactor;
 	}
 
-	public static void cbwm()
+	public static void InitializeFolderOpeningSecondaryFactorReciprocal()
 	{
-		bcat = (double)1 / bbzp;
+		gFolderOpeningSecondaryFactorReciprocal = (double)1 / gFolderOpeningSecondaryFactor;
 	}
 
-	public static void cbwn()
+	public static void InitializeFolderOpeningScaledSecondaryReciprocal()
 	{
-		bbqq = bcat * bbyf;
+		gFolderOpeningScaledSecondaryReciprocal = gFolderOpeningSecondaryFactorReciprocal * gFolderOpeningScaleFactor;
 	}
 
-	public static void cbwo()
+	public static void InitializeFolderOpeningTertiaryFactorReciprocal()
 	{
-		bbvq = (double)1 / bbva;
+		gFolderOpeningTertiaryFactorReciprocal = (double)1 / gFolderOpeningTertiaryFactor;
 	}
 
-	public static void cbwp()
+	public static void InitializeFolderOpeningCombinedRatio()
 	{
-		bbtc = bbvq / bbzx;
+		gFolderOpeningCombinedRatio = gFolderOpeningTertiaryFactorReciprocal / gFolderOpeningPrimaryFactor;
 	}
 
-	public static void cbwq()
+	public static void InitializeFolderOpeningCombinedRatioReciprocal()
 	{
-		bbtr = (double)1 / bbtc;
+		gFolderOpeningCombinedRatioReciprocal = (double)1 / gFolderOpeningCombinedRatio;
 	}
 
-	public static void cbwr()
+	public static void InitializeFolderOpeningCombinedProduct()
 	{
-		bbyk = bbtc * bbzp;
+		gFolderOpeningCombinedProduct = gFolderOpeningCombinedRatio * gFolderOpeningSecondaryFactor;
 	}
 
-	public static void cbws()
+	public static void InitializeFolderOpeningCombinedProductReciprocal()
 	{
-		bbst = (double)1 / bbyk;
+		gFolderOpeningCombinedProductReciprocal = (double)1 / gFolderOpeningCombinedProduct;
 	}
 
-	public static void cbwt()
+	public static void InitializeFolderOpeningBaseLengthTimesTen()
 	{
-		bbuv = bcaw * 10.0;
+		gFolderOpeningBaseLengthTimesTen = gFolderOpeningBaseLength * 10.0;
 	}
 
-	public static void cbwu()
+	public static void InitializeFolderOpeningBaseLengthTimesTenReciprocal()
 	{
-		bbyo = (double)1 / bbuv;
+		gFolderOpeningBaseLengthTimesTenReciprocal = (double)1 / gFolderOpeningBaseLengthTimesTen;
 	}
 
-	public static void cbwv()
+	public static void InitializeFolderOpeningLengthInFeet()
 	{
-		bbtv = bcaw * 12.0 / 100.0;
+		gFolderOpeningLengthInFeet = gFolderOpeningBaseLength * 12.0 / 100.0;
 	}
 
-	public static void cbww()
+	public static void InitializeFolderOpeningLengthInMiles()
 	{
-		bbun = bbtv * 5280.0;
+		gFolderOpeningLengthInMiles = gFolderOpeningLengthInFeet * 5280.0;
 	}
 
-	public static void cbwx()
+	public static void InitializeFolderOpeningWeightedProduct()
 	{
-		bbwe = bbyk * bbzx;
+		gFolderOpeningWeightedProduct = gFolderOpeningCombinedProduct * gFolderOpeningPrimaryFactor;
 	}
 
-	public static void cbxe()
+	public static void InitializeFolderOpeningFractionComplement()
 	{
-		bbtt = 1.0 - bbuy;
+		gFolderOpeningFractionComplement = 1.0 - gFolderOpeningFraction;
 	}
 
 	[SpecialName]
@@ -400,184 +400,184 @@ internal partial class Module
 		FolderControllerScrollTo(a, inTopic, inScrollTo, inForceNoAnimation);
 	}
 
-	public static void cccg()
+	public static void InitializeFolderRestoreMinuteRate()
 	{
-		bcny = bcur / 60.0;
+		gFolderRestoreMinuteRate = gFolderRestoreHourlyRate / 60.0;
 	}
 
-	public static void ccch()
+	public static void InitializeFolderRestoreSecondSpan()
 	{
-		bcsw = 60.0 * bcuz;
+		gFolderRestoreSecondSpan = 60.0 * gFolderRestoreMinuteSpan;
 	}
 
-	public static void ccci()
+	public static void InitializeFolderRestoreTimeBaseReciprocal()
 	{
-		bcwp = (double)1 / bcwy;
+		gFolderRestoreTimeBaseReciprocal = (double)1 / gFolderRestoreTimeBase;
 	}
 
-	public static void cccj()
+	public static void InitializeFolderRestoreHourSpanInMinutes()
 	{
-		bcsz = bcrn * 60.0;
+		gFolderRestoreHourSpanInMinutes = gFolderRestoreHourSpan * 60.0;
 	}
 
-	public static void ccck()
+	public static void InitializeFolderRestorePrimaryFactorReciprocal()
 	{
-		bcrr = (double)1 / bcwi;
+		gFolderRestorePrimaryFactorReciprocal = (double)1 / gFolderRestorePrimaryFactor;
 	}
 
-	public static void cccl()
+	public static void InitializeFolderRestoreSecondaryFactorReciprocal()
 	{
-		bcxi = (double)1 / bcwb;
+		gFolderRestoreSecondaryFactorReciprocal = (double)1 / gFolderRestoreSecondaryFactor;
 	}
 
-	public static void cccm()
+	public static void InitializeFolderRestoreScaledSecondaryReciprocal()
 	{
-		bcnb = bcxi * bcup;
+		gFolderRestoreScaledSecondaryReciprocal = gFolderRestoreSecondaryFactorReciprocal * gFolderRestoreScaleFactor;
 	}
 
-	public static void cccn()
+	public static void InitializeFolderRestoreTertiaryFactorReciprocal()
 	{
-		bcsb = (double)1 / bcrm;
+		gFolderRestoreTertiaryFactorReciprocal = (double)1 / gFolderRestoreTertiaryFactor;
 	}
 
-	public static void ccco()
+	public static void InitializeFolderRestoreCombinedRatio()
 	{
-		bcpq = bcsb / bcwi;
+		gFolderRestoreCombinedRatio = gFolderRestoreTertiaryFactorReciprocal / gFolderRestorePrimaryFactor;
 	}
 
-	public static void cccp()
+	public static void InitializeFolderRestoreCombinedRatioReciprocal()
 	{
-		bcqd = (double)1 / bcpq;
+		gFolderRestoreCombinedRatioReciprocal = (double)1 / gFolderRestoreCombinedRatio;
 	}
 
-	public static void cccq()
+	public static void InitializeFolderRestoreCombinedProduct()
 	{
-		bcut = bcpq * bcwb;
+		gFolderRestoreCombinedProduct = gFolderRestoreCombinedRatio * gFolderRestoreSecondaryFactor;
 	}
 
-	public static void cccr()
+	public static void InitializeFolderRestoreCombinedProductReciprocal()
 	{
-		bcph = (double)1 / bcut;
+		gFolderRestoreCombinedProductReciprocal = (double)1 / gFolderRestoreCombinedProduct;
 	}
 
-	public static void cccs()
+	public static void InitializeFolderRestoreBaseLengthTimesTen()
 	{
-		bcrg = bcxl * 10.0;
+		gFolderRestoreBaseLengthTimesTen = gFolderRestoreBaseLength * 10.0;
 	}
 
-	public static void ccct()
+	public static void InitializeFolderRestoreBaseLengthTimesTenReciprocal()
 	{
-		bcux = (double)1 / bcrg;
+		gFolderRestoreBaseLengthTimesTenReciprocal = (double)1 / gFolderRestoreBaseLengthTimesTen;
 	}
 
-	public static void cccu()
+	public static void InitializeFolderRestoreLengthInFeet()
 	{
-		bcqh = bcxl * 12.0 / 100.0;
+		gFolderRestoreLengthInFeet = gFolderRestoreBaseLength * 12.0 / 100.0;
 	}
 
-	public static void cccv()
+	public static void InitializeFolderRestoreLengthInMiles()
 	{
-		bcqz = bcqh * 5280.0;
+		gFolderRestoreLengthInMiles = gFolderRestoreLengthInFeet * 5280.0;
 	}
 
-	public static void cccw()
+	public static void InitializeFolderRestoreWeightedProduct()
 	{
-		bcsn = bcut * bcwi;
+		gFolderRestoreWeightedProduct = gFolderRestoreCombinedProduct * gFolderRestorePrimaryFactor;
 	}
 
-	public static void ccdd()
+	public static void InitializeFolderRestoreFractionComplement()
 	{
-		bcqf = 1.0 - bcrk;
+		gFolderRestoreFractionComplement = 1.0 - gFolderRestoreFraction;
 	}
 
-	public static void ccid()
+	public static void InitializeHTMLModelMinuteRate()
 	{
-		bdvr = beep / 60.0;
+		gHTMLModelMinuteRate = gHTMLModelHourlyRate / 60.0;
 	}
 
-	public static void ccie()
+	public static void InitializeHTMLModelSecondSpan()
 	{
-		beca = 60.0 * befa;
+		gHTMLModelSecondSpan = 60.0 * gHTMLModelMinuteSpan;
 	}
 
-	public static void ccif()
+	public static void InitializeHTMLModelTimeBaseReciprocal()
 	{
-		behb = (double)1 / behl;
+		gHTMLModelTimeBaseReciprocal = (double)1 / gHTMLModelTimeBase;
 	}
 
-	public static void ccig()
+	public static void InitializeHTMLModelHourSpanInMinutes()
 	{
-		becd = beah * 60.0;
+		gHTMLModelHourSpanInMinutes = gHTMLModelHourSpan * 60.0;
 	}
 
-	public static void ccih()
+	public static void InitializeHTMLModelPrimaryFactorReciprocal()
 	{
-		beal = (double)1 / bego;
+		gHTMLModelPrimaryFactorReciprocal = (double)1 / gHTMLModelPrimaryFactor;
 	}
 
-	public static void ccii()
+	public static void InitializeHTMLModelSecondaryFactorReciprocal()
 	{
-		behu = (double)1 / begg;
+		gHTMLModelSecondaryFactorReciprocal = (double)1 / gHTMLModelSecondaryFactor;
 	}
 
-	public static void ccij()
+	public static void InitializeHTMLModelScaledSecondaryReciprocal()
 	{
-		bduq = behu * been;
+		gHTMLModelScaledSecondaryReciprocal = gHTMLModelSecondaryFactorReciprocal * gHTMLModelScaleFactor;
 	}
 
-	public static void ccik()
+	public static void InitializeHTMLModelTertiaryFactorReciprocal()
 	{
-		beax = (double)1 / beag;
+		gHTMLModelTertiaryFactorReciprocal = (double)1 / gHTMLModelTertiaryFactor;
 	}
 
-	public static void ccil()
+	public static void InitializeHTMLModelCombinedRatio()
 	{
-		bdxw = beax / bego;
+		gHTMLModelCombinedRatio = gHTMLModelTertiaryFactorReciprocal / gHTMLModelPrimaryFactor;
 	}
 
-	public static void ccim()
+	public static void InitializeHTMLModelCombinedRatioReciprocal()
 	{
-		bdyp = (double)1 / bdxw;
+		gHTMLModelCombinedRatioReciprocal = (double)1 / gHTMLModelCombinedRatio;
 	}
 
-	public static void ccin()
+	public static void InitializeHTMLModelCombinedProduct()
 	{
-		beeu = bdxw * begg;
+		gHTMLModelCombinedProduct = gHTMLModelCombinedRatio * gHTMLModelSecondaryFactor;
 	}
 
-	public static void ccio()
+	public static void InitializeHTMLModelCombinedProductReciprocal()
 	{
-		bdxh = (double)1 / beeu;
+		gHTMLModelCombinedProductReciprocal = (double)1 / gHTMLModelCombinedProduct;
 	}
 
-	public static void ccip()
+	public static void InitializeHTMLModelBaseLengthTimesTen()
 	{
-		bdzz = behz * 10.0;
+		gHTMLModelBaseLengthTimesTen = gHTMLModelBaseLength * 10.0;
 	}
 
-	public static void cciq()
+	public static void InitializeHTMLModelBaseLengthTimesTenReciprocal()
 	{
-		beey = (double)1 / bdzz;
+		gHTMLModelBaseLengthTimesTenReciprocal = (double)1 / gHTMLModelBaseLengthTimesTen;
 	}
 
-	public static void ccir()
+	public static void InitializeHTMLModelLengthInFeet()
 	{
-		bdyv = behz * 12.0 / 100.0;
+		gHTMLModelLengthInFeet = gHTMLModelBaseLength * 12.0 / 100.0;
 	}
 
-	public static void ccis()
+	public static void InitializeHTMLModelLengthInMiles()
 	{
-		bdzq = bdyv * 5280.0;
+		gHTMLModelLengthInMiles = gHTMLModelLengthInFeet * 5280.0;
 	}
 
-	public static void ccit()
+	public static void InitializeHTMLModelWeightedProduct()
 	{
-		bebn = beeu * bego;
+		gHTMLModelWeightedProduct = gHTMLModelCombinedProduct * gHTMLModelPrimaryFactor;
 	}
 
-	public static void ccja()
+	public static void InitializeHTMLModelFractionComplement()
 	{
-		bdyr = 1.0 - beae;
+		gHTMLModelFractionComplement = 1.0 - gHTMLModelFraction;
 	}
 
 	public unsafe static bool HTMLModelIsValid(THTMLModel* a)
@@ -591,94 +591,94 @@ internal partial class Module
 		*(int*)((ulong)a + 32L) = (int)inTopicController;
 	}
 
-	public static void ccrj()
+	public static void InitializeTextBoxMinuteRate()
 	{
-		bexj = bfem / 60.0;
+		gTextBoxMinuteRate = gTextBoxHourlyRate / 60.0;
 	}
 
-	public static void ccrk()
+	public static void InitializeTextBoxSecondSpan()
 	{
-		bfcu = 60.0 * bffa;
+		gTextBoxSecondSpan = 60.0 * gTextBoxMinuteSpan;
 	}
 
-	public static void ccrl()
+	public static void InitializeTextBoxTimeBaseReciprocal()
 	{
-		bezq = (double)1 / bfgo;
+		gTextBoxTimeBaseReciprocal = (double)1 / gTextBoxTimeBase;
 	}
 
-	public static void ccrm()
+	public static void InitializeTextBoxHourSpanInMinutes()
 	{
-		bfcv = bfbp * 60.0;
+		gTextBoxHourSpanInMinutes = gTextBoxHourSpan * 60.0;
 	}
 
-	public static void ccrn()
+	public static void InitializeTextBoxPrimaryFactorReciprocal()
 	{
-		bfgk = (double)1 / bffz;
+		gTextBoxPrimaryFactorReciprocal = (double)1 / gTextBoxPrimaryFactor;
 	}
 
-	public static void ccro()
+	public static void InitializeTextBoxSecondaryFactorReciprocal()
 	{
-		bffk = (double)1 / bfft;
+		gTextBoxSecondaryFactorReciprocal = (double)1 / gTextBoxSecondaryFactor;
 	}
 
-	public static void ccrp()
+	public static void InitializeTextBoxScaledSecondaryReciprocal()
 	{
-		bfew = bffk * bfel;
+		gTextBoxScaledSecondaryReciprocal = gTextBoxSecondaryFactorReciprocal * gTextBoxScaleFactor;
 	}
 
-	public static void ccrq()
+	public static void InitializeTextBoxTertiaryFactorReciprocal()
 	{
-		bfcc = (double)1 / bfbn;
+		gTextBoxTertiaryFactorReciprocal = (double)1 / gTextBoxTertiaryFactor;
 	}
 
-	public static void ccrr()
+	public static void InitializeTextBoxCombinedRatio()
 	{
-		beza = bfcc / bffz;
+		gTextBoxCombinedRatio = gTextBoxTertiaryFactorReciprocal / gTextBoxPrimaryFactor;
 	}
 
-	public static void ccrs()
+	public static void InitializeTextBoxCombinedRatioReciprocal()
 	{
-		bfdo = (double)1 / beza;
+		gTextBoxCombinedRatioReciprocal = (double)1 / gTextBoxCombinedRatio;
 	}
 
-	public static void ccrt()
+	public static void InitializeTextBoxCombinedProduct()
 	{
-		beyf = beza * bfft;
+		gTextBoxCombinedProduct = gTextBoxCombinedRatio * gTextBoxSecondaryFactor;
 	}
 
-	public static void ccru()
+	public static void InitializeTextBoxCombinedProductReciprocal()
 	{
-		beyw = (double)1 / beyf;
+		gTextBoxCombinedProductReciprocal = (double)1 / gTextBoxCombinedProduct;
 	}
 
-	public static void ccrv()
+	public static void InitializeTextBoxBaseLengthTimesTen()
 	{
-		bfbg = bfhc * 10.0;
+		gTextBoxBaseLengthTimesTen = gTextBoxBaseLength * 10.0;
 	}
 
-	public static void ccrw()
+	public static void InitializeTextBoxBaseLengthTimesTenReciprocal()
 	{
-		beyz = (double)1 / bfbg;
+		gTextBoxBaseLengthTimesTenReciprocal = (double)1 / gTextBoxBaseLengthTimesTen;
 	}
 
-	public static void ccrx()
+	public static void InitializeTextBoxLengthInFeet()
 	{
-		bezx = bfhc * 12.0 / 100.0;
+		gTextBoxLengthInFeet = gTextBoxBaseLength * 12.0 / 100.0;
 	}
 
-	public static void ccry()
+	public static void InitializeTextBoxLengthInMiles()
 	{
-		bfau = bezx * 5280.0;
+		gTextBoxLengthInMiles = gTextBoxLengthInFeet * 5280.0;
 	}
 
-	public static void ccrz()
+	public static void InitializeTextBoxWeightedProduct()
 	{
-		bext = beyf * bffz;
+		gTextBoxWeightedProduct = gTextBoxCombinedProduct * gTextBoxPrimaryFactor;
 	}
 
-	public static void ccsq()
+	public static void InitializeTextBoxFractionComplement()
 	{
-		bezu = 1.0 - bfbi;
+		gTextBoxFractionComplement = 1.0 - gTextBoxFraction;
 	}
 
 	[SpecialName]
@@ -1177,184 +1177,184 @@ internal partial class Module
 		}
 	}
 
-	public static void cczw()
+	public static void InitializeStringMapMinuteRate()
 	{
-		bftw = bgat / 60.0;
+		gStringMapMinuteRate = gStringMapHourlyRate / 60.0;
 	}
 
-	public static void cczx()
+	public static void InitializeStringMapSecondSpan()
 	{
-		bfym = 60.0 * bgbf;
+		gStringMapSecondSpan = 60.0 * gStringMapMinuteSpan;
 	}
 
-	public static void cczy()
+	public static void InitializeStringMapTimeBaseReciprocal()
 	{
-		bgcv = (double)1 / bgdf;
+		gStringMapTimeBaseReciprocal = (double)1 / gStringMapTimeBase;
 	}
 
-	public static void cczz()
+	public static void InitializeStringMapHourSpanInMinutes()
 	{
-		bfyp = bfxf * 60.0;
+		gStringMapHourSpanInMinutes = gStringMapHourSpan * 60.0;
 	}
 
-	public static void cdaa()
+	public static void InitializeStringMapPrimaryFactorReciprocal()
 	{
-		bfxj = (double)1 / bgco;
+		gStringMapPrimaryFactorReciprocal = (double)1 / gStringMapPrimaryFactor;
 	}
 
-	public static void cdab()
+	public static void InitializeStringMapSecondaryFactorReciprocal()
 	{
-		bgdk = (double)1 / bgcg;
+		gStringMapSecondaryFactorReciprocal = (double)1 / gStringMapSecondaryFactor;
 	}
 
-	public static void cdac()
+	public static void InitializeStringMapScaledSecondaryReciprocal()
 	{
-		bfta = bgdk * bgas;
+		gStringMapScaledSecondaryReciprocal = gStringMapSecondaryFactorReciprocal * gStringMapScaleFactor;
 	}
 
-	public static void cdad()
+	public static void InitializeStringMapTertiaryFactorReciprocal()
 	{
-		bfxs = (double)1 / bfxe;
+		gStringMapTertiaryFactorReciprocal = (double)1 / gStringMapTertiaryFactor;
 	}
 
-	public static void cdae()
+	public static void InitializeStringMapCombinedRatio()
 	{
-		bfvl = bfxs / bgco;
+		gStringMapCombinedRatio = gStringMapTertiaryFactorReciprocal / gStringMapPrimaryFactor;
 	}
 
-	public static void cdaf()
+	public static void InitializeStringMapCombinedRatioReciprocal()
 	{
-		bfvw = (double)1 / bfvl;
+		gStringMapCombinedRatioReciprocal = (double)1 / gStringMapCombinedRatio;
 	}
 
-	public static void cdag()
+	public static void InitializeStringMapCombinedProduct()
 	{
-		bgaw = bfvl * bgcg;
+		gStringMapCombinedProduct = gStringMapCombinedRatio * gStringMapSecondaryFactor;
 	}
 
-	public static void cdah()
+	public static void InitializeStringMapCombinedProductReciprocal()
 	{
-		bfvc = (double)1 / bgaw;
+		gStringMapCombinedProductReciprocal = (double)1 / gStringMapCombinedProduct;
 	}
 
-	public static void cdai()
+	public static void InitializeStringMapBaseLengthTimesTen()
 	{
-		bfwz = bgdq * 10.0;
+		gStringMapBaseLengthTimesTen = gStringMapBaseLength * 10.0;
 	}
 
-	public static void cdaj()
+	public static void InitializeStringMapBaseLengthTimesTenReciprocal()
 	{
-		bgbc = (double)1 / bfwz;
+		gStringMapBaseLengthTimesTenReciprocal = (double)1 / gStringMapBaseLengthTimesTen;
 	}
 
-	public static void cdak()
+	public static void InitializeStringMapLengthInFeet()
 	{
-		bfvz = bgdq * 12.0 / 100.0;
+		gStringMapLengthInFeet = gStringMapBaseLength * 12.0 / 100.0;
 	}
 
-	public static void cdal()
+	public static void InitializeStringMapLengthInMiles()
 	{
-		bfws = bfvz * 5280.0;
+		gStringMapLengthInMiles = gStringMapLengthInFeet * 5280.0;
 	}
 
-	public static void cdam()
+	public static void InitializeStringMapWeightedProduct()
 	{
-		bfyh = bgaw * bgco;
+		gStringMapWeightedProduct = gStringMapCombinedProduct * gStringMapPrimaryFactor;
 	}
 
-	public static void cdbd()
+	public static void InitializeStringMapFractionComplement()
 	{
-		bfvy = 1.0 - bfxd;
+		gStringMapFractionComplement = 1.0 - gStringMapFraction;
 	}
 
-	public static void cdfo()
+	public static void InitializeAppDelegateMinuteRate()
 	{
-		bgpz = bgxb / 60.0;
+		gAppDelegateMinuteRate = gAppDelegateHourlyRate / 60.0;
 	}
 
-	public static void cdfp()
+	public static void InitializeAppDelegateSecondSpan()
 	{
-		bgvb = 60.0 * bgxm;
+		gAppDelegateSecondSpan = 60.0 * gAppDelegateMinuteSpan;
 	}
 
-	public static void cdfq()
+	public static void InitializeAppDelegateTimeBaseReciprocal()
 	{
-		bgzb = (double)1 / bgzk;
+		gAppDelegateTimeBaseReciprocal = (double)1 / gAppDelegateTimeBase;
 	}
 
-	public static void cdfr()
+	public static void InitializeAppDelegateHourSpanInMinutes()
 	{
-		bgvf = bgtr * 60.0;
+		gAppDelegateHourSpanInMinutes = gAppDelegateHourSpan * 60.0;
 	}
 
-	public static void cdfs()
+	public static void InitializeAppDelegatePrimaryFactorReciprocal()
 	{
-		bgtv = (double)1 / bgys;
+		gAppDelegatePrimaryFactorReciprocal = (double)1 / gAppDelegatePrimaryFactor;
 	}
 
-	public static void cdft()
+	public static void InitializeAppDelegateSecondaryFactorReciprocal()
 	{
-		bgzt = (double)1 / bgyl;
+		gAppDelegateSecondaryFactorReciprocal = (double)1 / gAppDelegateSecondaryFactor;
 	}
 
-	public static void cdfu()
+	public static void InitializeAppDelegateScaledSecondaryReciprocal()
 	{
-		bgpe = bgzt * bgwz;
+		gAppDelegateScaledSecondaryReciprocal = gAppDelegateSecondaryFactorReciprocal * gAppDelegateScaleFactor;
 	}
 
-	public static void cdfv()
+	public static void InitializeAppDelegateTertiaryFactorReciprocal()
 	{
-		bguf = (double)1 / bgtq;
+		gAppDelegateTertiaryFactorReciprocal = (double)1 / gAppDelegateTertiaryFactor;
 	}
 
-	public static void cdfw()
+	public static void InitializeAppDelegateCombinedRatio()
 	{
-		bgrs = bguf / bgys;
+		gAppDelegateCombinedRatio = gAppDelegateTertiaryFactorReciprocal / gAppDelegatePrimaryFactor;
 	}
 
-	public static void cdfx()
+	public static void InitializeAppDelegateCombinedRatioReciprocal()
 	{
-		bgsg = (double)1 / bgrs;
+		gAppDelegateCombinedRatioReciprocal = (double)1 / gAppDelegateCombinedRatio;
 	}
 
-	public static void cdfy()
+	public static void InitializeAppDelegateCombinedProduct()
 	{
-		bgxd = bgrs * bgyl;
+		gAppDelegateCombinedProduct = gAppDelegateCombinedRatio * gAppDelegateSecondaryFactor;
 	}
 
-	public static void cdfz()
+	public static void InitializeAppDelegateCombinedProductReciprocal()
 	{
-		bgrj = (double)1 / bgxd;
+		gAppDelegateCombinedProductReciprocal = (double)1 / gAppDelegateCombinedProduct;
 	}
 
-	public static void cdga()
+	public static void InitializeAppDelegateBaseLengthTimesTen()
 	{
-		bgtk = bgzx * 10.0;
+		gAppDelegateBaseLengthTimesTen = gAppDelegateBaseLength * 10.0;
 	}
 
-	public static void cdgb()
+	public static void InitializeAppDelegateBaseLengthTimesTenReciprocal()
 	{
-		bgxj = (double)1 / bgtk;
+		gAppDelegateBaseLengthTimesTenReciprocal = (double)1 / gAppDelegateBaseLengthTimesTen;
 	}
 
-	public static void cdgc()
+	public static void InitializeAppDelegateLengthInFeet()
 	{
-		bgsi = bgzx * 12.0 / 100.0;
+		gAppDelegateLengthInFeet = gAppDelegateBaseLength * 12.0 / 100.0;
 	}
 
-	public static void cdgd()
+	public static void InitializeAppDelegateLengthInMiles()
 	{
-		bgta = bgsi * 5280.0;
+		gAppDelegateLengthInMiles = gAppDelegateLengthInFeet * 5280.0;
 	}
 
-	public static void cdge()
+	public static void InitializeAppDelegateWeightedProduct()
 	{
-		bgus = bgxd * bgys;
+		gAppDelegateWeightedProduct = gAppDelegateCombinedProduct * gAppDelegatePrimaryFactor;
 	}
 
-	public static void cdgn()
+	public static void InitializeAppDelegateFractionComplement()
 	{
-		bgrg = 1.0 - bgto;
+		gAppDelegateFractionComplement = 1.0 - gAppDelegateFraction;
 	}
 
 	[SpecialName]
@@ -1374,94 +1374,94 @@ internal partial class Module
 		*(int*)a = 0;
 	}
 
-	public static void cdlo()
+	public static void InitializeOptionKeyMinuteRate()
 	{
-		bhnd = bhua / 60.0;
+		gOptionKeyMinuteRate = gOptionKeyHourlyRate / 60.0;
 	}
 
-	public static void cdlp()
+	public static void InitializeOptionKeySecondSpan()
 	{
-		bhru = 60.0 * bhuo;
+		gOptionKeySecondSpan = 60.0 * gOptionKeyMinuteSpan;
 	}
 
-	public static void cdlq()
+	public static void InitializeOptionKeyTimeBaseReciprocal()
 	{
-		bhwf = (double)1 / bhwp;
+		gOptionKeyTimeBaseReciprocal = (double)1 / gOptionKeyTimeBase;
 	}
 
-	public static void cdlr()
+	public static void InitializeOptionKeyHourSpanInMinutes()
 	{
-		bhrx = bhqi * 60.0;
+		gOptionKeyHourSpanInMinutes = gOptionKeyHourSpan * 60.0;
 	}
 
-	public static void cdls()
+	public static void InitializeOptionKeyPrimaryFactorReciprocal()
 	{
-		bhqt = (double)1 / bhvy;
+		gOptionKeyPrimaryFactorReciprocal = (double)1 / gOptionKeyPrimaryFactor;
 	}
 
-	public static void cdlt()
+	public static void InitializeOptionKeySecondaryFactorReciprocal()
 	{
-		bhwu = (double)1 / bhvq;
+		gOptionKeySecondaryFactorReciprocal = (double)1 / gOptionKeySecondaryFactor;
 	}
 
-	public static void cdlu()
+	public static void InitializeOptionKeyScaledSecondaryReciprocal()
 	{
-		bhmf = bhwu * bhtz;
+		gOptionKeyScaledSecondaryReciprocal = gOptionKeySecondaryFactorReciprocal * gOptionKeyScaleFactor;
 	}
 
-	public static void cdlv()
+	public static void InitializeOptionKeyTertiaryFactorReciprocal()
 	{
-		bhrd = (double)1 / bhqh;
+		gOptionKeyTertiaryFactorReciprocal = (double)1 / gOptionKeyTertiaryFactor;
 	}
 
-	public static void cdlw()
+	public static void InitializeOptionKeyCombinedRatio()
 	{
-		bhoo = bhrd / bhvy;
+		gOptionKeyCombinedRatio = gOptionKeyTertiaryFactorReciprocal / gOptionKeyPrimaryFactor;
 	}
 
-	public static void cdlx()
+	public static void InitializeOptionKeyCombinedRatioReciprocal()
 	{
-		bhox = (double)1 / bhoo;
+		gOptionKeyCombinedRatioReciprocal = (double)1 / gOptionKeyCombinedRatio;
 	}
 
-	public static void cdly()
+	public static void InitializeOptionKeyCombinedProduct()
 	{
-		bhue = bhoo * bhvq;
+		gOptionKeyCombinedProduct = gOptionKeyCombinedRatio * gOptionKeySecondaryFactor;
 	}
 
-	public static void cdlz()
+	public static void InitializeOptionKeyCombinedProductReciprocal()
 	{
-		bhoj = (double)1 / bhue;
+		gOptionKeyCombinedProductReciprocal = (double)1 / gOptionKeyCombinedProduct;
 	}
 
-	public static void cdma()
+	public static void InitializeOptionKeyBaseLengthTimesTen()
 	{
-		bhqc = bhxa * 10.0;
+		gOptionKeyBaseLengthTimesTen = gOptionKeyBaseLength * 10.0;
 	}
 
-	public static void cdmb()
+	public static void InitializeOptionKeyBaseLengthTimesTenReciprocal()
 	{
-		bhuk = (double)1 / bhqc;
+		gOptionKeyBaseLengthTimesTenReciprocal = (double)1 / gOptionKeyBaseLengthTimesTen;
 	}
 
-	public static void cdmc()
+	public static void InitializeOptionKeyLengthInFeet()
 	{
-		bhpb = bhxa * 12.0 / 100.0;
+		gOptionKeyLengthInFeet = gOptionKeyBaseLength * 12.0 / 100.0;
 	}
 
-	public static void cdmd()
+	public static void InitializeOptionKeyLengthInMiles()
 	{
-		bhpx = bhpb * 5280.0;
+		gOptionKeyLengthInMiles = gOptionKeyLengthInFeet * 5280.0;
 	}
 
-	public static void cdme()
+	public static void InitializeOptionKeyWeightedProduct()
 	{
-		bhrp = bhue * bhvy;
+		gOptionKeyWeightedProduct = gOptionKeyCombinedProduct * gOptionKeyPrimaryFactor;
 	}
 
-	public static void cdmv()
+	public static void InitializeOptionKeyFractionComplement()
 	{
-		bhpa = 1.0 - bhqg;
+		gOptionKeyFractionComplement = 1.0 - gOptionKeyFraction;
 	}
 
 	public static bool IsOptionKeyDown()

@@ -47,94 +47,94 @@ partial class Module
         return default(std._Scalar_ptr_iterator_tag);
     }
 
-    public static void InitializeConversionFactor1()
+    public static void InitializeEntryListMinuteRate()
     {
-        unj = uvy / 60d;
+        gEntryListMinuteRate = gEntryListHourlyRate / 60d;
     }
 
-    public static void InitializeConversionFactor2()
+    public static void InitializeEntryListSecondSpan()
     {
-        utj = 60d * uwi;
+        gEntryListSecondSpan = 60d * gEntryListMinuteSpan;
     }
 
-    public static void InitializeConversionFactor3()
+    public static void InitializeEntryListTimeBaseReciprocal()
     {
-        uyi = 1d / uyt;
+        gEntryListTimeBaseReciprocal = 1d / gEntryListTimeBase;
     }
 
-    public static void InitializeConversionFactor4()
+    public static void InitializeEntryListHourSpanInMinutes()
     {
-        utm = urq * 60d;
+        gEntryListHourSpanInMinutes = gEntryListHourSpan * 60d;
     }
 
-    public static void InitializeConversionFactor5()
+    public static void InitializeEntryListPrimaryFactorReciprocal()
     {
-        urv = 1d / uxz;
+        gEntryListPrimaryFactorReciprocal = 1d / gEntryListPrimaryFactor;
     }
 
-    public static void InitializeConversionFactor6()
+    public static void InitializeEntryListSecondaryFactorReciprocal()
     {
-        uzf = 1d / uxq;
+        gEntryListSecondaryFactorReciprocal = 1d / gEntryListSecondaryFactor;
     }
 
-    public static void InitializeConversionFactor7()
+    public static void InitializeEntryListScaledSecondaryReciprocal()
     {
-        umk = uzf * uvw;
+        gEntryListScaledSecondaryReciprocal = gEntryListSecondaryFactorReciprocal * gEntryListScaleFactor;
     }
 
-    public static void InitializeConversionFactor8()
+    public static void InitializeEntryListTertiaryFactorReciprocal()
     {
-        usi = 1d / urp;
+        gEntryListTertiaryFactorReciprocal = 1d / gEntryListTertiaryFactor;
     }
 
-    public static void InitializeConversionFactor9()
+    public static void InitializeEntryListCombinedRatio()
     {
-        upi = usi / uxz;
+        gEntryListCombinedRatio = gEntryListTertiaryFactorReciprocal / gEntryListPrimaryFactor;
     }
 
-    public static void InitializeConversionFactor10()
+    public static void InitializeEntryListCombinedRatioReciprocal()
     {
-        upy = 1d / upi;
+        gEntryListCombinedRatioReciprocal = 1d / gEntryListCombinedRatio;
     }
 
-    public static void InitializeConversionFactor11()
+    public static void InitializeEntryListCombinedProduct()
     {
-        uwa = upi * uxq;
+        gEntryListCombinedProduct = gEntryListCombinedRatio * gEntryListSecondaryFactor;
     }
 
-    public static void InitializeConversionFactor12()
+    public static void InitializeEntryListCombinedProductReciprocal()
     {
-        uoy = 1d / uwa;
+        gEntryListCombinedProductReciprocal = 1d / gEntryListCombinedProduct;
     }
 
-    public static void InitializeConversionFactor13()
+    public static void InitializeEntryListBaseLengthTimesTen()
     {
-        urk = uzp * 10d;
+        gEntryListBaseLengthTimesTen = gEntryListBaseLength * 10d;
     }
 
-    public static void InitializeConversionFactor14()
+    public static void InitializeEntryListBaseLengthTimesTenReciprocal()
     {
-        uwe = 1d / urk;
+        gEntryListBaseLengthTimesTenReciprocal = 1d / gEntryListBaseLengthTimesTen;
     }
 
-    public static void InitializeConversionFactor15()
+    public static void InitializeEntryListLengthInFeet()
     {
-        uqf = uzp * 12d / 100d;
+        gEntryListLengthInFeet = gEntryListBaseLength * 12d / 100d;
     }
 
-    public static void InitializeConversionFactor16()
+    public static void InitializeEntryListLengthInMiles()
     {
-        uqz = uqf * 5280d;
+        gEntryListLengthInMiles = gEntryListLengthInFeet * 5280d;
     }
 
-    public static void InitializeConversionFactor17()
+    public static void InitializeEntryListWeightedProduct()
     {
-        usy = uwa * uxz;
+        gEntryListWeightedProduct = gEntryListCombinedProduct * gEntryListPrimaryFactor;
     }
 
-    public static void InitializeConversionFactor18()
+    public static void InitializeEntryListFractionComplement()
     {
-        uqa = 1d - urn;
+        gEntryListFractionComplement = 1d - gEntryListFraction;
     }
 
     public static unsafe void DestroyEntryList(std.map_string_string* list)

@@ -48,59 +48,59 @@ internal partial class Module {
         bool result = *(int*)a == *(int*)_Right;
         return result;
     }
-    public static void bucn() {
-        abnx = abuv / 60d;
+    public static void InitializeMessageSenderMinuteRate() {
+        gMessageSenderMinuteRate = gMessageSenderHourlyRate / 60d;
     }
-    public static void buco() {
-        absr = 60d * abvj;
+    public static void InitializeMessageSenderSecondSpan() {
+        gMessageSenderSecondSpan = 60d * gMessageSenderMinuteSpan;
     }
-    public static void bucp() {
-        abwy = 1d / abxf;
+    public static void InitializeMessageSenderTimeBaseReciprocal() {
+        gMessageSenderTimeBaseReciprocal = 1d / gMessageSenderTimeBase;
     }
-    public static void bucq() {
-        abst = abrh * 60d;
+    public static void InitializeMessageSenderHourSpanInMinutes() {
+        gMessageSenderHourSpanInMinutes = gMessageSenderHourSpan * 60d;
     }
-    public static void bucr() {
-        abrl = 1d / abwr;
+    public static void InitializeMessageSenderPrimaryFactorReciprocal() {
+        gMessageSenderPrimaryFactorReciprocal = 1d / gMessageSenderPrimaryFactor;
     }
-    public static void bucs() {
-        abxl = 1d / abwj;
+    public static void InitializeMessageSenderSecondaryFactorReciprocal() {
+        gMessageSenderSecondaryFactorReciprocal = 1d / gMessageSenderSecondaryFactor;
     }
-    public static void buct() {
-        abmz = abxl * abut;
+    public static void InitializeMessageSenderScaledSecondaryReciprocal() {
+        gMessageSenderScaledSecondaryReciprocal = gMessageSenderSecondaryFactorReciprocal * gMessageSenderScaleFactor;
     }
-    public static void bucu() {
-        abrw = 1d / abrg;
+    public static void InitializeMessageSenderTertiaryFactorReciprocal() {
+        gMessageSenderTertiaryFactorReciprocal = 1d / gMessageSenderTertiaryFactor;
     }
-    public static void bucv() {
-        abpk = abrw / abwr;
+    public static void InitializeMessageSenderCombinedRatio() {
+        gMessageSenderCombinedRatio = gMessageSenderTertiaryFactorReciprocal / gMessageSenderPrimaryFactor;
     }
-    public static void bucw() {
-        abpw = 1d / abpk;
+    public static void InitializeMessageSenderCombinedRatioReciprocal() {
+        gMessageSenderCombinedRatioReciprocal = 1d / gMessageSenderCombinedRatio;
     }
-    public static void bucx() {
-        abva = abpk * abwj;
+    public static void InitializeMessageSenderCombinedProduct() {
+        gMessageSenderCombinedProduct = gMessageSenderCombinedRatio * gMessageSenderSecondaryFactor;
     }
-    public static void bucy() {
-        abpb = 1d / abva;
+    public static void InitializeMessageSenderCombinedProductReciprocal() {
+        gMessageSenderCombinedProductReciprocal = 1d / gMessageSenderCombinedProduct;
     }
-    public static void bucz() {
-        abra = abxq * 10d;
+    public static void InitializeMessageSenderBaseLengthTimesTen() {
+        gMessageSenderBaseLengthTimesTen = gMessageSenderBaseLength * 10d;
     }
-    public static void buda() {
-        abvh = 1d / abra;
+    public static void InitializeMessageSenderBaseLengthTimesTenReciprocal() {
+        gMessageSenderBaseLengthTimesTenReciprocal = 1d / gMessageSenderBaseLengthTimesTen;
     }
-    public static void budb() {
-        abqc = abxq * 12d / 100d;
+    public static void InitializeMessageSenderLengthInFeet() {
+        gMessageSenderLengthInFeet = gMessageSenderBaseLength * 12d / 100d;
     }
-    public static void budc() {
-        abqs = abqc * 5280d;
+    public static void InitializeMessageSenderLengthInMiles() {
+        gMessageSenderLengthInMiles = gMessageSenderLengthInFeet * 5280d;
     }
-    public static void budd() {
-        absk = abva * abwr;
+    public static void InitializeMessageSenderWeightedProduct() {
+        gMessageSenderWeightedProduct = gMessageSenderCombinedProduct * gMessageSenderPrimaryFactor;
     }
-    public static void budy() {
-        abqb = 1d - abre;
+    public static void InitializeMessageSenderFractionComplement() {
+        gMessageSenderFractionComplement = 1d - gMessageSenderFraction;
     }
     public static unsafe void* MessageSenderDeletingDtor(TMessageSender* a, uint b) {
         DestroyMessageSender(a);
@@ -121,59 +121,59 @@ internal partial class Module {
         int result = *(int*)((nint)a + 8);
         return result;
     }
-    public static void buir() {
-        adrd = adzp / 60d;
+    public static void InitializeStringTableMinuteRate() {
+        gStringTableMinuteRate = gStringTableHourlyRate / 60d;
     }
-    public static void buis() {
-        adxa = 60d * aead;
+    public static void InitializeStringTableSecondSpan() {
+        gStringTableSecondSpan = 60d * gStringTableMinuteSpan;
     }
-    public static void buit() {
-        aecd = 1d / aecn;
+    public static void InitializeStringTableTimeBaseReciprocal() {
+        gStringTableTimeBaseReciprocal = 1d / gStringTableTimeBase;
     }
-    public static void buiu() {
-        adxe = advh * 60d;
+    public static void InitializeStringTableHourSpanInMinutes() {
+        gStringTableHourSpanInMinutes = gStringTableHourSpan * 60d;
     }
-    public static void buiv() {
-        advl = 1d / aebr;
+    public static void InitializeStringTablePrimaryFactorReciprocal() {
+        gStringTablePrimaryFactorReciprocal = 1d / gStringTablePrimaryFactor;
     }
-    public static void buiw() {
-        aecy = 1d / aebk;
+    public static void InitializeStringTableSecondaryFactorReciprocal() {
+        gStringTableSecondaryFactorReciprocal = 1d / gStringTableSecondaryFactor;
     }
-    public static void buix() {
-        adqa = aecy * adzn;
+    public static void InitializeStringTableScaledSecondaryReciprocal() {
+        gStringTableScaledSecondaryReciprocal = gStringTableSecondaryFactorReciprocal * gStringTableScaleFactor;
     }
-    public static void buiy() {
-        advy = 1d / advg;
+    public static void InitializeStringTableTertiaryFactorReciprocal() {
+        gStringTableTertiaryFactorReciprocal = 1d / gStringTableTertiaryFactor;
     }
-    public static void buiz() {
-        adtb = advy / aebr;
+    public static void InitializeStringTableCombinedRatio() {
+        gStringTableCombinedRatio = gStringTableTertiaryFactorReciprocal / gStringTablePrimaryFactor;
     }
-    public static void buja() {
-        adtr = 1d / adtb;
+    public static void InitializeStringTableCombinedRatioReciprocal() {
+        gStringTableCombinedRatioReciprocal = 1d / gStringTableCombinedRatio;
     }
-    public static void bujb() {
-        adzv = adtb * aebk;
+    public static void InitializeStringTableCombinedProduct() {
+        gStringTableCombinedProduct = gStringTableCombinedRatio * gStringTableSecondaryFactor;
     }
-    public static void bujc() {
-        adsp = 1d / adzv;
+    public static void InitializeStringTableCombinedProductReciprocal() {
+        gStringTableCombinedProductReciprocal = 1d / gStringTableCombinedProduct;
     }
-    public static void bujd() {
-        advb = aedh * 10d;
+    public static void InitializeStringTableBaseLengthTimesTen() {
+        gStringTableBaseLengthTimesTen = gStringTableBaseLength * 10d;
     }
-    public static void buje() {
-        aeab = 1d / advb;
+    public static void InitializeStringTableBaseLengthTimesTenReciprocal() {
+        gStringTableBaseLengthTimesTenReciprocal = 1d / gStringTableBaseLengthTimesTen;
     }
-    public static void bujf() {
-        adtv = aedh * 12d / 100d;
+    public static void InitializeStringTableLengthInFeet() {
+        gStringTableLengthInFeet = gStringTableBaseLength * 12d / 100d;
     }
-    public static void bujg() {
-        adur = adtv * 5280d;
+    public static void InitializeStringTableLengthInMiles() {
+        gStringTableLengthInMiles = gStringTableLengthInFeet * 5280d;
     }
-    public static void bujh() {
-        adwn = adzv * aebr;
+    public static void InitializeStringTableWeightedProduct() {
+        gStringTableWeightedProduct = gStringTableCombinedProduct * gStringTablePrimaryFactor;
     }
-    public static void bujq() {
-        adsm = 1d - adve;
+    public static void InitializeStringTableFractionComplement() {
+        gStringTableFractionComplement = 1d - gStringTableFraction;
     }
     public static unsafe bool IsEmpty(DbXml.XmlDocument* inDoc) {
         return 0 == (HasContent(inDoc) ? 1u : 0u);
@@ -271,59 +271,59 @@ internal partial class Module {
         std.vector_string* self = a;
         return (void*)self;
     }
-    public static void busu() {
-        aeto = afah / 60d;
+    public static void InitializeBufferMinuteRate() {
+        gBufferMinuteRate = gBufferHourlyRate / 60d;
     }
-    public static void busv() {
-        aeyd = 60d * afat;
+    public static void InitializeBufferSecondSpan() {
+        gBufferSecondSpan = 60d * gBufferMinuteSpan;
     }
-    public static void busw() {
-        afci = 1d / afct;
+    public static void InitializeBufferTimeBaseReciprocal() {
+        gBufferTimeBaseReciprocal = 1d / gBufferTimeBase;
     }
-    public static void busx() {
-        aeyg = aewv * 60d;
+    public static void InitializeBufferHourSpanInMinutes() {
+        gBufferHourSpanInMinutes = gBufferHourSpan * 60d;
     }
-    public static void busy() {
-        aewz = 1d / afcb;
+    public static void InitializeBufferPrimaryFactorReciprocal() {
+        gBufferPrimaryFactorReciprocal = 1d / gBufferPrimaryFactor;
     }
-    public static void busz() {
-        afcx = 1d / afbt;
+    public static void InitializeBufferSecondaryFactorReciprocal() {
+        gBufferSecondaryFactorReciprocal = 1d / gBufferSecondaryFactor;
     }
-    public static void buta() {
-        aesr = afcx * afag;
+    public static void InitializeBufferScaledSecondaryReciprocal() {
+        gBufferScaledSecondaryReciprocal = gBufferSecondaryFactorReciprocal * gBufferScaleFactor;
     }
-    public static void butb() {
-        aexj = 1d / aewu;
+    public static void InitializeBufferTertiaryFactorReciprocal() {
+        gBufferTertiaryFactorReciprocal = 1d / gBufferTertiaryFactor;
     }
-    public static void butc() {
-        aevc = aexj / afcb;
+    public static void InitializeBufferCombinedRatio() {
+        gBufferCombinedRatio = gBufferTertiaryFactorReciprocal / gBufferPrimaryFactor;
     }
-    public static void butd() {
-        aevn = 1d / aevc;
+    public static void InitializeBufferCombinedRatioReciprocal() {
+        gBufferCombinedRatioReciprocal = 1d / gBufferCombinedRatio;
     }
-    public static void bute() {
-        afak = aevc * afbt;
+    public static void InitializeBufferCombinedProduct() {
+        gBufferCombinedProduct = gBufferCombinedRatio * gBufferSecondaryFactor;
     }
-    public static void butf() {
-        aeut = 1d / afak;
+    public static void InitializeBufferCombinedProductReciprocal() {
+        gBufferCombinedProductReciprocal = 1d / gBufferCombinedProduct;
     }
-    public static void butg() {
-        aewp = afdd * 10d;
+    public static void InitializeBufferBaseLengthTimesTen() {
+        gBufferBaseLengthTimesTen = gBufferBaseLength * 10d;
     }
-    public static void buth() {
-        afaq = 1d / aewp;
+    public static void InitializeBufferBaseLengthTimesTenReciprocal() {
+        gBufferBaseLengthTimesTenReciprocal = 1d / gBufferBaseLengthTimesTen;
     }
-    public static void buti() {
-        aevq = afdd * 12d / 100d;
+    public static void InitializeBufferLengthInFeet() {
+        gBufferLengthInFeet = gBufferBaseLength * 12d / 100d;
     }
-    public static void butj() {
-        aewh = aevq * 5280d;
+    public static void InitializeBufferLengthInMiles() {
+        gBufferLengthInMiles = gBufferLengthInFeet * 5280d;
     }
-    public static void butk() {
-        aexy = afak * afcb;
+    public static void InitializeBufferWeightedProduct() {
+        gBufferWeightedProduct = gBufferCombinedProduct * gBufferPrimaryFactor;
     }
-    public static void buub() {
-        aevp = 1d - aewt;
+    public static void InitializeBufferFractionComplement() {
+        gBufferFractionComplement = 1d - gBufferFraction;
     }
     public static unsafe int BufferAllocatedSize(TBuffer* a) {
         int bufferSize = *(int*)((nint)a + 8);
@@ -369,113 +369,113 @@ internal partial class Module {
         bool result = succeeded;
         return result;
     }
-    public static void buyx() {
-        afox = afuk / 60d;
+    public static void InitializeBufferAppendMinuteRate() {
+        gBufferAppendMinuteRate = gBufferAppendHourlyRate / 60d;
     }
-    public static void buyy() {
-        afsu = 60d * afus;
+    public static void InitializeBufferAppendSecondSpan() {
+        gBufferAppendSecondSpan = 60d * gBufferAppendMinuteSpan;
     }
-    public static void buyz() {
-        afwh = 1d / afwp;
+    public static void InitializeBufferAppendTimeBaseReciprocal() {
+        gBufferAppendTimeBaseReciprocal = 1d / gBufferAppendTimeBase;
     }
-    public static void buza() {
-        afsx = afrr * 60d;
+    public static void InitializeBufferAppendHourSpanInMinutes() {
+        gBufferAppendHourSpanInMinutes = gBufferAppendHourSpan * 60d;
     }
-    public static void buzb() {
-        afrv = 1d / afwa;
+    public static void InitializeBufferAppendPrimaryFactorReciprocal() {
+        gBufferAppendPrimaryFactorReciprocal = 1d / gBufferAppendPrimaryFactor;
     }
-    public static void buzc() {
-        afwx = 1d / afvt;
+    public static void InitializeBufferAppendSecondaryFactorReciprocal() {
+        gBufferAppendSecondaryFactorReciprocal = 1d / gBufferAppendSecondaryFactor;
     }
-    public static void buzd() {
-        afod = afwx * afui;
+    public static void InitializeBufferAppendScaledSecondaryReciprocal() {
+        gBufferAppendScaledSecondaryReciprocal = gBufferAppendSecondaryFactorReciprocal * gBufferAppendScaleFactor;
     }
-    public static void buze() {
-        afse = 1d / afrq;
+    public static void InitializeBufferAppendTertiaryFactorReciprocal() {
+        gBufferAppendTertiaryFactorReciprocal = 1d / gBufferAppendTertiaryFactor;
     }
-    public static void buzf() {
-        afqa = afse / afwa;
+    public static void InitializeBufferAppendCombinedRatio() {
+        gBufferAppendCombinedRatio = gBufferAppendTertiaryFactorReciprocal / gBufferAppendPrimaryFactor;
     }
-    public static void buzg() {
-        afql = 1d / afqa;
+    public static void InitializeBufferAppendCombinedRatioReciprocal() {
+        gBufferAppendCombinedRatioReciprocal = 1d / gBufferAppendCombinedRatio;
     }
-    public static void buzh() {
-        afum = afqa * afvt;
+    public static void InitializeBufferAppendCombinedProduct() {
+        gBufferAppendCombinedProduct = gBufferAppendCombinedRatio * gBufferAppendSecondaryFactor;
     }
-    public static void buzi() {
-        afpw = 1d / afum;
+    public static void InitializeBufferAppendCombinedProductReciprocal() {
+        gBufferAppendCombinedProductReciprocal = 1d / gBufferAppendCombinedProduct;
     }
-    public static void buzj() {
-        afrl = afxa * 10d;
+    public static void InitializeBufferAppendBaseLengthTimesTen() {
+        gBufferAppendBaseLengthTimesTen = gBufferAppendBaseLength * 10d;
     }
-    public static void buzk() {
-        afuq = 1d / afrl;
+    public static void InitializeBufferAppendBaseLengthTimesTenReciprocal() {
+        gBufferAppendBaseLengthTimesTenReciprocal = 1d / gBufferAppendBaseLengthTimesTen;
     }
-    public static void buzl() {
-        afqp = afxa * 12d / 100d;
+    public static void InitializeBufferAppendLengthInFeet() {
+        gBufferAppendLengthInFeet = gBufferAppendBaseLength * 12d / 100d;
     }
-    public static void buzm() {
-        afrh = afqp * 5280d;
+    public static void InitializeBufferAppendLengthInMiles() {
+        gBufferAppendLengthInMiles = gBufferAppendLengthInFeet * 5280d;
     }
-    public static void buzn() {
-        afsl = afum * afwa;
+    public static void InitializeBufferAppendWeightedProduct() {
+        gBufferAppendWeightedProduct = gBufferAppendCombinedProduct * gBufferAppendPrimaryFactor;
     }
-    public static void buzu() {
-        afqn = 1d - afro;
+    public static void InitializeBufferAppendFractionComplement() {
+        gBufferAppendFractionComplement = 1d - gBufferAppendFraction;
     }
-    public static void bvec() {
-        agjr = agqk / 60d;
+    public static void InitializeFilePathMinuteRate() {
+        gFilePathMinuteRate = gFilePathHourlyRate / 60d;
     }
-    public static void bved() {
-        agon = 60d * agqs;
+    public static void InitializeFilePathSecondSpan() {
+        gFilePathSecondSpan = 60d * gFilePathMinuteSpan;
     }
-    public static void bvee() {
-        aglg = 1d / agsm;
+    public static void InitializeFilePathTimeBaseReciprocal() {
+        gFilePathTimeBaseReciprocal = 1d / gFilePathTimeBase;
     }
-    public static void bvef() {
-        agoq = agnb * 60d;
+    public static void InitializeFilePathHourSpanInMinutes() {
+        gFilePathHourSpanInMinutes = gFilePathHourSpan * 60d;
     }
-    public static void bveg() {
-        agqr = 1d / agry;
+    public static void InitializeFilePathPrimaryFactorReciprocal() {
+        gFilePathPrimaryFactorReciprocal = 1d / gFilePathPrimaryFactor;
     }
-    public static void bveh() {
-        agsl = 1d / agrr;
+    public static void InitializeFilePathSecondaryFactorReciprocal() {
+        gFilePathSecondaryFactorReciprocal = 1d / gFilePathSecondaryFactor;
     }
-    public static void bvei() {
-        agnh = agsl * agqg;
+    public static void InitializeFilePathScaledSecondaryReciprocal() {
+        gFilePathScaledSecondaryReciprocal = gFilePathSecondaryFactorReciprocal * gFilePathScaleFactor;
     }
-    public static void bvej() {
-        agnq = 1d / agna;
+    public static void InitializeFilePathTertiaryFactorReciprocal() {
+        gFilePathTertiaryFactorReciprocal = 1d / gFilePathTertiaryFactor;
     }
-    public static void bvek() {
-        agle = agnq / agry;
+    public static void InitializeFilePathCombinedRatio() {
+        gFilePathCombinedRatio = gFilePathTertiaryFactorReciprocal / gFilePathPrimaryFactor;
     }
-    public static void bvel() {
-        agjx = 1d / agle;
+    public static void InitializeFilePathCombinedRatioReciprocal() {
+        gFilePathCombinedRatioReciprocal = 1d / gFilePathCombinedRatio;
     }
-    public static void bvem() {
-        agrl = agle * agrr;
+    public static void InitializeFilePathCombinedProduct() {
+        gFilePathCombinedProduct = gFilePathCombinedRatio * gFilePathSecondaryFactor;
     }
-    public static void bven() {
-        agkv = 1d / agrl;
+    public static void InitializeFilePathCombinedProductReciprocal() {
+        gFilePathCombinedProductReciprocal = 1d / gFilePathCombinedProduct;
     }
-    public static void bveo() {
-        agms = agsv * 10d;
+    public static void InitializeFilePathBaseLengthTimesTen() {
+        gFilePathBaseLengthTimesTen = gFilePathBaseLength * 10d;
     }
-    public static void bvep() {
-        agrc = 1d / agms;
+    public static void InitializeFilePathBaseLengthTimesTenReciprocal() {
+        gFilePathBaseLengthTimesTenReciprocal = 1d / gFilePathBaseLengthTimesTen;
     }
-    public static void bveq() {
-        aglx = agsv * 12d / 100d;
+    public static void InitializeFilePathLengthInFeet() {
+        gFilePathLengthInFeet = gFilePathBaseLength * 12d / 100d;
     }
-    public static void bver() {
-        agmp = aglx * 5280d;
+    public static void InitializeFilePathLengthInMiles() {
+        gFilePathLengthInMiles = gFilePathLengthInFeet * 5280d;
     }
-    public static void bves() {
-        agoc = agrl * agry;
+    public static void InitializeFilePathWeightedProduct() {
+        gFilePathWeightedProduct = gFilePathCombinedProduct * gFilePathPrimaryFactor;
     }
-    public static void bvfj() {
-        aglw = 1d - agmz;
+    public static void InitializeFilePathFractionComplement() {
+        gFilePathFractionComplement = 1d - gFilePathFraction;
     }
     public static unsafe std.basic_string* PathStringCopyConstruct(std.basic_string* a, std.basic_string* inPath) {
         StringConstruct(a, inPath);
@@ -773,56 +773,56 @@ internal partial class Module {
     public static unsafe void DestroyFolderItemAt(std.allocator_TFolderItem* a, TFolderItem* _Ptr) {
         FolderItemDestruct(_Ptr);
     }
-    public static void bvmz() {
-        agyt = ahac / 60d;
+    public static void InitializeNumericMinuteRate() {
+        gNumericMinuteRate = gNumericHourlyRate / 60d;
     }
-    public static void bvna() {
-        agzv = 60d * ahai;
+    public static void InitializeNumericSecondSpan() {
+        gNumericSecondSpan = 60d * gNumericMinuteSpan;
     }
-    public static void bvnb() {
-        ahap = 1d / ahas;
+    public static void InitializeNumericTimeBaseReciprocal() {
+        gNumericTimeBaseReciprocal = 1d / gNumericTimeBase;
     }
-    public static void bvnc() {
-        agzw = agzo * 60d;
+    public static void InitializeNumericHourSpanInMinutes() {
+        gNumericHourSpanInMinutes = gNumericHourSpan * 60d;
     }
-    public static void bvnd() {
-        agzr = 1d / ahan;
+    public static void InitializeNumericPrimaryFactorReciprocal() {
+        gNumericPrimaryFactorReciprocal = 1d / gNumericPrimaryFactor;
     }
-    public static void bvne() {
-        ahau = 1d / ahak;
+    public static void InitializeNumericSecondaryFactorReciprocal() {
+        gNumericSecondaryFactorReciprocal = 1d / gNumericSecondaryFactor;
     }
-    public static void bvnf() {
-        agys = ahau * ahab;
+    public static void InitializeNumericScaledSecondaryReciprocal() {
+        gNumericScaledSecondaryReciprocal = gNumericSecondaryFactorReciprocal * gNumericScaleFactor;
     }
-    public static void bvng() {
-        agzs = 1d / agzn;
+    public static void InitializeNumericTertiaryFactorReciprocal() {
+        gNumericTertiaryFactorReciprocal = 1d / gNumericTertiaryFactor;
     }
-    public static void bvnh() {
-        agzb = agzs / ahan;
+    public static void InitializeNumericCombinedRatio() {
+        gNumericCombinedRatio = gNumericTertiaryFactorReciprocal / gNumericPrimaryFactor;
     }
-    public static void bvni() {
-        agze = 1d / agzb;
+    public static void InitializeNumericCombinedRatioReciprocal() {
+        gNumericCombinedRatioReciprocal = 1d / gNumericCombinedRatio;
     }
-    public static void bvnj() {
-        ahae = agzb * ahak;
+    public static void InitializeNumericCombinedProduct() {
+        gNumericCombinedProduct = gNumericCombinedRatio * gNumericSecondaryFactor;
     }
-    public static void bvnk() {
-        agyy = 1d / ahae;
+    public static void InitializeNumericCombinedProductReciprocal() {
+        gNumericCombinedProductReciprocal = 1d / gNumericCombinedProduct;
     }
-    public static void bvnl() {
-        agzj = ahaw * 10d;
+    public static void InitializeNumericBaseLengthTimesTen() {
+        gNumericBaseLengthTimesTen = gNumericBaseLength * 10d;
     }
-    public static void bvnm() {
-        ahag = 1d / agzj;
+    public static void InitializeNumericBaseLengthTimesTenReciprocal() {
+        gNumericBaseLengthTimesTenReciprocal = 1d / gNumericBaseLengthTimesTen;
     }
-    public static void bvnn() {
-        agzf = ahaw * 12d / 100d;
+    public static void InitializeNumericLengthInFeet() {
+        gNumericLengthInFeet = gNumericBaseLength * 12d / 100d;
     }
-    public static void bvno() {
-        agzg = agzf * 5280d;
+    public static void InitializeNumericLengthInMiles() {
+        gNumericLengthInMiles = gNumericLengthInFeet * 5280d;
     }
-    public static void bvnp() {
-        agzu = ahae * ahan;
+    public static void InitializeNumericWeightedProduct() {
+        gNumericWeightedProduct = gNumericCombinedProduct * gNumericPrimaryFactor;
     }
     public static unsafe double RectMinValue(FRect* c, double a, double b) {
         double smaller;

@@ -409,94 +409,94 @@ internal partial class Module
         }
     }
 
-    public static void ComputeConversionFactor1()
+    public static void InitializeListenerMinuteRate()
     {
-        ahgv = ahms / 60.0;
+        gListenerMinuteRate = gListenerHourlyRate / 60.0;
     }
 
-    public static void ComputeConversionFactor2()
+    public static void InitializeListenerSecondSpan()
     {
-        ahkv = 60.0 * ahne;
+        gListenerSecondSpan = 60.0 * gListenerMinuteSpan;
     }
 
-    public static void ComputeConversionFactor3()
+    public static void InitializeListenerTimeBaseReciprocal()
     {
-        ahos = 1.0 / ahpa;
+        gListenerTimeBaseReciprocal = 1.0 / gListenerTimeBase;
     }
 
-    public static void ComputeConversionFactor4()
+    public static void InitializeListenerHourSpanInMinutes()
     {
-        ahkx = ahjo * 60.0;
+        gListenerHourSpanInMinutes = gListenerHourSpan * 60.0;
     }
 
-    public static void ComputeConversionFactor5()
+    public static void InitializeListenerPrimaryFactorReciprocal()
     {
-        ahjs = 1.0 / ahok;
+        gListenerPrimaryFactorReciprocal = 1.0 / gListenerPrimaryFactor;
     }
 
-    public static void ComputeConversionFactor6()
+    public static void InitializeListenerSecondaryFactorReciprocal()
     {
-        ahpf = 1.0 / ahoe;
+        gListenerSecondaryFactorReciprocal = 1.0 / gListenerSecondaryFactor;
     }
 
-    public static void ComputeConversionFactor7()
+    public static void InitializeListenerScaledSecondaryReciprocal()
     {
-        ahga = ahpf * ahmq;
+        gListenerScaledSecondaryReciprocal = gListenerSecondaryFactorReciprocal * gListenerScaleFactor;
     }
 
-    public static void ComputeConversionFactor8()
+    public static void InitializeListenerTertiaryFactorReciprocal()
     {
-        ahkc = 1.0 / ahjn;
+        gListenerTertiaryFactorReciprocal = 1.0 / gListenerTertiaryFactor;
     }
 
-    public static void ComputeConversionFactor9()
+    public static void InitializeListenerCombinedRatio()
     {
-        ahhy = ahkc / ahok;
+        gListenerCombinedRatio = gListenerTertiaryFactorReciprocal / gListenerPrimaryFactor;
     }
 
-    public static void ComputeConversionFactor10()
+    public static void InitializeListenerCombinedRatioReciprocal()
     {
-        ahij = 1.0 / ahhy;
+        gListenerCombinedRatioReciprocal = 1.0 / gListenerCombinedRatio;
     }
 
-    public static void ComputeConversionFactor11()
+    public static void InitializeListenerCombinedProduct()
     {
-        ahmu = ahhy * ahoe;
+        gListenerCombinedProduct = gListenerCombinedRatio * gListenerSecondaryFactor;
     }
 
-    public static void ComputeConversionFactor12()
+    public static void InitializeListenerCombinedProductReciprocal()
     {
-        ahht = 1.0 / ahmu;
+        gListenerCombinedProductReciprocal = 1.0 / gListenerCombinedProduct;
     }
 
-    public static void ComputeConversionFactor13()
+    public static void InitializeListenerBaseLengthTimesTen()
     {
-        ahji = ahpj * 10.0;
+        gListenerBaseLengthTimesTen = gListenerBaseLength * 10.0;
     }
 
-    public static void ComputeConversionFactor14()
+    public static void InitializeListenerBaseLengthTimesTenReciprocal()
     {
-        ahnb = 1.0 / ahji;
+        gListenerBaseLengthTimesTenReciprocal = 1.0 / gListenerBaseLengthTimesTen;
     }
 
-    public static void ComputeConversionFactor15()
+    public static void InitializeListenerLengthInFeet()
     {
-        ahio = ahpj * 12.0 / 100.0;
+        gListenerLengthInFeet = gListenerBaseLength * 12.0 / 100.0;
     }
 
-    public static void ComputeConversionFactor16()
+    public static void InitializeListenerLengthInMiles()
     {
-        ahjc = ahio * 5280.0;
+        gListenerLengthInMiles = gListenerLengthInFeet * 5280.0;
     }
 
-    public static void ComputeConversionFactor17()
+    public static void InitializeListenerWeightedProduct()
     {
-        ahko = ahmu * ahok;
+        gListenerWeightedProduct = gListenerCombinedProduct * gListenerPrimaryFactor;
     }
 
-    public static void ComputeComplementFactor()
+    public static void InitializeListenerFractionComplement()
     {
-        ahin = 1.0 - ahjm;
+        gListenerFractionComplement = 1.0 - gListenerFraction;
     }
 
     public unsafe static bool ListenerIsListening(TListener* a)

@@ -148,109 +148,109 @@ internal partial class Module
     /// The derived unit constants below read values set earlier, so this initialisation order must
     /// be kept.
     /// </summary>
-    public static void bwuu()
+    public static void InitializeDateTimeMinuteRate()
     {
-        akpb = akrf / 60d;
+        gDateTimeMinuteRate = gDateTimeHourlyRate / 60d;
     }
     
-    public static void bwuv()
+    public static void InitializeDateTimeSecondSpan()
     {
-        akqs = 60d * akrm;
+        gDateTimeSecondSpan = 60d * gDateTimeMinuteSpan;
     }
     
-    public static void bwuw()
+    public static void InitializeDateTimeTimeBaseReciprocal()
     {
-        akrz = 1d / akse;
+        gDateTimeTimeBaseReciprocal = 1d / gDateTimeTimeBase;
     }
     
-    public static void bwux()
+    public static void InitializeDateTimeHourSpanInMinutes()
     {
-        akqt = akqb * 60d;
+        gDateTimeHourSpanInMinutes = gDateTimeHourSpan * 60d;
     }
     
-    public static void bwuy()
+    public static void InitializeDateTimePrimaryFactorReciprocal()
     {
-        akqe = 1d / akrw;
+        gDateTimePrimaryFactorReciprocal = 1d / gDateTimePrimaryFactor;
     }
     
-    public static void bwuz()
+    public static void InitializeDateTimeSecondaryFactorReciprocal()
     {
-        aksi = 1d / akrq;
-    }
-    
-    /// <summary>
-    /// Needs aksi, so bwuz has to run first.
-    /// </summary>
-    public static void bwva()
-    {
-        akoz = aksi * akre;
-    }
-    
-    public static void bwvb()
-    {
-        akqh = 1d / akqa;
+        gDateTimeSecondaryFactorReciprocal = 1d / gDateTimeSecondaryFactor;
     }
     
     /// <summary>
-    /// Needs akqh from bwvb. bwvd and bwve then both depend on akpl.
+    /// Needs gDateTimeSecondaryFactorReciprocal, so InitializeDateTimeSecondaryFactorReciprocal gTopicSecondaryFactor to run first.
     /// </summary>
-    public static void bwvc()
+    public static void InitializeDateTimeScaledSecondaryReciprocal()
     {
-        akpl = akqh / akrw;
+        gDateTimeScaledSecondaryReciprocal = gDateTimeSecondaryFactorReciprocal * gDateTimeScaleFactor;
     }
     
-    public static void bwvd()
+    public static void InitializeDateTimeTertiaryFactorReciprocal()
     {
-        akpq = 1d / akpl;
-    }
-    
-    public static void bwve()
-    {
-        akrh = akpl * akrq;
+        gDateTimeTertiaryFactorReciprocal = 1d / gDateTimeTertiaryFactor;
     }
     
     /// <summary>
-    /// Needs akrh from bwve, as bwvk does.
+    /// Needs gDateTimeTertiaryFactorReciprocal from InitializeDateTimeTertiaryFactorReciprocal. InitializeDateTimeCombinedRatioReciprocal and InitializeDateTimeCombinedProduct then both depend on gDateTimeCombinedRatio.
     /// </summary>
-    public static void bwvf()
+    public static void InitializeDateTimeCombinedRatio()
     {
-        akpk = 1d / akrh;
+        gDateTimeCombinedRatio = gDateTimeTertiaryFactorReciprocal / gDateTimePrimaryFactor;
     }
     
-    public static void bwvg()
+    public static void InitializeDateTimeCombinedRatioReciprocal()
     {
-        akpx = aksk * 10d;
+        gDateTimeCombinedRatioReciprocal = 1d / gDateTimeCombinedRatio;
+    }
+    
+    public static void InitializeDateTimeCombinedProduct()
+    {
+        gDateTimeCombinedProduct = gDateTimeCombinedRatio * gDateTimeSecondaryFactor;
     }
     
     /// <summary>
-    /// Needs akpx from bwvg.
+    /// Needs gDateTimeCombinedProduct from InitializeDateTimeCombinedProduct, as InitializeDateTimeWeightedProduct does.
     /// </summary>
-    public static void bwvh()
+    public static void InitializeDateTimeCombinedProductReciprocal()
     {
-        akrk = 1d / akpx;
+        gDateTimeCombinedProductReciprocal = 1d / gDateTimeCombinedProduct;
     }
     
-    public static void bwvi()
+    public static void InitializeDateTimeBaseLengthTimesTen()
     {
-        akpt = aksk * 12d / 100d;
+        gDateTimeBaseLengthTimesTen = gDateTimeBaseLength * 10d;
     }
     
     /// <summary>
-    /// Needs akpt from bwvi.
+    /// Needs gDateTimeBaseLengthTimesTen from InitializeDateTimeBaseLengthTimesTen.
     /// </summary>
-    public static void bwvj()
+    public static void InitializeDateTimeBaseLengthTimesTenReciprocal()
     {
-        akpw = akpt * 5280d;
+        gDateTimeBaseLengthTimesTenReciprocal = 1d / gDateTimeBaseLengthTimesTen;
     }
     
-    public static void bwvk()
+    public static void InitializeDateTimeLengthInFeet()
     {
-        akqn = akrh * akrw;
+        gDateTimeLengthInFeet = gDateTimeBaseLength * 12d / 100d;
     }
     
-    public static void bwvr()
+    /// <summary>
+    /// Needs gDateTimeLengthInFeet from InitializeDateTimeLengthInFeet.
+    /// </summary>
+    public static void InitializeDateTimeLengthInMiles()
     {
-        akps = 1d - akpz;
+        gDateTimeLengthInMiles = gDateTimeLengthInFeet * 5280d;
+    }
+    
+    public static void InitializeDateTimeWeightedProduct()
+    {
+        gDateTimeWeightedProduct = gDateTimeCombinedProduct * gDateTimePrimaryFactor;
+    }
+    
+    public static void InitializeDateTimeFractionComplement()
+    {
+        gDateTimeFractionComplement = 1d - gDateTimeFraction;
     }
     
     public static unsafe int DateTimeWeekday(OblarelDateTime* a)
@@ -285,7 +285,7 @@ internal partial class Module
     {
         double a = CurrentUnixSeconds();
         
-        double b = a / akpe + akpg;
+        double b = a / gSecondsPerDay + gJulianDateOf1970;
         return b;
     }
     
@@ -598,12 +598,12 @@ internal partial class Module
     }
     
     /// <summary>
-    /// Sets the tolerance that DateTimeEquals uses. It must run before any equality test, or akqc is still at
+    /// Sets the tolerance that DateTimeEquals uses. It must run before any equality test, or gDateTimeTolerance is still at
     /// its default.
     /// </summary>
-    public static void bwxm()
+    public static void InitializeDateTimeTolerance()
     {
-        akqc = 0.001 * akru;
+        gDateTimeTolerance = 0.001 * gDaysPerSecond;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -616,8 +616,8 @@ internal partial class Module
         b = DateTimeJulian(inDateTime);
         
         int d;
-        // Two instants count as equal when their Julian dates differ by less than akqc days.
-        if (fabs(c - b) < akqc)
+        // Two instants count as equal when their Julian dates differ by less than gDateTimeTolerance days.
+        if (fabs(c - b) < gDateTimeTolerance)
         {
             d = 1;
         }
@@ -635,7 +635,7 @@ internal partial class Module
         double b = DateTimeJulian(a);
         
         int c;
-        if (fabs(b - inJulian) < akqc)
+        if (fabs(b - inJulian) < gDateTimeTolerance)
         {
             c = 1;
         }
@@ -752,20 +752,20 @@ internal partial class Module
     }
     
     /// <summary>
-    /// The inverse of DateTimeSetSecondsSince1970: (JD - akpg) * akpe. Both must use the same akpe and akpg pair to
+    /// The inverse of DateTimeSetSecondsSince1970: (JD - gJulianDateOf1970) * gSecondsPerDay. Both must use the same gSecondsPerDay and gJulianDateOf1970 pair to
     /// round-trip.
     /// </summary>
     public static unsafe double DateTimeSecondsSince1970(OblarelDateTime* a)
     {
         double b = DateTimeJulian(a);
-        double c = (b - akpg) * akpe;
+        double c = (b - gJulianDateOf1970) * gSecondsPerDay;
         return c;
     }
     
     public static unsafe void DateTimeSetSecondsSince1970(OblarelDateTime* a,
                                    double inSecondsSince1970)
     {
-        double b = inSecondsSince1970 / akpe + akpg;
+        double b = inSecondsSince1970 / gSecondsPerDay + gJulianDateOf1970;
         DateTimeSetJulian(a, b);
     }
     
@@ -889,12 +889,12 @@ internal partial class Module
     }
     
     /// <summary>
-    /// inDelta is divided by akpe, the same divisor DateTimeSetSecondsSince1970 uses for seconds.
+    /// inDelta is divided by gSecondsPerDay, the same divisor DateTimeSetSecondsSince1970 uses for seconds.
     /// </summary>
     public static unsafe void DateTimeAddSeconds(OblarelDateTime* a,
                                    double inDelta)
     {
-        double b = inDelta / akpe;
+        double b = inDelta / gSecondsPerDay;
         DateTimeAddDays(a, b);
     }
     
@@ -958,97 +958,97 @@ internal partial class Module
     }
     
     /// <summary>
-    /// The same dependency chain as the akrf block: each reciprocal or product has to follow the
+    /// The same dependency chain as the gDateTimeHourlyRate block: each reciprocal or product gTopicSecondaryFactor to follow the
     /// value it reads.
     /// </summary>
-    public static void bwzd()
+    public static void InitializeCurlMinuteRate()
     {
-        aldt = alku / 60d;
+        gCurlMinuteRate = gCurlHourlyRate / 60d;
     }
     
-    public static void bwze()
+    public static void InitializeCurlSecondSpan()
     {
-        alil = 60d * allg;
+        gCurlSecondSpan = 60d * gCurlMinuteSpan;
     }
     
-    public static void bwzf()
+    public static void InitializeCurlTimeBaseReciprocal()
     {
-        alnc = 1d / alnl;
+        gCurlTimeBaseReciprocal = 1d / gCurlTimeBase;
     }
     
-    public static void bwzg()
+    public static void InitializeCurlHourSpanInMinutes()
     {
-        alio = alha * 60d;
+        gCurlHourSpanInMinutes = gCurlHourSpan * 60d;
     }
     
-    public static void bwzh()
+    public static void InitializeCurlPrimaryFactorReciprocal()
     {
-        alhe = 1d / almu;
+        gCurlPrimaryFactorReciprocal = 1d / gCurlPrimaryFactor;
     }
     
-    public static void bwzi()
+    public static void InitializeCurlSecondaryFactorReciprocal()
     {
-        alnt = 1d / almk;
+        gCurlSecondaryFactorReciprocal = 1d / gCurlSecondaryFactor;
     }
     
-    public static void bwzj()
+    public static void InitializeCurlScaledSecondaryReciprocal()
     {
-        alcx = alnt * alks;
+        gCurlScaledSecondaryReciprocal = gCurlSecondaryFactorReciprocal * gCurlScaleFactor;
     }
     
-    public static void bwzk()
+    public static void InitializeCurlTertiaryFactorReciprocal()
     {
-        alhp = 1d / algz;
+        gCurlTertiaryFactorReciprocal = 1d / gCurlTertiaryFactor;
     }
     
-    public static void bwzl()
+    public static void InitializeCurlCombinedRatio()
     {
-        alfg = alhp / almu;
+        gCurlCombinedRatio = gCurlTertiaryFactorReciprocal / gCurlPrimaryFactor;
     }
     
-    public static void bwzm()
+    public static void InitializeCurlCombinedRatioReciprocal()
     {
-        alfr = 1d / alfg;
+        gCurlCombinedRatioReciprocal = 1d / gCurlCombinedRatio;
     }
     
-    public static void bwzn()
+    public static void InitializeCurlCombinedProduct()
     {
-        alky = alfg * almk;
+        gCurlCombinedProduct = gCurlCombinedRatio * gCurlSecondaryFactor;
     }
     
-    public static void bwzo()
+    public static void InitializeCurlCombinedProductReciprocal()
     {
-        aleu = 1d / alky;
+        gCurlCombinedProductReciprocal = 1d / gCurlCombinedProduct;
     }
     
-    public static void bwzp()
+    public static void InitializeCurlBaseLengthTimesTen()
     {
-        algu = aloa * 10d;
+        gCurlBaseLengthTimesTen = gCurlBaseLength * 10d;
     }
     
-    public static void bwzq()
+    public static void InitializeCurlBaseLengthTimesTenReciprocal()
     {
-        alle = 1d / algu;
+        gCurlBaseLengthTimesTenReciprocal = 1d / gCurlBaseLengthTimesTen;
     }
     
-    public static void bwzr()
+    public static void InitializeCurlLengthInFeet()
     {
-        alfu = aloa * 12d / 100d;
+        gCurlLengthInFeet = gCurlBaseLength * 12d / 100d;
     }
     
-    public static void bwzs()
+    public static void InitializeCurlLengthInMiles()
     {
-        algk = alfu * 5280d;
+        gCurlLengthInMiles = gCurlLengthInFeet * 5280d;
     }
     
-    public static void bwzt()
+    public static void InitializeCurlWeightedProduct()
     {
-        alid = alky * almu;
+        gCurlWeightedProduct = gCurlCombinedProduct * gCurlPrimaryFactor;
     }
     
-    public static void bxak()
+    public static void InitializeCurlFractionComplement()
     {
-        alft = 1d - algx;
+        gCurlFractionComplement = 1d - gCurlFraction;
     }
     
     public static unsafe void* CurlEasyHandle(TCurl* a)
@@ -1556,7 +1556,7 @@ internal partial class Module
         
         if (__unnamed000 != null && *(int*)__unnamed000 != -1)
         {
-            // Once +284 has been written, every later call advances with _findnext. The end of the
+            // Once +284 gTopicSecondaryFactor gHTMLModelScaleFactor written, every later call advances with _findnext. The end of the
             // listing returns null without setting errno.
             if (*(int*)((nint)__unnamed000 + 284) == 0 ||
                 _findnext(*(int*)__unnamed000, (_finddata_t*)((nint)__unnamed000 + 4)) != -1)
@@ -1611,189 +1611,189 @@ internal partial class Module
     }
     
     /// <summary>
-    /// The same ordered chain again, with amkj before amdb and amex before amcq, amgg and amhx.
+    /// The same ordered chain again, with gDirectorySecondaryFactorReciprocal before gDirectoryScaledSecondaryReciprocal and gDirectoryTertiaryFactorReciprocal before gDirectoryCombinedRatio, gDirectoryCombinedRatioReciprocal and gDirectoryCombinedProduct.
     /// </summary>
-    public static void bxhx()
+    public static void InitializeDirectoryMinuteRate()
     {
-        amba = amho / 60d;
+        gDirectoryMinuteRate = gDirectoryHourlyRate / 60d;
     }
     
-    public static void bxhy()
+    public static void InitializeDirectorySecondSpan()
     {
-        ameo = 60d * amib;
+        gDirectorySecondSpan = 60d * gDirectoryMinuteSpan;
     }
     
-    public static void bxhz()
+    public static void InitializeDirectoryTimeBaseReciprocal()
     {
-        amkf = 1d / amjz;
+        gDirectoryTimeBaseReciprocal = 1d / gDirectoryTimeBase;
     }
     
-    public static void bxia()
+    public static void InitializeDirectoryHourSpanInMinutes()
     {
-        amad = amek * 60d;
+        gDirectoryHourSpanInMinutes = gDirectoryHourSpan * 60d;
     }
     
-    public static void bxib()
+    public static void InitializeDirectoryPrimaryFactorReciprocal()
     {
-        amkd = 1d / amjl;
+        gDirectoryPrimaryFactorReciprocal = 1d / gDirectoryPrimaryFactor;
     }
     
-    public static void bxic()
+    public static void InitializeDirectorySecondaryFactorReciprocal()
     {
-        amkj = 1d / amjd;
+        gDirectorySecondaryFactorReciprocal = 1d / gDirectorySecondaryFactor;
     }
     
-    public static void bxid()
+    public static void InitializeDirectoryScaledSecondaryReciprocal()
     {
-        amdb = amkj * amhm;
+        gDirectoryScaledSecondaryReciprocal = gDirectorySecondaryFactorReciprocal * gDirectoryScaleFactor;
     }
     
-    public static void bxie()
+    public static void InitializeDirectoryTertiaryFactorReciprocal()
     {
-        amex = 1d / amej;
+        gDirectoryTertiaryFactorReciprocal = 1d / gDirectoryTertiaryFactor;
     }
     
-    public static void bxif()
+    public static void InitializeDirectoryCombinedRatio()
     {
-        amcq = amex / amjl;
+        gDirectoryCombinedRatio = gDirectoryTertiaryFactorReciprocal / gDirectoryPrimaryFactor;
     }
     
-    public static void bxig()
+    public static void InitializeDirectoryCombinedRatioReciprocal()
     {
-        amgg = 1d / amcq;
+        gDirectoryCombinedRatioReciprocal = 1d / gDirectoryCombinedRatio;
     }
     
-    public static void bxih()
+    public static void InitializeDirectoryCombinedProduct()
     {
-        amhx = amcq * amjd;
+        gDirectoryCombinedProduct = gDirectoryCombinedRatio * gDirectorySecondaryFactor;
     }
     
-    public static void bxii()
+    public static void InitializeDirectoryCombinedProductReciprocal()
     {
-        amch = 1d / amhx;
+        gDirectoryCombinedProductReciprocal = 1d / gDirectoryCombinedProduct;
     }
     
-    public static void bxij()
+    public static void InitializeDirectoryBaseLengthTimesTen()
     {
-        amed = amkm * 10d;
+        gDirectoryBaseLengthTimesTen = gDirectoryBaseLength * 10d;
     }
     
-    public static void bxik()
+    public static void InitializeDirectoryBaseLengthTimesTenReciprocal()
     {
-        amim = 1d / amed;
+        gDirectoryBaseLengthTimesTenReciprocal = 1d / gDirectoryBaseLengthTimesTen;
     }
     
-    public static void bxil()
+    public static void InitializeDirectoryLengthInFeet()
     {
-        amby = amkm * 12d / 100d;
+        gDirectoryLengthInFeet = gDirectoryBaseLength * 12d / 100d;
     }
     
-    public static void bxim()
+    public static void InitializeDirectoryLengthInMiles()
     {
-        amdw = amby * 5280d;
+        gDirectoryLengthInMiles = gDirectoryLengthInFeet * 5280d;
     }
     
-    public static void bxin()
+    public static void InitializeDirectoryWeightedProduct()
     {
-        amfm = amhx * amjl;
+        gDirectoryWeightedProduct = gDirectoryCombinedProduct * gDirectoryPrimaryFactor;
     }
     
-    public static void bxje()
+    public static void InitializeDirectoryFractionComplement()
     {
-        amde = 1d - ameh;
+        gDirectoryFractionComplement = 1d - gDirectoryFraction;
     }
     
     /// <summary>
-    /// The same ordered chain, with anec before anba and anba before anbt and anho.
+    /// The same ordered chain, with gQueryMachineTertiaryFactorReciprocal before gQueryMachineCombinedRatio and gQueryMachineCombinedRatio before gQueryMachineCombinedRatioReciprocal and gQueryMachineCombinedProduct.
     /// </summary>
-    public static void bxnl()
+    public static void InitializeQueryMachineMinuteRate()
     {
-        amzg = anhm / 60d;
+        gQueryMachineMinuteRate = gQueryMachineHourlyRate / 60d;
     }
     
-    public static void bxnm()
+    public static void InitializeQueryMachineSecondSpan()
     {
-        aney = 60d * anhx;
+        gQueryMachineSecondSpan = 60d * gQueryMachineMinuteSpan;
     }
     
-    public static void bxnn()
+    public static void InitializeQueryMachineTimeBaseReciprocal()
     {
-        anjv = 1d / anke;
+        gQueryMachineTimeBaseReciprocal = 1d / gQueryMachineTimeBase;
     }
     
-    public static void bxno()
+    public static void InitializeQueryMachineHourSpanInMinutes()
     {
-        anfb = andj * 60d;
+        gQueryMachineHourSpanInMinutes = gQueryMachineHourSpan * 60d;
     }
     
-    public static void bxnp()
+    public static void InitializeQueryMachinePrimaryFactorReciprocal()
     {
-        andn = 1d / anjm;
+        gQueryMachinePrimaryFactorReciprocal = 1d / gQueryMachinePrimaryFactor;
     }
     
-    public static void bxnq()
+    public static void InitializeQueryMachineSecondaryFactorReciprocal()
     {
-        ankl = 1d / anjc;
+        gQueryMachineSecondaryFactorReciprocal = 1d / gQueryMachineSecondaryFactor;
     }
     
-    public static void bxnr()
+    public static void InitializeQueryMachineScaledSecondaryReciprocal()
     {
-        amyh = ankl * anhk;
+        gQueryMachineScaledSecondaryReciprocal = gQueryMachineSecondaryFactorReciprocal * gQueryMachineScaleFactor;
     }
     
-    public static void bxns()
+    public static void InitializeQueryMachineTertiaryFactorReciprocal()
     {
-        anec = 1d / andi;
+        gQueryMachineTertiaryFactorReciprocal = 1d / gQueryMachineTertiaryFactor;
     }
     
-    public static void bxnt()
+    public static void InitializeQueryMachineCombinedRatio()
     {
-        anba = anec / anjm;
+        gQueryMachineCombinedRatio = gQueryMachineTertiaryFactorReciprocal / gQueryMachinePrimaryFactor;
     }
     
-    public static void bxnu()
+    public static void InitializeQueryMachineCombinedRatioReciprocal()
     {
-        anbt = 1d / anba;
+        gQueryMachineCombinedRatioReciprocal = 1d / gQueryMachineCombinedRatio;
     }
     
-    public static void bxnv()
+    public static void InitializeQueryMachineCombinedProduct()
     {
-        anho = anba * anjc;
+        gQueryMachineCombinedProduct = gQueryMachineCombinedRatio * gQueryMachineSecondaryFactor;
     }
     
-    public static void bxnw()
+    public static void InitializeQueryMachineCombinedProductReciprocal()
     {
-        anar = 1d / anho;
+        gQueryMachineCombinedProductReciprocal = 1d / gQueryMachineCombinedProduct;
     }
     
-    public static void bxnx()
+    public static void InitializeQueryMachineBaseLengthTimesTen()
     {
-        andc = anks * 10d;
+        gQueryMachineBaseLengthTimesTen = gQueryMachineBaseLength * 10d;
     }
     
-    public static void bxny()
+    public static void InitializeQueryMachineBaseLengthTimesTenReciprocal()
     {
-        anht = 1d / andc;
+        gQueryMachineBaseLengthTimesTenReciprocal = 1d / gQueryMachineBaseLengthTimesTen;
     }
     
-    public static void bxnz()
+    public static void InitializeQueryMachineLengthInFeet()
     {
-        anbx = anks * 12d / 100d;
+        gQueryMachineLengthInFeet = gQueryMachineBaseLength * 12d / 100d;
     }
     
-    public static void bxoa()
+    public static void InitializeQueryMachineLengthInMiles()
     {
-        ancs = anbx * 5280d;
+        gQueryMachineLengthInMiles = gQueryMachineLengthInFeet * 5280d;
     }
     
-    public static void bxob()
+    public static void InitializeQueryMachineWeightedProduct()
     {
-        aneo = anho * anjm;
+        gQueryMachineWeightedProduct = gQueryMachineCombinedProduct * gQueryMachinePrimaryFactor;
     }
     
-    public static void bxos()
+    public static void InitializeQueryMachineFractionComplement()
     {
-        anbw = 1d - andg;
+        gQueryMachineFractionComplement = 1d - gQueryMachineFraction;
     }
     
     public static unsafe DbXml.XmlModify* QueryMachineCreateModify(TDOMNodeXPathQueryMachine* a,

@@ -25,41 +25,41 @@ internal partial class Module {
       return !RecordVectorEmpty((std.vector_TRecord*) ((IntPtr) a + 20));
     }
 
-    public static void bynd() => apmt = aptl / 60.0;
+    public static void InitializePortMinuteRate() => gPortMinuteRate = gPortHourlyRate / 60.0;
 
-    public static void byne() => apro = 60.0 * aptu;
+    public static void InitializePortSecondSpan() => gPortSecondSpan = 60.0 * gPortMinuteSpan;
 
-    public static void bynf() => apvk = 1.0 / apvr;
+    public static void InitializePortTimeBaseReciprocal() => gPortTimeBaseReciprocal = 1.0 / gPortTimeBase;
 
-    public static void byng() => aprr = apqb * 60.0;
+    public static void InitializePortHourSpanInMinutes() => gPortHourSpanInMinutes = gPortHourSpan * 60.0;
 
-    public static void bynh() => apqf = 1.0 / apvd;
+    public static void InitializePortPrimaryFactorReciprocal() => gPortPrimaryFactorReciprocal = 1.0 / gPortPrimaryFactor;
 
-    public static void byni() => apvy = 1.0 / apuv;
+    public static void InitializePortSecondaryFactorReciprocal() => gPortSecondaryFactorReciprocal = 1.0 / gPortSecondaryFactor;
 
-    public static void bynj() => aply = apvy * aptj;
+    public static void InitializePortScaledSecondaryReciprocal() => gPortScaledSecondaryReciprocal = gPortSecondaryFactorReciprocal * gPortScaleFactor;
 
-    public static void bynk() => apqq = 1.0 / apqa;
+    public static void InitializePortTertiaryFactorReciprocal() => gPortTertiaryFactorReciprocal = 1.0 / gPortTertiaryFactor;
 
-    public static void bynl() => apoe = apqq / apvd;
+    public static void InitializePortCombinedRatio() => gPortCombinedRatio = gPortTertiaryFactorReciprocal / gPortPrimaryFactor;
 
-    public static void bynm() => apor = 1.0 / apoe;
+    public static void InitializePortCombinedRatioReciprocal() => gPortCombinedRatioReciprocal = 1.0 / gPortCombinedRatio;
 
-    public static void bynn() => apto = apoe * apuv;
+    public static void InitializePortCombinedProduct() => gPortCombinedProduct = gPortCombinedRatio * gPortSecondaryFactor;
 
-    public static void byno() => apoa = 1.0 / apto;
+    public static void InitializePortCombinedProductReciprocal() => gPortCombinedProductReciprocal = 1.0 / gPortCombinedProduct;
 
-    public static void bynp() => appv = apwc * 10.0;
+    public static void InitializePortBaseLengthTimesTen() => gPortBaseLengthTimesTen = gPortBaseLength * 10.0;
 
-    public static void bynq() => apts = 1.0 / appv;
+    public static void InitializePortBaseLengthTimesTenReciprocal() => gPortBaseLengthTimesTenReciprocal = 1.0 / gPortBaseLengthTimesTen;
 
-    public static void bynr() => apow = apwc * 12.0 / 100.0;
+    public static void InitializePortLengthInFeet() => gPortLengthInFeet = gPortBaseLength * 12.0 / 100.0;
 
-    public static void byns() => appp = apow * 5280.0;
+    public static void InitializePortLengthInMiles() => gPortLengthInMiles = gPortLengthInFeet * 5280.0;
 
-    public static void bynt() => aprd = apto * apvd;
+    public static void InitializePortWeightedProduct() => gPortWeightedProduct = gPortCombinedProduct * gPortPrimaryFactor;
 
-    public static void byoa() => apot = 1.0 - appy;
+    public static void InitializePortFractionComplement() => gPortFractionComplement = 1.0 - gPortFraction;
 
     public static unsafe int PortOpen(TPort* a)
     {
@@ -105,41 +105,41 @@ internal partial class Module {
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool StringVectorIsEmpty(std.vector_string* a) => StringVectorSize(a) == 0U;
 
-    public static void byvd() => aqnq = aqzj / 60.0;
+    public static void InitializeSerialMinuteRate() => gSerialMinuteRate = gSerialHourlyRate / 60.0;
 
-    public static void byve() => aqvh = 60.0 * aqzq;
+    public static void InitializeSerialSecondSpan() => gSerialSecondSpan = 60.0 * gSerialMinuteSpan;
 
-    public static void byvf() => arej = 1.0 / arcm;
+    public static void InitializeSerialTimeBaseReciprocal() => gSerialTimeBaseReciprocal = 1.0 / gSerialTimeBase;
 
-    public static void byvg() => aqty = aqtr * 60.0;
+    public static void InitializeSerialHourSpanInMinutes() => gSerialHourSpanInMinutes = gSerialHourSpan * 60.0;
 
-    public static void byvh() => aqxw = 1.0 / arbn;
+    public static void InitializeSerialPrimaryFactorReciprocal() => gSerialPrimaryFactorReciprocal = 1.0 / gSerialPrimaryFactor;
 
-    public static void byvi() => arbv = 1.0 / arbd;
+    public static void InitializeSerialSecondaryFactorReciprocal() => gSerialSecondaryFactorReciprocal = 1.0 / gSerialSecondaryFactor;
 
-    public static void byvj() => arap = arbv * aqzf;
+    public static void InitializeSerialScaledSecondaryReciprocal() => gSerialScaledSecondaryReciprocal = gSerialSecondaryFactorReciprocal * gSerialScaleFactor;
 
-    public static void byvk() => aqus = 1.0 / aqtq;
+    public static void InitializeSerialTertiaryFactorReciprocal() => gSerialTertiaryFactorReciprocal = 1.0 / gSerialTertiaryFactor;
 
-    public static void byvl() => aqqj = aqus / arbn;
+    public static void InitializeSerialCombinedRatio() => gSerialCombinedRatio = gSerialTertiaryFactorReciprocal / gSerialPrimaryFactor;
 
-    public static void byvm() => aqxk = 1.0 / aqqj;
+    public static void InitializeSerialCombinedRatioReciprocal() => gSerialCombinedRatioReciprocal = 1.0 / gSerialCombinedRatio;
 
-    public static void byvn() => arde = aqqj * arbd;
+    public static void InitializeSerialCombinedProduct() => gSerialCombinedProduct = gSerialCombinedRatio * gSerialSecondaryFactor;
 
-    public static void byvo() => aqpn = 1.0 / arde;
+    public static void InitializeSerialCombinedProductReciprocal() => gSerialCombinedProductReciprocal = 1.0 / gSerialCombinedProduct;
 
-    public static void byvp() => aqtg = ardc * 10.0;
+    public static void InitializeSerialBaseLengthTimesTen() => gSerialBaseLengthTimesTen = gSerialBaseLength * 10.0;
 
-    public static void byvq() => arad = 1.0 / aqtg;
+    public static void InitializeSerialBaseLengthTimesTenReciprocal() => gSerialBaseLengthTimesTenReciprocal = 1.0 / gSerialBaseLengthTimesTen;
 
-    public static void byvr() => aqrn = ardc * 12.0 / 100.0;
+    public static void InitializeSerialLengthInFeet() => gSerialLengthInFeet = gSerialBaseLength * 12.0 / 100.0;
 
-    public static void byvs() => aqst = aqrn * 5280.0;
+    public static void InitializeSerialLengthInMiles() => gSerialLengthInMiles = gSerialLengthInFeet * 5280.0;
 
-    public static void byvt() => aqom = arde * arbn;
+    public static void InitializeSerialWeightedProduct() => gSerialWeightedProduct = gSerialCombinedProduct * gSerialPrimaryFactor;
 
-    public static void bywa() => aqrm = 1.0 - aqtl;
+    public static void InitializeSerialFractionComplement() => gSerialFractionComplement = 1.0 - gSerialFraction;
 
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool SerialSetFirstControlLine(TSerial* a, [MarshalAs(UnmanagedType.U1)] bool on) => true;
@@ -154,113 +154,113 @@ internal partial class Module {
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool AccuChekCheckData(TAccuChek* a, sbyte* inData, int inDataSize) => true;
 
-    public static void bzfc() => arys = asir / 60.0;
+    public static void InitializeAccuChekMinuteRate() => gAccuChekMinuteRate = gAccuChekHourlyRate / 60.0;
 
-    public static void bzfd() => asfg = 60.0 * asix;
+    public static void InitializeAccuChekSecondSpan() => gAccuChekSecondSpan = 60.0 * gAccuChekMinuteSpan;
 
-    public static void bzfe() => asmz = 1.0 / aslj;
+    public static void InitializeAccuChekTimeBaseReciprocal() => gAccuChekTimeBaseReciprocal = 1.0 / gAccuChekTimeBase;
 
-    public static void bzff() => asef = asea * 60.0;
+    public static void InitializeAccuChekHourSpanInMinutes() => gAccuChekHourSpanInMinutes = gAccuChekHourSpan * 60.0;
 
-    public static void bzfg() => ashk = 1.0 / askm;
+    public static void InitializeAccuChekPrimaryFactorReciprocal() => gAccuChekPrimaryFactorReciprocal = 1.0 / gAccuChekPrimaryFactor;
 
-    public static void bzfh() => asks = 1.0 / askf;
+    public static void InitializeAccuChekSecondaryFactorReciprocal() => gAccuChekSecondaryFactorReciprocal = 1.0 / gAccuChekSecondaryFactor;
 
-    public static void bzfi() => asjs = asks * asin;
+    public static void InitializeAccuChekScaledSecondaryReciprocal() => gAccuChekScaledSecondaryReciprocal = gAccuChekSecondaryFactorReciprocal * gAccuChekScaleFactor;
 
-    public static void bzfj() => ases = 1.0 / asdz;
+    public static void InitializeAccuChekTertiaryFactorReciprocal() => gAccuChekTertiaryFactorReciprocal = 1.0 / gAccuChekTertiaryFactor;
 
-    public static void bzfk() => asbe = ases / askm;
+    public static void InitializeAccuChekCombinedRatio() => gAccuChekCombinedRatio = gAccuChekTertiaryFactorReciprocal / gAccuChekPrimaryFactor;
 
-    public static void bzfl() => ashb = 1.0 / asbe;
+    public static void InitializeAccuChekCombinedRatioReciprocal() => gAccuChekCombinedRatioReciprocal = 1.0 / gAccuChekCombinedRatio;
 
-    public static void bzfm() => aslz = asbe * askf;
+    public static void InitializeAccuChekCombinedProduct() => gAccuChekCombinedProduct = gAccuChekCombinedRatio * gAccuChekSecondaryFactor;
 
-    public static void bzfn() => asaj = 1.0 / aslz;
+    public static void InitializeAccuChekCombinedProductReciprocal() => gAccuChekCombinedProductReciprocal = 1.0 / gAccuChekCombinedProduct;
 
-    public static void bzfo() => asds = aslx * 10.0;
+    public static void InitializeAccuChekBaseLengthTimesTen() => gAccuChekBaseLengthTimesTen = gAccuChekBaseLength * 10.0;
 
-    public static void bzfp() => asjj = 1.0 / asds;
+    public static void InitializeAccuChekBaseLengthTimesTenReciprocal() => gAccuChekBaseLengthTimesTenReciprocal = 1.0 / gAccuChekBaseLengthTimesTen;
 
-    public static void bzfq() => asce = aslx * 12.0 / 100.0;
+    public static void InitializeAccuChekLengthInFeet() => gAccuChekLengthInFeet = gAccuChekBaseLength * 12.0 / 100.0;
 
-    public static void bzfr() => asdg = asce * 5280.0;
+    public static void InitializeAccuChekLengthInMiles() => gAccuChekLengthInMiles = gAccuChekLengthInFeet * 5280.0;
 
-    public static void bzfs() => arzn = aslz * askm;
+    public static void InitializeAccuChekWeightedProduct() => gAccuChekWeightedProduct = gAccuChekCombinedProduct * gAccuChekPrimaryFactor;
 
-    public static void bzfz() => ascd = 1.0 - asdw;
+    public static void InitializeAccuChekFractionComplement() => gAccuChekFractionComplement = 1.0 - gAccuChekFraction;
 
-    public static void bznp() => atfs = atqh / 60.0;
+    public static void InitializeGlucometerMinuteRate() => gGlucometerMinuteRate = gGlucometerHourlyRate / 60.0;
 
-    public static void bznq() => atmm = 60.0 * atqn;
+    public static void InitializeGlucometerSecondSpan() => gGlucometerSecondSpan = 60.0 * gGlucometerMinuteSpan;
 
-    public static void bznr() => atuq = 1.0 / attb;
+    public static void InitializeGlucometerTimeBaseReciprocal() => gGlucometerTimeBaseReciprocal = 1.0 / gGlucometerTimeBase;
 
-    public static void bzns() => atlj = atld * 60.0;
+    public static void InitializeGlucometerHourSpanInMinutes() => gGlucometerHourSpanInMinutes = gGlucometerHourSpan * 60.0;
 
-    public static void bznt() => atoy = 1.0 / atse;
+    public static void InitializeGlucometerPrimaryFactorReciprocal() => gGlucometerPrimaryFactorReciprocal = 1.0 / gGlucometerPrimaryFactor;
 
-    public static void bznu() => atsk = 1.0 / atrw;
+    public static void InitializeGlucometerSecondaryFactorReciprocal() => gGlucometerSecondaryFactorReciprocal = 1.0 / gGlucometerSecondaryFactor;
 
-    public static void bznv() => atri = atsk * atqd;
+    public static void InitializeGlucometerScaledSecondaryReciprocal() => gGlucometerScaledSecondaryReciprocal = gGlucometerSecondaryFactorReciprocal * gGlucometerScaleFactor;
 
-    public static void bznw() => atlx = 1.0 / atlc;
+    public static void InitializeGlucometerTertiaryFactorReciprocal() => gGlucometerTertiaryFactorReciprocal = 1.0 / gGlucometerTertiaryFactor;
 
-    public static void bznx() => atih = atlx / atse;
+    public static void InitializeGlucometerCombinedRatio() => gGlucometerCombinedRatio = gGlucometerTertiaryFactorReciprocal / gGlucometerPrimaryFactor;
 
-    public static void bzny() => atom = 1.0 / atih;
+    public static void InitializeGlucometerCombinedRatioReciprocal() => gGlucometerCombinedRatioReciprocal = 1.0 / gGlucometerCombinedRatio;
 
-    public static void bznz() => attr = atih * atrw;
+    public static void InitializeGlucometerCombinedProduct() => gGlucometerCombinedProduct = gGlucometerCombinedRatio * gGlucometerSecondaryFactor;
 
-    public static void bzoa() => athm = 1.0 / attr;
+    public static void InitializeGlucometerCombinedProductReciprocal() => gGlucometerCombinedProductReciprocal = 1.0 / gGlucometerCombinedProduct;
 
-    public static void bzob() => atkv = attp * 10.0;
+    public static void InitializeGlucometerBaseLengthTimesTen() => gGlucometerBaseLengthTimesTen = gGlucometerBaseLength * 10.0;
 
-    public static void bzoc() => atqz = 1.0 / atkv;
+    public static void InitializeGlucometerBaseLengthTimesTenReciprocal() => gGlucometerBaseLengthTimesTenReciprocal = 1.0 / gGlucometerBaseLengthTimesTen;
 
-    public static void bzod() => atjg = attp * 12.0 / 100.0;
+    public static void InitializeGlucometerLengthInFeet() => gGlucometerLengthInFeet = gGlucometerBaseLength * 12.0 / 100.0;
 
-    public static void bzoe() => atkj = atjg * 5280.0;
+    public static void InitializeGlucometerLengthInMiles() => gGlucometerLengthInMiles = gGlucometerLengthInFeet * 5280.0;
 
-    public static void bzof() => atgo = attr * atse;
+    public static void InitializeGlucometerWeightedProduct() => gGlucometerWeightedProduct = gGlucometerCombinedProduct * gGlucometerPrimaryFactor;
 
-    public static void bzom() => atjf = 1.0 - atkz;
+    public static void InitializeGlucometerFractionComplement() => gGlucometerFractionComplement = 1.0 - gGlucometerFraction;
 
-    public static void bzvd() => auoc = auwf / 60.0;
+    public static void InitializeDayRecordsMinuteRate() => gDayRecordsMinuteRate = gDayRecordsHourlyRate / 60.0;
 
-    public static void bzve() => autr = 60.0 * auws;
+    public static void InitializeDayRecordsSecondSpan() => gDayRecordsSecondSpan = 60.0 * gDayRecordsMinuteSpan;
 
-    public static void bzvf() => auyq = 1.0 / auyz;
+    public static void InitializeDayRecordsTimeBaseReciprocal() => gDayRecordsTimeBaseReciprocal = 1.0 / gDayRecordsTimeBase;
 
-    public static void bzvg() => autt = ausc * 60.0;
+    public static void InitializeDayRecordsHourSpanInMinutes() => gDayRecordsHourSpanInMinutes = gDayRecordsHourSpan * 60.0;
 
-    public static void bzvh() => aush = 1.0 / auyg;
+    public static void InitializeDayRecordsPrimaryFactorReciprocal() => gDayRecordsPrimaryFactorReciprocal = 1.0 / gDayRecordsPrimaryFactor;
 
-    public static void bzvi() => auze = 1.0 / auxy;
+    public static void InitializeDayRecordsSecondaryFactorReciprocal() => gDayRecordsSecondaryFactorReciprocal = 1.0 / gDayRecordsSecondaryFactor;
 
-    public static void bzvj() => aune = auze * auwd;
+    public static void InitializeDayRecordsScaledSecondaryReciprocal() => gDayRecordsScaledSecondaryReciprocal = gDayRecordsSecondaryFactorReciprocal * gDayRecordsScaleFactor;
 
-    public static void bzvk() => ausu = 1.0 / ausb;
+    public static void InitializeDayRecordsTertiaryFactorReciprocal() => gDayRecordsTertiaryFactorReciprocal = 1.0 / gDayRecordsTertiaryFactor;
 
-    public static void bzvl() => aupu = ausu / auyg;
+    public static void InitializeDayRecordsCombinedRatio() => gDayRecordsCombinedRatio = gDayRecordsTertiaryFactorReciprocal / gDayRecordsPrimaryFactor;
 
-    public static void bzvm() => auqk = 1.0 / aupu;
+    public static void InitializeDayRecordsCombinedRatioReciprocal() => gDayRecordsCombinedRatioReciprocal = 1.0 / gDayRecordsCombinedRatio;
 
-    public static void bzvn() => auwk = aupu * auxy;
+    public static void InitializeDayRecordsCombinedProduct() => gDayRecordsCombinedProduct = gDayRecordsCombinedRatio * gDayRecordsSecondaryFactor;
 
-    public static void bzvo() => aupk = 1.0 / auwk;
+    public static void InitializeDayRecordsCombinedProductReciprocal() => gDayRecordsCombinedProductReciprocal = 1.0 / gDayRecordsCombinedProduct;
 
-    public static void bzvp() => aurv = auzm * 10.0;
+    public static void InitializeDayRecordsBaseLengthTimesTen() => gDayRecordsBaseLengthTimesTen = gDayRecordsBaseLength * 10.0;
 
-    public static void bzvq() => auwq = 1.0 / aurv;
+    public static void InitializeDayRecordsBaseLengthTimesTenReciprocal() => gDayRecordsBaseLengthTimesTenReciprocal = 1.0 / gDayRecordsBaseLengthTimesTen;
 
-    public static void bzvr() => auqs = auzm * 12.0 / 100.0;
+    public static void InitializeDayRecordsLengthInFeet() => gDayRecordsLengthInFeet = gDayRecordsBaseLength * 12.0 / 100.0;
 
-    public static void bzvs() => aurl = auqs * 5280.0;
+    public static void InitializeDayRecordsLengthInMiles() => gDayRecordsLengthInMiles = gDayRecordsLengthInFeet * 5280.0;
 
-    public static void bzvt() => auth = auwk * auyg;
+    public static void InitializeDayRecordsWeightedProduct() => gDayRecordsWeightedProduct = gDayRecordsCombinedProduct * gDayRecordsPrimaryFactor;
 
-    public static void bzwl() => auqr = 1.0 - aurz;
+    public static void InitializeDayRecordsFractionComplement() => gDayRecordsFractionComplement = 1.0 - gDayRecordsFraction;
 
     public static unsafe std.basic_string* GetSerialBaseString212(TSerialBase* a) => (std.basic_string*) ((IntPtr) a + 212);
 
@@ -671,41 +671,41 @@ internal partial class Module {
 
     public static unsafe void DestroyDayRecordsNodeValue(std._Tree_nod_string_TOneDaysBloodSugar._Node* a) => DayRecordsEntryDestruct((std.pair_string_TOneDaysBloodSugarRecords*) ((IntPtr) a + 12));
 
-    public static void caha() => avsv = awdp / 60.0;
+    public static void InitializeOneTouchUltraMinuteRate() => gOneTouchUltraMinuteRate = gOneTouchUltraHourlyRate / 60.0;
 
-    public static void cahb() => avzr = 60.0 * awdy;
+    public static void InitializeOneTouchUltraSecondSpan() => gOneTouchUltraSecondSpan = 60.0 * gOneTouchUltraMinuteSpan;
 
-    public static void cahc() => awii = 1.0 / awgn;
+    public static void InitializeOneTouchUltraTimeBaseReciprocal() => gOneTouchUltraTimeBaseReciprocal = 1.0 / gOneTouchUltraTimeBase;
 
-    public static void cahd() => avyo = avyj * 60.0;
+    public static void InitializeOneTouchUltraHourSpanInMinutes() => gOneTouchUltraHourSpanInMinutes = gOneTouchUltraHourSpan * 60.0;
 
-    public static void cahe() => awcf = 1.0 / awfq;
+    public static void InitializeOneTouchUltraPrimaryFactorReciprocal() => gOneTouchUltraPrimaryFactorReciprocal = 1.0 / gOneTouchUltraPrimaryFactor;
 
-    public static void cahf() => awfw = 1.0 / awfi;
+    public static void InitializeOneTouchUltraSecondaryFactorReciprocal() => gOneTouchUltraSecondaryFactorReciprocal = 1.0 / gOneTouchUltraSecondaryFactor;
 
-    public static void cahg() => aweu = awfw * awdl;
+    public static void InitializeOneTouchUltraScaledSecondaryReciprocal() => gOneTouchUltraScaledSecondaryReciprocal = gOneTouchUltraSecondaryFactorReciprocal * gOneTouchUltraScaleFactor;
 
-    public static void cahh() => avzd = 1.0 / avyi;
+    public static void InitializeOneTouchUltraTertiaryFactorReciprocal() => gOneTouchUltraTertiaryFactorReciprocal = 1.0 / gOneTouchUltraTertiaryFactor;
 
-    public static void cahi() => avvk = avzd / awfq;
+    public static void InitializeOneTouchUltraCombinedRatio() => gOneTouchUltraCombinedRatio = gOneTouchUltraTertiaryFactorReciprocal / gOneTouchUltraPrimaryFactor;
 
-    public static void cahj() => awbs = 1.0 / avvk;
+    public static void InitializeOneTouchUltraCombinedRatioReciprocal() => gOneTouchUltraCombinedRatioReciprocal = 1.0 / gOneTouchUltraCombinedRatio;
 
-    public static void cahk() => awhg = avvk * awfi;
+    public static void InitializeOneTouchUltraCombinedProduct() => gOneTouchUltraCombinedProduct = gOneTouchUltraCombinedRatio * gOneTouchUltraSecondaryFactor;
 
-    public static void cahl() => avup = 1.0 / awhg;
+    public static void InitializeOneTouchUltraCombinedProductReciprocal() => gOneTouchUltraCombinedProductReciprocal = 1.0 / gOneTouchUltraCombinedProduct;
 
-    public static void cahm() => avyb = awhe * 10.0;
+    public static void InitializeOneTouchUltraBaseLengthTimesTen() => gOneTouchUltraBaseLengthTimesTen = gOneTouchUltraBaseLength * 10.0;
 
-    public static void cahn() => awel = 1.0 / avyb;
+    public static void InitializeOneTouchUltraBaseLengthTimesTenReciprocal() => gOneTouchUltraBaseLengthTimesTenReciprocal = 1.0 / gOneTouchUltraBaseLengthTimesTen;
 
-    public static void caho() => avwk = awhe * 12.0 / 100.0;
+    public static void InitializeOneTouchUltraLengthInFeet() => gOneTouchUltraLengthInFeet = gOneTouchUltraBaseLength * 12.0 / 100.0;
 
-    public static void cahp() => avxn = avwk * 5280.0;
+    public static void InitializeOneTouchUltraLengthInMiles() => gOneTouchUltraLengthInMiles = gOneTouchUltraLengthInFeet * 5280.0;
 
-    public static void cahq() => avtq = awhg * awfq;
+    public static void InitializeOneTouchUltraWeightedProduct() => gOneTouchUltraWeightedProduct = gOneTouchUltraCombinedProduct * gOneTouchUltraPrimaryFactor;
 
-    public static void cahx() => avwj = 1.0 - avyf;
+    public static void InitializeOneTouchUltraFractionComplement() => gOneTouchUltraFractionComplement = 1.0 - gOneTouchUltraFraction;
 
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool OneTouchUltraConnect(TOneTouchUltra* a) => GlucometerConnect((TGlucometer*) a);
@@ -723,95 +723,95 @@ internal partial class Module {
 
     public static unsafe void OneTouchUltraSmartDisconnect(TOneTouchUltraSmart* a) => GlucometerDisconnect((TGlucometer*) a, true);
 
-    public static void caph() => awyl = axgd / 60.0;
+    public static void InitializeOneTouchUltraSmartMinuteRate() => gOneTouchUltraSmartMinuteRate = gOneTouchUltraSmartHourlyRate / 60.0;
 
-    public static void capi() => axdy = 60.0 * axgl;
+    public static void InitializeOneTouchUltraSmartSecondSpan() => gOneTouchUltraSmartSecondSpan = 60.0 * gOneTouchUltraSmartMinuteSpan;
 
-    public static void capj() => axie = 1.0 / axin;
+    public static void InitializeOneTouchUltraSmartTimeBaseReciprocal() => gOneTouchUltraSmartTimeBaseReciprocal = 1.0 / gOneTouchUltraSmartTimeBase;
 
-    public static void capk() => axeb = axch * 60.0;
+    public static void InitializeOneTouchUltraSmartHourSpanInMinutes() => gOneTouchUltraSmartHourSpanInMinutes = gOneTouchUltraSmartHourSpan * 60.0;
 
-    public static void capl() => axcl = 1.0 / axhv;
+    public static void InitializeOneTouchUltraSmartPrimaryFactorReciprocal() => gOneTouchUltraSmartPrimaryFactorReciprocal = 1.0 / gOneTouchUltraSmartPrimaryFactor;
 
-    public static void capm() => axiv = 1.0 / axho;
+    public static void InitializeOneTouchUltraSmartSecondaryFactorReciprocal() => gOneTouchUltraSmartSecondaryFactorReciprocal = 1.0 / gOneTouchUltraSmartSecondaryFactor;
 
-    public static void capn() => awxn = axiv * axgb;
+    public static void InitializeOneTouchUltraSmartScaledSecondaryReciprocal() => gOneTouchUltraSmartScaledSecondaryReciprocal = gOneTouchUltraSmartSecondaryFactorReciprocal * gOneTouchUltraSmartScaleFactor;
 
-    public static void capo() => axcz = 1.0 / axcg;
+    public static void InitializeOneTouchUltraSmartTertiaryFactorReciprocal() => gOneTouchUltraSmartTertiaryFactorReciprocal = 1.0 / gOneTouchUltraSmartTertiaryFactor;
 
-    public static void capp() => axad = axcz / axhv;
+    public static void InitializeOneTouchUltraSmartCombinedRatio() => gOneTouchUltraSmartCombinedRatio = gOneTouchUltraSmartTertiaryFactorReciprocal / gOneTouchUltraSmartPrimaryFactor;
 
-    public static void capq() => axau = 1.0 / axad;
+    public static void InitializeOneTouchUltraSmartCombinedRatioReciprocal() => gOneTouchUltraSmartCombinedRatioReciprocal = 1.0 / gOneTouchUltraSmartCombinedRatio;
 
-    public static void capr() => axgf = axad * axho;
+    public static void InitializeOneTouchUltraSmartCombinedProduct() => gOneTouchUltraSmartCombinedProduct = gOneTouchUltraSmartCombinedRatio * gOneTouchUltraSmartSecondaryFactor;
 
-    public static void caps() => awzu = 1.0 / axgf;
+    public static void InitializeOneTouchUltraSmartCombinedProductReciprocal() => gOneTouchUltraSmartCombinedProductReciprocal = 1.0 / gOneTouchUltraSmartCombinedProduct;
 
-    public static void capt() => axca = axjb * 10.0;
+    public static void InitializeOneTouchUltraSmartBaseLengthTimesTen() => gOneTouchUltraSmartBaseLengthTimesTen = gOneTouchUltraSmartBaseLength * 10.0;
 
-    public static void capu() => axgj = 1.0 / axca;
+    public static void InitializeOneTouchUltraSmartBaseLengthTimesTenReciprocal() => gOneTouchUltraSmartBaseLengthTimesTenReciprocal = 1.0 / gOneTouchUltraSmartBaseLengthTimesTen;
 
-    public static void capv() => axaz = axjb * 12.0 / 100.0;
+    public static void InitializeOneTouchUltraSmartLengthInFeet() => gOneTouchUltraSmartLengthInFeet = gOneTouchUltraSmartBaseLength * 12.0 / 100.0;
 
-    public static void capw() => axbt = axaz * 5280.0;
+    public static void InitializeOneTouchUltraSmartLengthInMiles() => gOneTouchUltraSmartLengthInMiles = gOneTouchUltraSmartLengthInFeet * 5280.0;
 
-    public static void capx() => axdl = axgf * axhv;
+    public static void InitializeOneTouchUltraSmartWeightedProduct() => gOneTouchUltraSmartWeightedProduct = gOneTouchUltraSmartCombinedProduct * gOneTouchUltraSmartPrimaryFactor;
 
-    public static void caqe() => axaw = 1.0 - axce;
+    public static void InitializeOneTouchUltraSmartFractionComplement() => gOneTouchUltraSmartFractionComplement = 1.0 - gOneTouchUltraSmartFraction;
 
-    public static void cavu() => axxv = ayga / 60.0;
+    public static void InitializeMeterMinuteRate() => gMeterMinuteRate = gMeterHourlyRate / 60.0;
 
-    public static void cavv() => aydk = 60.0 * aygn;
+    public static void InitializeMeterSecondSpan() => gMeterSecondSpan = 60.0 * gMeterMinuteSpan;
 
-    public static void cavw() => ayij = 1.0 / ayis;
+    public static void InitializeMeterTimeBaseReciprocal() => gMeterTimeBaseReciprocal = 1.0 / gMeterTimeBase;
 
-    public static void cavx() => aydm = aybw * 60.0;
+    public static void InitializeMeterHourSpanInMinutes() => gMeterHourSpanInMinutes = gMeterHourSpan * 60.0;
 
-    public static void cavy() => ayca = 1.0 / ayhz;
+    public static void InitializeMeterPrimaryFactorReciprocal() => gMeterPrimaryFactorReciprocal = 1.0 / gMeterPrimaryFactor;
 
-    public static void cavz() => ayix = 1.0 / ayhr;
+    public static void InitializeMeterSecondaryFactorReciprocal() => gMeterSecondaryFactorReciprocal = 1.0 / gMeterSecondaryFactor;
 
-    public static void cawa() => axwx = ayix * ayfy;
+    public static void InitializeMeterScaledSecondaryReciprocal() => gMeterScaledSecondaryReciprocal = gMeterSecondaryFactorReciprocal * gMeterScaleFactor;
 
-    public static void cawb() => aycl = 1.0 / aybv;
+    public static void InitializeMeterTertiaryFactorReciprocal() => gMeterTertiaryFactorReciprocal = 1.0 / gMeterTertiaryFactor;
 
-    public static void cawc() => axzn = aycl / ayhz;
+    public static void InitializeMeterCombinedRatio() => gMeterCombinedRatio = gMeterTertiaryFactorReciprocal / gMeterPrimaryFactor;
 
-    public static void cawd() => ayad = 1.0 / axzn;
+    public static void InitializeMeterCombinedRatioReciprocal() => gMeterCombinedRatioReciprocal = 1.0 / gMeterCombinedRatio;
 
-    public static void cawe() => aygf = axzn * ayhr;
+    public static void InitializeMeterCombinedProduct() => gMeterCombinedProduct = gMeterCombinedRatio * gMeterSecondaryFactor;
 
-    public static void cawf() => axza = 1.0 / aygf;
+    public static void InitializeMeterCombinedProductReciprocal() => gMeterCombinedProductReciprocal = 1.0 / gMeterCombinedProduct;
 
-    public static void cawg() => aybp = ayjf * 10.0;
+    public static void InitializeMeterBaseLengthTimesTen() => gMeterBaseLengthTimesTen = gMeterBaseLength * 10.0;
 
-    public static void cawh() => aygl = 1.0 / aybp;
+    public static void InitializeMeterBaseLengthTimesTenReciprocal() => gMeterBaseLengthTimesTenReciprocal = 1.0 / gMeterBaseLengthTimesTen;
 
-    public static void cawi() => ayak = ayjf * 12.0 / 100.0;
+    public static void InitializeMeterLengthInFeet() => gMeterLengthInFeet = gMeterBaseLength * 12.0 / 100.0;
 
-    public static void cawj() => aybe = ayak * 5280.0;
+    public static void InitializeMeterLengthInMiles() => gMeterLengthInMiles = gMeterLengthInFeet * 5280.0;
 
-    public static void cawk() => aycz = aygf * ayhz;
+    public static void InitializeMeterWeightedProduct() => gMeterWeightedProduct = gMeterCombinedProduct * gMeterPrimaryFactor;
 
-    public static void caxc() => ayaj = 1.0 - aybt;
+    public static void InitializeMeterFractionComplement() => gMeterFractionComplement = 1.0 - gMeterFraction;
 
-    public static void cbcp() => ayxw = azga / 60.0;
+    public static void InitializeInteropMinuteRate() => gInteropMinuteRate = gInteropHourlyRate / 60.0;
 
-    public static void cbcq() => azdg = 60.0 * azgp;
+    public static void InitializeInteropSecondSpan() => gInteropSecondSpan = 60.0 * gInteropMinuteSpan;
 
-    public static void cbcr() => azif = 1.0 / azio;
+    public static void InitializeInteropTimeBaseReciprocal() => gInteropTimeBaseReciprocal = 1.0 / gInteropTimeBase;
 
-    public static void cbcs() => azdj = azbq * 60.0;
+    public static void InitializeInteropHourSpanInMinutes() => gInteropHourSpanInMinutes = gInteropHourSpan * 60.0;
 
-    public static void cbct() => azbu = 1.0 / azhw;
+    public static void InitializeInteropPrimaryFactorReciprocal() => gInteropPrimaryFactorReciprocal = 1.0 / gInteropPrimaryFactor;
 
-    public static void cbcu() => azit = 1.0 / azho;
+    public static void InitializeInteropSecondaryFactorReciprocal() => gInteropSecondaryFactorReciprocal = 1.0 / gInteropSecondaryFactor;
 
-    public static void cbcv() => aywy = azit * azfx;
+    public static void InitializeInteropScaledSecondaryReciprocal() => gInteropScaledSecondaryReciprocal = gInteropSecondaryFactorReciprocal * gInteropScaleFactor;
 
-    public static void cbcw() => azcf = 1.0 / azbp;
+    public static void InitializeInteropTertiaryFactorReciprocal() => gInteropTertiaryFactorReciprocal = 1.0 / gInteropTertiaryFactor;
 
-    public static void cbcx() => ayzm = azcf / azhw;
+    public static void InitializeInteropCombinedRatio() => gInteropCombinedRatio = gInteropTertiaryFactorReciprocal / gInteropPrimaryFactor;
 
-    public static void cbcy() => azae = 1.0 / ayzm;
+    public static void InitializeInteropCombinedRatioReciprocal() => gInteropCombinedRatioReciprocal = 1.0 / gInteropCombinedRatio;
 }

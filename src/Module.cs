@@ -70,94 +70,94 @@ internal partial class Module
         return (uint)count;
     }
 
-    public unsafe static void bonj()
+    public unsafe static void InitializeFieldDescriptionMinuteRate()
     {
-        qdy = qkx / 60d;
+        gFieldDescriptionMinuteRate = gFieldDescriptionHourlyRate / 60d;
     }
 
-    public unsafe static void bonk()
+    public unsafe static void InitializeFieldDescriptionSecondSpan()
     {
-        qix = 60d * qlh;
+        gFieldDescriptionSecondSpan = 60d * gFieldDescriptionMinuteSpan;
     }
 
-    public unsafe static void bonl()
+    public unsafe static void InitializeFieldDescriptionTimeBaseReciprocal()
     {
-        qne = 1d / qnm;
+        gFieldDescriptionTimeBaseReciprocal = 1d / gFieldDescriptionTimeBase;
     }
 
-    public unsafe static void bonm()
+    public unsafe static void InitializeFieldDescriptionHourSpanInMinutes()
     {
-        qja = qhm * 60d;
+        gFieldDescriptionHourSpanInMinutes = gFieldDescriptionHourSpan * 60d;
     }
 
-    public unsafe static void bonn()
+    public unsafe static void InitializeFieldDescriptionPrimaryFactorReciprocal()
     {
-        qhv = 1d / qms;
+        gFieldDescriptionPrimaryFactorReciprocal = 1d / gFieldDescriptionPrimaryFactor;
     }
 
-    public unsafe static void bono()
+    public unsafe static void InitializeFieldDescriptionSecondaryFactorReciprocal()
     {
-        qnw = 1d / qmk;
+        gFieldDescriptionSecondaryFactorReciprocal = 1d / gFieldDescriptionSecondaryFactor;
     }
 
-    public unsafe static void bonp()
+    public unsafe static void InitializeFieldDescriptionScaledSecondaryReciprocal()
     {
-        qcz = qnw * qkv;
+        gFieldDescriptionScaledSecondaryReciprocal = gFieldDescriptionSecondaryFactorReciprocal * gFieldDescriptionScaleFactor;
     }
 
-    public unsafe static void bonq()
+    public unsafe static void InitializeFieldDescriptionTertiaryFactorReciprocal()
     {
-        qif = 1d / qhl;
+        gFieldDescriptionTertiaryFactorReciprocal = 1d / gFieldDescriptionTertiaryFactor;
     }
 
-    public unsafe static void bonr()
+    public unsafe static void InitializeFieldDescriptionCombinedRatio()
     {
-        qfj = qif / qms;
+        gFieldDescriptionCombinedRatio = gFieldDescriptionTertiaryFactorReciprocal / gFieldDescriptionPrimaryFactor;
     }
 
-    public unsafe static void bons()
+    public unsafe static void InitializeFieldDescriptionCombinedRatioReciprocal()
     {
-        qfu = 1d / qfj;
+        gFieldDescriptionCombinedRatioReciprocal = 1d / gFieldDescriptionCombinedRatio;
     }
 
-    public unsafe static void bont()
+    public unsafe static void InitializeFieldDescriptionCombinedProduct()
     {
-        qla = qfj * qmk;
+        gFieldDescriptionCombinedProduct = gFieldDescriptionCombinedRatio * gFieldDescriptionSecondaryFactor;
     }
 
-    public unsafe static void bonu()
+    public unsafe static void InitializeFieldDescriptionCombinedProductReciprocal()
     {
-        qff = 1d / qla;
+        gFieldDescriptionCombinedProductReciprocal = 1d / gFieldDescriptionCombinedProduct;
     }
 
-    public unsafe static void bonv()
+    public unsafe static void InitializeFieldDescriptionBaseLengthTimesTen()
     {
-        qhh = qob * 10d;
+        gFieldDescriptionBaseLengthTimesTen = gFieldDescriptionBaseLength * 10d;
     }
 
-    public unsafe static void bonw()
+    public unsafe static void InitializeFieldDescriptionBaseLengthTimesTenReciprocal()
     {
-        qle = 1d / qhh;
+        gFieldDescriptionBaseLengthTimesTenReciprocal = 1d / gFieldDescriptionBaseLengthTimesTen;
     }
 
-    public unsafe static void bonx()
+    public unsafe static void InitializeFieldDescriptionLengthInFeet()
     {
-        qfz = qob * 12d / 100d;
+        gFieldDescriptionLengthInFeet = gFieldDescriptionBaseLength * 12d / 100d;
     }
 
-    public unsafe static void bony()
+    public unsafe static void InitializeFieldDescriptionLengthInMiles()
     {
-        qgz = qfz * 5280d;
+        gFieldDescriptionLengthInMiles = gFieldDescriptionLengthInFeet * 5280d;
     }
 
-    public unsafe static void bonz()
+    public unsafe static void InitializeFieldDescriptionWeightedProduct()
     {
-        qio = qla * qms;
+        gFieldDescriptionWeightedProduct = gFieldDescriptionCombinedProduct * gFieldDescriptionPrimaryFactor;
     }
 
-    public unsafe static void boog()
+    public unsafe static void InitializeFieldDescriptionFractionComplement()
     {
-        qfx = 1d - qhj;
+        gFieldDescriptionFractionComplement = 1d - gFieldDescriptionFraction;
     }
 
     public unsafe static std.basic_string* GetFieldString168(TFieldDescription* field, std.basic_string* result)
@@ -493,94 +493,94 @@ internal partial class Module
         return iterator;
     }
 
-    public static void bovz()
+    public static void InitializeRecordCacheMinuteRate()
     {
-        reh = rlj / 60d;
+        gRecordCacheMinuteRate = gRecordCacheHourlyRate / 60d;
     }
 
-    public static void bowa()
+    public static void InitializeRecordCacheSecondSpan()
     {
-        rjn = 60d * rls;
+        gRecordCacheSecondSpan = 60d * gRecordCacheMinuteSpan;
     }
 
-    public static void bowb()
+    public static void InitializeRecordCacheTimeBaseReciprocal()
     {
-        rni = 1d / rnq;
+        gRecordCacheTimeBaseReciprocal = 1d / gRecordCacheTimeBase;
     }
 
-    public static void bowc()
+    public static void InitializeRecordCacheHourSpanInMinutes()
     {
-        rjr = rib * 60d;
+        gRecordCacheHourSpanInMinutes = gRecordCacheHourSpan * 60d;
     }
 
-    public static void bowd()
+    public static void InitializeRecordCachePrimaryFactorReciprocal()
     {
-        rif = 1d / rmz;
+        gRecordCachePrimaryFactorReciprocal = 1d / gRecordCachePrimaryFactor;
     }
 
-    public static void bowe()
+    public static void InitializeRecordCacheSecondaryFactorReciprocal()
     {
-        rny = 1d / rms;
+        gRecordCacheSecondaryFactorReciprocal = 1d / gRecordCacheSecondaryFactor;
     }
 
-    public static void bowf()
+    public static void InitializeRecordCacheScaledSecondaryReciprocal()
     {
-        rdk = rny * rlh;
+        gRecordCacheScaledSecondaryReciprocal = gRecordCacheSecondaryFactorReciprocal * gRecordCacheScaleFactor;
     }
 
-    public static void bowg()
+    public static void InitializeRecordCacheTertiaryFactorReciprocal()
     {
-        riq = 1d / ria;
+        gRecordCacheTertiaryFactorReciprocal = 1d / gRecordCacheTertiaryFactor;
     }
 
-    public static void bowh()
+    public static void InitializeRecordCacheCombinedRatio()
     {
-        rfz = riq / rmz;
+        gRecordCacheCombinedRatio = gRecordCacheTertiaryFactorReciprocal / gRecordCachePrimaryFactor;
     }
 
-    public static void bowi()
+    public static void InitializeRecordCacheCombinedRatioReciprocal()
     {
-        rgm = 1d / rfz;
+        gRecordCacheCombinedRatioReciprocal = 1d / gRecordCacheCombinedRatio;
     }
 
-    public static void bowj()
+    public static void InitializeRecordCacheCombinedProduct()
     {
-        rlm = rfz * rms;
+        gRecordCacheCombinedProduct = gRecordCacheCombinedRatio * gRecordCacheSecondaryFactor;
     }
 
-    public static void bowk()
+    public static void InitializeRecordCacheCombinedProductReciprocal()
     {
-        rfp = 1d / rlm;
+        gRecordCacheCombinedProductReciprocal = 1d / gRecordCacheCombinedProduct;
     }
 
-    public static void bowl()
+    public static void InitializeRecordCacheBaseLengthTimesTen()
     {
-        rhu = roc * 10d;
+        gRecordCacheBaseLengthTimesTen = gRecordCacheBaseLength * 10d;
     }
 
-    public static void bowm()
+    public static void InitializeRecordCacheBaseLengthTimesTenReciprocal()
     {
-        rlq = 1d / rhu;
+        gRecordCacheBaseLengthTimesTenReciprocal = 1d / gRecordCacheBaseLengthTimesTen;
     }
 
-    public static void bown()
+    public static void InitializeRecordCacheLengthInFeet()
     {
-        rgr = roc * 12d / 100d;
+        gRecordCacheLengthInFeet = gRecordCacheBaseLength * 12d / 100d;
     }
 
-    public static void bowo()
+    public static void InitializeRecordCacheLengthInMiles()
     {
-        rhj = rgr * 5280d;
+        gRecordCacheLengthInMiles = gRecordCacheLengthInFeet * 5280d;
     }
 
-    public static void bowp()
+    public static void InitializeRecordCacheWeightedProduct()
     {
-        rjd = rlm * rmz;
+        gRecordCacheWeightedProduct = gRecordCacheCombinedProduct * gRecordCachePrimaryFactor;
     }
 
-    public static void boww()
+    public static void InitializeRecordCacheFractionComplement()
     {
-        rgo = 1d - rhx;
+        gRecordCacheFractionComplement = 1d - gRecordCacheFraction;
     }
 
     public unsafe static TRecordCache* GetRecordCache()
@@ -694,89 +694,89 @@ internal partial class Module
         RecordCopyConstruct(_Ptr, _Val);
     }
 
-    public static void bpda()
+    public static void InitializeLockFileMinuteRate()
     {
-        swv = tfz / 60d;
+        gLockFileMinuteRate = gLockFileHourlyRate / 60d;
     }
 
-    public static void bpdb()
+    public static void InitializeLockFileSecondSpan()
     {
-        tcz = 60d * tgl;
+        gLockFileSecondSpan = 60d * gLockFileMinuteSpan;
     }
 
-    public static void bpdc()
+    public static void InitializeLockFileTimeBaseReciprocal()
     {
-        tip = 1d / tiz;
+        gLockFileTimeBaseReciprocal = 1d / gLockFileTimeBase;
     }
 
-    public static void bpdd()
+    public static void InitializeLockFileHourSpanInMinutes()
     {
-        tdb = tbb * 60d;
+        gLockFileHourSpanInMinutes = gLockFileHourSpan * 60d;
     }
 
-    public static void bpde()
+    public static void InitializeLockFilePrimaryFactorReciprocal()
     {
-        tbh = 1d / tib;
+        gLockFilePrimaryFactorReciprocal = 1d / gLockFilePrimaryFactor;
     }
 
-    public static void bpdf()
+    public static void InitializeLockFileSecondaryFactorReciprocal()
     {
-        tjk = 1d / ths;
+        gLockFileSecondaryFactorReciprocal = 1d / gLockFileSecondaryFactor;
     }
 
-    public static void bpdg()
+    public static void InitializeLockFileScaledSecondaryReciprocal()
     {
-        svw = tjk * tfy;
+        gLockFileScaledSecondaryReciprocal = gLockFileSecondaryFactorReciprocal * gLockFileScaleFactor;
     }
 
-    public static void bpdh()
+    public static void InitializeLockFileTertiaryFactorReciprocal()
     {
-        tbu = 1d / tba;
+        gLockFileTertiaryFactorReciprocal = 1d / gLockFileTertiaryFactor;
     }
 
-    public static void bpdi()
+    public static void InitializeLockFileCombinedRatio()
     {
-        syt = tbu / tib;
+        gLockFileCombinedRatio = gLockFileTertiaryFactorReciprocal / gLockFilePrimaryFactor;
     }
 
-    public static void bpdj()
+    public static void InitializeLockFileCombinedRatioReciprocal()
     {
-        szm = 1d / syt;
+        gLockFileCombinedRatioReciprocal = 1d / gLockFileCombinedRatio;
     }
 
-    public static void bpdk()
+    public static void InitializeLockFileCombinedProduct()
     {
-        tgc = syt * ths;
+        gLockFileCombinedProduct = gLockFileCombinedRatio * gLockFileSecondaryFactor;
     }
 
-    public static void bpdl()
+    public static void InitializeLockFileCombinedProductReciprocal()
     {
-        syi = 1d / tgc;
+        gLockFileCombinedProductReciprocal = 1d / gLockFileCombinedProduct;
     }
 
-    public static void bpdm()
+    public static void InitializeLockFileBaseLengthTimesTen()
     {
-        tau = tjr * 10d;
+        gLockFileBaseLengthTimesTen = gLockFileBaseLength * 10d;
     }
 
-    public static void bpdn()
+    public static void InitializeLockFileBaseLengthTimesTenReciprocal()
     {
-        tgi = 1d / tau;
+        gLockFileBaseLengthTimesTenReciprocal = 1d / gLockFileBaseLengthTimesTen;
     }
 
-    public static void bpdo()
+    public static void InitializeLockFileLengthInFeet()
     {
-        szs = tjr * 12d / 100d;
+        gLockFileLengthInFeet = gLockFileBaseLength * 12d / 100d;
     }
 
-    public static void bpdp()
+    public static void InitializeLockFileLengthInMiles()
     {
-        taj = szs * 5280d;
+        gLockFileLengthInMiles = gLockFileLengthInFeet * 5280d;
     }
 
-    public static void bpdq()
+    public static void InitializeLockFileWeightedProduct()
     {
-        tcl = tgc * tib;
+        gLockFileWeightedProduct = gLockFileCombinedProduct * gLockFilePrimaryFactor;
     }
 
     [SpecialName]
@@ -796,9 +796,9 @@ internal partial class Module
         return CurrentUnixSeconds() - *(double*)timer;
     }
 
-    public static void bpea()
+    public static void InitializeLockFileFractionComplement()
     {
-        szo = 1d - tay;
+        gLockFileFractionComplement = 1d - gLockFileFraction;
     }
 
     public unsafe static int GetLockFileInt4(TLockFile* lockFile)

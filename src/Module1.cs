@@ -99,94 +99,94 @@ internal partial class Module
 		return *(int*)self == *(int*)_Right;
 	}
 
-	public static void bkxt()
+	public static void InitializeRecordEditorMinuteRate()
 	{
-		dea = dmx / 60.0;
+		gRecordEditorMinuteRate = gRecordEditorHourlyRate / 60.0;
 	}
 
-	public static void bkxu()
+	public static void InitializeRecordEditorSecondSpan()
 	{
-		dkb = 60.0 * dnm;
+		gRecordEditorSecondSpan = 60.0 * gRecordEditorMinuteSpan;
 	}
 
-	public static void bkxv()
+	public static void InitializeRecordEditorTimeBaseReciprocal()
 	{
-		dpm = 1.0 / dpw;
+		gRecordEditorTimeBaseReciprocal = 1.0 / gRecordEditorTimeBase;
 	}
 
-	public static void bkxw()
+	public static void InitializeRecordEditorHourSpanInMinutes()
 	{
-		dkf = dih * 60.0;
+		gRecordEditorHourSpanInMinutes = gRecordEditorHourSpan * 60.0;
 	}
 
-	public static void bkxx()
+	public static void InitializeRecordEditorPrimaryFactorReciprocal()
 	{
-		dio = 1.0 / dpd;
+		gRecordEditorPrimaryFactorReciprocal = 1.0 / gRecordEditorPrimaryFactor;
 	}
 
-	public static void bkxy()
+	public static void InitializeRecordEditorSecondaryFactorReciprocal()
 	{
-		dqe = 1.0 / dos;
+		gRecordEditorSecondaryFactorReciprocal = 1.0 / gRecordEditorSecondaryFactor;
 	}
 
-	public static void bkxz()
+	public static void InitializeRecordEditorScaledSecondaryReciprocal()
 	{
-		dda = dqe * dmw;
+		gRecordEditorScaledSecondaryReciprocal = gRecordEditorSecondaryFactorReciprocal * gRecordEditorScaleFactor;
 	}
 
-	public static void bkya()
+	public static void InitializeRecordEditorTertiaryFactorReciprocal()
 	{
-		dja = 1.0 / dig;
+		gRecordEditorTertiaryFactorReciprocal = 1.0 / gRecordEditorTertiaryFactor;
 	}
 
-	public static void bkyb()
+	public static void InitializeRecordEditorCombinedRatio()
 	{
-		dgd = dja / dpd;
+		gRecordEditorCombinedRatio = gRecordEditorTertiaryFactorReciprocal / gRecordEditorPrimaryFactor;
 	}
 
-	public static void bkyc()
+	public static void InitializeRecordEditorCombinedRatioReciprocal()
 	{
-		dgo = 1.0 / dgd;
+		gRecordEditorCombinedRatioReciprocal = 1.0 / gRecordEditorCombinedRatio;
 	}
 
-	public static void bkyd()
+	public static void InitializeRecordEditorCombinedProduct()
 	{
-		dna = dgd * dos;
+		gRecordEditorCombinedProduct = gRecordEditorCombinedRatio * gRecordEditorSecondaryFactor;
 	}
 
-	public static void bkye()
+	public static void InitializeRecordEditorCombinedProductReciprocal()
 	{
-		dfs = 1.0 / dna;
+		gRecordEditorCombinedProductReciprocal = 1.0 / gRecordEditorCombinedProduct;
 	}
 
-	public static void bkyf()
+	public static void InitializeRecordEditorBaseLengthTimesTen()
 	{
-		dia = dqk * 10.0;
+		gRecordEditorBaseLengthTimesTen = gRecordEditorBaseLength * 10.0;
 	}
 
-	public static void bkyg()
+	public static void InitializeRecordEditorBaseLengthTimesTenReciprocal()
 	{
-		dng = 1.0 / dia;
+		gRecordEditorBaseLengthTimesTenReciprocal = 1.0 / gRecordEditorBaseLengthTimesTen;
 	}
 
-	public static void bkyh()
+	public static void InitializeRecordEditorLengthInFeet()
 	{
-		dgu = dqk * 12.0 / 100.0;
+		gRecordEditorLengthInFeet = gRecordEditorBaseLength * 12.0 / 100.0;
 	}
 
-	public static void bkyi()
+	public static void InitializeRecordEditorLengthInMiles()
 	{
-		dht = dgu * 5280.0;
+		gRecordEditorLengthInMiles = gRecordEditorLengthInFeet * 5280.0;
 	}
 
-	public static void bkyj()
+	public static void InitializeRecordEditorWeightedProduct()
 	{
-		djs = dna * dpd;
+		gRecordEditorWeightedProduct = gRecordEditorCombinedProduct * gRecordEditorPrimaryFactor;
 	}
 
-	public static void bkza()
+	public static void InitializeRecordEditorFractionComplement()
 	{
-		dgt = 1.0 - die;
+		gRecordEditorFractionComplement = 1.0 - gRecordEditorFraction;
 	}
 
 	public static unsafe TRecord* GetRecordEditorRecord(TRecordEditor* self, TRecord* inRecord)
@@ -200,89 +200,89 @@ internal partial class Module
 		return fabs(_X);
 	}
 
-	public static void blfa()
+	public static void InitializeGraphModelMinuteRate()
 	{
-		eej = elk / 60.0;
+		gGraphModelMinuteRate = gGraphModelHourlyRate / 60.0;
 	}
 
-	public static void blfb()
+	public static void InitializeGraphModelSecondSpan()
 	{
-		ehc = 60.0 * elr;
+		gGraphModelSecondSpan = 60.0 * gGraphModelMinuteSpan;
 	}
 
-	public static void blfc()
+	public static void InitializeGraphModelTimeBaseReciprocal()
 	{
-		eih = 1.0 / enl;
+		gGraphModelTimeBaseReciprocal = 1.0 / gGraphModelTimeBase;
 	}
 
-	public static void blfd()
+	public static void InitializeGraphModelHourSpanInMinutes()
 	{
-		ejg = eib * 60.0;
+		gGraphModelHourSpanInMinutes = gGraphModelHourSpan * 60.0;
 	}
 
-	public static void blfe()
+	public static void InitializeGraphModelPrimaryFactorReciprocal()
 	{
-		enq = 1.0 / emy;
+		gGraphModelPrimaryFactorReciprocal = 1.0 / gGraphModelPrimaryFactor;
 	}
 
-	public static void blff()
+	public static void InitializeGraphModelSecondaryFactorReciprocal()
 	{
-		ejk = 1.0 / emt;
+		gGraphModelSecondaryFactorReciprocal = 1.0 / gGraphModelSecondaryFactor;
 	}
 
-	public static void blfg()
+	public static void InitializeGraphModelScaledSecondaryReciprocal()
 	{
-		emk = ejk * elf;
+		gGraphModelScaledSecondaryReciprocal = gGraphModelSecondaryFactorReciprocal * gGraphModelScaleFactor;
 	}
 
-	public static void blfh()
+	public static void InitializeGraphModelTertiaryFactorReciprocal()
 	{
-		eds = 1.0 / eia;
+		gGraphModelTertiaryFactorReciprocal = 1.0 / gGraphModelTertiaryFactor;
 	}
 
-	public static void blfi()
+	public static void InitializeGraphModelCombinedRatio()
 	{
-		egb = eds / emy;
+		gGraphModelCombinedRatio = gGraphModelTertiaryFactorReciprocal / gGraphModelPrimaryFactor;
 	}
 
-	public static void blfj()
+	public static void InitializeGraphModelCombinedRatioReciprocal()
 	{
-		ejv = 1.0 / egb;
+		gGraphModelCombinedRatioReciprocal = 1.0 / gGraphModelCombinedRatio;
 	}
 
-	public static void blfk()
+	public static void InitializeGraphModelCombinedProduct()
 	{
-		egs = egb * emt;
+		gGraphModelCombinedProduct = gGraphModelCombinedRatio * gGraphModelSecondaryFactor;
 	}
 
-	public static void blfl()
+	public static void InitializeGraphModelCombinedProductReciprocal()
 	{
-		efs = 1.0 / egs;
+		gGraphModelCombinedProductReciprocal = 1.0 / gGraphModelCombinedProduct;
 	}
 
-	public static void blfm()
+	public static void InitializeGraphModelBaseLengthTimesTen()
 	{
-		ehv = enw * 10.0;
+		gGraphModelBaseLengthTimesTen = gGraphModelBaseLength * 10.0;
 	}
 
-	public static void blfn()
+	public static void InitializeGraphModelBaseLengthTimesTenReciprocal()
 	{
-		emc = 1.0 / ehv;
+		gGraphModelBaseLengthTimesTenReciprocal = 1.0 / gGraphModelBaseLengthTimesTen;
 	}
 
-	public static void blfo()
+	public static void InitializeGraphModelLengthInFeet()
 	{
-		egu = enw * 12.0 / 100.0;
+		gGraphModelLengthInFeet = gGraphModelBaseLength * 12.0 / 100.0;
 	}
 
-	public static void blfp()
+	public static void InitializeGraphModelLengthInMiles()
 	{
-		ehn = egu * 5280.0;
+		gGraphModelLengthInMiles = gGraphModelLengthInFeet * 5280.0;
 	}
 
-	public static void blfq()
+	public static void InitializeGraphModelWeightedProduct()
 	{
-		edh = egs * emy;
+		gGraphModelWeightedProduct = gGraphModelCombinedProduct * gGraphModelPrimaryFactor;
 	}
 
 	public static unsafe FPoint* ConstructPoint(FPoint* self)
@@ -320,9 +320,9 @@ internal partial class Module
 		ColourCopyFrom(self, colour);
 	}
 
-	public static void blgl()
+	public static void InitializeGraphModelFractionComplement()
 	{
-		egt = 1.0 - ehy;
+		gGraphModelFractionComplement = 1.0 - gGraphModelFraction;
 	}
 
 	public static unsafe bool SeriesHasCompareRange(TSeries* self)
@@ -514,94 +514,94 @@ internal partial class Module
 	{
 	}
 
-	public static void blme()
+	public static void InitializeRecordFieldMinuteRate()
 	{
-		far = fht / 60.0;
+		gRecordFieldMinuteRate = gRecordFieldHourlyRate / 60.0;
 	}
 
-	public static void blmf()
+	public static void InitializeRecordFieldSecondSpan()
 	{
-		fdk = 60.0 * fia;
+		gRecordFieldSecondSpan = 60.0 * gRecordFieldMinuteSpan;
 	}
 
-	public static void blmg()
+	public static void InitializeRecordFieldTimeBaseReciprocal()
 	{
-		feq = 1.0 / fju;
+		gRecordFieldTimeBaseReciprocal = 1.0 / gRecordFieldTimeBase;
 	}
 
-	public static void blmh()
+	public static void InitializeRecordFieldHourSpanInMinutes()
 	{
-		ffp = fej * 60.0;
+		gRecordFieldHourSpanInMinutes = gRecordFieldHourSpan * 60.0;
 	}
 
-	public static void blmi()
+	public static void InitializeRecordFieldPrimaryFactorReciprocal()
 	{
-		fjz = 1.0 / fjh;
+		gRecordFieldPrimaryFactorReciprocal = 1.0 / gRecordFieldPrimaryFactor;
 	}
 
-	public static void blmj()
+	public static void InitializeRecordFieldSecondaryFactorReciprocal()
 	{
-		fft = 1.0 / fjc;
+		gRecordFieldSecondaryFactorReciprocal = 1.0 / gRecordFieldSecondaryFactor;
 	}
 
-	public static void blmk()
+	public static void InitializeRecordFieldScaledSecondaryReciprocal()
 	{
-		fit = fft * fho;
+		gRecordFieldScaledSecondaryReciprocal = gRecordFieldSecondaryFactorReciprocal * gRecordFieldScaleFactor;
 	}
 
-	public static void blml()
+	public static void InitializeRecordFieldTertiaryFactorReciprocal()
 	{
-		faa = 1.0 / fei;
+		gRecordFieldTertiaryFactorReciprocal = 1.0 / gRecordFieldTertiaryFactor;
 	}
 
-	public static void blmm()
+	public static void InitializeRecordFieldCombinedRatio()
 	{
-		fcj = faa / fjh;
+		gRecordFieldCombinedRatio = gRecordFieldTertiaryFactorReciprocal / gRecordFieldPrimaryFactor;
 	}
 
-	public static void blmn()
+	public static void InitializeRecordFieldCombinedRatioReciprocal()
 	{
-		fge = 1.0 / fcj;
+		gRecordFieldCombinedRatioReciprocal = 1.0 / gRecordFieldCombinedRatio;
 	}
 
-	public static void blmo()
+	public static void InitializeRecordFieldCombinedProduct()
 	{
-		fda = fcj * fjc;
+		gRecordFieldCombinedProduct = gRecordFieldCombinedRatio * gRecordFieldSecondaryFactor;
 	}
 
-	public static void blmp()
+	public static void InitializeRecordFieldCombinedProductReciprocal()
 	{
-		fca = 1.0 / fda;
+		gRecordFieldCombinedProductReciprocal = 1.0 / gRecordFieldCombinedProduct;
 	}
 
-	public static void blmq()
+	public static void InitializeRecordFieldBaseLengthTimesTen()
 	{
-		fed = fkf * 10.0;
+		gRecordFieldBaseLengthTimesTen = gRecordFieldBaseLength * 10.0;
 	}
 
-	public static void blmr()
+	public static void InitializeRecordFieldBaseLengthTimesTenReciprocal()
 	{
-		fil = 1.0 / fed;
+		gRecordFieldBaseLengthTimesTenReciprocal = 1.0 / gRecordFieldBaseLengthTimesTen;
 	}
 
-	public static void blms()
+	public static void InitializeRecordFieldLengthInFeet()
 	{
-		fdc = fkf * 12.0 / 100.0;
+		gRecordFieldLengthInFeet = gRecordFieldBaseLength * 12.0 / 100.0;
 	}
 
-	public static void blmt()
+	public static void InitializeRecordFieldLengthInMiles()
 	{
-		fdv = fdc * 5280.0;
+		gRecordFieldLengthInMiles = gRecordFieldLengthInFeet * 5280.0;
 	}
 
-	public static void blmu()
+	public static void InitializeRecordFieldWeightedProduct()
 	{
-		ezp = fda * fjh;
+		gRecordFieldWeightedProduct = gRecordFieldCombinedProduct * gRecordFieldPrimaryFactor;
 	}
 
-	public static void blnl()
+	public static void InitializeRecordFieldFractionComplement()
 	{
-		fdb = 1.0 - feg;
+		gRecordFieldFractionComplement = 1.0 - gRecordFieldFraction;
 	}
 
 	public static unsafe std.basic_string* GetRecordString(TRecord* self, std.basic_string* result)
@@ -669,274 +669,274 @@ internal partial class Module
 		inDestTableStyle.SelectionForeColor = inTableView.SelectionForeColor;
 	}
 
-	public static void blsg()
+	public static void InitializeGridViewMinuteRate()
 	{
-		fwm = geg / 60.0;
+		gGridViewMinuteRate = gGridViewHourlyRate / 60.0;
 	}
 
-	public static void blsh()
+	public static void InitializeGridViewSecondSpan()
 	{
-		gcn = 60.0 * gfb;
+		gGridViewSecondSpan = 60.0 * gGridViewMinuteSpan;
 	}
 
-	public static void blsi()
+	public static void InitializeGridViewTimeBaseReciprocal()
 	{
-		fym = 1.0 / gge;
+		gGridViewTimeBaseReciprocal = 1.0 / gGridViewTimeBase;
 	}
 
-	public static void blsj()
+	public static void InitializeGridViewHourSpanInMinutes()
 	{
-		gaf = gal * 60.0;
+		gGridViewHourSpanInMinutes = gGridViewHourSpan * 60.0;
 	}
 
-	public static void blsk()
+	public static void InitializeGridViewPrimaryFactorReciprocal()
 	{
-		gcg = 1.0 / gfw;
+		gGridViewPrimaryFactorReciprocal = 1.0 / gGridViewPrimaryFactor;
 	}
 
-	public static void blsl()
+	public static void InitializeGridViewSecondaryFactorReciprocal()
 	{
-		gau = 1.0 / gfq;
+		gGridViewSecondaryFactorReciprocal = 1.0 / gGridViewSecondaryFactor;
 	}
 
-	public static void blsm()
+	public static void InitializeGridViewScaledSecondaryReciprocal()
 	{
-		fzn = gau * gea;
+		gGridViewScaledSecondaryReciprocal = gGridViewSecondaryFactorReciprocal * gGridViewScaleFactor;
 	}
 
-	public static void blsn()
+	public static void InitializeGridViewTertiaryFactorReciprocal()
 	{
-		gaz = 1.0 / gak;
+		gGridViewTertiaryFactorReciprocal = 1.0 / gGridViewTertiaryFactor;
 	}
 
-	public static void blso()
+	public static void InitializeGridViewCombinedRatio()
 	{
-		fyd = gaz / gfw;
+		gGridViewCombinedRatio = gGridViewTertiaryFactorReciprocal / gGridViewPrimaryFactor;
 	}
 
-	public static void blsp()
+	public static void InitializeGridViewCombinedRatioReciprocal()
 	{
-		fyc = 1.0 / fyd;
+		gGridViewCombinedRatioReciprocal = 1.0 / gGridViewCombinedRatio;
 	}
 
-	public static void blsq()
+	public static void InitializeGridViewCombinedProduct()
 	{
-		fxb = fyd * gfq;
+		gGridViewCombinedProduct = gGridViewCombinedRatio * gGridViewSecondaryFactor;
 	}
 
-	public static void blsr()
+	public static void InitializeGridViewCombinedProductReciprocal()
 	{
-		fxv = 1.0 / fxb;
+		gGridViewCombinedProductReciprocal = 1.0 / gGridViewCombinedProduct;
 	}
 
-	public static void blss()
+	public static void InitializeGridViewBaseLengthTimesTen()
 	{
-		fyf = ggk * 10.0;
+		gGridViewBaseLengthTimesTen = gGridViewBaseLength * 10.0;
 	}
 
-	public static void blst()
+	public static void InitializeGridViewBaseLengthTimesTenReciprocal()
 	{
-		gfg = 1.0 / fyf;
+		gGridViewBaseLengthTimesTenReciprocal = 1.0 / gGridViewBaseLengthTimesTen;
 	}
 
-	public static void blsu()
+	public static void InitializeGridViewLengthInFeet()
 	{
-		fzb = ggk * 12.0 / 100.0;
+		gGridViewLengthInFeet = gGridViewBaseLength * 12.0 / 100.0;
 	}
 
-	public static void blsv()
+	public static void InitializeGridViewLengthInMiles()
 	{
-		fzw = fzb * 5280.0;
+		gGridViewLengthInMiles = gGridViewLengthInFeet * 5280.0;
 	}
 
-	public static void blsw()
+	public static void InitializeGridViewWeightedProduct()
 	{
-		gap = fxb * gfw;
+		gGridViewWeightedProduct = gGridViewCombinedProduct * gGridViewPrimaryFactor;
 	}
 
-	public static void bltn()
+	public static void InitializeGridViewFractionComplement()
 	{
-		fyv = 1.0 - gag;
+		gGridViewFractionComplement = 1.0 - gGridViewFraction;
 	}
 
-	public static void blxy()
+	public static void InitializeTopicMinuteRate()
 	{
-		gsr = gzh / 60.0;
+		gTopicMinuteRate = gTopicHourlyRate / 60.0;
 	}
 
-	public static void blxz()
+	public static void InitializeTopicSecondSpan()
 	{
-		gxo = 60.0 * gzs;
+		gTopicSecondSpan = 60.0 * gTopicMinuteSpan;
 	}
 
-	public static void blya()
+	public static void InitializeTopicTimeBaseReciprocal()
 	{
-		hbh = 1.0 / hbp;
+		gTopicTimeBaseReciprocal = 1.0 / gTopicTimeBase;
 	}
 
-	public static void blyb()
+	public static void InitializeTopicHourSpanInMinutes()
 	{
-		gxr = gwe * 60.0;
+		gTopicHourSpanInMinutes = gTopicHourSpan * 60.0;
 	}
 
-	public static void blyc()
+	public static void InitializeTopicPrimaryFactorReciprocal()
 	{
-		gwi = 1.0 / haz;
+		gTopicPrimaryFactorReciprocal = 1.0 / gTopicPrimaryFactor;
 	}
 
-	public static void blyd()
+	public static void InitializeTopicSecondaryFactorReciprocal()
 	{
-		hbx = 1.0 / has;
+		gTopicSecondaryFactorReciprocal = 1.0 / gTopicSecondaryFactor;
 	}
 
-	public static void blye()
+	public static void InitializeTopicScaledSecondaryReciprocal()
 	{
-		grw = hbx * gzf;
+		gTopicScaledSecondaryReciprocal = gTopicSecondaryFactorReciprocal * gTopicScaleFactor;
 	}
 
-	public static void blyf()
+	public static void InitializeTopicTertiaryFactorReciprocal()
 	{
-		gws = 1.0 / gwd;
+		gTopicTertiaryFactorReciprocal = 1.0 / gTopicTertiaryFactor;
 	}
 
-	public static void blyg()
+	public static void InitializeTopicCombinedRatio()
 	{
-		gui = gws / haz;
+		gTopicCombinedRatio = gTopicTertiaryFactorReciprocal / gTopicPrimaryFactor;
 	}
 
-	public static void blyh()
+	public static void InitializeTopicCombinedRatioReciprocal()
 	{
-		guw = 1.0 / gui;
+		gTopicCombinedRatioReciprocal = 1.0 / gTopicCombinedRatio;
 	}
 
-	public static void blyi()
+	public static void InitializeTopicCombinedProduct()
 	{
-		gzk = gui * has;
+		gTopicCombinedProduct = gTopicCombinedRatio * gTopicSecondaryFactor;
 	}
 
-	public static void blyj()
+	public static void InitializeTopicCombinedProductReciprocal()
 	{
-		gtz = 1.0 / gzk;
+		gTopicCombinedProductReciprocal = 1.0 / gTopicCombinedProduct;
 	}
 
-	public static void blyk()
+	public static void InitializeTopicBaseLengthTimesTen()
 	{
-		gvy = hca * 10.0;
+		gTopicBaseLengthTimesTen = gTopicBaseLength * 10.0;
 	}
 
-	public static void blyl()
+	public static void InitializeTopicBaseLengthTimesTenReciprocal()
 	{
-		gzq = 1.0 / gvy;
+		gTopicBaseLengthTimesTenReciprocal = 1.0 / gTopicBaseLengthTimesTen;
 	}
 
-	public static void blym()
+	public static void InitializeTopicLengthInFeet()
 	{
-		guy = hca * 12.0 / 100.0;
+		gTopicLengthInFeet = gTopicBaseLength * 12.0 / 100.0;
 	}
 
-	public static void blyn()
+	public static void InitializeTopicLengthInMiles()
 	{
-		gvq = guy * 5280.0;
+		gTopicLengthInMiles = gTopicLengthInFeet * 5280.0;
 	}
 
-	public static void blyo()
+	public static void InitializeTopicWeightedProduct()
 	{
-		gxf = gzk * haz;
+		gTopicWeightedProduct = gTopicCombinedProduct * gTopicPrimaryFactor;
 	}
 
-	public static void blyx()
+	public static void InitializeTopicFractionComplement()
 	{
-		gtw = 1.0 - gwb;
+		gTopicFractionComplement = 1.0 - gTopicFraction;
 	}
 
-	public static void bmdn()
+	public static void InitializeTopicControllerMinuteRate()
 	{
-		hrk = hyr / 60.0;
+		gTopicControllerMinuteRate = gTopicControllerHourlyRate / 60.0;
 	}
 
-	public static void bmdo()
+	public static void InitializeTopicControllerSecondSpan()
 	{
-		hwd = 60.0 * hzd;
+		gTopicControllerSecondSpan = 60.0 * gTopicControllerMinuteSpan;
 	}
 
-	public static void bmdp()
+	public static void InitializeTopicControllerTimeBaseReciprocal()
 	{
-		iav = 1.0 / ibf;
+		gTopicControllerTimeBaseReciprocal = 1.0 / gTopicControllerTimeBase;
 	}
 
-	public static void bmdq()
+	public static void InitializeTopicControllerHourSpanInMinutes()
 	{
-		hwh = huw * 60.0;
+		gTopicControllerHourSpanInMinutes = gTopicControllerHourSpan * 60.0;
 	}
 
-	public static void bmdr()
+	public static void InitializeTopicControllerPrimaryFactorReciprocal()
 	{
-		hva = 1.0 / iao;
+		gTopicControllerPrimaryFactorReciprocal = 1.0 / gTopicControllerPrimaryFactor;
 	}
 
-	public static void bmds()
+	public static void InitializeTopicControllerSecondaryFactorReciprocal()
 	{
-		ibk = 1.0 / iae;
+		gTopicControllerSecondaryFactorReciprocal = 1.0 / gTopicControllerSecondaryFactor;
 	}
 
-	public static void bmdt()
+	public static void InitializeTopicControllerScaledSecondaryReciprocal()
 	{
-		hqo = ibk * hyq;
+		gTopicControllerScaledSecondaryReciprocal = gTopicControllerSecondaryFactorReciprocal * gTopicControllerScaleFactor;
 	}
 
-	public static void bmdu()
+	public static void InitializeTopicControllerTertiaryFactorReciprocal()
 	{
-		hvj = 1.0 / huv;
+		gTopicControllerTertiaryFactorReciprocal = 1.0 / gTopicControllerTertiaryFactor;
 	}
 
-	public static void bmdv()
+	public static void InitializeTopicControllerCombinedRatio()
 	{
-		htc = hvj / iao;
+		gTopicControllerCombinedRatio = gTopicControllerTertiaryFactorReciprocal / gTopicControllerPrimaryFactor;
 	}
 
-	public static void bmdw()
+	public static void InitializeTopicControllerCombinedRatioReciprocal()
 	{
-		hto = 1.0 / htc;
+		gTopicControllerCombinedRatioReciprocal = 1.0 / gTopicControllerCombinedRatio;
 	}
 
-	public static void bmdx()
+	public static void InitializeTopicControllerCombinedProduct()
 	{
-		hyu = htc * iae;
+		gTopicControllerCombinedProduct = gTopicControllerCombinedRatio * gTopicControllerSecondaryFactor;
 	}
 
-	public static void bmdy()
+	public static void InitializeTopicControllerCombinedProductReciprocal()
 	{
-		hss = 1.0 / hyu;
+		gTopicControllerCombinedProductReciprocal = 1.0 / gTopicControllerCombinedProduct;
 	}
 
-	public static void bmdz()
+	public static void InitializeTopicControllerBaseLengthTimesTen()
 	{
-		huq = ibq * 10.0;
+		gTopicControllerBaseLengthTimesTen = gTopicControllerBaseLength * 10.0;
 	}
 
-	public static void bmea()
+	public static void InitializeTopicControllerBaseLengthTimesTenReciprocal()
 	{
-		hza = 1.0 / huq;
+		gTopicControllerBaseLengthTimesTenReciprocal = 1.0 / gTopicControllerBaseLengthTimesTen;
 	}
 
-	public static void bmeb()
+	public static void InitializeTopicControllerLengthInFeet()
 	{
-		htr = ibq * 12.0 / 100.0;
+		gTopicControllerLengthInFeet = gTopicControllerBaseLength * 12.0 / 100.0;
 	}
 
-	public static void bmec()
+	public static void InitializeTopicControllerLengthInMiles()
 	{
-		huj = htr * 5280.0;
+		gTopicControllerLengthInMiles = gTopicControllerLengthInFeet * 5280.0;
 	}
 
-	public static void bmed()
+	public static void InitializeTopicControllerWeightedProduct()
 	{
-		hvy = hyu * iao;
+		gTopicControllerWeightedProduct = gTopicControllerCombinedProduct * gTopicControllerPrimaryFactor;
 	}
 
-	public static void bmeu()
+	public static void InitializeTopicControllerFractionComplement()
 	{
-		htq = 1.0 - huu;
+		gTopicControllerFractionComplement = 1.0 - gTopicControllerFraction;
 	}
 
 	public static unsafe void TopicControllerSetFolderController(TTopicController* self, TFolderController* inController)
@@ -965,94 +965,94 @@ internal partial class Module
 		return (BWApplicationDelegate)gCHandle.Target;
 	}
 
-	public static void bmjr()
+	public static void InitializeFolderViewMinuteRate()
 	{
-		ioa = iuy / 60.0;
+		gFolderViewMinuteRate = gFolderViewHourlyRate / 60.0;
 	}
 
-	public static void bmjs()
+	public static void InitializeFolderViewSecondSpan()
 	{
-		isu = 60.0 * ivl;
+		gFolderViewSecondSpan = 60.0 * gFolderViewMinuteSpan;
 	}
 
-	public static void bmjt()
+	public static void InitializeFolderViewTimeBaseReciprocal()
 	{
-		ixc = 1.0 / ixn;
+		gFolderViewTimeBaseReciprocal = 1.0 / gFolderViewTimeBase;
 	}
 
-	public static void bmju()
+	public static void InitializeFolderViewHourSpanInMinutes()
 	{
-		isx = irj * 60.0;
+		gFolderViewHourSpanInMinutes = gFolderViewHourSpan * 60.0;
 	}
 
-	public static void bmjv()
+	public static void InitializeFolderViewPrimaryFactorReciprocal()
 	{
-		irp = 1.0 / iwv;
+		gFolderViewPrimaryFactorReciprocal = 1.0 / gFolderViewPrimaryFactor;
 	}
 
-	public static void bmjw()
+	public static void InitializeFolderViewSecondaryFactorReciprocal()
 	{
-		ixs = 1.0 / iwn;
+		gFolderViewSecondaryFactorReciprocal = 1.0 / gFolderViewSecondaryFactor;
 	}
 
-	public static void bmjx()
+	public static void InitializeFolderViewScaledSecondaryReciprocal()
 	{
-		inb = ixs * iux;
+		gFolderViewScaledSecondaryReciprocal = gFolderViewSecondaryFactorReciprocal * gFolderViewScaleFactor;
 	}
 
-	public static void bmjy()
+	public static void InitializeFolderViewTertiaryFactorReciprocal()
 	{
-		isa = 1.0 / iri;
+		gFolderViewTertiaryFactorReciprocal = 1.0 / gFolderViewTertiaryFactor;
 	}
 
-	public static void bmjz()
+	public static void InitializeFolderViewCombinedRatio()
 	{
-		ipo = isa / iwv;
+		gFolderViewCombinedRatio = gFolderViewTertiaryFactorReciprocal / gFolderViewPrimaryFactor;
 	}
 
-	public static void bmka()
+	public static void InitializeFolderViewCombinedRatioReciprocal()
 	{
-		iqb = 1.0 / ipo;
+		gFolderViewCombinedRatioReciprocal = 1.0 / gFolderViewCombinedRatio;
 	}
 
-	public static void bmkb()
+	public static void InitializeFolderViewCombinedProduct()
 	{
-		ivc = ipo * iwn;
+		gFolderViewCombinedProduct = gFolderViewCombinedRatio * gFolderViewSecondaryFactor;
 	}
 
-	public static void bmkc()
+	public static void InitializeFolderViewCombinedProductReciprocal()
 	{
-		ipf = 1.0 / ivc;
+		gFolderViewCombinedProductReciprocal = 1.0 / gFolderViewCombinedProduct;
 	}
 
-	public static void bmkd()
+	public static void InitializeFolderViewBaseLengthTimesTen()
 	{
-		ird = ixy * 10.0;
+		gFolderViewBaseLengthTimesTen = gFolderViewBaseLength * 10.0;
 	}
 
-	public static void bmke()
+	public static void InitializeFolderViewBaseLengthTimesTenReciprocal()
 	{
-		ivi = 1.0 / ird;
+		gFolderViewBaseLengthTimesTenReciprocal = 1.0 / gFolderViewBaseLengthTimesTen;
 	}
 
-	public static void bmkf()
+	public static void InitializeFolderViewLengthInFeet()
 	{
-		iqe = ixy * 12.0 / 100.0;
+		gFolderViewLengthInFeet = gFolderViewBaseLength * 12.0 / 100.0;
 	}
 
-	public static void bmkg()
+	public static void InitializeFolderViewLengthInMiles()
 	{
-		iqv = iqe * 5280.0;
+		gFolderViewLengthInMiles = gFolderViewLengthInFeet * 5280.0;
 	}
 
-	public static void bmkh()
+	public static void InitializeFolderViewWeightedProduct()
 	{
-		isp = ivc * iwv;
+		gFolderViewWeightedProduct = gFolderViewCombinedProduct * gFolderViewPrimaryFactor;
 	}
 
-	public static void bmky()
+	public static void InitializeFolderViewFractionComplement()
 	{
-		iqd = 1.0 - irh;
+		gFolderViewFractionComplement = 1.0 - gFolderViewFraction;
 	}
 
 	public static unsafe void FolderControllerEmptyHook(WFolderController* self)
@@ -1140,94 +1140,94 @@ internal partial class Module
 		return (Oblarel.BWTopicWindowController)gCHandle.Target;
 	}
 
-	public static void bmpw()
+	public static void InitializePickerControllerMinuteRate()
 	{
-		jko = jrs / 60.0;
+		gPickerControllerMinuteRate = gPickerControllerHourlyRate / 60.0;
 	}
 
-	public static void bmpx()
+	public static void InitializePickerControllerSecondSpan()
 	{
-		jpt = 60.0 * jse;
+		gPickerControllerSecondSpan = 60.0 * gPickerControllerMinuteSpan;
 	}
 
-	public static void bmpy()
+	public static void InitializePickerControllerTimeBaseReciprocal()
 	{
-		jty = 1.0 / jug;
+		gPickerControllerTimeBaseReciprocal = 1.0 / gPickerControllerTimeBase;
 	}
 
-	public static void bmpz()
+	public static void InitializePickerControllerHourSpanInMinutes()
 	{
-		jpx = joh * 60.0;
+		gPickerControllerHourSpanInMinutes = gPickerControllerHourSpan * 60.0;
 	}
 
-	public static void bmqa()
+	public static void InitializePickerControllerPrimaryFactorReciprocal()
 	{
-		jol = 1.0 / jto;
+		gPickerControllerPrimaryFactorReciprocal = 1.0 / gPickerControllerPrimaryFactor;
 	}
 
-	public static void bmqb()
+	public static void InitializePickerControllerSecondaryFactorReciprocal()
 	{
-		jup = 1.0 / jtf;
+		gPickerControllerSecondaryFactorReciprocal = 1.0 / gPickerControllerSecondaryFactor;
 	}
 
-	public static void bmqc()
+	public static void InitializePickerControllerScaledSecondaryReciprocal()
 	{
-		jjr = jup * jrq;
+		gPickerControllerScaledSecondaryReciprocal = gPickerControllerSecondaryFactorReciprocal * gPickerControllerScaleFactor;
 	}
 
-	public static void bmqd()
+	public static void InitializePickerControllerTertiaryFactorReciprocal()
 	{
-		jox = 1.0 / jog;
+		gPickerControllerTertiaryFactorReciprocal = 1.0 / gPickerControllerTertiaryFactor;
 	}
 
-	public static void bmqe()
+	public static void InitializePickerControllerCombinedRatio()
 	{
-		jmj = jox / jto;
+		gPickerControllerCombinedRatio = gPickerControllerTertiaryFactorReciprocal / gPickerControllerPrimaryFactor;
 	}
 
-	public static void bmqf()
+	public static void InitializePickerControllerCombinedRatioReciprocal()
 	{
-		jmx = 1.0 / jmj;
+		gPickerControllerCombinedRatioReciprocal = 1.0 / gPickerControllerCombinedRatio;
 	}
 
-	public static void bmqg()
+	public static void InitializePickerControllerCombinedProduct()
 	{
-		jrw = jmj * jtf;
+		gPickerControllerCombinedProduct = gPickerControllerCombinedRatio * gPickerControllerSecondaryFactor;
 	}
 
-	public static void bmqh()
+	public static void InitializePickerControllerCombinedProductReciprocal()
 	{
-		jlz = 1.0 / jrw;
+		gPickerControllerCombinedProductReciprocal = 1.0 / gPickerControllerCombinedProduct;
 	}
 
-	public static void bmqi()
+	public static void InitializePickerControllerBaseLengthTimesTen()
 	{
-		job = jus * 10.0;
+		gPickerControllerBaseLengthTimesTen = gPickerControllerBaseLength * 10.0;
 	}
 
-	public static void bmqj()
+	public static void InitializePickerControllerBaseLengthTimesTenReciprocal()
 	{
-		jsc = 1.0 / job;
+		gPickerControllerBaseLengthTimesTenReciprocal = 1.0 / gPickerControllerBaseLengthTimesTen;
 	}
 
-	public static void bmqk()
+	public static void InitializePickerControllerLengthInFeet()
 	{
-		jmz = jus * 12.0 / 100.0;
+		gPickerControllerLengthInFeet = gPickerControllerBaseLength * 12.0 / 100.0;
 	}
 
-	public static void bmql()
+	public static void InitializePickerControllerLengthInMiles()
 	{
-		jnr = jmz * 5280.0;
+		gPickerControllerLengthInMiles = gPickerControllerLengthInFeet * 5280.0;
 	}
 
-	public static void bmqm()
+	public static void InitializePickerControllerWeightedProduct()
 	{
-		jpk = jrw * jto;
+		gPickerControllerWeightedProduct = gPickerControllerCombinedProduct * gPickerControllerPrimaryFactor;
 	}
 
-	public static void bmqv()
+	public static void InitializePickerControllerFractionComplement()
 	{
-		jlw = 1.0 - joe;
+		gPickerControllerFractionComplement = 1.0 - gPickerControllerFraction;
 	}
 
 	public static unsafe void PickerControllerSetupWebView(WPickerController* self, std.basic_string* inHTML, std.basic_string* inFileBasePath)

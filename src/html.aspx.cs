@@ -25,94 +25,94 @@ internal partial class Module
 		return (BWTopicPickerController)gCHandle1.Target;
 	}
 
-	public static void InitUnitsA01()
+	public static void InitializeTopicValueMinuteRate()
 	{
-		kit = kqc / 60d;
+		gTopicValueMinuteRate = gTopicValueHourlyRate / 60d;
 	}
 
-	public static void InitUnitsA02()
+	public static void InitializeTopicValueSecondSpan()
 	{
-		koc = 60d * kqn;
+		gTopicValueSecondSpan = 60d * gTopicValueMinuteSpan;
 	}
 
-	public static void InitUnitsA03()
+	public static void InitializeTopicValueTimeBaseReciprocal()
 	{
-		ksf = 1d / ksn;
+		gTopicValueTimeBaseReciprocal = 1d / gTopicValueTimeBase;
 	}
 
-	public static void InitUnitsA04()
+	public static void InitializeTopicValueHourSpanInMinutes()
 	{
-		kog = kmo * 60d;
+		gTopicValueHourSpanInMinutes = gTopicValueHourSpan * 60d;
 	}
 
-	public static void InitUnitsA05()
+	public static void InitializeTopicValuePrimaryFactorReciprocal()
 	{
-		kms = 1d / krx;
+		gTopicValuePrimaryFactorReciprocal = 1d / gTopicValuePrimaryFactor;
 	}
 
-	public static void InitUnitsA06()
+	public static void InitializeTopicValueSecondaryFactorReciprocal()
 	{
-		ksv = 1d / krq;
+		gTopicValueSecondaryFactorReciprocal = 1d / gTopicValueSecondaryFactor;
 	}
 
-	public static void InitUnitsA07()
+	public static void InitializeTopicValueScaledSecondaryReciprocal()
 	{
-		khy = ksv * kqa;
+		gTopicValueScaledSecondaryReciprocal = gTopicValueSecondaryFactorReciprocal * gTopicValueScaleFactor;
 	}
 
-	public static void InitUnitsA08()
+	public static void InitializeTopicValueTertiaryFactorReciprocal()
 	{
-		knd = 1d / kmn;
+		gTopicValueTertiaryFactorReciprocal = 1d / gTopicValueTertiaryFactor;
 	}
 
-	public static void InitUnitsA09()
+	public static void InitializeTopicValueCombinedRatio()
 	{
-		kko = knd / krx;
+		gTopicValueCombinedRatio = gTopicValueTertiaryFactorReciprocal / gTopicValuePrimaryFactor;
 	}
 
-	public static void InitUnitsA10()
+	public static void InitializeTopicValueCombinedRatioReciprocal()
 	{
-		klc = 1d / kko;
+		gTopicValueCombinedRatioReciprocal = 1d / gTopicValueCombinedRatio;
 	}
 
-	public static void InitUnitsA11()
+	public static void InitializeTopicValueCombinedProduct()
 	{
-		kqf = kko * krq;
+		gTopicValueCombinedProduct = gTopicValueCombinedRatio * gTopicValueSecondaryFactor;
 	}
 
-	public static void InitUnitsA12()
+	public static void InitializeTopicValueCombinedProductReciprocal()
 	{
-		kkd = 1d / kqf;
+		gTopicValueCombinedProductReciprocal = 1d / gTopicValueCombinedProduct;
 	}
 
-	public static void InitUnitsA13()
+	public static void InitializeTopicValueBaseLengthTimesTen()
 	{
-		kmi = ksy * 10d;
+		gTopicValueBaseLengthTimesTen = gTopicValueBaseLength * 10d;
 	}
 
-	public static void InitUnitsA14()
+	public static void InitializeTopicValueBaseLengthTimesTenReciprocal()
 	{
-		kql = 1d / kmi;
+		gTopicValueBaseLengthTimesTenReciprocal = 1d / gTopicValueBaseLengthTimesTen;
 	}
 
-	public static void InitUnitsA15()
+	public static void InitializeTopicValueLengthInFeet()
 	{
-		klg = ksy * 12d / 100d;
+		gTopicValueLengthInFeet = gTopicValueBaseLength * 12d / 100d;
 	}
 
-	public static void InitUnitsA16()
+	public static void InitializeTopicValueLengthInMiles()
 	{
-		kly = klg * 5280d;
+		gTopicValueLengthInMiles = gTopicValueLengthInFeet * 5280d;
 	}
 
-	public static void InitUnitsA17()
+	public static void InitializeTopicValueWeightedProduct()
 	{
-		knr = kqf * krx;
+		gTopicValueWeightedProduct = gTopicValueCombinedProduct * gTopicValuePrimaryFactor;
 	}
 
-	public static void InitUnitsA18()
+	public static void InitializeTopicValueFractionComplement()
 	{
-		kka = 1d - kml;
+		gTopicValueFractionComplement = 1d - gTopicValueFraction;
 	}
 
 	public static unsafe double GetTopicValue(TTopic* a)
@@ -687,94 +687,94 @@ internal partial class Module
 	{
 	}
 
-	public static void InitUnitsB01()
+	public static void InitializeDownloadThreadMinuteRate()
 	{
-		lgc = lni / 60d;
+		gDownloadThreadMinuteRate = gDownloadThreadHourlyRate / 60d;
 	}
 
-	public static void InitUnitsB02()
+	public static void InitializeDownloadThreadSecondSpan()
 	{
-		lli = 60d * lnr;
+		gDownloadThreadSecondSpan = 60d * gDownloadThreadMinuteSpan;
 	}
 
-	public static void InitUnitsB03()
+	public static void InitializeDownloadThreadTimeBaseReciprocal()
 	{
-		lia = 1d / lpq;
+		gDownloadThreadTimeBaseReciprocal = 1d / gDownloadThreadTimeBase;
 	}
 
-	public static void InitUnitsB04()
+	public static void InitializeDownloadThreadHourSpanInMinutes()
 	{
-		llk = ljx * 60d;
+		gDownloadThreadHourSpanInMinutes = gDownloadThreadHourSpan * 60d;
 	}
 
-	public static void InitUnitsB05()
+	public static void InitializeDownloadThreadPrimaryFactorReciprocal()
 	{
-		lnp = 1d / lox;
+		gDownloadThreadPrimaryFactorReciprocal = 1d / gDownloadThreadPrimaryFactor;
 	}
 
-	public static void InitUnitsB06()
+	public static void InitializeDownloadThreadSecondaryFactorReciprocal()
 	{
-		lpp = 1d / lor;
+		gDownloadThreadSecondaryFactorReciprocal = 1d / gDownloadThreadSecondaryFactor;
 	}
 
-	public static void InitUnitsB07()
+	public static void InitializeDownloadThreadScaledSecondaryReciprocal()
 	{
-		lke = lpp * lne;
+		gDownloadThreadScaledSecondaryReciprocal = gDownloadThreadSecondaryFactorReciprocal * gDownloadThreadScaleFactor;
 	}
 
-	public static void InitUnitsB08()
+	public static void InitializeDownloadThreadTertiaryFactorReciprocal()
 	{
-		lkl = 1d / ljw;
+		gDownloadThreadTertiaryFactorReciprocal = 1d / gDownloadThreadTertiaryFactor;
 	}
 
-	public static void InitUnitsB09()
+	public static void InitializeDownloadThreadCombinedRatio()
 	{
-		lhw = lkl / lox;
+		gDownloadThreadCombinedRatio = gDownloadThreadTertiaryFactorReciprocal / gDownloadThreadPrimaryFactor;
 	}
 
-	public static void InitUnitsB10()
+	public static void InitializeDownloadThreadCombinedRatioReciprocal()
 	{
-		lgm = 1d / lhw;
+		gDownloadThreadCombinedRatioReciprocal = 1d / gDownloadThreadCombinedRatio;
 	}
 
-	public static void InitUnitsB11()
+	public static void InitializeDownloadThreadCombinedProduct()
 	{
-		lol = lhw * lor;
+		gDownloadThreadCombinedProduct = gDownloadThreadCombinedRatio * gDownloadThreadSecondaryFactor;
 	}
 
-	public static void InitUnitsB12()
+	public static void InitializeDownloadThreadCombinedProductReciprocal()
 	{
-		lhj = 1d / lol;
+		gDownloadThreadCombinedProductReciprocal = 1d / gDownloadThreadCombinedProduct;
 	}
 
-	public static void InitUnitsB13()
+	public static void InitializeDownloadThreadBaseLengthTimesTen()
 	{
-		ljm = lpz * 10d;
+		gDownloadThreadBaseLengthTimesTen = gDownloadThreadBaseLength * 10d;
 	}
 
-	public static void InitUnitsB14()
+	public static void InitializeDownloadThreadBaseLengthTimesTenReciprocal()
 	{
-		loa = 1d / ljm;
+		gDownloadThreadBaseLengthTimesTenReciprocal = 1d / gDownloadThreadBaseLengthTimesTen;
 	}
 
-	public static void InitUnitsB15()
+	public static void InitializeDownloadThreadLengthInFeet()
 	{
-		lir = lpz * 12d / 100d;
+		gDownloadThreadLengthInFeet = gDownloadThreadBaseLength * 12d / 100d;
 	}
 
-	public static void InitUnitsB16()
+	public static void InitializeDownloadThreadLengthInMiles()
 	{
-		lji = lir * 5280d;
+		gDownloadThreadLengthInMiles = gDownloadThreadLengthInFeet * 5280d;
 	}
 
-	public static void InitUnitsB17()
+	public static void InitializeDownloadThreadWeightedProduct()
 	{
-		lla = lol * lox;
+		gDownloadThreadWeightedProduct = gDownloadThreadCombinedProduct * gDownloadThreadPrimaryFactor;
 	}
 
-	public static void InitUnitsB18()
+	public static void InitializeDownloadThreadFractionComplement()
 	{
-		liq = 1d - ljv;
+		gDownloadThreadFractionComplement = 1d - gDownloadThreadFraction;
 	}
 
 	public static unsafe void StartDownloadThread(TDownloadRequest* inDownloadHandler)
@@ -807,184 +807,184 @@ internal partial class Module
 		IsMainThread();
 	}
 
-	public static void InitUnitsC01()
+	public static void InitializeMainThreadMinuteRate()
 	{
-		mda = mka / 60d;
+		gMainThreadMinuteRate = gMainThreadHourlyRate / 60d;
 	}
 
-	public static void InitUnitsC02()
+	public static void InitializeMainThreadSecondSpan()
 	{
-		mhr = 60d * mkn;
+		gMainThreadSecondSpan = 60d * gMainThreadMinuteSpan;
 	}
 
-	public static void InitUnitsC03()
+	public static void InitializeMainThreadTimeBaseReciprocal()
 	{
-		mmg = 1d / mmq;
+		gMainThreadTimeBaseReciprocal = 1d / gMainThreadTimeBase;
 	}
 
-	public static void InitUnitsC04()
+	public static void InitializeMainThreadHourSpanInMinutes()
 	{
-		mhv = mgk * 60d;
+		gMainThreadHourSpanInMinutes = gMainThreadHourSpan * 60d;
 	}
 
-	public static void InitUnitsC05()
+	public static void InitializeMainThreadPrimaryFactorReciprocal()
 	{
-		mgo = 1d / mlz;
+		gMainThreadPrimaryFactorReciprocal = 1d / gMainThreadPrimaryFactor;
 	}
 
-	public static void InitUnitsC06()
+	public static void InitializeMainThreadSecondaryFactorReciprocal()
 	{
-		mmx = 1d / mlp;
+		gMainThreadSecondaryFactorReciprocal = 1d / gMainThreadSecondaryFactor;
 	}
 
-	public static void InitUnitsC07()
+	public static void InitializeMainThreadScaledSecondaryReciprocal()
 	{
-		mce = mmx * mjz;
+		gMainThreadScaledSecondaryReciprocal = gMainThreadSecondaryFactorReciprocal * gMainThreadScaleFactor;
 	}
 
-	public static void InitUnitsC08()
+	public static void InitializeMainThreadTertiaryFactorReciprocal()
 	{
-		mgx = 1d / mgj;
+		gMainThreadTertiaryFactorReciprocal = 1d / gMainThreadTertiaryFactor;
 	}
 
-	public static void InitUnitsC09()
+	public static void InitializeMainThreadCombinedRatio()
 	{
-		mes = mgx / mlz;
+		gMainThreadCombinedRatio = gMainThreadTertiaryFactorReciprocal / gMainThreadPrimaryFactor;
 	}
 
-	public static void InitUnitsC10()
+	public static void InitializeMainThreadCombinedRatioReciprocal()
 	{
-		mfd = 1d / mes;
+		gMainThreadCombinedRatioReciprocal = 1d / gMainThreadCombinedRatio;
 	}
 
-	public static void InitUnitsC11()
+	public static void InitializeMainThreadCombinedProduct()
 	{
-		mkd = mes * mlp;
+		gMainThreadCombinedProduct = gMainThreadCombinedRatio * gMainThreadSecondaryFactor;
 	}
 
-	public static void InitUnitsC12()
+	public static void InitializeMainThreadCombinedProductReciprocal()
 	{
-		mei = 1d / mkd;
+		gMainThreadCombinedProductReciprocal = 1d / gMainThreadCombinedProduct;
 	}
 
-	public static void InitUnitsC13()
+	public static void InitializeMainThreadBaseLengthTimesTen()
 	{
-		mge = mnd * 10d;
+		gMainThreadBaseLengthTimesTen = gMainThreadBaseLength * 10d;
 	}
 
-	public static void InitUnitsC14()
+	public static void InitializeMainThreadBaseLengthTimesTenReciprocal()
 	{
-		mkj = 1d / mge;
+		gMainThreadBaseLengthTimesTenReciprocal = 1d / gMainThreadBaseLengthTimesTen;
 	}
 
-	public static void InitUnitsC15()
+	public static void InitializeMainThreadLengthInFeet()
 	{
-		mfg = mnd * 12d / 100d;
+		gMainThreadLengthInFeet = gMainThreadBaseLength * 12d / 100d;
 	}
 
-	public static void InitUnitsC16()
+	public static void InitializeMainThreadLengthInMiles()
 	{
-		mfx = mfg * 5280d;
+		gMainThreadLengthInMiles = gMainThreadLengthInFeet * 5280d;
 	}
 
-	public static void InitUnitsC17()
+	public static void InitializeMainThreadWeightedProduct()
 	{
-		mhm = mkd * mlz;
+		gMainThreadWeightedProduct = gMainThreadCombinedProduct * gMainThreadPrimaryFactor;
 	}
 
-	public static void InitUnitsC18()
+	public static void InitializeMainThreadFractionComplement()
 	{
-		mff = 1d - mgi;
+		gMainThreadFractionComplement = 1d - gMainThreadFraction;
 	}
 
-	public static void InitUnitsD01()
+	public static void InitializeFieldTextMinuteRate()
 	{
-		mzw = ngk / 60d;
+		gFieldTextMinuteRate = gFieldTextHourlyRate / 60d;
 	}
 
-	public static void InitUnitsD02()
+	public static void InitializeFieldTextSecondSpan()
 	{
-		neo = 60d * ngu;
+		gFieldTextSecondSpan = 60d * gFieldTextMinuteSpan;
 	}
 
-	public static void InitUnitsD03()
+	public static void InitializeFieldTextTimeBaseReciprocal()
 	{
-		nil = 1d / nit;
+		gFieldTextTimeBaseReciprocal = 1d / gFieldTextTimeBase;
 	}
 
-	public static void InitUnitsD04()
+	public static void InitializeFieldTextHourSpanInMinutes()
 	{
-		ner = ndg * 60d;
+		gFieldTextHourSpanInMinutes = gFieldTextHourSpan * 60d;
 	}
 
-	public static void InitUnitsD05()
+	public static void InitializeFieldTextPrimaryFactorReciprocal()
 	{
-		ndp = 1d / nid;
+		gFieldTextPrimaryFactorReciprocal = 1d / gFieldTextPrimaryFactor;
 	}
 
-	public static void InitUnitsD06()
+	public static void InitializeFieldTextSecondaryFactorReciprocal()
 	{
-		njb = 1d / nhv;
+		gFieldTextSecondaryFactorReciprocal = 1d / gFieldTextSecondaryFactor;
 	}
 
-	public static void InitUnitsD07()
+	public static void InitializeFieldTextScaledSecondaryReciprocal()
 	{
-		myy = njb * ngi;
+		gFieldTextScaledSecondaryReciprocal = gFieldTextSecondaryFactorReciprocal * gFieldTextScaleFactor;
 	}
 
-	public static void InitUnitsD08()
+	public static void InitializeFieldTextTertiaryFactorReciprocal()
 	{
-		ndy = 1d / ndf;
+		gFieldTextTertiaryFactorReciprocal = 1d / gFieldTextTertiaryFactor;
 	}
 
-	public static void InitUnitsD09()
+	public static void InitializeFieldTextCombinedRatio()
 	{
-		nbh = ndy / nid;
+		gFieldTextCombinedRatio = gFieldTextTertiaryFactorReciprocal / gFieldTextPrimaryFactor;
 	}
 
-	public static void InitUnitsD10()
+	public static void InitializeFieldTextCombinedRatioReciprocal()
 	{
-		nbs = 1d / nbh;
+		gFieldTextCombinedRatioReciprocal = 1d / gFieldTextCombinedRatio;
 	}
 
-	public static void InitUnitsD11()
+	public static void InitializeFieldTextCombinedProduct()
 	{
-		ngn = nbh * nhv;
+		gFieldTextCombinedProduct = gFieldTextCombinedRatio * gFieldTextSecondaryFactor;
 	}
 
-	public static void InitUnitsD12()
+	public static void InitializeFieldTextCombinedProductReciprocal()
 	{
-		nbe = 1d / ngn;
+		gFieldTextCombinedProductReciprocal = 1d / gFieldTextCombinedProduct;
 	}
 
-	public static void InitUnitsD13()
+	public static void InitializeFieldTextBaseLengthTimesTen()
 	{
-		ndb = njg * 10d;
+		gFieldTextBaseLengthTimesTen = gFieldTextBaseLength * 10d;
 	}
 
-	public static void InitUnitsD14()
+	public static void InitializeFieldTextBaseLengthTimesTenReciprocal()
 	{
-		ngr = 1d / ndb;
+		gFieldTextBaseLengthTimesTenReciprocal = 1d / gFieldTextBaseLengthTimesTen;
 	}
 
-	public static void InitUnitsD15()
+	public static void InitializeFieldTextLengthInFeet()
 	{
-		nbx = njg * 12d / 100d;
+		gFieldTextLengthInFeet = gFieldTextBaseLength * 12d / 100d;
 	}
 
-	public static void InitUnitsD16()
+	public static void InitializeFieldTextLengthInMiles()
 	{
-		ncv = nbx * 5280d;
+		gFieldTextLengthInMiles = gFieldTextLengthInFeet * 5280d;
 	}
 
-	public static void InitUnitsD17()
+	public static void InitializeFieldTextWeightedProduct()
 	{
-		nef = ngn * nid;
+		gFieldTextWeightedProduct = gFieldTextCombinedProduct * gFieldTextPrimaryFactor;
 	}
 
-	public static void InitUnitsD18()
+	public static void InitializeFieldTextFractionComplement()
 	{
-		nbu = 1d - ndd;
+		gFieldTextFractionComplement = 1d - gFieldTextFraction;
 	}
 
 	public static unsafe std.basic_string* GetFieldDescriptionText(TFieldDescription* a, std.basic_string* b)
@@ -995,94 +995,94 @@ internal partial class Module
 		return b;
 	}
 
-	public static void InitUnitsE01()
+	public static void InitializeHtmlEditorMinuteRate()
 	{
-		nyt = ofq / 60d;
+		gHtmlEditorMinuteRate = gHtmlEditorHourlyRate / 60d;
 	}
 
-	public static void InitUnitsE02()
+	public static void InitializeHtmlEditorSecondSpan()
 	{
-		odu = 60d * ofy;
+		gHtmlEditorSecondSpan = 60d * gHtmlEditorMinuteSpan;
 	}
 
-	public static void InitUnitsE03()
+	public static void InitializeHtmlEditorTimeBaseReciprocal()
 	{
-		oho = 1d / ohz;
+		gHtmlEditorTimeBaseReciprocal = 1d / gHtmlEditorTimeBase;
 	}
 
-	public static void InitUnitsE04()
+	public static void InitializeHtmlEditorHourSpanInMinutes()
 	{
-		odx = ock * 60d;
+		gHtmlEditorHourSpanInMinutes = gHtmlEditorHourSpan * 60d;
 	}
 
-	public static void InitUnitsE05()
+	public static void InitializeHtmlEditorPrimaryFactorReciprocal()
 	{
-		oco = 1d / ohf;
+		gHtmlEditorPrimaryFactorReciprocal = 1d / gHtmlEditorPrimaryFactor;
 	}
 
-	public static void InitUnitsE06()
+	public static void InitializeHtmlEditorSecondaryFactorReciprocal()
 	{
-		oih = 1d / ogy;
+		gHtmlEditorSecondaryFactorReciprocal = 1d / gHtmlEditorSecondaryFactor;
 	}
 
-	public static void InitUnitsE07()
+	public static void InitializeHtmlEditorScaledSecondaryReciprocal()
 	{
-		nxy = oih * ofo;
+		gHtmlEditorScaledSecondaryReciprocal = gHtmlEditorSecondaryFactorReciprocal * gHtmlEditorScaleFactor;
 	}
 
-	public static void InitUnitsE08()
+	public static void InitializeHtmlEditorTertiaryFactorReciprocal()
 	{
-		ocy = 1d / ocj;
+		gHtmlEditorTertiaryFactorReciprocal = 1d / gHtmlEditorTertiaryFactor;
 	}
 
-	public static void InitUnitsE09()
+	public static void InitializeHtmlEditorCombinedRatio()
 	{
-		oam = ocy / ohf;
+		gHtmlEditorCombinedRatio = gHtmlEditorTertiaryFactorReciprocal / gHtmlEditorPrimaryFactor;
 	}
 
-	public static void InitUnitsE10()
+	public static void InitializeHtmlEditorCombinedRatioReciprocal()
 	{
-		oaz = 1d / oam;
+		gHtmlEditorCombinedRatioReciprocal = 1d / gHtmlEditorCombinedRatio;
 	}
 
-	public static void InitUnitsE11()
+	public static void InitializeHtmlEditorCombinedProduct()
 	{
-		ofs = oam * ogy;
+		gHtmlEditorCombinedProduct = gHtmlEditorCombinedRatio * gHtmlEditorSecondaryFactor;
 	}
 
-	public static void InitUnitsE12()
+	public static void InitializeHtmlEditorCombinedProductReciprocal()
 	{
-		oae = 1d / ofs;
+		gHtmlEditorCombinedProductReciprocal = 1d / gHtmlEditorCombinedProduct;
 	}
 
-	public static void InitUnitsE13()
+	public static void InitializeHtmlEditorBaseLengthTimesTen()
 	{
-		ocf = oil * 10d;
+		gHtmlEditorBaseLengthTimesTen = gHtmlEditorBaseLength * 10d;
 	}
 
-	public static void InitUnitsE14()
+	public static void InitializeHtmlEditorBaseLengthTimesTenReciprocal()
 	{
-		ofw = 1d / ocf;
+		gHtmlEditorBaseLengthTimesTenReciprocal = 1d / gHtmlEditorBaseLengthTimesTen;
 	}
 
-	public static void InitUnitsE15()
+	public static void InitializeHtmlEditorLengthInFeet()
 	{
-		obe = oil * 12d / 100d;
+		gHtmlEditorLengthInFeet = gHtmlEditorBaseLength * 12d / 100d;
 	}
 
-	public static void InitUnitsE16()
+	public static void InitializeHtmlEditorLengthInMiles()
 	{
-		obx = obe * 5280d;
+		gHtmlEditorLengthInMiles = gHtmlEditorLengthInFeet * 5280d;
 	}
 
-	public static void InitUnitsE17()
+	public static void InitializeHtmlEditorWeightedProduct()
 	{
-		odl = ofs * ohf;
+		gHtmlEditorWeightedProduct = gHtmlEditorCombinedProduct * gHtmlEditorPrimaryFactor;
 	}
 
-	public static void InitUnitsE18()
+	public static void InitializeHtmlEditorFractionComplement()
 	{
-		obb = 1d - och;
+		gHtmlEditorFractionComplement = 1d - gHtmlEditorFraction;
 	}
 
 	public static unsafe std.basic_string* GetFieldString324(TFieldDescription* a, std.basic_string* b)
@@ -1144,94 +1144,94 @@ internal partial class Module
 		return margin;
 	}
 
-	public static void InitUnitsF01()
+	public static void InitializeFieldNameMinuteRate()
 	{
-		paz = pjo / 60d;
+		gFieldNameMinuteRate = gFieldNameHourlyRate / 60d;
 	}
 
-	public static void InitUnitsF02()
+	public static void InitializeFieldNameSecondSpan()
 	{
-		phe = 60d * pkc;
+		gFieldNameSecondSpan = 60d * gFieldNameMinuteSpan;
 	}
 
-	public static void InitUnitsF03()
+	public static void InitializeFieldNameTimeBaseReciprocal()
 	{
-		pma = 1d / pmm;
+		gFieldNameTimeBaseReciprocal = 1d / gFieldNameTimeBase;
 	}
 
-	public static void InitUnitsF04()
+	public static void InitializeFieldNameHourSpanInMinutes()
 	{
-		phi = pfj * 60d;
+		gFieldNameHourSpanInMinutes = gFieldNameHourSpan * 60d;
 	}
 
-	public static void InitUnitsF05()
+	public static void InitializeFieldNamePrimaryFactorReciprocal()
 	{
-		pfn = 1d / plo;
+		gFieldNamePrimaryFactorReciprocal = 1d / gFieldNamePrimaryFactor;
 	}
 
-	public static void InitUnitsF06()
+	public static void InitializeFieldNameSecondaryFactorReciprocal()
 	{
-		pmv = 1d / plh;
+		gFieldNameSecondaryFactorReciprocal = 1d / gFieldNameSecondaryFactor;
 	}
 
-	public static void InitUnitsF07()
+	public static void InitializeFieldNameScaledSecondaryReciprocal()
 	{
-		ozw = pmv * pjm;
+		gFieldNameScaledSecondaryReciprocal = gFieldNameSecondaryFactorReciprocal * gFieldNameScaleFactor;
 	}
 
-	public static void InitUnitsF08()
+	public static void InitializeFieldNameTertiaryFactorReciprocal()
 	{
-		pfy = 1d / pfi;
+		gFieldNameTertiaryFactorReciprocal = 1d / gFieldNameTertiaryFactor;
 	}
 
-	public static void InitUnitsF09()
+	public static void InitializeFieldNameCombinedRatio()
 	{
-		pcz = pfy / plo;
+		gFieldNameCombinedRatio = gFieldNameTertiaryFactorReciprocal / gFieldNamePrimaryFactor;
 	}
 
-	public static void InitUnitsF10()
+	public static void InitializeFieldNameCombinedRatioReciprocal()
 	{
-		pdo = 1d / pcz;
+		gFieldNameCombinedRatioReciprocal = 1d / gFieldNameCombinedRatio;
 	}
 
-	public static void InitUnitsF11()
+	public static void InitializeFieldNameCombinedProduct()
 	{
-		pjw = pcz * plh;
+		gFieldNameCombinedProduct = gFieldNameCombinedRatio * gFieldNameSecondaryFactor;
 	}
 
-	public static void InitUnitsF12()
+	public static void InitializeFieldNameCombinedProductReciprocal()
 	{
-		pcl = 1d / pjw;
+		gFieldNameCombinedProductReciprocal = 1d / gFieldNameCombinedProduct;
 	}
 
-	public static void InitUnitsF13()
+	public static void InitializeFieldNameBaseLengthTimesTen()
 	{
-		pfb = pnd * 10d;
+		gFieldNameBaseLengthTimesTen = gFieldNameBaseLength * 10d;
 	}
 
-	public static void InitUnitsF14()
+	public static void InitializeFieldNameBaseLengthTimesTenReciprocal()
 	{
-		pka = 1d / pfb;
+		gFieldNameBaseLengthTimesTenReciprocal = 1d / gFieldNameBaseLengthTimesTen;
 	}
 
-	public static void InitUnitsF15()
+	public static void InitializeFieldNameLengthInFeet()
 	{
-		pdu = pnd * 12d / 100d;
+		gFieldNameLengthInFeet = gFieldNameBaseLength * 12d / 100d;
 	}
 
-	public static void InitUnitsF16()
+	public static void InitializeFieldNameLengthInMiles()
 	{
-		peq = pdu * 5280d;
+		gFieldNameLengthInMiles = gFieldNameLengthInFeet * 5280d;
 	}
 
-	public static void InitUnitsF17()
+	public static void InitializeFieldNameWeightedProduct()
 	{
-		pgp = pjw * plo;
+		gFieldNameWeightedProduct = gFieldNameCombinedProduct * gFieldNamePrimaryFactor;
 	}
 
-	public static void InitUnitsF18()
+	public static void InitializeFieldNameFractionComplement()
 	{
-		pdq = 1d - pfg;
+		gFieldNameFractionComplement = 1d - gFieldNameFraction;
 	}
 
 	public static unsafe std.basic_string* GetFieldString196(TFieldDescription* a, std.basic_string* b)

@@ -338,94 +338,94 @@ partial class Module
         RotateSeriesPoints(_First, _Mid, _Last, GetDistanceType(_First), GetValueType(_First));
     }
 
-    public static void UpdateFactor1()
+    public static void InitializeHtmlParserMinuteRate()
     {
-        yuy = zes / 60d;
+        gHtmlParserMinuteRate = gHtmlParserHourlyRate / 60d;
     }
 
-    public static void UpdateFactor2()
+    public static void InitializeHtmlParserSecondSpan()
     {
-        zby = 60d * zfg;
+        gHtmlParserSecondSpan = 60d * gHtmlParserMinuteSpan;
     }
 
-    public static void UpdateFactor3()
+    public static void InitializeHtmlParserTimeBaseReciprocal()
     {
-        zhr = 1d / zic;
+        gHtmlParserTimeBaseReciprocal = 1d / gHtmlParserTimeBase;
     }
 
-    public static void UpdateFactor4()
+    public static void InitializeHtmlParserHourSpanInMinutes()
     {
-        zcb = yzw * 60d;
+        gHtmlParserHourSpanInMinutes = gHtmlParserHourSpan * 60d;
     }
 
-    public static void UpdateFactor5()
+    public static void InitializeHtmlParserPrimaryFactorReciprocal()
     {
-        zac = 1d / zgz;
+        gHtmlParserPrimaryFactorReciprocal = 1d / gHtmlParserPrimaryFactor;
     }
 
-    public static void UpdateFactor6()
+    public static void InitializeHtmlParserSecondaryFactorReciprocal()
     {
-        zio = 1d / zgq;
+        gHtmlParserSecondaryFactorReciprocal = 1d / gHtmlParserSecondaryFactor;
     }
 
-    public static void UpdateFactor7()
+    public static void InitializeHtmlParserScaledSecondaryReciprocal()
     {
-        ytv = zio * zeq;
+        gHtmlParserScaledSecondaryReciprocal = gHtmlParserSecondaryFactorReciprocal * gHtmlParserScaleFactor;
     }
 
-    public static void UpdateFactor8()
+    public static void InitializeHtmlParserTertiaryFactorReciprocal()
     {
-        zau = 1d / yzu;
+        gHtmlParserTertiaryFactorReciprocal = 1d / gHtmlParserTertiaryFactor;
     }
 
-    public static void UpdateFactor9()
+    public static void InitializeHtmlParserCombinedRatio()
     {
-        yxe = zau / zgz;
+        gHtmlParserCombinedRatio = gHtmlParserTertiaryFactorReciprocal / gHtmlParserPrimaryFactor;
     }
 
-    public static void UpdateFactor10()
+    public static void InitializeHtmlParserCombinedRatioReciprocal()
     {
-        yxx = 1d / yxe;
+        gHtmlParserCombinedRatioReciprocal = 1d / gHtmlParserCombinedRatio;
     }
 
-    public static void UpdateFactor11()
+    public static void InitializeHtmlParserCombinedProduct()
     {
-        zey = yxe * zgq;
+        gHtmlParserCombinedProduct = gHtmlParserCombinedRatio * gHtmlParserSecondaryFactor;
     }
 
-    public static void UpdateFactor12()
+    public static void InitializeHtmlParserCombinedProductReciprocal()
     {
-        ywp = 1d / zey;
+        gHtmlParserCombinedProductReciprocal = 1d / gHtmlParserCombinedProduct;
     }
 
-    public static void UpdateFactor13()
+    public static void InitializeHtmlParserBaseLengthTimesTen()
     {
-        yzn = ziw * 10d;
+        gHtmlParserBaseLengthTimesTen = gHtmlParserBaseLength * 10d;
     }
 
-    public static void UpdateFactor14()
+    public static void InitializeHtmlParserBaseLengthTimesTenReciprocal()
     {
-        zfe = 1d / yzn;
+        gHtmlParserBaseLengthTimesTenReciprocal = 1d / gHtmlParserBaseLengthTimesTen;
     }
 
-    public static void UpdateFactor15()
+    public static void InitializeHtmlParserLengthInFeet()
     {
-        yye = ziw * 12d / 100d;
+        gHtmlParserLengthInFeet = gHtmlParserBaseLength * 12d / 100d;
     }
 
-    public static void UpdateFactor16()
+    public static void InitializeHtmlParserLengthInMiles()
     {
-        yza = yye * 5280d;
+        gHtmlParserLengthInMiles = gHtmlParserLengthInFeet * 5280d;
     }
 
-    public static void UpdateFactor17()
+    public static void InitializeHtmlParserWeightedProduct()
     {
-        zbl = zey * zgz;
+        gHtmlParserWeightedProduct = gHtmlParserCombinedProduct * gHtmlParserPrimaryFactor;
     }
 
-    public static void UpdateFactor18()
+    public static void InitializeHtmlParserFractionComplement()
     {
-        ywm = 1d - yzs;
+        gHtmlParserFractionComplement = 1d - gHtmlParserFraction;
     }
 
     public static unsafe void SetMaxRepeats(THtmlParserMixin* parser, int inMaxRepeats)

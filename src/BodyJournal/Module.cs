@@ -4,150 +4,150 @@ using System.Windows.Forms;
 
 namespace BodyJournal {
 	internal partial class Module {
-		public static void InitializeVos() {
-			vos = vun / 60d;
+		public static void InitializeBodyJournalMinuteRate() {
+			gBodyJournalMinuteRate = gBodyJournalHourlyRate / 60d;
 		}
 
-		public static void InitializeVsw() {
-			vsw = 60d * vuv;
+		public static void InitializeBodyJournalSecondSpan() {
+			gBodyJournalSecondSpan = 60d * gBodyJournalMinuteSpan;
 		}
 
-		public static void InitializeVwk() {
-			vwk = 1d / vws;
+		public static void InitializeBodyJournalTimeBaseReciprocal() {
+			gBodyJournalTimeBaseReciprocal = 1d / gBodyJournalTimeBase;
 		}
 
-		public static void InitializeVsz() {
-			vsz = vrr * 60d;
+		public static void InitializeBodyJournalHourSpanInMinutes() {
+			gBodyJournalHourSpanInMinutes = gBodyJournalHourSpan * 60d;
 		}
 
-		public static void InitializeVrv() {
-			vrv = 1d / vwd;
+		public static void InitializeBodyJournalPrimaryFactorReciprocal() {
+			gBodyJournalPrimaryFactorReciprocal = 1d / gBodyJournalPrimaryFactor;
 		}
 
-		public static void InitializeVxa() {
-			vxa = 1d / vvw;
+		public static void InitializeBodyJournalSecondaryFactorReciprocal() {
+			gBodyJournalSecondaryFactorReciprocal = 1d / gBodyJournalSecondaryFactor;
 		}
 
-		public static void InitializeVnw() {
-			vnw = vxa * vul;
+		public static void InitializeBodyJournalScaledSecondaryReciprocal() {
+			gBodyJournalScaledSecondaryReciprocal = gBodyJournalSecondaryFactorReciprocal * gBodyJournalScaleFactor;
 		}
 
-		public static void InitializeVse() {
-			vse = 1d / vrq;
+		public static void InitializeBodyJournalTertiaryFactorReciprocal() {
+			gBodyJournalTertiaryFactorReciprocal = 1d / gBodyJournalTertiaryFactor;
 		}
 
-		public static void InitializeVpw() {
-			vpw = vse / vwd;
+		public static void InitializeBodyJournalCombinedRatio() {
+			gBodyJournalCombinedRatio = gBodyJournalTertiaryFactorReciprocal / gBodyJournalPrimaryFactor;
 		}
 
-		public static void InitializeVqi() {
-			vqi = 1d / vpw;
+		public static void InitializeBodyJournalCombinedRatioReciprocal() {
+			gBodyJournalCombinedRatioReciprocal = 1d / gBodyJournalCombinedRatio;
 		}
 
-		public static void InitializeVup() {
-			vup = vpw * vvw;
+		public static void InitializeBodyJournalCombinedProduct() {
+			gBodyJournalCombinedProduct = gBodyJournalCombinedRatio * gBodyJournalSecondaryFactor;
 		}
 
-		public static void InitializeVps() {
-			vps = 1d / vup;
+		public static void InitializeBodyJournalCombinedProductReciprocal() {
+			gBodyJournalCombinedProductReciprocal = 1d / gBodyJournalCombinedProduct;
 		}
 
-		public static void InitializeVrl() {
-			vrl = vxd * 10d;
+		public static void InitializeBodyJournalBaseLengthTimesTen() {
+			gBodyJournalBaseLengthTimesTen = gBodyJournalBaseLength * 10d;
 		}
 
-		public static void InitializeVut() {
-			vut = 1d / vrl;
+		public static void InitializeBodyJournalBaseLengthTimesTenReciprocal() {
+			gBodyJournalBaseLengthTimesTenReciprocal = 1d / gBodyJournalBaseLengthTimesTen;
 		}
 
-		public static void InitializeVqm() {
-			vqm = vxd * 12d / 100d;
-		}
-
-		// Feet per mile.
-		public static void InitializeVre() {
-			vre = vqm * 5280d;
-		}
-
-		public static void InitializeVsm() {
-			vsm = vup * vwd;
-		}
-
-		public static void InitializeVqk() {
-			vqk = 1d - vro;
-		}
-
-		public static void InitializeWjv() {
-			wjv = wqq / 60d;
-		}
-
-		public static void InitializeWov() {
-			wov = 60d * wqz;
-		}
-
-		public static void InitializeWsr() {
-			wsr = 1d / wsz;
-		}
-
-		public static void InitializeWoy() {
-			woy = wnl * 60d;
-		}
-
-		public static void InitializeWnp() {
-			wnp = 1d / wsj;
-		}
-
-		public static void InitializeWti() {
-			wti = 1d / wsb;
-		}
-
-		public static void InitializeWiz() {
-			wiz = wti * wqo;
-		}
-
-		public static void InitializeWoa() {
-			woa = 1d / wnk;
-		}
-
-		public static void InitializeWlm() {
-			wlm = woa / wsj;
-		}
-
-		public static void InitializeWma() {
-			wma = 1d / wlm;
-		}
-
-		public static void InitializeWqs() {
-			wqs = wlm * wsb;
-		}
-
-		public static void InitializeWle() {
-			wle = 1d / wqs;
-		}
-
-		public static void InitializeWnf() {
-			wnf = wtn * 10d;
-		}
-
-		public static void InitializeWqx() {
-			wqx = 1d / wnf;
-		}
-
-		public static void InitializeWmf() {
-			wmf = wtn * 12d / 100d;
+		public static void InitializeBodyJournalLengthInFeet() {
+			gBodyJournalLengthInFeet = gBodyJournalBaseLength * 12d / 100d;
 		}
 
 		// Feet per mile.
-		public static void InitializeWmx() {
-			wmx = wmf * 5280d;
+		public static void InitializeBodyJournalLengthInMiles() {
+			gBodyJournalLengthInMiles = gBodyJournalLengthInFeet * 5280d;
 		}
 
-		public static void InitializeWom() {
-			wom = wqs * wsj;
+		public static void InitializeBodyJournalWeightedProduct() {
+			gBodyJournalWeightedProduct = gBodyJournalCombinedProduct * gBodyJournalPrimaryFactor;
 		}
 
-		public static void InitializeWmc() {
-			wmc = 1d - wni;
+		public static void InitializeBodyJournalFractionComplement() {
+			gBodyJournalFractionComplement = 1d - gBodyJournalFraction;
+		}
+
+		public static void InitializeJournalMinuteRate() {
+			gJournalMinuteRate = gJournalHourlyRate / 60d;
+		}
+
+		public static void InitializeJournalSecondSpan() {
+			gJournalSecondSpan = 60d * gJournalMinuteSpan;
+		}
+
+		public static void InitializeJournalTimeBaseReciprocal() {
+			gJournalTimeBaseReciprocal = 1d / gJournalTimeBase;
+		}
+
+		public static void InitializeJournalHourSpanInMinutes() {
+			gJournalHourSpanInMinutes = gJournalHourSpan * 60d;
+		}
+
+		public static void InitializeJournalPrimaryFactorReciprocal() {
+			gJournalPrimaryFactorReciprocal = 1d / gJournalPrimaryFactor;
+		}
+
+		public static void InitializeJournalSecondaryFactorReciprocal() {
+			gJournalSecondaryFactorReciprocal = 1d / gJournalSecondaryFactor;
+		}
+
+		public static void InitializeJournalScaledSecondaryReciprocal() {
+			gJournalScaledSecondaryReciprocal = gJournalSecondaryFactorReciprocal * gJournalScaleFactor;
+		}
+
+		public static void InitializeJournalTertiaryFactorReciprocal() {
+			gJournalTertiaryFactorReciprocal = 1d / gJournalTertiaryFactor;
+		}
+
+		public static void InitializeJournalCombinedRatio() {
+			gJournalCombinedRatio = gJournalTertiaryFactorReciprocal / gJournalPrimaryFactor;
+		}
+
+		public static void InitializeJournalCombinedRatioReciprocal() {
+			gJournalCombinedRatioReciprocal = 1d / gJournalCombinedRatio;
+		}
+
+		public static void InitializeJournalCombinedProduct() {
+			gJournalCombinedProduct = gJournalCombinedRatio * gJournalSecondaryFactor;
+		}
+
+		public static void InitializeJournalCombinedProductReciprocal() {
+			gJournalCombinedProductReciprocal = 1d / gJournalCombinedProduct;
+		}
+
+		public static void InitializeJournalBaseLengthTimesTen() {
+			gJournalBaseLengthTimesTen = gJournalBaseLength * 10d;
+		}
+
+		public static void InitializeJournalBaseLengthTimesTenReciprocal() {
+			gJournalBaseLengthTimesTenReciprocal = 1d / gJournalBaseLengthTimesTen;
+		}
+
+		public static void InitializeJournalLengthInFeet() {
+			gJournalLengthInFeet = gJournalBaseLength * 12d / 100d;
+		}
+
+		// Feet per mile.
+		public static void InitializeJournalLengthInMiles() {
+			gJournalLengthInMiles = gJournalLengthInFeet * 5280d;
+		}
+
+		public static void InitializeJournalWeightedProduct() {
+			gJournalWeightedProduct = gJournalCombinedProduct * gJournalPrimaryFactor;
+		}
+
+		public static void InitializeJournalFractionComplement() {
+			gJournalFractionComplement = 1d - gJournalFraction;
 		}
 	}
 
