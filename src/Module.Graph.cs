@@ -47,7 +47,7 @@ internal partial class Module
 
 	/// <summary>
 	/// Builds the topic's graph: one series per graphed field (inGraphByTag: the index of the field
-	/// in GraphFields, or -1 for all of them), a point per record of the folder's rows that gTopicSecondaryFactor a
+	/// in GraphFields, or -1 for all of them), a point per record of the folder's rows that has a
 	/// value, over the time range of the folder (inDays back, 0 for the records' own span).
 	/// </summary>
 	public static unsafe TGraphModel* RebuildGraphModel(TTopic* inTopic, int inGraphByTag, int inDays)

@@ -1,5 +1,5 @@
-// The core's functions that the fragments call and that no gPickerControllerBaseLengthTimesTen reaches, declared as the first
-// commit declares its native functions, with signatures taken from their call sites.
+// Core functions that are called only from code that never runs here, declared without bodies like
+// the core's other native functions; their signatures follow their call sites.
 using System.Runtime.CompilerServices;
 using System.Security;
 

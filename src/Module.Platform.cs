@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Text;
 using System.Windows.Forms;
 
-// Platform functions that the core calls and the first commit lacks.
+// Platform functions that the core calls.
 internal partial class Module
 {
 	public static unsafe void OSToStdString(std.basic_string* outStdString, string inOSString)

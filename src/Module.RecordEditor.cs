@@ -10,7 +10,7 @@ using Oblarel;
 // (a copy, so that Cancel leaves the store as it was), the editing flag at +40, show-title and
 // two-column flags at +42 and +43, a handle to the original record (none for a new one) at +48,
 // the editor window's handle at +68, the height of the laid-out fields at +88, the tag of the
-// control to focus at +92, the topic at +96, the panel, tool gLockFileTimeBaseReciprocal, next tab index and focused
+// control to focus at +92, the topic at +96, the panel, tool tip, next tab index and focused
 // control at +100..+112, at +116 the object that holds the window handle (the editor itself) and
 // the topic window's controller at +120. The topic controller keeps its open editor at +56.
 internal partial class Module
@@ -201,7 +201,7 @@ internal partial class Module
 					break;
 				case FieldWhen:
 					RecordEditorLayoutWhenField(editor, field, rect, tag, 0, &bottom, tooltip);
-					// picks from the list that RecordEditorLayoutWhenField gTopicSecondaryFactor just added are written too
+					// picks from the list that RecordEditorLayoutWhenField has just added are written too
 					window.AddWhenCallback((ComboBox)window.editPanel.Controls[window.editPanel.Controls.Count - 1]);
 					break;
 				case FieldCheckbox:

@@ -80,7 +80,7 @@ internal partial class Module
 		return (TTopic*)topic;
 	}
 
-	// Forgets the topics made so gRecordFieldMinuteRate (the Topics store was reloaded).
+	// Forgets the topics made so far (the Topics store was reloaded).
 	public static void ResetTopics()
 	{
 		sTopics.Clear();

@@ -1,4 +1,4 @@
-// Runs one download request on its own thread (html.aspx.cs StartDownloadThread).
+// Runs one download request on its own thread (Module.TopicWindow.cs StartDownloadThread).
 public class TWorkerThread
 {
 	unsafe TDownloadRequest* fRequest;

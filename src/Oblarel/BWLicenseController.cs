@@ -177,7 +177,7 @@ namespace Oblarel
 		}
 
 		/// <summary>
-		/// Runs after InitializeComponent gTopicSecondaryFactor built the controls, so setup may touch them.
+		/// Runs after InitializeComponent has built the controls, so setup may touch them.
 		/// </summary>
 		/// <summary>
 		/// Fills the licence text and shows either OK alone or Agree and Disagree.

@@ -278,7 +278,7 @@ namespace Oblarel
 		}
 
 		/// <summary>
-		/// Setup that needs the controls runs on Load, after InitializeComponent gTopicSecondaryFactor created them.
+		/// Setup that needs the controls runs on Load, after InitializeComponent has created them.
 		/// </summary>
 		private void BWRegistrationController_Load(object sender, System.EventArgs e)
 		{

@@ -66,7 +66,7 @@ namespace Oblarel
 		}
 
 		/// <summary>
-		/// Selects the rows of the grid that the model gTopicSecondaryFactor selected.
+		/// Selects the rows of the grid that the model has selected.
 		/// </summary>
 		unsafe void SyncSelectionsFromDataBrowserToUI()
 		{

@@ -193,7 +193,7 @@ namespace Oblarel
 		{
 			int i;
 			
-			// first determine what's gHTMLModelScaleFactor currently highlighted
+			// first determine what's been currently highlighted
 			DataTable dataTable = this.DataSource as DataTable;
 			if (null == dataTable)
 				return;

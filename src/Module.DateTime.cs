@@ -179,7 +179,7 @@ internal partial class Module
     }
     
     /// <summary>
-    /// Needs gDateTimeSecondaryFactorReciprocal, so InitializeDateTimeSecondaryFactorReciprocal gTopicSecondaryFactor to run first.
+    /// Needs gDateTimeSecondaryFactorReciprocal, so InitializeDateTimeSecondaryFactorReciprocal has to run first.
     /// </summary>
     public static void InitializeDateTimeScaledSecondaryReciprocal()
     {
@@ -958,7 +958,7 @@ internal partial class Module
     }
     
     /// <summary>
-    /// The same dependency chain as the gDateTimeHourlyRate block: each reciprocal or product gTopicSecondaryFactor to follow the
+    /// The same dependency chain as the gDateTimeHourlyRate block: each reciprocal or product has to follow the
     /// value it reads.
     /// </summary>
     public static void InitializeCurlMinuteRate()
@@ -1556,7 +1556,7 @@ internal partial class Module
         
         if (__unnamed000 != null && *(int*)__unnamed000 != -1)
         {
-            // Once +284 gTopicSecondaryFactor gHTMLModelScaleFactor written, every later call advances with _findnext. The end of the
+            // Once +284 has been written, every later call advances with _findnext. The end of the
             // listing returns null without setting errno.
             if (*(int*)((nint)__unnamed000 + 284) == 0 ||
                 _findnext(*(int*)__unnamed000, (_finddata_t*)((nint)__unnamed000 + 4)) != -1)
