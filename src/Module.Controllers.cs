@@ -255,7 +255,7 @@ internal partial class Module
 		return (void*)a;
 	}
 
-	public unsafe static void* DeleteBackForwardEntryVector(std.fg* a, uint b)
+	public unsafe static void* DeleteBackForwardEntryVector(std.vector_BackForwardEntry* a, uint b)
 	{
 		BackForwardVectorDestruct(a);
 		if ((b & 1U) != 0U)
@@ -267,7 +267,7 @@ internal partial class Module
 
 	public unsafe static void DestroyWebBackForwardList(TWebBackForwardList* a)
 	{
-		BackForwardVectorDestruct((std.fg*)((ulong)a + 4L));
+		BackForwardVectorDestruct((std.vector_BackForwardEntry*)((ulong)a + 4L));
 	}
 
 	public unsafe static bool CommonControllerURLFlagAt4(TCommonController* a, std.basic_string* inURL)
@@ -737,37 +737,37 @@ internal partial class Module
 		return (Label)handle.Target;
 	}
 
-	public unsafe static std.qv.iterator* StringMapBegin(std.qv* a, std.qv.iterator* b)
+	public unsafe static std._Tree_string_map.iterator* StringMapBegin(std._Tree_string_map* a, std._Tree_string_map.iterator* b)
 	{
 		InitStringMapIterator(b, *StringMapLeftmost(a));
 		return b;
 	}
 
-	public unsafe static std.qv.iterator* StringMapEnd(std.qv* a, std.qv.iterator* b)
+	public unsafe static std._Tree_string_map.iterator* StringMapEnd(std._Tree_string_map* a, std._Tree_string_map.iterator* b)
 	{
-		InitStringMapIterator(b, *(std.ra._Node**)((ulong)a + 4L));
+		InitStringMapIterator(b, *(std._Tree_nod_string_map._Node**)((ulong)a + 4L));
 		return b;
 	}
 
 	[SpecialName]
-	public unsafe static std.qv.iterator* InitStringMapIterator(std.qv.iterator* a)
+	public unsafe static std._Tree_string_map.iterator* InitStringMapIterator(std._Tree_string_map.iterator* a)
 	{
-		InitStringMapConstIterator((std.qv.const_iterator*)a);
+		InitStringMapConstIterator((std._Tree_string_map.const_iterator*)a);
 		return a;
 	}
 
-	public unsafe static std.qz* StringMapIteratorPointer(std.qv.iterator* a)
+	public unsafe static std.pair_string_map* StringMapIteratorPointer(std._Tree_string_map.iterator* a)
 	{
 		return StringMapIteratorDeref(a);
 	}
 
-	public unsafe static std.qv.iterator* StringMapIteratorIncrement(std.qv.iterator* a)
+	public unsafe static std._Tree_string_map.iterator* StringMapIteratorIncrement(std._Tree_string_map.iterator* a)
 	{
-		StringMapConstIteratorIncrement((std.qv.const_iterator*)a);
+		StringMapConstIteratorIncrement((std._Tree_string_map.const_iterator*)a);
 		return a;
 	}
 
-	public unsafe static bool StringMapIteratorsDiffer(std.qv.const_iterator* a, std.qv.const_iterator* _Right)
+	public unsafe static bool StringMapIteratorsDiffer(std._Tree_string_map.const_iterator* a, std._Tree_string_map.const_iterator* _Right)
 	{
 		int num;
 		if (!StringMapIteratorsEqual(a, _Right))
@@ -781,59 +781,59 @@ internal partial class Module
 		return num != 0;
 	}
 
-	public unsafe static void DestroyStringMapPair(std.qz* a)
+	public unsafe static void DestroyStringMapPair(std.pair_string_map* a)
 	{
 		StringDestruct((std.basic_string*)a);
 	}
 
-	public unsafe static std.basic_string* StringMapNodeKey(std.ra._Node* _Pnode)
+	public unsafe static std.basic_string* StringMapNodeKey(std._Tree_nod_string_map._Node* _Pnode)
 	{
 		return StringMapPairKey(StringMapNodeValue(_Pnode));
 	}
 
-	public unsafe static std.qv.iterator* StringMapLowerBound(std.qv* a, std.qv.iterator* b, std.basic_string* _Keyval)
+	public unsafe static std._Tree_string_map.iterator* StringMapLowerBound(std._Tree_string_map* a, std._Tree_string_map.iterator* b, std.basic_string* _Keyval)
 	{
 		InitStringMapIterator(b, StringMapLowerBoundNode(a, _Keyval));
 		return b;
 	}
 
-	public unsafe static std.ra._Node** StringMapLeftmost(std.qv* a)
+	public unsafe static std._Tree_nod_string_map._Node** StringMapLeftmost(std._Tree_string_map* a)
 	{
-		return StringMapNodeLeft(*(std.ra._Node**)((ulong)a + 4L));
+		return StringMapNodeLeft(*(std._Tree_nod_string_map._Node**)((ulong)a + 4L));
 	}
 
 	[SpecialName]
-	public unsafe static std.qy* InitStringMapAllocator(std.qy* a)
+	public unsafe static std.allocator_pair_string_map* InitStringMapAllocator(std.allocator_pair_string_map* a)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	public unsafe static std.qv.iterator* InitStringMapIterator(std.qv.iterator* a, std.ra._Node* _Pnode)
+	public unsafe static std._Tree_string_map.iterator* InitStringMapIterator(std._Tree_string_map.iterator* a, std._Tree_nod_string_map._Node* _Pnode)
 	{
-		InitStringMapConstIterator((std.qv.const_iterator*)a, _Pnode);
+		InitStringMapConstIterator((std._Tree_string_map.const_iterator*)a, _Pnode);
 		return a;
 	}
 
-	public unsafe static std.qz* StringMapIteratorDeref(std.qv.iterator* a)
+	public unsafe static std.pair_string_map* StringMapIteratorDeref(std._Tree_string_map.iterator* a)
 	{
-		return StringMapConstIteratorDeref((std.qv.const_iterator*)a);
+		return StringMapConstIteratorDeref((std._Tree_string_map.const_iterator*)a);
 	}
 
 	[SpecialName]
-	public unsafe static std.qv.const_iterator* InitStringMapConstIterator(std.qv.const_iterator* a)
+	public unsafe static std._Tree_string_map.const_iterator* InitStringMapConstIterator(std._Tree_string_map.const_iterator* a)
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
-	public unsafe static std.qv.const_iterator* StringMapConstIteratorIncrement(std.qv.const_iterator* a)
+	public unsafe static std._Tree_string_map.const_iterator* StringMapConstIteratorIncrement(std._Tree_string_map.const_iterator* a)
 	{
 		StringMapIteratorMoveNext(a);
 		return a;
 	}
 
-	public unsafe static bool StringMapIteratorsEqual(std.qv.const_iterator* a, std.qv.const_iterator* _Right)
+	public unsafe static bool StringMapIteratorsEqual(std._Tree_string_map.const_iterator* a, std._Tree_string_map.const_iterator* _Right)
 	{
 		int num;
 		if (*(int*)a == *(int*)_Right)
@@ -847,50 +847,50 @@ internal partial class Module
 		return num != 0;
 	}
 
-	public unsafe static std.ra._Node* StringMapIteratorNode(std.qv.const_iterator* a)
+	public unsafe static std._Tree_nod_string_map._Node* StringMapIteratorNode(std._Tree_string_map.const_iterator* a)
 	{
-		return *(std.ra._Node**)a;
+		return *(std._Tree_nod_string_map._Node**)a;
 	}
 
-	public unsafe static sbyte* StringMapNodeIsNil(std.ra._Node* _Pnode)
+	public unsafe static sbyte* StringMapNodeIsNil(std._Tree_nod_string_map._Node* _Pnode)
 	{
 		return (sbyte*)((ulong)_Pnode + 45L);
 	}
 
-	public unsafe static std.ra._Node** StringMapNodeLeft(std.ra._Node* _Pnode)
+	public unsafe static std._Tree_nod_string_map._Node** StringMapNodeLeft(std._Tree_nod_string_map._Node* _Pnode)
 	{
-		return (std.ra._Node**)_Pnode;
+		return (std._Tree_nod_string_map._Node**)_Pnode;
 	}
 
-	public unsafe static std.ra._Node** StringMapNodeRight(std.ra._Node* _Pnode)
+	public unsafe static std._Tree_nod_string_map._Node** StringMapNodeRight(std._Tree_nod_string_map._Node* _Pnode)
 	{
-		return (std.ra._Node**)((ulong)_Pnode + 8L);
+		return (std._Tree_nod_string_map._Node**)((ulong)_Pnode + 8L);
 	}
 
-	public unsafe static std.qz* StringMapNodeValue(std.ra._Node* _Pnode)
+	public unsafe static std.pair_string_map* StringMapNodeValue(std._Tree_nod_string_map._Node* _Pnode)
 	{
-		return (std.qz*)((ulong)_Pnode + 12L);
+		return (std.pair_string_map*)((ulong)_Pnode + 12L);
 	}
 
-	public unsafe static uint StringMapSize(std.qv* a)
+	public unsafe static uint StringMapSize(std._Tree_string_map* a)
 	{
 		return (uint)(*(int*)((ulong)a + 8L));
 	}
 
-	public unsafe static void StringMapInit(std.qv* a)
+	public unsafe static void StringMapInit(std._Tree_string_map* a)
 	{
-		*(std.ra._Node**)((ulong)a + 4L) = StringMapBuyHeadNode(a);
-		*StringMapNodeIsNil(*(std.ra._Node**)((ulong)a + 4L)) = 1;
-		*StringMapRoot(a) = *(std.ra._Node**)((ulong)a + 4L);
-		*StringMapLeftmost(a) = *(std.ra._Node**)((ulong)a + 4L);
-		*StringMapRightmost(a) = *(std.ra._Node**)((ulong)a + 4L);
+		*(std._Tree_nod_string_map._Node**)((ulong)a + 4L) = StringMapBuyHeadNode(a);
+		*StringMapNodeIsNil(*(std._Tree_nod_string_map._Node**)((ulong)a + 4L)) = 1;
+		*StringMapRoot(a) = *(std._Tree_nod_string_map._Node**)((ulong)a + 4L);
+		*StringMapLeftmost(a) = *(std._Tree_nod_string_map._Node**)((ulong)a + 4L);
+		*StringMapRightmost(a) = *(std._Tree_nod_string_map._Node**)((ulong)a + 4L);
 		*(int*)((ulong)a + 8L) = 0;
 	}
 
-	public unsafe static std.ra._Node* StringMapLowerBoundNode(std.qv* a, std.basic_string* _Keyval)
+	public unsafe static std._Tree_nod_string_map._Node* StringMapLowerBoundNode(std._Tree_string_map* a, std.basic_string* _Keyval)
 	{
-		std.ra._Node* node = *StringMapConstRoot(a);
-		std.ra._Node* bound = *(std.ra._Node**)((ulong)a + 4L);
+		std._Tree_nod_string_map._Node* node = *StringMapConstRoot(a);
+		std._Tree_nod_string_map._Node* bound = *(std._Tree_nod_string_map._Node**)((ulong)a + 4L);
 		while (*StringMapNodeIsNil(node) == 0)
 		{
 			if (StringKeyLessThan((std.less_string*)a, StringMapNodeKey(node), _Keyval))
@@ -906,82 +906,82 @@ internal partial class Module
 		return bound;
 	}
 
-	public unsafe static std.ra._Node** StringMapRightmost(std.qv* a)
+	public unsafe static std._Tree_nod_string_map._Node** StringMapRightmost(std._Tree_string_map* a)
 	{
-		return StringMapNodeRight(*(std.ra._Node**)((ulong)a + 4L));
+		return StringMapNodeRight(*(std._Tree_nod_string_map._Node**)((ulong)a + 4L));
 	}
 
-	public unsafe static std.basic_string* StringMapPairKey(std.qz* _Val)
+	public unsafe static std.basic_string* StringMapPairKey(std.pair_string_map* _Val)
 	{
 		return (std.basic_string*)_Val;
 	}
 
 	[SpecialName]
-	public unsafe static std.qy* InitStringMapAllocator(std.qy* a, std.qy* __unnamed000)
+	public unsafe static std.allocator_pair_string_map* InitStringMapAllocator(std.allocator_pair_string_map* a, std.allocator_pair_string_map* __unnamed000)
 	{
 		return a;
 	}
 
-	public unsafe static std.qv.iterator* StringMapIteratorDecrement(std.qv.iterator* a)
+	public unsafe static std._Tree_string_map.iterator* StringMapIteratorDecrement(std._Tree_string_map.iterator* a)
 	{
-		StringMapConstIteratorDecrement((std.qv.const_iterator*)a);
+		StringMapConstIteratorDecrement((std._Tree_string_map.const_iterator*)a);
 		return a;
 	}
 
 	[SpecialName]
-	public unsafe static std.qv.const_iterator* InitStringMapConstIterator(std.qv.const_iterator* a, std.ra._Node* _Pnode)
+	public unsafe static std._Tree_string_map.const_iterator* InitStringMapConstIterator(std._Tree_string_map.const_iterator* a, std._Tree_nod_string_map._Node* _Pnode)
 	{
-		*(std.ra._Node**)a = _Pnode;
+		*(std._Tree_nod_string_map._Node**)a = _Pnode;
 		return a;
 	}
 
-	public unsafe static std.qz* StringMapConstIteratorDeref(std.qv.const_iterator* a)
+	public unsafe static std.pair_string_map* StringMapConstIteratorDeref(std._Tree_string_map.const_iterator* a)
 	{
-		return StringMapNodeValue(*(std.ra._Node**)a);
+		return StringMapNodeValue(*(std._Tree_nod_string_map._Node**)a);
 	}
 
-	public unsafe static void StringMapIteratorMoveNext(std.qv.const_iterator* a)
+	public unsafe static void StringMapIteratorMoveNext(std._Tree_string_map.const_iterator* a)
 	{
-		if (*StringMapNodeIsNil(*(std.ra._Node**)a) != 0)
+		if (*StringMapNodeIsNil(*(std._Tree_nod_string_map._Node**)a) != 0)
 		{
 			return;
 		}
-		if (*StringMapNodeIsNil(*StringMapNodeRight(*(std.ra._Node**)a)) == 0)
+		if (*StringMapNodeIsNil(*StringMapNodeRight(*(std._Tree_nod_string_map._Node**)a)) == 0)
 		{
-			*(std.ra._Node**)a = StringMapSubtreeMin(*StringMapNodeRight(*(std.ra._Node**)a));
+			*(std._Tree_nod_string_map._Node**)a = StringMapSubtreeMin(*StringMapNodeRight(*(std._Tree_nod_string_map._Node**)a));
 			return;
 		}
-		std.ra._Node* parent;
+		std._Tree_nod_string_map._Node* parent;
 		while (true)
 		{
-			parent = *StringMapNodeParent(*(std.ra._Node**)a);
-			if (*StringMapNodeIsNil(parent) != 0 || *(std.ra._Node**)a != *StringMapNodeRight(parent))
+			parent = *StringMapNodeParent(*(std._Tree_nod_string_map._Node**)a);
+			if (*StringMapNodeIsNil(parent) != 0 || *(std._Tree_nod_string_map._Node**)a != *StringMapNodeRight(parent))
 			{
 				break;
 			}
-			*(std.ra._Node**)a = parent;
+			*(std._Tree_nod_string_map._Node**)a = parent;
 		}
-		*(std.ra._Node**)a = parent;
+		*(std._Tree_nod_string_map._Node**)a = parent;
 	}
 
-	public unsafe static sbyte* StringMapNodeColor(std.ra._Node* _Pnode)
+	public unsafe static sbyte* StringMapNodeColor(std._Tree_nod_string_map._Node* _Pnode)
 	{
 		return (sbyte*)((ulong)_Pnode + 44L);
 	}
 
-	public unsafe static std.ra._Node** StringMapNodeParent(std.ra._Node* _Pnode)
+	public unsafe static std._Tree_nod_string_map._Node** StringMapNodeParent(std._Tree_nod_string_map._Node* _Pnode)
 	{
-		return (std.ra._Node**)((ulong)_Pnode + 4L);
+		return (std._Tree_nod_string_map._Node**)((ulong)_Pnode + 4L);
 	}
 
-	public unsafe static uint StringMapMaxSize(std.qv* a)
+	public unsafe static uint StringMapMaxSize(std._Tree_string_map* a)
 	{
-		return StringMapAllocatorMaxSize((std.qy*)((ulong)a + 3L));
+		return StringMapAllocatorMaxSize((std.allocator_pair_string_map*)((ulong)a + 3L));
 	}
 
-	public unsafe static void StringMapRotateLeft(std.qv* a, std.ra._Node* _Wherenode)
+	public unsafe static void StringMapRotateLeft(std._Tree_string_map* a, std._Tree_nod_string_map._Node* _Wherenode)
 	{
-		std.ra._Node* pivot = *StringMapNodeRight(_Wherenode);
+		std._Tree_nod_string_map._Node* pivot = *StringMapNodeRight(_Wherenode);
 		*StringMapNodeRight(_Wherenode) = *StringMapNodeLeft(pivot);
 		if (*StringMapNodeIsNil(*StringMapNodeLeft(pivot)) == 0)
 		{
@@ -1007,7 +1007,7 @@ internal partial class Module
 		*StringMapNodeParent(_Wherenode) = pivot;
 	}
 
-	public unsafe static std.ra._Node* StringMapSubtreeMin(std.ra._Node* _Pnode)
+	public unsafe static std._Tree_nod_string_map._Node* StringMapSubtreeMin(std._Tree_nod_string_map._Node* _Pnode)
 	{
 		while (*StringMapNodeIsNil(*StringMapNodeLeft(_Pnode)) == 0)
 		{
@@ -1016,19 +1016,19 @@ internal partial class Module
 		return _Pnode;
 	}
 
-	public unsafe static std.ra._Node** StringMapRoot(std.qv* a)
+	public unsafe static std._Tree_nod_string_map._Node** StringMapRoot(std._Tree_string_map* a)
 	{
-		return StringMapNodeParent(*(std.ra._Node**)((ulong)a + 4L));
+		return StringMapNodeParent(*(std._Tree_nod_string_map._Node**)((ulong)a + 4L));
 	}
 
-	public unsafe static std.ra._Node** StringMapConstRoot(std.qv* a)
+	public unsafe static std._Tree_nod_string_map._Node** StringMapConstRoot(std._Tree_string_map* a)
 	{
-		return StringMapNodeParent(*(std.ra._Node**)((ulong)a + 4L));
+		return StringMapNodeParent(*(std._Tree_nod_string_map._Node**)((ulong)a + 4L));
 	}
 
-	public unsafe static void StringMapRotateRight(std.qv* a, std.ra._Node* _Wherenode)
+	public unsafe static void StringMapRotateRight(std._Tree_string_map* a, std._Tree_nod_string_map._Node* _Wherenode)
 	{
-		std.ra._Node* pivot = *StringMapNodeLeft(_Wherenode);
+		std._Tree_nod_string_map._Node* pivot = *StringMapNodeLeft(_Wherenode);
 		*StringMapNodeLeft(_Wherenode) = *StringMapNodeRight(pivot);
 		if (*StringMapNodeIsNil(*StringMapNodeRight(pivot)) == 0)
 		{
@@ -1054,31 +1054,31 @@ internal partial class Module
 		*StringMapNodeParent(_Wherenode) = pivot;
 	}
 
-	public unsafe static void StringMapNodeDeallocate(std.re* a, std.ra._Node* _Ptr, uint __unnamed001)
+	public unsafe static void StringMapNodeDeallocate(std._Alnod_string_map* a, std._Tree_nod_string_map._Node* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	public unsafe static void StringMapNodePtrAllocDestroy(std.rf* a, std.ra._Node** _Ptr)
+	public unsafe static void StringMapNodePtrAllocDestroy(std._Alptr_string_map* a, std._Tree_nod_string_map._Node** _Ptr)
 	{
 		StringMapNodePtrDestroy(_Ptr);
 	}
 
-	public unsafe static std.qv.const_iterator* StringMapConstIteratorDecrement(std.qv.const_iterator* a)
+	public unsafe static std._Tree_string_map.const_iterator* StringMapConstIteratorDecrement(std._Tree_string_map.const_iterator* a)
 	{
 		StringMapIteratorMovePrev(a);
 		return a;
 	}
 
 	[SpecialName]
-	public unsafe static std.ra* InitStringMapNodeHolder(std.ra* a, std.less_string* _Parg, std.qy* _Al)
+	public unsafe static std._Tree_nod_string_map* InitStringMapNodeHolder(std._Tree_nod_string_map* a, std.less_string* _Parg, std.allocator_pair_string_map* _Al)
 	{
-		InitStringMapCompareBase((std.rg*)a, *_Parg);
-		InitStringMapNodeAllocator((std.re*)((ulong)a + 1L), _Al);
+		InitStringMapCompareBase((std._Tmap_traits_string_map*)a, *_Parg);
+		InitStringMapNodeAllocator((std._Alnod_string_map*)((ulong)a + 1L), _Al);
 		return a;
 	}
 
-	public unsafe static uint StringMapAllocatorMaxSize(std.qy* a)
+	public unsafe static uint StringMapAllocatorMaxSize(std.allocator_pair_string_map* a)
 	{
 		uint num = 134217727U;
 		uint result;
@@ -1093,46 +1093,46 @@ internal partial class Module
 		return result;
 	}
 
-	public unsafe static std.ra._Node* StringMapNodeAllocate(std.re* a, uint _Count)
+	public unsafe static std._Tree_nod_string_map._Node* StringMapNodeAllocate(std._Alnod_string_map* a, uint _Count)
 	{
 		return AllocateStringMapNodes(_Count, null);
 	}
 
-	public unsafe static void StringMapNodePtrAllocConstruct(std.rf* a, std.ra._Node** _Ptr, std.ra._Node** _Val)
+	public unsafe static void StringMapNodePtrAllocConstruct(std._Alptr_string_map* a, std._Tree_nod_string_map._Node** _Ptr, std._Tree_nod_string_map._Node** _Val)
 	{
 		StringMapNodePtrConstruct(_Ptr, _Val);
 	}
 
-	public unsafe static void StringMapIteratorMovePrev(std.qv.const_iterator* a)
+	public unsafe static void StringMapIteratorMovePrev(std._Tree_string_map.const_iterator* a)
 	{
-		if (*StringMapNodeIsNil(*(std.ra._Node**)a) != 0)
+		if (*StringMapNodeIsNil(*(std._Tree_nod_string_map._Node**)a) != 0)
 		{
-			*(std.ra._Node**)a = *StringMapNodeRight(*(std.ra._Node**)a);
+			*(std._Tree_nod_string_map._Node**)a = *StringMapNodeRight(*(std._Tree_nod_string_map._Node**)a);
 		}
-		else if (*StringMapNodeIsNil(*StringMapNodeLeft(*(std.ra._Node**)a)) == 0)
+		else if (*StringMapNodeIsNil(*StringMapNodeLeft(*(std._Tree_nod_string_map._Node**)a)) == 0)
 		{
-			*(std.ra._Node**)a = StringMapSubtreeMax(*StringMapNodeLeft(*(std.ra._Node**)a));
+			*(std._Tree_nod_string_map._Node**)a = StringMapSubtreeMax(*StringMapNodeLeft(*(std._Tree_nod_string_map._Node**)a));
 		}
 		else
 		{
-			std.ra._Node* parent;
+			std._Tree_nod_string_map._Node* parent;
 			while (true)
 			{
-				parent = *StringMapNodeParent(*(std.ra._Node**)a);
-				if (*StringMapNodeIsNil(parent) != 0 || *(std.ra._Node**)a != *StringMapNodeLeft(parent))
+				parent = *StringMapNodeParent(*(std._Tree_nod_string_map._Node**)a);
+				if (*StringMapNodeIsNil(parent) != 0 || *(std._Tree_nod_string_map._Node**)a != *StringMapNodeLeft(parent))
 				{
 					break;
 				}
-				*(std.ra._Node**)a = parent;
+				*(std._Tree_nod_string_map._Node**)a = parent;
 			}
 			if (*StringMapNodeIsNil(parent) == 0)
 			{
-				*(std.ra._Node**)a = parent;
+				*(std._Tree_nod_string_map._Node**)a = parent;
 			}
 		}
 	}
 
-	public unsafe static std.ra._Node* StringMapSubtreeMax(std.ra._Node* _Pnode)
+	public unsafe static std._Tree_nod_string_map._Node* StringMapSubtreeMax(std._Tree_nod_string_map._Node* _Pnode)
 	{
 		while (*StringMapNodeIsNil(*StringMapNodeRight(_Pnode)) == 0)
 		{
@@ -1142,35 +1142,35 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public unsafe static std.rg* InitStringMapCompareBase(std.rg* a, std.less_string _Parg)
+	public unsafe static std._Tmap_traits_string_map* InitStringMapCompareBase(std._Tmap_traits_string_map* a, std.less_string _Parg)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	public unsafe static std.rf* InitStringMapNodePtrAllocator(std.rf* a, std.qy* __unnamed000)
+	public unsafe static std._Alptr_string_map* InitStringMapNodePtrAllocator(std._Alptr_string_map* a, std.allocator_pair_string_map* __unnamed000)
 	{
 		return a;
 	}
 
-	public unsafe static void StringMapNodePtrDestroy(std.ra._Node** _Ptr)
+	public unsafe static void StringMapNodePtrDestroy(std._Tree_nod_string_map._Node** _Ptr)
 	{
 	}
 
 	[SpecialName]
-	public unsafe static std.re* InitStringMapNodeAllocator(std.re* a, std.qy* __unnamed000)
+	public unsafe static std._Alnod_string_map* InitStringMapNodeAllocator(std._Alnod_string_map* a, std.allocator_pair_string_map* __unnamed000)
 	{
 		return a;
 	}
 
-	public unsafe static std.ra._Node* AllocateStringMapNodes(uint _Count, std.ra._Node* __unnamed001)
+	public unsafe static std._Tree_nod_string_map._Node* AllocateStringMapNodes(uint _Count, std._Tree_nod_string_map._Node* __unnamed001)
 	{
-		return (std.ra._Node*)@new(_Count * 48U);
+		return (std._Tree_nod_string_map._Node*)@new(_Count * 48U);
 	}
 
-	public unsafe static void StringMapNodePtrConstruct(std.ra._Node** _Ptr, std.ra._Node** _Val)
+	public unsafe static void StringMapNodePtrConstruct(std._Tree_nod_string_map._Node** _Ptr, std._Tree_nod_string_map._Node** _Val)
 	{
-		std.ra._Node** slot = (std.ra._Node**)@new(4U, (void*)_Ptr);
+		std._Tree_nod_string_map._Node** slot = (std._Tree_nod_string_map._Node**)@new(4U, (void*)_Ptr);
 		if (slot != null)
 		{
 			*slot = *_Val;

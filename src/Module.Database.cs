@@ -59,8 +59,8 @@ internal partial class Module {
         }
         return false;
     }
-    public static unsafe void DestroyIndexMapBase (std.hz *a) {
-        DestroyIndexMap((std.hx *)a);
+    public static unsafe void DestroyIndexMapBase (std.index_map *a) {
+        DestroyIndexMap((std._Tree_index_map *)a);
     }
     public static void StartWithDefaults () {
         StartWithOptions(false, false);
@@ -90,18 +90,18 @@ internal partial class Module {
         *(int *)StringTreeLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)StringTreeRightmost(a) = *(int *)((nint)a + 4);
     }
-    public static unsafe void DestroyIndexMap (std.hx *a) {
+    public static unsafe void DestroyIndexMap (std._Tree_index_map *a) {
         IndexMapDestruct(a);
     }
-    public static unsafe std.hx.iterator * IndexMapBegin (std.hx *a, std.hx.iterator *b) {
+    public static unsafe std._Tree_index_map.iterator * IndexMapBegin (std._Tree_index_map *a, std._Tree_index_map.iterator *b) {
         InitIndexMapIterator(b, *IndexMapLeftmost(a));
-        std.hx.iterator *c;
+        std._Tree_index_map.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe std.hx.iterator * IndexMapEnd (std.hx *a, std.hx.iterator *b) {
-        InitIndexMapIterator(b, (std.iy._Node *)*(int *)((nint)a + 4));
-        std.hx.iterator *c;
+    public static unsafe std._Tree_index_map.iterator * IndexMapEnd (std._Tree_index_map *a, std._Tree_index_map.iterator *b) {
+        InitIndexMapIterator(b, (std._Tree_nod_index_map._Node *)*(int *)((nint)a + 4));
+        std._Tree_index_map.iterator *c;
         c = b;
         return c;
     }
@@ -117,32 +117,32 @@ internal partial class Module {
         c = b;
         return c;
     }
-    public static unsafe void DestroyNameMap (std.ik *a) {
+    public static unsafe void DestroyNameMap (std._Tree_name_map *a) {
         NameMapDestruct(a);
     }
-    public static unsafe std.ik.iterator * NameMapEnd (std.ik *a, std.ik.iterator *b) {
-        InitNameMapIterator(b, (std.ja._Node *)*(int *)((nint)a + 4));
-        std.ik.iterator *c;
+    public static unsafe std._Tree_name_map.iterator * NameMapEnd (std._Tree_name_map *a, std._Tree_name_map.iterator *b) {
+        InitNameMapIterator(b, (std._Tree_nod_name_map._Node *)*(int *)((nint)a + 4));
+        std._Tree_name_map.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe void ClearNameMap (std.ik *a) {
+    public static unsafe void ClearNameMap (std._Tree_name_map *a) {
         EraseNameMapNodes(a, *NameMapRoot(a));
         *(int *)NameMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
         *(int *)NameMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)NameMapRightmost(a) = *(int *)((nint)a + 4);
     }
-    public static unsafe void DestroyValueMap (std.hw *a) {
+    public static unsafe void DestroyValueMap (std._Tree_value_map *a) {
         ValueMapDestruct(a);
     }
-    public static unsafe std.hw.iterator * ValueMapEnd (std.hw *a, std.hw.iterator *b) {
-        InitValueMapIterator(b, (std.jc._Node *)*(int *)((nint)a + 4));
-        std.hw.iterator *c;
+    public static unsafe std._Tree_value_map.iterator * ValueMapEnd (std._Tree_value_map *a, std._Tree_value_map.iterator *b) {
+        InitValueMapIterator(b, (std._Tree_nod_value_map._Node *)*(int *)((nint)a + 4));
+        std._Tree_value_map.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe void ClearValueMap (std.hw *a) {
+    public static unsafe void ClearValueMap (std._Tree_value_map *a) {
         EraseValueMapNodes(a, *ValueMapRoot(a));
         *(int *)ValueMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
@@ -187,46 +187,46 @@ internal partial class Module {
         TRecord *b = RecordVectorIteratorValue(a);
         return b;
     }
-    public static unsafe std.iv * DerefValueMapIterator (std.hw.iterator *a) {
-        std.iv *b = ValueMapIteratorValue(a);
+    public static unsafe std.pair_value_map * DerefValueMapIterator (std._Tree_value_map.iterator *a) {
+        std.pair_value_map *b = ValueMapIteratorValue(a);
         return b;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool ValueMapIteratorsEqual (std.hw.const_iterator *a, std.hw.const_iterator *_Right) {
+    public static unsafe bool ValueMapIteratorsEqual (std._Tree_value_map.const_iterator *a, std._Tree_value_map.const_iterator *_Right) {
         byte b = *(int *)a == *(int *)_Right ? (byte)1 : (byte)0;
         return b != 0;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.hx.iterator * InitIndexMapIterator (std.hx.iterator *a) {
-        InitIndexMapConstIterator((std.hx.const_iterator *)a);
+    public static unsafe std._Tree_index_map.iterator * InitIndexMapIterator (std._Tree_index_map.iterator *a) {
+        InitIndexMapConstIterator((std._Tree_index_map.const_iterator *)a);
         return a;
     }
-    public static unsafe std.ip * DerefIndexMapIterator (std.hx.iterator *a) {
-        std.ip *b = IndexMapIteratorValue(a);
+    public static unsafe std.pair_index_map * DerefIndexMapIterator (std._Tree_index_map.iterator *a) {
+        std.pair_index_map *b = IndexMapIteratorValue(a);
         return b;
     }
-    public static unsafe std.hx.iterator * IncrementIndexMapIterator (std.hx.iterator *a) {
-        IncrementIndexMapConstIterator((std.hx.const_iterator *)a);
-        std.hx.iterator *b;
+    public static unsafe std._Tree_index_map.iterator * IncrementIndexMapIterator (std._Tree_index_map.iterator *a) {
+        IncrementIndexMapConstIterator((std._Tree_index_map.const_iterator *)a);
+        std._Tree_index_map.iterator *b;
         b = a;
         return b;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool IndexMapIteratorsEqual (std.hx.const_iterator *a, std.hx.const_iterator *_Right) {
+    public static unsafe bool IndexMapIteratorsEqual (std._Tree_index_map.const_iterator *a, std._Tree_index_map.const_iterator *_Right) {
         byte b = *(int *)a == *(int *)_Right ? (byte)1 : (byte)0;
         return b != 0;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool IndexMapIteratorsDiffer (std.hx.const_iterator *a, std.hx.const_iterator *_Right) {
+    public static unsafe bool IndexMapIteratorsDiffer (std._Tree_index_map.const_iterator *a, std._Tree_index_map.const_iterator *_Right) {
         byte b = !IndexMapIteratorsEqual(a, _Right) ? (byte)1 : (byte)0;
         return b != 0;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool NameMapIteratorsDiffer (std.ik.const_iterator *a, std.ik.const_iterator *_Right) {
+    public static unsafe bool NameMapIteratorsDiffer (std._Tree_name_map.const_iterator *a, std._Tree_name_map.const_iterator *_Right) {
         byte b = !NameMapIteratorsEqual(a, _Right) ? (byte)1 : (byte)0;
         return b != 0;
     }
-    public static unsafe void DestroyNameMapEntry (std.it *a) {
+    public static unsafe void DestroyNameMapEntry (std.pair_name_map *a) {
         DestroyString((std.basic_string *)a);
     }
     public static unsafe void EraseStringTreeNodes (std._Tree_string_string *a, std._Tree_nod_string_string._Node *_Rootnode) {
@@ -261,23 +261,23 @@ internal partial class Module {
         b = StringLess(_Left, _Right);
         return b;
     }
-    public static unsafe std.basic_string * IndexMapNodeKey (std.iy._Node *_Pnode) {
+    public static unsafe std.basic_string * IndexMapNodeKey (std._Tree_nod_index_map._Node *_Pnode) {
         std.basic_string *a = IndexMapEntryKey(IndexMapNodeValue(_Pnode));
         return a;
     }
-    public static unsafe std.hx.iterator * IndexMapLowerBound (std.hx *a, std.hx.iterator *b, std.basic_string *_Keyval) {
+    public static unsafe std._Tree_index_map.iterator * IndexMapLowerBound (std._Tree_index_map *a, std._Tree_index_map.iterator *b, std.basic_string *_Keyval) {
         InitIndexMapIterator(b, IndexMapLowerBoundNode(a, _Keyval));
-        std.hx.iterator *c;
+        std._Tree_index_map.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe std.iy._Node ** IndexMapLeftmost (std.hx *a) {
-        std.iy._Node **b;
-        b = IndexMapNodeLeft((std.iy._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_index_map._Node ** IndexMapLeftmost (std._Tree_index_map *a) {
+        std._Tree_nod_index_map._Node **b;
+        b = IndexMapNodeLeft((std._Tree_nod_index_map._Node *)*(int *)((nint)a + 4));
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.io * InitIndexMapAllocator (std.io *a) {
+    public static unsafe std.allocator_pair_index_map * InitIndexMapAllocator (std.allocator_pair_index_map *a) {
         return a;
     }
     public static unsafe TRecord * FillRecords (std.vector_TRecord *a, TRecord *_Ptr, uint _Count, TRecord *_Val) {
@@ -285,84 +285,84 @@ internal partial class Module {
         nint b = (nint)_Ptr + (int)(_Count << 3);
         return (TRecord *)(b);
     }
-    public static unsafe std.basic_string * NameMapNodeKey (std.ja._Node *_Pnode) {
+    public static unsafe std.basic_string * NameMapNodeKey (std._Tree_nod_name_map._Node *_Pnode) {
         std.basic_string *a = NameMapEntryKey(NameMapNodeValue(_Pnode));
         return a;
     }
-    public static unsafe std.ik.iterator * NameMapLowerBound (std.ik *a, std.ik.iterator *b, std.basic_string *_Keyval) {
+    public static unsafe std._Tree_name_map.iterator * NameMapLowerBound (std._Tree_name_map *a, std._Tree_name_map.iterator *b, std.basic_string *_Keyval) {
         InitNameMapIterator(b, NameMapLowerBoundNode(a, _Keyval));
-        std.ik.iterator *c;
+        std._Tree_name_map.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe void EraseNameMapNodes (std.ik *a, std.ja._Node *_Rootnode) {
-        std.ja._Node *b;
+    public static unsafe void EraseNameMapNodes (std._Tree_name_map *a, std._Tree_nod_name_map._Node *_Rootnode) {
+        std._Tree_nod_name_map._Node *b;
         b = _Rootnode;
         while (*NameMapNodeIsNil(b) == 0) {
             EraseNameMapNodes(a, *NameMapNodeRight(b));
             b = *NameMapNodeLeft(b);
-            DestroyNameMapNode((std.jj *)((nint)a + 1), _Rootnode);
-            DeallocateNameMapNode((std.jj *)((nint)a + 1), _Rootnode, 1u);
+            DestroyNameMapNode((std._Alnod_name_map *)((nint)a + 1), _Rootnode);
+            DeallocateNameMapNode((std._Alnod_name_map *)((nint)a + 1), _Rootnode, 1u);
             _Rootnode = b;
         }
     }
-    public static unsafe std.ja._Node ** NameMapLeftmost (std.ik *a) {
-        std.ja._Node **b;
-        b = NameMapNodeLeft((std.ja._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_name_map._Node ** NameMapLeftmost (std._Tree_name_map *a) {
+        std._Tree_nod_name_map._Node **b;
+        b = NameMapNodeLeft((std._Tree_nod_name_map._Node *)*(int *)((nint)a + 4));
         return b;
     }
-    public static unsafe std.ja._Node ** NameMapRightmost (std.ik *a) {
-        std.ja._Node **b;
-        b = NameMapNodeRight((std.ja._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_name_map._Node ** NameMapRightmost (std._Tree_name_map *a) {
+        std._Tree_nod_name_map._Node **b;
+        b = NameMapNodeRight((std._Tree_nod_name_map._Node *)*(int *)((nint)a + 4));
         return b;
     }
-    public static unsafe std.ja._Node ** NameMapRoot (std.ik *a) {
-        std.ja._Node **b;
-        b = NameMapNodeParent((std.ja._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_name_map._Node ** NameMapRoot (std._Tree_name_map *a) {
+        std._Tree_nod_name_map._Node **b;
+        b = NameMapNodeParent((std._Tree_nod_name_map._Node *)*(int *)((nint)a + 4));
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.ir * InitNameMapAllocator (std.ir *a) {
+    public static unsafe std.allocator_pair_name_map * InitNameMapAllocator (std.allocator_pair_name_map *a) {
         return a;
     }
-    public static unsafe std.basic_string * ValueMapNodeKey (std.jc._Node *_Pnode) {
+    public static unsafe std.basic_string * ValueMapNodeKey (std._Tree_nod_value_map._Node *_Pnode) {
         std.basic_string *a = ValueMapEntryKey(ValueMapNodeValue(_Pnode));
         return a;
     }
-    public static unsafe std.hw.iterator * ValueMapLowerBound (std.hw *a, std.hw.iterator *b, std.basic_string *_Keyval) {
+    public static unsafe std._Tree_value_map.iterator * ValueMapLowerBound (std._Tree_value_map *a, std._Tree_value_map.iterator *b, std.basic_string *_Keyval) {
         InitValueMapIterator(b, ValueMapLowerBoundNode(a, _Keyval));
-        std.hw.iterator *c;
+        std._Tree_value_map.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe void EraseValueMapNodes (std.hw *a, std.jc._Node *_Rootnode) {
-        std.jc._Node *b;
+    public static unsafe void EraseValueMapNodes (std._Tree_value_map *a, std._Tree_nod_value_map._Node *_Rootnode) {
+        std._Tree_nod_value_map._Node *b;
         b = _Rootnode;
         while (*ValueMapNodeIsNil(b) == 0) {
             EraseValueMapNodes(a, *ValueMapNodeRight(b));
             b = *ValueMapNodeLeft(b);
-            DestroyValueMapNode((std.jm *)((nint)a + 1), _Rootnode);
-            DeallocateValueMapNode((std.jm *)((nint)a + 1), _Rootnode, 1u);
+            DestroyValueMapNode((std._Alnod_value_map *)((nint)a + 1), _Rootnode);
+            DeallocateValueMapNode((std._Alnod_value_map *)((nint)a + 1), _Rootnode, 1u);
             _Rootnode = b;
         }
     }
-    public static unsafe std.jc._Node ** ValueMapLeftmost (std.hw *a) {
-        std.jc._Node **b;
-        b = ValueMapNodeLeft((std.jc._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_value_map._Node ** ValueMapLeftmost (std._Tree_value_map *a) {
+        std._Tree_nod_value_map._Node **b;
+        b = ValueMapNodeLeft((std._Tree_nod_value_map._Node *)*(int *)((nint)a + 4));
         return b;
     }
-    public static unsafe std.jc._Node ** ValueMapRightmost (std.hw *a) {
-        std.jc._Node **b;
-        b = ValueMapNodeRight((std.jc._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_value_map._Node ** ValueMapRightmost (std._Tree_value_map *a) {
+        std._Tree_nod_value_map._Node **b;
+        b = ValueMapNodeRight((std._Tree_nod_value_map._Node *)*(int *)((nint)a + 4));
         return b;
     }
-    public static unsafe std.jc._Node ** ValueMapRoot (std.hw *a) {
-        std.jc._Node **b;
-        b = ValueMapNodeParent((std.jc._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_value_map._Node ** ValueMapRoot (std._Tree_value_map *a) {
+        std._Tree_nod_value_map._Node **b;
+        b = ValueMapNodeParent((std._Tree_nod_value_map._Node *)*(int *)((nint)a + 4));
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.iu * InitValueMapAllocator (std.iu *a) {
+    public static unsafe std.allocator_pair_value_map * InitValueMapAllocator (std.allocator_pair_value_map *a) {
         return a;
     }
     public static unsafe uint DatabaseListCapacity (std.vector_TUserDatabase_ptr *a) {
@@ -448,58 +448,58 @@ internal partial class Module {
         return b != 0;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.hw.iterator * InitValueMapIterator (std.hw.iterator *a, std.jc._Node *_Pnode) {
-        InitValueMapConstIterator((std.hw.const_iterator *)a, _Pnode);
+    public static unsafe std._Tree_value_map.iterator * InitValueMapIterator (std._Tree_value_map.iterator *a, std._Tree_nod_value_map._Node *_Pnode) {
+        InitValueMapConstIterator((std._Tree_value_map.const_iterator *)a, _Pnode);
         return a;
     }
-    public static unsafe std.iv * ValueMapIteratorValue (std.hw.iterator *a) {
-        std.iv *b = ValueMapConstIteratorValue((std.hw.const_iterator *)a);
+    public static unsafe std.pair_value_map * ValueMapIteratorValue (std._Tree_value_map.iterator *a) {
+        std.pair_value_map *b = ValueMapConstIteratorValue((std._Tree_value_map.const_iterator *)a);
         return b;
     }
-    public static unsafe std.jc._Node * ValueMapConstIteratorNode (std.hw.const_iterator *a) {
-        std.jc._Node *b = (std.jc._Node *)*(int *)a;
+    public static unsafe std._Tree_nod_value_map._Node * ValueMapConstIteratorNode (std._Tree_value_map.const_iterator *a) {
+        std._Tree_nod_value_map._Node *b = (std._Tree_nod_value_map._Node *)*(int *)a;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.hx.iterator * InitIndexMapIterator (std.hx.iterator *a, std.iy._Node *_Pnode) {
-        InitIndexMapConstIteratorAt((std.hx.const_iterator *)a, _Pnode);
+    public static unsafe std._Tree_index_map.iterator * InitIndexMapIterator (std._Tree_index_map.iterator *a, std._Tree_nod_index_map._Node *_Pnode) {
+        InitIndexMapConstIteratorAt((std._Tree_index_map.const_iterator *)a, _Pnode);
         return a;
     }
-    public static unsafe std.ip * IndexMapIteratorValue (std.hx.iterator *a) {
-        std.ip *b = IndexMapConstIteratorValue((std.hx.const_iterator *)a);
+    public static unsafe std.pair_index_map * IndexMapIteratorValue (std._Tree_index_map.iterator *a) {
+        std.pair_index_map *b = IndexMapConstIteratorValue((std._Tree_index_map.const_iterator *)a);
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.hx.const_iterator * InitIndexMapConstIterator (std.hx.const_iterator *a) {
+    public static unsafe std._Tree_index_map.const_iterator * InitIndexMapConstIterator (std._Tree_index_map.const_iterator *a) {
         *(int *)a = 0;
         return a;
     }
-    public static unsafe std.hx.const_iterator * IncrementIndexMapConstIterator (std.hx.const_iterator *a) {
+    public static unsafe std._Tree_index_map.const_iterator * IncrementIndexMapConstIterator (std._Tree_index_map.const_iterator *a) {
         AdvanceIndexMapConstIterator(a);
-        std.hx.const_iterator *b;
+        std._Tree_index_map.const_iterator *b;
         b = a;
         return b;
     }
-    public static unsafe std.iy._Node * IndexMapConstIteratorNode (std.hx.const_iterator *a) {
-        std.iy._Node *b = (std.iy._Node *)*(int *)a;
+    public static unsafe std._Tree_nod_index_map._Node * IndexMapConstIteratorNode (std._Tree_index_map.const_iterator *a) {
+        std._Tree_nod_index_map._Node *b = (std._Tree_nod_index_map._Node *)*(int *)a;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.ik.iterator * InitNameMapIterator (std.ik.iterator *a, std.ja._Node *_Pnode) {
-        InitNameMapConstIterator((std.ik.const_iterator *)a, _Pnode);
+    public static unsafe std._Tree_name_map.iterator * InitNameMapIterator (std._Tree_name_map.iterator *a, std._Tree_nod_name_map._Node *_Pnode) {
+        InitNameMapConstIterator((std._Tree_name_map.const_iterator *)a, _Pnode);
         return a;
     }
-    public static unsafe std.it * DerefNameMapIterator (std.ik.iterator *a) {
-        std.it *b = NameMapConstIteratorValue((std.ik.const_iterator *)a);
+    public static unsafe std.pair_name_map * DerefNameMapIterator (std._Tree_name_map.iterator *a) {
+        std.pair_name_map *b = NameMapConstIteratorValue((std._Tree_name_map.const_iterator *)a);
         return b;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool NameMapIteratorsEqual (std.ik.const_iterator *a, std.ik.const_iterator *_Right) {
+    public static unsafe bool NameMapIteratorsEqual (std._Tree_name_map.const_iterator *a, std._Tree_name_map.const_iterator *_Right) {
         byte b = *(int *)a == *(int *)_Right ? (byte)1 : (byte)0;
         return b != 0;
     }
-    public static unsafe std.ja._Node * NameMapConstIteratorNode (std.ik.const_iterator *a) {
-        std.ja._Node *b = (std.ja._Node *)*(int *)a;
+    public static unsafe std._Tree_nod_name_map._Node * NameMapConstIteratorNode (std._Tree_name_map.const_iterator *a) {
+        std._Tree_nod_name_map._Node *b = (std._Tree_nod_name_map._Node *)*(int *)a;
         return b;
     }
     public static unsafe TUserDatabase ** DerefDatabaseListIterator (std.vector_TUserDatabase_ptr.iterator *a) {
@@ -529,56 +529,56 @@ internal partial class Module {
     public static unsafe void DestroyStringTreeNode (std._Alnod_string_string *a, std._Tree_nod_string_string._Node *_Ptr) {
         StringTreeNodeDestruct(_Ptr);
     }
-    public static unsafe sbyte * IndexMapNodeIsNil (std.iy._Node *_Pnode) {
+    public static unsafe sbyte * IndexMapNodeIsNil (std._Tree_nod_index_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 49;
         return (sbyte *)(a);
     }
-    public static unsafe std.iy._Node ** IndexMapNodeLeft (std.iy._Node *_Pnode) {
-        std.iy._Node *a;
+    public static unsafe std._Tree_nod_index_map._Node ** IndexMapNodeLeft (std._Tree_nod_index_map._Node *_Pnode) {
+        std._Tree_nod_index_map._Node *a;
         a = _Pnode;
-        return (std.iy._Node **)(a);
+        return (std._Tree_nod_index_map._Node **)(a);
     }
-    public static unsafe std.iy._Node ** IndexMapNodeParent (std.iy._Node *_Pnode) {
+    public static unsafe std._Tree_nod_index_map._Node ** IndexMapNodeParent (std._Tree_nod_index_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 4;
-        return (std.iy._Node **)(a);
+        return (std._Tree_nod_index_map._Node **)(a);
     }
-    public static unsafe std.iy._Node ** IndexMapNodeRight (std.iy._Node *_Pnode) {
+    public static unsafe std._Tree_nod_index_map._Node ** IndexMapNodeRight (std._Tree_nod_index_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 8;
-        return (std.iy._Node **)(a);
+        return (std._Tree_nod_index_map._Node **)(a);
     }
-    public static unsafe std.ip * IndexMapNodeValue (std.iy._Node *_Pnode) {
+    public static unsafe std.pair_index_map * IndexMapNodeValue (std._Tree_nod_index_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 12;
-        return (std.ip *)(a);
+        return (std.pair_index_map *)(a);
     }
-    public static unsafe uint IndexMapSize (std.hx *a) {
+    public static unsafe uint IndexMapSize (std._Tree_index_map *a) {
         int b = *(int *)((nint)a + 8);
         return (uint)(b);
     }
-    public static unsafe void ClearIndexMap (std.hx *a) {
+    public static unsafe void ClearIndexMap (std._Tree_index_map *a) {
         EraseIndexMapNodes(a, *(int *)IndexMapRoot(a));
         *(int *)IndexMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
         *(int *)IndexMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)IndexMapRightmost(a) = *(int *)((nint)a + 4);
     }
-    public static unsafe std.hx.iterator * IndexMapSearch (std.hx *a, std.hx.iterator *b, std.basic_string *_Keyval) {
+    public static unsafe std._Tree_index_map.iterator * IndexMapSearch (std._Tree_index_map *a, std._Tree_index_map.iterator *b, std.basic_string *_Keyval) {
         InitIndexMapIterator(b, IndexMapNodeForKey(a, _Keyval));
-        std.hx.iterator *c;
+        std._Tree_index_map.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe void InitIndexMapHead (std.hx *a) {
+    public static unsafe void InitIndexMapHead (std._Tree_index_map *a) {
         *(int *)((nint)a + 4) = IndexMapBuyHeadNode(a);
-        *IndexMapNodeIsNil((std.iy._Node *)*(int *)((nint)a + 4)) = 1;
+        *IndexMapNodeIsNil((std._Tree_nod_index_map._Node *)*(int *)((nint)a + 4)) = 1;
         *(int *)IndexMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)IndexMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)IndexMapRightmost(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
     }
-    public static unsafe std.iy._Node * IndexMapLowerBoundNode (std.hx *a, std.basic_string *_Keyval) {
-        std.iy._Node *b = (std.iy._Node *)*(int *)IndexMapRootPointer(a);
-        std.iy._Node *c;
-        c = (std.iy._Node *)*(int *)((nint)a + 4);
+    public static unsafe std._Tree_nod_index_map._Node * IndexMapLowerBoundNode (std._Tree_index_map *a, std.basic_string *_Keyval) {
+        std._Tree_nod_index_map._Node *b = (std._Tree_nod_index_map._Node *)*(int *)IndexMapRootPointer(a);
+        std._Tree_nod_index_map._Node *c;
+        c = (std._Tree_nod_index_map._Node *)*(int *)((nint)a + 4);
         while (*IndexMapNodeIsNil(b) == 0) {
             if (KeyLess((std.less_string *)a, IndexMapNodeKey(b), _Keyval))
                 b = *IndexMapNodeRight(b);
@@ -587,73 +587,73 @@ internal partial class Module {
                 b = *IndexMapNodeLeft(b);
             }
         }
-        std.iy._Node *d;
+        std._Tree_nod_index_map._Node *d;
         d = c;
         return d;
     }
-    public static unsafe std.iy._Node ** IndexMapRightmost (std.hx *a) {
-        std.iy._Node **b;
-        b = IndexMapNodeRight((std.iy._Node *)*(int *)((nint)a + 4));
+    public static unsafe std._Tree_nod_index_map._Node ** IndexMapRightmost (std._Tree_index_map *a) {
+        std._Tree_nod_index_map._Node **b;
+        b = IndexMapNodeRight((std._Tree_nod_index_map._Node *)*(int *)((nint)a + 4));
         return b;
     }
-    public static unsafe std.basic_string * IndexMapEntryKey (std.ip *_Val) {
-        std.ip *a;
+    public static unsafe std.basic_string * IndexMapEntryKey (std.pair_index_map *_Val) {
+        std.pair_index_map *a;
         a = _Val;
         return (std.basic_string *)(a);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.io * InitIndexMapAllocator (std.io *a, std.io *__unnamed000) {
+    public static unsafe std.allocator_pair_index_map * InitIndexMapAllocator (std.allocator_pair_index_map *a, std.allocator_pair_index_map *__unnamed000) {
         return a;
     }
-    public static unsafe void DeallocateIndexMapNode (std.jg *a, std.iy._Node *_Ptr, uint __unnamed001) {
+    public static unsafe void DeallocateIndexMapNode (std._Alnod_index_map *a, std._Tree_nod_index_map._Node *_Ptr, uint __unnamed001) {
         delete(_Ptr);
     }
-    public static unsafe void DestroyIndexMapNodePointer (std.jh *a, std.iy._Node **_Ptr) {
+    public static unsafe void DestroyIndexMapNodePointer (std._Alptr_index_map *a, std._Tree_nod_index_map._Node **_Ptr) {
         IndexMapNodePointerDestruct(_Ptr);
     }
-    public static unsafe sbyte * NameMapNodeIsNil (std.ja._Node *_Pnode) {
+    public static unsafe sbyte * NameMapNodeIsNil (std._Tree_nod_name_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 45;
         return (sbyte *)(a);
     }
-    public static unsafe std.ja._Node ** NameMapNodeLeft (std.ja._Node *_Pnode) {
-        std.ja._Node *a;
+    public static unsafe std._Tree_nod_name_map._Node ** NameMapNodeLeft (std._Tree_nod_name_map._Node *_Pnode) {
+        std._Tree_nod_name_map._Node *a;
         a = _Pnode;
-        return (std.ja._Node **)(a);
+        return (std._Tree_nod_name_map._Node **)(a);
     }
-    public static unsafe std.ja._Node ** NameMapNodeParent (std.ja._Node *_Pnode) {
+    public static unsafe std._Tree_nod_name_map._Node ** NameMapNodeParent (std._Tree_nod_name_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 4;
-        return (std.ja._Node **)(a);
+        return (std._Tree_nod_name_map._Node **)(a);
     }
-    public static unsafe std.ja._Node ** NameMapNodeRight (std.ja._Node *_Pnode) {
+    public static unsafe std._Tree_nod_name_map._Node ** NameMapNodeRight (std._Tree_nod_name_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 8;
-        return (std.ja._Node **)(a);
+        return (std._Tree_nod_name_map._Node **)(a);
     }
-    public static unsafe std.it * NameMapNodeValue (std.ja._Node *_Pnode) {
+    public static unsafe std.pair_name_map * NameMapNodeValue (std._Tree_nod_name_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 12;
-        return (std.it *)(a);
+        return (std.pair_name_map *)(a);
     }
-    public static unsafe std.ik.iterator * NameMapBegin (std.ik *a, std.ik.iterator *b) {
+    public static unsafe std._Tree_name_map.iterator * NameMapBegin (std._Tree_name_map *a, std._Tree_name_map.iterator *b) {
         InitNameMapIterator(b, *NameMapLeftmost(a));
-        std.ik.iterator *c;
+        std._Tree_name_map.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe uint NameMapSize (std.ik *a) {
+    public static unsafe uint NameMapSize (std._Tree_name_map *a) {
         int b = *(int *)((nint)a + 8);
         return (uint)(b);
     }
-    public static unsafe void InitNameMapHead (std.ik *a) {
+    public static unsafe void InitNameMapHead (std._Tree_name_map *a) {
         *(int *)((nint)a + 4) = NameMapBuyHeadNode(a);
-        *NameMapNodeIsNil((std.ja._Node *)*(int *)((nint)a + 4)) = 1;
+        *NameMapNodeIsNil((std._Tree_nod_name_map._Node *)*(int *)((nint)a + 4)) = 1;
         *(int *)NameMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)NameMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)NameMapRightmost(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
     }
-    public static unsafe std.ja._Node * NameMapLowerBoundNode (std.ik *a, std.basic_string *_Keyval) {
-        std.ja._Node *b = (std.ja._Node *)*(int *)NameMapRootPointer(a);
-        std.ja._Node *c;
-        c = (std.ja._Node *)*(int *)((nint)a + 4);
+    public static unsafe std._Tree_nod_name_map._Node * NameMapLowerBoundNode (std._Tree_name_map *a, std.basic_string *_Keyval) {
+        std._Tree_nod_name_map._Node *b = (std._Tree_nod_name_map._Node *)*(int *)NameMapRootPointer(a);
+        std._Tree_nod_name_map._Node *c;
+        c = (std._Tree_nod_name_map._Node *)*(int *)((nint)a + 4);
         while (*NameMapNodeIsNil(b) == 0) {
             if (KeyLess((std.less_string *)a, NameMapNodeKey(b), _Keyval))
                 b = *NameMapNodeRight(b);
@@ -662,71 +662,71 @@ internal partial class Module {
                 b = *NameMapNodeLeft(b);
             }
         }
-        std.ja._Node *d;
+        std._Tree_nod_name_map._Node *d;
         d = c;
         return d;
     }
-    public static unsafe std.basic_string * NameMapEntryKey (std.it *_Val) {
-        std.it *a;
+    public static unsafe std.basic_string * NameMapEntryKey (std.pair_name_map *_Val) {
+        std.pair_name_map *a;
         a = _Val;
         return (std.basic_string *)(a);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.ir * InitNameMapAllocator (std.ir *a, std.ir *__unnamed000) {
+    public static unsafe std.allocator_pair_name_map * InitNameMapAllocator (std.allocator_pair_name_map *a, std.allocator_pair_name_map *__unnamed000) {
         return a;
     }
-    public static unsafe void DeallocateNameMapNode (std.jj *a, std.ja._Node *_Ptr, uint __unnamed001) {
+    public static unsafe void DeallocateNameMapNode (std._Alnod_name_map *a, std._Tree_nod_name_map._Node *_Ptr, uint __unnamed001) {
         delete(_Ptr);
     }
-    public static unsafe void DestroyNameMapNode (std.jj *a, std.ja._Node *_Ptr) {
+    public static unsafe void DestroyNameMapNode (std._Alnod_name_map *a, std._Tree_nod_name_map._Node *_Ptr) {
         NameMapNodeDestruct(_Ptr);
     }
-    public static unsafe void DestroyNameMapNodePointer (std.jk *a, std.ja._Node **_Ptr) {
+    public static unsafe void DestroyNameMapNodePointer (std._Alptr_name_map *a, std._Tree_nod_name_map._Node **_Ptr) {
         NameMapNodePointerDestruct(_Ptr);
     }
-    public static unsafe sbyte * ValueMapNodeIsNil (std.jc._Node *_Pnode) {
+    public static unsafe sbyte * ValueMapNodeIsNil (std._Tree_nod_value_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 57;
         return (sbyte *)(a);
     }
-    public static unsafe std.jc._Node ** ValueMapNodeLeft (std.jc._Node *_Pnode) {
-        std.jc._Node *a;
+    public static unsafe std._Tree_nod_value_map._Node ** ValueMapNodeLeft (std._Tree_nod_value_map._Node *_Pnode) {
+        std._Tree_nod_value_map._Node *a;
         a = _Pnode;
-        return (std.jc._Node **)(a);
+        return (std._Tree_nod_value_map._Node **)(a);
     }
-    public static unsafe std.jc._Node ** ValueMapNodeParent (std.jc._Node *_Pnode) {
+    public static unsafe std._Tree_nod_value_map._Node ** ValueMapNodeParent (std._Tree_nod_value_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 4;
-        return (std.jc._Node **)(a);
+        return (std._Tree_nod_value_map._Node **)(a);
     }
-    public static unsafe std.jc._Node ** ValueMapNodeRight (std.jc._Node *_Pnode) {
+    public static unsafe std._Tree_nod_value_map._Node ** ValueMapNodeRight (std._Tree_nod_value_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 8;
-        return (std.jc._Node **)(a);
+        return (std._Tree_nod_value_map._Node **)(a);
     }
-    public static unsafe std.iv * ValueMapNodeValue (std.jc._Node *_Pnode) {
+    public static unsafe std.pair_value_map * ValueMapNodeValue (std._Tree_nod_value_map._Node *_Pnode) {
         nint a = (nint)_Pnode + 12;
-        return (std.iv *)(a);
+        return (std.pair_value_map *)(a);
     }
-    public static unsafe std.hw.iterator * ValueMapBegin (std.hw *a, std.hw.iterator *b) {
+    public static unsafe std._Tree_value_map.iterator * ValueMapBegin (std._Tree_value_map *a, std._Tree_value_map.iterator *b) {
         InitValueMapIterator(b, *ValueMapLeftmost(a));
-        std.hw.iterator *c;
+        std._Tree_value_map.iterator *c;
         c = b;
         return c;
     }
-    public static unsafe uint ValueMapSize (std.hw *a) {
+    public static unsafe uint ValueMapSize (std._Tree_value_map *a) {
         int b = *(int *)((nint)a + 8);
         return (uint)(b);
     }
-    public static unsafe void InitValueMapHead (std.hw *a) {
+    public static unsafe void InitValueMapHead (std._Tree_value_map *a) {
         *(int *)((nint)a + 4) = ValueMapBuyHeadNode(a);
-        *ValueMapNodeIsNil((std.jc._Node *)*(int *)((nint)a + 4)) = 1;
+        *ValueMapNodeIsNil((std._Tree_nod_value_map._Node *)*(int *)((nint)a + 4)) = 1;
         *(int *)ValueMapRoot(a) = *(int *)((nint)a + 4);
         *(int *)ValueMapLeftmost(a) = *(int *)((nint)a + 4);
         *(int *)ValueMapRightmost(a) = *(int *)((nint)a + 4);
         *(int *)((nint)a + 8) = 0;
     }
-    public static unsafe std.jc._Node * ValueMapLowerBoundNode (std.hw *a, std.basic_string *_Keyval) {
-        std.jc._Node *b = (std.jc._Node *)*(int *)ValueMapRootPointer(a);
-        std.jc._Node *c;
-        c = (std.jc._Node *)*(int *)((nint)a + 4);
+    public static unsafe std._Tree_nod_value_map._Node * ValueMapLowerBoundNode (std._Tree_value_map *a, std.basic_string *_Keyval) {
+        std._Tree_nod_value_map._Node *b = (std._Tree_nod_value_map._Node *)*(int *)ValueMapRootPointer(a);
+        std._Tree_nod_value_map._Node *c;
+        c = (std._Tree_nod_value_map._Node *)*(int *)((nint)a + 4);
         while (*ValueMapNodeIsNil(b) == 0) {
             if (KeyLess((std.less_string *)a, ValueMapNodeKey(b), _Keyval))
                 b = *ValueMapNodeRight(b);
@@ -735,26 +735,26 @@ internal partial class Module {
                 b = *ValueMapNodeLeft(b);
             }
         }
-        std.jc._Node *d;
+        std._Tree_nod_value_map._Node *d;
         d = c;
         return d;
     }
-    public static unsafe std.basic_string * ValueMapEntryKey (std.iv *_Val) {
-        std.iv *a;
+    public static unsafe std.basic_string * ValueMapEntryKey (std.pair_value_map *_Val) {
+        std.pair_value_map *a;
         a = _Val;
         return (std.basic_string *)(a);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.iu * InitValueMapAllocator (std.iu *a, std.iu *__unnamed000) {
+    public static unsafe std.allocator_pair_value_map * InitValueMapAllocator (std.allocator_pair_value_map *a, std.allocator_pair_value_map *__unnamed000) {
         return a;
     }
-    public static unsafe void DeallocateValueMapNode (std.jm *a, std.jc._Node *_Ptr, uint __unnamed001) {
+    public static unsafe void DeallocateValueMapNode (std._Alnod_value_map *a, std._Tree_nod_value_map._Node *_Ptr, uint __unnamed001) {
         delete(_Ptr);
     }
-    public static unsafe void DestroyValueMapNode (std.jm *a, std.jc._Node *_Ptr) {
+    public static unsafe void DestroyValueMapNode (std._Alnod_value_map *a, std._Tree_nod_value_map._Node *_Ptr) {
         ValueMapNodeDestruct(_Ptr);
     }
-    public static unsafe void DestroyValueMapNodePointer (std.jn *a, std.jc._Node **_Ptr) {
+    public static unsafe void DestroyValueMapNodePointer (std._Alptr_value_map *a, std._Tree_nod_value_map._Node **_Ptr) {
         ValueMapNodePointerDestruct(_Ptr);
     }
     public static unsafe uint DatabaseListMaxSize (std.vector_TUserDatabase_ptr *a) {
@@ -781,13 +781,13 @@ internal partial class Module {
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.hw.iterator * InitValueMapIterator (std.hw.iterator *a) {
-        InitValueMapConstIterator((std.hw.const_iterator *)a);
+    public static unsafe std._Tree_value_map.iterator * InitValueMapIterator (std._Tree_value_map.iterator *a) {
+        InitValueMapConstIterator((std._Tree_value_map.const_iterator *)a);
         return a;
     }
-    public static unsafe std.hw.iterator * IncrementValueMapIterator (std.hw.iterator *a) {
-        AdvanceValueMapConstIterator((std.hw.const_iterator *)a);
-        std.hw.iterator *b;
+    public static unsafe std._Tree_value_map.iterator * IncrementValueMapIterator (std._Tree_value_map.iterator *a) {
+        AdvanceValueMapConstIterator((std._Tree_value_map.const_iterator *)a);
+        std._Tree_value_map.iterator *b;
         b = a;
         return b;
     }

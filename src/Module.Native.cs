@@ -159,11 +159,11 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void NameMapDestructBase(std.ik* p0);
+	public static extern unsafe void NameMapDestructBase(std._Tree_name_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void ValueMapDestructBase(std.hw* p0);
+	public static extern unsafe void ValueMapDestructBase(std._Tree_value_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -171,19 +171,19 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void IndexMapDestruct(std.hx* p0);
+	public static extern unsafe void IndexMapDestruct(std._Tree_index_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void NameMapDestruct(std.ik* p0);
+	public static extern unsafe void NameMapDestruct(std._Tree_name_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void ValueMapDestruct(std.hw* p0);
+	public static extern unsafe void ValueMapDestruct(std._Tree_value_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitIndexMapConstIteratorAt(std.hx.const_iterator* p0, std.iy._Node* p1);
+	public static extern unsafe void InitIndexMapConstIteratorAt(std._Tree_index_map.const_iterator* p0, std._Tree_nod_index_map._Node* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -191,31 +191,31 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitValueMapConstIterator(std.hw.const_iterator* p0, std.jc._Node* p1);
+	public static extern unsafe void InitValueMapConstIterator(std._Tree_value_map.const_iterator* p0, std._Tree_nod_value_map._Node* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitValueMapConstIterator(std.hw.const_iterator* p0);
+	public static extern unsafe void InitValueMapConstIterator(std._Tree_value_map.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.iv* ValueMapConstIteratorValue(std.hw.const_iterator* p0);
+	public static extern unsafe std.pair_value_map* ValueMapConstIteratorValue(std._Tree_value_map.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.ip* IndexMapConstIteratorValue(std.hx.const_iterator* p0);
+	public static extern unsafe std.pair_index_map* IndexMapConstIteratorValue(std._Tree_index_map.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void AdvanceIndexMapConstIterator(std.hx.const_iterator* p0);
+	public static extern unsafe void AdvanceIndexMapConstIterator(std._Tree_index_map.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitNameMapConstIterator(std.ik.const_iterator* p0, std.ja._Node* p1);
+	public static extern unsafe void InitNameMapConstIterator(std._Tree_name_map.const_iterator* p0, std._Tree_nod_name_map._Node* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.it* NameMapConstIteratorValue(std.ik.const_iterator* p0);
+	public static extern unsafe std.pair_name_map* NameMapConstIteratorValue(std._Tree_name_map.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -227,27 +227,27 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void EraseIndexMapNodes(std.hx* p0, int p1);
+	public static extern unsafe void EraseIndexMapNodes(std._Tree_index_map* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* IndexMapRoot(std.hx* p0);
+	public static extern unsafe int* IndexMapRoot(std._Tree_index_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.iy._Node* IndexMapNodeForKey(std.hx* p0, std.basic_string* p1);
+	public static extern unsafe std._Tree_nod_index_map._Node* IndexMapNodeForKey(std._Tree_index_map* p0, std.basic_string* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int IndexMapBuyHeadNode(std.hx* p0);
+	public static extern unsafe int IndexMapBuyHeadNode(std._Tree_index_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int NameMapBuyHeadNode(std.ik* p0);
+	public static extern unsafe int NameMapBuyHeadNode(std._Tree_name_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int ValueMapBuyHeadNode(std.hw* p0);
+	public static extern unsafe int ValueMapBuyHeadNode(std._Tree_value_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -255,7 +255,7 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void AdvanceValueMapConstIterator(std.hw.const_iterator* p0);
+	public static extern unsafe void AdvanceValueMapConstIterator(std._Tree_value_map.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -271,23 +271,23 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void IndexMapNodePointerDestruct(std.iy._Node** p0);
+	public static extern unsafe void IndexMapNodePointerDestruct(std._Tree_nod_index_map._Node** p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void NameMapNodeDestruct(std.ja._Node* p0);
+	public static extern unsafe void NameMapNodeDestruct(std._Tree_nod_name_map._Node* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void NameMapNodePointerDestruct(std.ja._Node** p0);
+	public static extern unsafe void NameMapNodePointerDestruct(std._Tree_nod_name_map._Node** p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void ValueMapNodeDestruct(std.jc._Node* p0);
+	public static extern unsafe void ValueMapNodeDestruct(std._Tree_nod_value_map._Node* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void ValueMapNodePointerDestruct(std.jc._Node** p0);
+	public static extern unsafe void ValueMapNodePointerDestruct(std._Tree_nod_value_map._Node** p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -379,11 +379,11 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitCacheMapIteratorAt(std.jz.iterator* p0, int p1);
+	public static extern unsafe void InitCacheMapIteratorAt(std._Tree_cache_map.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitIndexTreeIterator(std.dg.iterator* p0, int p1);
+	public static extern unsafe void InitIndexTreeIterator(std._Tree_index_tree.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -395,35 +395,35 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void RecordNodesDestruct(std.ka* p0);
+	public static extern unsafe void RecordNodesDestruct(std.vector_RecordNode* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* CacheMapLeftmost(std.jz* p0);
+	public static extern unsafe int* CacheMapLeftmost(std._Tree_cache_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CacheMapDestruct(std.jz* p0);
+	public static extern unsafe void CacheMapDestruct(std._Tree_cache_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void EraseLookupMapNodes(std.ke* p0, int p1);
+	public static extern unsafe void EraseLookupMapNodes(std._Tree_lookup_map* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* LookupMapLeftmost(std.ke* p0);
+	public static extern unsafe int* LookupMapLeftmost(std._Tree_lookup_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* LookupMapRightmost(std.ke* p0);
+	public static extern unsafe int* LookupMapRightmost(std._Tree_lookup_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* LookupMapRoot(std.ke* p0);
+	public static extern unsafe int* LookupMapRoot(std._Tree_lookup_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void LookupMapDestruct(std.ke* p0);
+	public static extern unsafe void LookupMapDestruct(std._Tree_lookup_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -451,23 +451,23 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void EraseIndexTreeNodes(std.dg* p0, int p1);
+	public static extern unsafe void EraseIndexTreeNodes(std._Tree_index_tree* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* IndexTreeLeftmost(std.dg* p0);
+	public static extern unsafe int* IndexTreeLeftmost(std._Tree_index_tree* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* IndexTreeRightmost(std.dg* p0);
+	public static extern unsafe int* IndexTreeRightmost(std._Tree_index_tree* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* IndexTreeRoot(std.dg* p0);
+	public static extern unsafe int* IndexTreeRoot(std._Tree_index_tree* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void IndexTreeDestruct(std.dg* p0);
+	public static extern unsafe void IndexTreeDestruct(std._Tree_index_tree* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -491,15 +491,15 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.kl* CacheMapIteratorValue(std.jz.iterator* p0);
+	public static extern unsafe std.pair_cache_map* CacheMapIteratorValue(std._Tree_cache_map.iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitCacheMapConstIterator(std.jz.const_iterator* p0);
+	public static extern unsafe void InitCacheMapConstIterator(std._Tree_cache_map.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void AdvanceCacheMapConstIterator(std.jz.const_iterator* p0);
+	public static extern unsafe void AdvanceCacheMapConstIterator(std._Tree_cache_map.const_iterator* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -507,7 +507,7 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void InitLookupMapIterator(std.ke.iterator* p0, int p1);
+	public static extern unsafe void InitLookupMapIterator(std._Tree_lookup_map.iterator* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -771,27 +771,27 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void BackForwardVectorDestroyRange(std.fg* p0, int p1, int p2);
+	public static extern unsafe void BackForwardVectorDestroyRange(std.vector_BackForwardEntry* p0, int p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint BackForwardVectorMaxSize(std.fg* p0);
+	public static extern unsafe uint BackForwardVectorMaxSize(std.vector_BackForwardEntry* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void BackForwardVectorLengthError(std.fg* p0);
+	public static extern unsafe void BackForwardVectorLengthError(std.vector_BackForwardEntry* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void BackForwardAllocatorDeallocate(std.nk* p0, int p1, uint p2);
+	public static extern unsafe void BackForwardAllocatorDeallocate(std.allocator_BackForwardEntry* p0, int p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int BackForwardAllocatorAllocate(std.nk* p0, uint p1);
+	public static extern unsafe int BackForwardAllocatorAllocate(std.allocator_BackForwardEntry* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void BackForwardVectorDestruct(std.fg* p0);
+	public static extern unsafe void BackForwardVectorDestruct(std.vector_BackForwardEntry* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -979,7 +979,7 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.ra._Node* StringMapBuyHeadNode(std.qv* p0);
+	public static extern unsafe std._Tree_nod_string_map._Node* StringMapBuyHeadNode(std._Tree_string_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1011,15 +1011,15 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* NameMapRootPointer(std.ik* p0);
+	public static extern unsafe int* NameMapRootPointer(std._Tree_name_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* ValueMapRootPointer(std.hw* p0);
+	public static extern unsafe int* ValueMapRootPointer(std._Tree_value_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe int* IndexMapRootPointer(std.hx* p0);
+	public static extern unsafe int* IndexMapRootPointer(std._Tree_index_map* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]

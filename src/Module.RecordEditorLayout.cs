@@ -909,9 +909,9 @@ internal partial class Module
         return (TBerkeleyDBXML*)*(int*)((byte*)holder + 4);
     }
 
-    public unsafe static void DestroyNameMapBase(std.hg* tree)
+    public unsafe static void DestroyNameMapBase(std.name_map* tree)
     {
-        NameMapDestructBase((std.ik*)tree);
+        NameMapDestructBase((std._Tree_name_map*)tree);
     }
 
     public unsafe static TLockFile* AssignLockFile(TLockFile* lockFile, TLockFile* other)
@@ -972,9 +972,9 @@ internal partial class Module
         }
     }
 
-    public unsafe static void DestroyValueMapBase(std.hh* tree)
+    public unsafe static void DestroyValueMapBase(std.value_map* tree)
     {
-        ValueMapDestructBase((std.hw*)tree);
+        ValueMapDestructBase((std._Tree_value_map*)tree);
     }
 
     public unsafe static void* DeleteXmlManager(DbXml.XmlManager* manager, uint flags)

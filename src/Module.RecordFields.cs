@@ -142,9 +142,9 @@ partial class Module
         TidyEntryList((std._Tree_string_string*)list);
     }
 
-    public static unsafe std.ka* GetEntryNodes(TRecordCacheEntry* entry)
+    public static unsafe std.vector_RecordNode* GetEntryNodes(TRecordCacheEntry* entry)
     {
-        return (std.ka*)((byte*)entry + 36);
+        return (std.vector_RecordNode*)((byte*)entry + 36);
     }
 
     public static unsafe TBerkeleyDBXML* GetEntryDatabase(TRecordCacheEntry* entry)
@@ -190,9 +190,9 @@ partial class Module
         return *(int*)((byte*)field + 524);
     }
 
-    public static unsafe void DestroyIndexMapHolder(std.cu* holder)
+    public static unsafe void DestroyIndexMapHolder(std.index_tree* holder)
     {
-        DestroyIndexMap((std.dg*)holder);
+        DestroyIndexMap((std._Tree_index_tree*)holder);
     }
 
     public static unsafe std.basic_string* GetSchemaText1(TRecordSchema* schema, std.basic_string* result)
@@ -237,14 +237,14 @@ partial class Module
         return sorter;
     }
 
-    public static unsafe void DestroyLookupMapHolder(std.jv* holder)
+    public static unsafe void DestroyLookupMapHolder(std.lookup_map* holder)
     {
-        DestroyLookupMap((std.ke*)holder);
+        DestroyLookupMap((std._Tree_lookup_map*)holder);
     }
 
-    public static unsafe void DestroyCacheMapHolder(std.jy* holder)
+    public static unsafe void DestroyCacheMapHolder(std.cache_map* holder)
     {
-        DestroyCacheMap((std.jz*)holder);
+        DestroyCacheMap((std._Tree_cache_map*)holder);
     }
 
     public static unsafe TRecordCacheEntry* GetCacheEntry(TRecordCache* cache, std.basic_string* inDocID, TBerkeleyDBXML* inDB)
@@ -273,7 +273,7 @@ partial class Module
         }
     }
 
-    public static unsafe std.ka* GetCachedNodes(TRecordCache* cache, std.basic_string* inDocID)
+    public static unsafe std.vector_RecordNode* GetCachedNodes(TRecordCache* cache, std.basic_string* inDocID)
     {
         TRecordCacheEntry* entry = RecordCacheFindEntry(cache, inDocID);
         if (entry == null)
@@ -281,7 +281,7 @@ partial class Module
             entry = GetOrCreateCacheEntry(cache, inDocID);
             StringEmpty(inDocID);
         }
-        return (std.ka*)((byte*)entry + 36);
+        return (std.vector_RecordNode*)((byte*)entry + 36);
     }
 
     public static unsafe TBerkeleyDBXML* GetCachedDatabase(TRecordCache* cache, std.basic_string* inDocID)
@@ -362,7 +362,7 @@ partial class Module
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool HasMultipleNodes(TRecord* record)
     {
-        std.ka* nodes = GetEntryNodes(*(TRecordCacheEntry**)((byte*)record + 4));
+        std.vector_RecordNode* nodes = GetEntryNodes(*(TRecordCacheEntry**)((byte*)record + 4));
         return nodes != null && RecordNodeCount(nodes) > 1u;
     }
 
@@ -689,12 +689,12 @@ partial class Module
         return (uint)((int*)list)[2];
     }
 
-    public static unsafe void DestroyRecordNodes(std.ka* nodes)
+    public static unsafe void DestroyRecordNodes(std.vector_RecordNode* nodes)
     {
         RecordNodesDestruct(nodes);
     }
 
-    public static unsafe uint RecordNodeCount(std.ka* nodes)
+    public static unsafe uint RecordNodeCount(std.vector_RecordNode* nodes)
     {
         int* fields = (int*)nodes;
         if (fields[1] == 0)
@@ -704,45 +704,45 @@ partial class Module
         return (uint)((fields[2] - fields[1]) / 68);
     }
 
-    public static unsafe void ReleaseRecordNodes(std.ka* nodes)
+    public static unsafe void ReleaseRecordNodes(std.vector_RecordNode* nodes)
     {
         RecordNodesDestruct(nodes);
     }
 
-    public static unsafe void DestroyCacheMap(std.jz* map)
+    public static unsafe void DestroyCacheMap(std._Tree_cache_map* map)
     {
         CacheMapDestruct(map);
     }
 
-    public static unsafe std.jz.iterator* CacheMapBegin(std.jz* map, std.jz.iterator* result)
+    public static unsafe std._Tree_cache_map.iterator* CacheMapBegin(std._Tree_cache_map* map, std._Tree_cache_map.iterator* result)
     {
         InitCacheMapIteratorAt(result, *(int*)CacheMapLeftmost(map));
         return result;
     }
 
-    public static unsafe std.jz.iterator* CacheMapEnd(std.jz* map, std.jz.iterator* result)
+    public static unsafe std._Tree_cache_map.iterator* CacheMapEnd(std._Tree_cache_map* map, std._Tree_cache_map.iterator* result)
     {
         InitCacheMapIteratorAt(result, ((int*)map)[1]);
         return result;
     }
 
-    public static unsafe uint CacheMapSize(std.jz* map)
+    public static unsafe uint CacheMapSize(std._Tree_cache_map* map)
     {
         return (uint)((int*)map)[2];
     }
 
-    public static unsafe void DestroyLookupMap(std.ke* map)
+    public static unsafe void DestroyLookupMap(std._Tree_lookup_map* map)
     {
         LookupMapDestruct(map);
     }
 
-    public static unsafe std.ke.iterator* LookupMapEnd(std.ke* map, std.ke.iterator* result)
+    public static unsafe std._Tree_lookup_map.iterator* LookupMapEnd(std._Tree_lookup_map* map, std._Tree_lookup_map.iterator* result)
     {
         InitLookupMapIterator(result, ((int*)map)[1]);
         return result;
     }
 
-    public static unsafe void ClearLookupMap(std.ke* map)
+    public static unsafe void ClearLookupMap(std._Tree_lookup_map* map)
     {
         int* fields = (int*)map;
         EraseLookupMapNodes(map, *(int*)LookupMapRoot(map));
@@ -805,24 +805,24 @@ partial class Module
         return (uint)((fields[2] - fields[1]) / 8);
     }
 
-    public static unsafe void DestroyIndexMap(std.dg* map)
+    public static unsafe void DestroyIndexMap(std._Tree_index_tree* map)
     {
         IndexTreeDestruct(map);
     }
 
-    public static unsafe std.dg.iterator* IndexMapBegin(std.dg* map, std.dg.iterator* result)
+    public static unsafe std._Tree_index_tree.iterator* IndexMapBegin(std._Tree_index_tree* map, std._Tree_index_tree.iterator* result)
     {
         InitIndexTreeIterator(result, *(int*)IndexTreeLeftmost(map));
         return result;
     }
 
-    public static unsafe std.dg.iterator* IndexMapEnd(std.dg* map, std.dg.iterator* result)
+    public static unsafe std._Tree_index_tree.iterator* IndexMapEnd(std._Tree_index_tree* map, std._Tree_index_tree.iterator* result)
     {
         InitIndexTreeIterator(result, ((int*)map)[1]);
         return result;
     }
 
-    public static unsafe void ClearIndexMap(std.dg* map)
+    public static unsafe void ClearIndexMap(std._Tree_index_tree* map)
     {
         int* fields = (int*)map;
         EraseIndexTreeNodes(map, *(int*)IndexTreeRoot(map));
@@ -893,20 +893,20 @@ partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.jz.iterator* InitializeCacheMapIterator(std.jz.iterator* iterator)
+    public static unsafe std._Tree_cache_map.iterator* InitializeCacheMapIterator(std._Tree_cache_map.iterator* iterator)
     {
-        InitCacheMapConstIterator((std.jz.const_iterator*)iterator);
+        InitCacheMapConstIterator((std._Tree_cache_map.const_iterator*)iterator);
         return iterator;
     }
 
-    public static unsafe std.kl* DereferenceCacheMapIterator(std.jz.iterator* iterator)
+    public static unsafe std.pair_cache_map* DereferenceCacheMapIterator(std._Tree_cache_map.iterator* iterator)
     {
         return CacheMapIteratorValue(iterator);
     }
 
-    public static unsafe std.jz.iterator* IncrementCacheMapIterator(std.jz.iterator* iterator)
+    public static unsafe std._Tree_cache_map.iterator* IncrementCacheMapIterator(std._Tree_cache_map.iterator* iterator)
     {
-        AdvanceCacheMapConstIterator((std.jz.const_iterator*)iterator);
+        AdvanceCacheMapConstIterator((std._Tree_cache_map.const_iterator*)iterator);
         return iterator;
     }
 }

@@ -1,5 +1,5 @@
 internal partial class Module {
-    public static unsafe bool AllocateBackForwardVector(std.fg* a, uint _Capacity) {
+    public static unsafe bool AllocateBackForwardVector(std.vector_BackForwardEntry* a, uint _Capacity) {
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
@@ -10,7 +10,7 @@ internal partial class Module {
             if (BackForwardVectorMaxSize(a) < _Capacity) {
                 BackForwardVectorLengthError(a);
             } else {
-                *(int*)((nint)a + 4) = BackForwardAllocatorAllocate((std.nk*)a, _Capacity);
+                *(int*)((nint)a + 4) = BackForwardAllocatorAllocate((std.allocator_BackForwardEntry*)a, _Capacity);
                 *(int*)((nint)a + 8) = *(int*)((nint)a + 4);
                 *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 56;
             }
@@ -18,33 +18,33 @@ internal partial class Module {
         }
         return succeeded != 0;
     }
-    public static unsafe void TidyBackForwardVector(std.fg* a) {
+    public static unsafe void TidyBackForwardVector(std.vector_BackForwardEntry* a) {
         if (*(int*)((nint)a + 4) != 0) {
             BackForwardVectorDestroyRange(a, *(int*)((nint)a + 4), *(int*)((nint)a + 8));
-            BackForwardAllocatorDeallocate((std.nk*)a, *(int*)((nint)a + 4), (uint)((*(int*)((nint)a + 12) - *(int*)((nint)a + 4)) / 56));
+            BackForwardAllocatorDeallocate((std.allocator_BackForwardEntry*)a, *(int*)((nint)a + 4), (uint)((*(int*)((nint)a + 12) - *(int*)((nint)a + 4)) / 56));
         }
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.no* InitBackForwardAllocHolder(std.no* a, std.nk* _Al) {
-        InitBackForwardAllocator((std.nk*)a, _Al);
+    public static unsafe std._Vector_val_BackForwardEntry* InitBackForwardAllocHolder(std._Vector_val_BackForwardEntry* a, std.allocator_BackForwardEntry* _Al) {
+        InitBackForwardAllocator((std.allocator_BackForwardEntry*)a, _Al);
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.nk* InitBackForwardAllocator(std.nk* a) {
+    public static unsafe std.allocator_BackForwardEntry* InitBackForwardAllocator(std.allocator_BackForwardEntry* a) {
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe std.nk* InitBackForwardAllocator(std.nk* a, std.nk* __unnamed000) {
+    public static unsafe std.allocator_BackForwardEntry* InitBackForwardAllocator(std.allocator_BackForwardEntry* a, std.allocator_BackForwardEntry* __unnamed000) {
         return a;
     }
-    public static unsafe bool BackForwardIteratorsDiffer(std.fg.const_iterator* a, std.fg.const_iterator* _Right) {
+    public static unsafe bool BackForwardIteratorsDiffer(std.vector_BackForwardEntry.const_iterator* a, std.vector_BackForwardEntry.const_iterator* _Right) {
         bool result = 0 == (BackForwardIteratorsEqual(a, _Right) ? 1u : 0u);
         return result;
     }
-    public static unsafe bool BackForwardIteratorsEqual(std.fg.const_iterator* a, std.fg.const_iterator* _Right) {
+    public static unsafe bool BackForwardIteratorsEqual(std.vector_BackForwardEntry.const_iterator* a, std.vector_BackForwardEntry.const_iterator* _Right) {
         bool result = *(int*)a == *(int*)_Right;
         return result;
     }

@@ -7,7 +7,7 @@ namespace std
 	public unsafe struct _Nonscalar_ptr_iterator_tag { }
 	public unsafe struct _Scalar_ptr_iterator_tag { }
 	public unsafe struct map_string_string { }
-	public unsafe struct cu { }
+	public unsafe struct index_tree { }
 	public unsafe struct allocator_vector_string { }
 	public unsafe struct vector_vector_string
 	{
@@ -30,7 +30,7 @@ namespace std
 		public unsafe struct iterator { }
 	}
 	public unsafe struct less_string { }
-	public unsafe struct dg
+	public unsafe struct _Tree_index_tree
 	{
 		public unsafe struct iterator { }
 	}
@@ -46,7 +46,7 @@ namespace std
 	public unsafe struct _Alnod_string_string { }
 	public unsafe struct allocator_string { }
 	public unsafe struct allocator_TFieldDescription { }
-	public unsafe struct fg
+	public unsafe struct vector_BackForwardEntry
 	{
 		public unsafe struct const_iterator { }
 	}
@@ -80,73 +80,73 @@ namespace std
 	}
 	public unsafe struct allocator_TColour { }
 	public unsafe struct _Vector_val_TColour { }
-	public unsafe struct hg { }
-	public unsafe struct hh { }
+	public unsafe struct name_map { }
+	public unsafe struct value_map { }
 	public unsafe struct vector_TFolderItem
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct hw
+	public unsafe struct _Tree_value_map
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct hx
+	public unsafe struct _Tree_index_map
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct hz { }
-	public unsafe struct ik
+	public unsafe struct index_map { }
+	public unsafe struct _Tree_name_map
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct io { }
-	public unsafe struct ip { }
-	public unsafe struct ir { }
-	public unsafe struct it { }
-	public unsafe struct iu { }
-	public unsafe struct iv { }
+	public unsafe struct allocator_pair_index_map { }
+	public unsafe struct pair_index_map { }
+	public unsafe struct allocator_pair_name_map { }
+	public unsafe struct pair_name_map { }
+	public unsafe struct allocator_pair_value_map { }
+	public unsafe struct pair_value_map { }
 	public unsafe struct allocator_TUserDatabase_ptr { }
 	public unsafe struct vector_TUserDatabase_ptr
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct iy
+	public unsafe struct _Tree_nod_index_map
 	{
 		public unsafe struct _Node { }
 	}
-	public unsafe struct ja
+	public unsafe struct _Tree_nod_name_map
 	{
 		public unsafe struct _Node { }
 	}
-	public unsafe struct jc
+	public unsafe struct _Tree_nod_value_map
 	{
 		public unsafe struct _Node { }
 	}
 	public unsafe struct _Vector_val_TUserDatabase_ptr { }
-	public unsafe struct jg { }
-	public unsafe struct jh { }
-	public unsafe struct jj { }
-	public unsafe struct jk { }
-	public unsafe struct jm { }
-	public unsafe struct jn { }
-	public unsafe struct jv { }
-	public unsafe struct jy { }
-	public unsafe struct jz
+	public unsafe struct _Alnod_index_map { }
+	public unsafe struct _Alptr_index_map { }
+	public unsafe struct _Alnod_name_map { }
+	public unsafe struct _Alptr_name_map { }
+	public unsafe struct _Alnod_value_map { }
+	public unsafe struct _Alptr_value_map { }
+	public unsafe struct lookup_map { }
+	public unsafe struct cache_map { }
+	public unsafe struct _Tree_cache_map
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct ka { }
-	public unsafe struct ke
+	public unsafe struct vector_RecordNode { }
+	public unsafe struct _Tree_lookup_map
 	{
 		public unsafe struct iterator { }
 	}
-	public unsafe struct kl { }
+	public unsafe struct pair_cache_map { }
 	public unsafe struct allocator_double { }
 	public unsafe struct vector_double { }
 	[StructLayout(LayoutKind.Explicit, Size = 16)]
@@ -257,8 +257,8 @@ namespace std
 	}
 	public unsafe struct _Vector_val_TParagraphItem_ptr { }
 	public unsafe struct _Vector_val_TLogBookRow { }
-	public unsafe struct nk { }
-	public unsafe struct no { }
+	public unsafe struct allocator_BackForwardEntry { }
+	public unsafe struct _Vector_val_BackForwardEntry { }
 	public unsafe struct allocator_TFolderItem { }
 	public unsafe struct _Vector_val_TFolderItem { }
 	[StructLayout(LayoutKind.Explicit, Size = 16)]
@@ -327,19 +327,19 @@ namespace std
 	public unsafe struct _Alnod_string_TOneDaysBloodSugar { }
 	public unsafe struct _Alptr_string_TOneDaysBloodSugar { }
 	public unsafe struct _Tmap_traits_string_TOneDaysBloodSugar { }
-	public unsafe struct qv
+	public unsafe struct _Tree_string_map
 	{
 		public unsafe struct const_iterator { }
 		public unsafe struct iterator { }
 	}
-	public unsafe struct qy { }
-	public unsafe struct qz { }
-	public unsafe struct ra
+	public unsafe struct allocator_pair_string_map { }
+	public unsafe struct pair_string_map { }
+	public unsafe struct _Tree_nod_string_map
 	{
 		public unsafe struct _Node { }
 	}
 	public unsafe struct random_access_iterator_tag { }
-	public unsafe struct re { }
-	public unsafe struct rf { }
-	public unsafe struct rg { }
+	public unsafe struct _Alnod_string_map { }
+	public unsafe struct _Alptr_string_map { }
+	public unsafe struct _Tmap_traits_string_map { }
 }
