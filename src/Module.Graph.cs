@@ -61,13 +61,13 @@ internal partial class Module
 		if (inGraphByTag >= 0 && inGraphByTag < fields.Count)
 			fields = new List<string> { fields[inGraphByTag] };
 		std.vector_TSeries* series = (std.vector_TSeries*)model;
-		series->_Myhead = fields.Count == 0 ? null : (TSeries*)@new((uint)(fields.Count * 488));
-		series->_Mylast = series->_Myhead + fields.Count;
+		series->_Myfirst = fields.Count == 0 ? null : (TSeries*)@new((uint)(fields.Count * 488));
+		series->_Mylast = series->_Myfirst + fields.Count;
 		series->_Myend = series->_Mylast;
 		double xMin = double.MaxValue, xMax = double.MinValue, yMin = double.MaxValue, yMax = double.MinValue;
 		for (int f = 0; f < fields.Count; f++)
 		{
-			TSeries* s = series->_Myhead + f;
+			TSeries* s = series->_Myfirst + f;
 			string kind = fields[f].Split('/')[0], name = fields[f].Split('/')[1];
 			OSToStdString(&s->FLegend, FieldLabel(SchemaFieldNamed(SchemaNamed(kind), name)));
 			Color colour = sSeriesColours[f % sSeriesColours.Length];
@@ -84,7 +84,7 @@ internal partial class Module
 			}
 			points.Sort((a, b) => a[0].CompareTo(b[0]));
 			TSeriesPoint* data = points.Count == 0 ? null : (TSeriesPoint*)@new((uint)(points.Count * 88));
-			s->FData._Myhead = data;
+			s->FData._Myfirst = data;
 			s->FData._Mylast = data + points.Count;
 			s->FData._Myend = data + points.Count;
 			for (int p = 0; p < points.Count; p++)
@@ -124,12 +124,12 @@ internal partial class Module
 	public static unsafe TSeries* GraphModelSeries(TGraphModel* inModel, int inIndex)
 	{
 		std.vector_TSeries* series = (std.vector_TSeries*)inModel;
-		return inIndex >= 0 && series->_Myhead + inIndex < series->_Mylast ? series->_Myhead + inIndex : null;
+		return inIndex >= 0 && series->_Myfirst + inIndex < series->_Mylast ? series->_Myfirst + inIndex : null;
 	}
 
 	public static unsafe int SeriesPointCount(TSeries* inSeries)
 	{
-		return inSeries->FData._Myhead == null ? 0 : (int)(inSeries->FData._Mylast - inSeries->FData._Myhead);
+		return inSeries->FData._Myfirst == null ? 0 : (int)(inSeries->FData._Mylast - inSeries->FData._Myfirst);
 	}
 
 	// The point on screen of a series point, inside the plot rectangle.
@@ -161,7 +161,7 @@ internal partial class Module
 			TSeries* series = GraphModelSeries(inModel, s);
 			for (int p = 0; p < SeriesPointCount(series); p++)
 			{
-				PointF screen = GraphPointToScreen(inModel, series->FData._Myhead + p, inClientRectHeight);
+				PointF screen = GraphPointToScreen(inModel, series->FData._Myfirst + p, inClientRectHeight);
 				FPoint point;
 				InitPoint(&point, ref screen, inClientRectHeight);
 				if (PointDistance(&point, &click) <= best)
@@ -169,7 +169,7 @@ internal partial class Module
 					best = PointDistance(&point, &click);
 					*(int*)(m + 80) = s;
 					*(int*)(m + 84) = p;
-					*(double*)(m + 160) = *((double*)(series->FData._Myhead + p) + 1);
+					*(double*)(m + 160) = *((double*)(series->FData._Myfirst + p) + 1);
 				}
 			}
 		}

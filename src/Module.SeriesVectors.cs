@@ -5,13 +5,13 @@ internal partial class Module
 {
 	public static unsafe uint IntVectorCapacity(std.vector_int* a)
 	{
-		return a->_Myhead == null ? 0U : (uint)(a->_Myend - a->_Myhead);
+		return a->_Myfirst == null ? 0U : (uint)(a->_Myend - a->_Myfirst);
 	}
 
 	public static unsafe std.vector_int.iterator*
 		IntVectorBegin(std.vector_int* a, std.vector_int.iterator* ret)
 	{
-		InitIntVectorIterator(ret, a->_Myhead);
+		InitIntVectorIterator(ret, a->_Myfirst);
 		return ret;
 	}
 
@@ -24,12 +24,12 @@ internal partial class Module
 
 	public static unsafe uint IntVectorSize(std.vector_int* a)
 	{
-		return a->_Myhead == null ? 0U : (uint)(a->_Mylast - a->_Myhead);
+		return a->_Myfirst == null ? 0U : (uint)(a->_Mylast - a->_Myfirst);
 	}
 
 	public static unsafe bool IntVectorBuy(std.vector_int* a, uint _Capacity)
 	{
-		a->_Myhead = null;
+		a->_Myfirst = null;
 		a->_Mylast = null;
 		a->_Myend = null;
 
@@ -44,9 +44,9 @@ internal partial class Module
 		}
 		else
 		{
-			a->_Myhead = IntAllocatorAllocate((std.allocator_int*)a, _Capacity);
-			a->_Mylast = a->_Myhead;
-			a->_Myend = a->_Myhead + (int)_Capacity;
+			a->_Myfirst = IntAllocatorAllocate((std.allocator_int*)a, _Capacity);
+			a->_Mylast = a->_Myfirst;
+			a->_Myend = a->_Myfirst + (int)_Capacity;
 		}
 
 		return true;
@@ -54,15 +54,15 @@ internal partial class Module
 
 	public static unsafe void IntVectorTidy(std.vector_int* a)
 	{
-		if (a->_Myhead != null)
+		if (a->_Myfirst != null)
 		{
-			IntVectorDestroyRange(a, a->_Myhead, a->_Mylast);
+			IntVectorDestroyRange(a, a->_Myfirst, a->_Mylast);
 
-			IntAllocatorDeallocate((std.allocator_int*)a, a->_Myhead,
-				(uint)(a->_Myend - a->_Myhead));
+			IntAllocatorDeallocate((std.allocator_int*)a, a->_Myfirst,
+				(uint)(a->_Myend - a->_Myfirst));
 		}
 
-		a->_Myhead = null;
+		a->_Myfirst = null;
 		a->_Mylast = null;
 		a->_Myend = null;
 	}
@@ -91,8 +91,8 @@ internal partial class Module
 
 	public static unsafe uint GraphLabelVectorCapacity(std.vector_TGraphLabel* a)
 	{
-		return a->_Myhead == null ? 0U :
-			(uint)(a->_Myend - a->_Myhead);
+		return a->_Myfirst == null ? 0U :
+			(uint)(a->_Myend - a->_Myfirst);
 	}
 
 	/////////////////////////////////////////////////////////////////////////
@@ -101,7 +101,7 @@ internal partial class Module
 	public static unsafe std.vector_TGraphLabel.iterator*
 		GraphLabelVectorBegin(std.vector_TGraphLabel* a, std.vector_TGraphLabel.iterator* ret)
 	{
-		InitGraphLabelVectorIterator(ret, a->_Myhead);
+		InitGraphLabelVectorIterator(ret, a->_Myfirst);
 		return ret;
 	}
 
@@ -117,7 +117,7 @@ internal partial class Module
 
 	public static unsafe bool GraphLabelVectorBuy(std.vector_TGraphLabel* a, uint _Capacity)
 	{
-		a->_Myhead = null;
+		a->_Myfirst = null;
 		a->_Mylast = null;
 		a->_Myend = null;
 
@@ -132,9 +132,9 @@ internal partial class Module
 		}
 		else
 		{
-			a->_Myhead = GraphLabelAllocatorAllocate((std.allocator_TGraphLabel*)a, _Capacity);
-			a->_Mylast = a->_Myhead;
-			a->_Myend = a->_Myhead + (int)_Capacity;
+			a->_Myfirst = GraphLabelAllocatorAllocate((std.allocator_TGraphLabel*)a, _Capacity);
+			a->_Mylast = a->_Myfirst;
+			a->_Myend = a->_Myfirst + (int)_Capacity;
 		}
 
 		return true;
@@ -142,15 +142,15 @@ internal partial class Module
 
 	public static unsafe void GraphLabelVectorTidy(std.vector_TGraphLabel* a)
 	{
-		if (a->_Myhead != null)
+		if (a->_Myfirst != null)
 		{
-			GraphLabelVectorDestroyRange(a, a->_Myhead, a->_Mylast);
+			GraphLabelVectorDestroyRange(a, a->_Myfirst, a->_Mylast);
 
-			GraphLabelAllocatorDeallocate((std.allocator_TGraphLabel*)a, a->_Myhead,
-				(uint)(a->_Myend - a->_Myhead));
+			GraphLabelAllocatorDeallocate((std.allocator_TGraphLabel*)a, a->_Myfirst,
+				(uint)(a->_Myend - a->_Myfirst));
 		}
 
-		a->_Myhead = null;
+		a->_Myfirst = null;
 		a->_Mylast = null;
 		a->_Myend = null;
 	}
@@ -179,13 +179,13 @@ internal partial class Module
 
 	public static unsafe uint SeriesVectorCapacity(std.vector_TSeries* a)
 	{
-		return a->_Myhead == null ? 0U :
-			(uint)(a->_Myend - a->_Myhead);
+		return a->_Myfirst == null ? 0U :
+			(uint)(a->_Myend - a->_Myfirst);
 	}
 
 	public static unsafe bool SeriesVectorBuy(std.vector_TSeries* a, uint _Capacity)
 	{
-		a->_Myhead = null;
+		a->_Myfirst = null;
 		a->_Mylast = null;
 		a->_Myend = null;
 
@@ -200,9 +200,9 @@ internal partial class Module
 		}
 		else
 		{
-			a->_Myhead = SeriesAllocatorAllocate((std.allocator_TSeries*)a, _Capacity);
-			a->_Mylast = a->_Myhead;
-			a->_Myend = a->_Myhead + (int)_Capacity;
+			a->_Myfirst = SeriesAllocatorAllocate((std.allocator_TSeries*)a, _Capacity);
+			a->_Mylast = a->_Myfirst;
+			a->_Myend = a->_Myfirst + (int)_Capacity;
 		}
 
 		return true;
@@ -216,15 +216,15 @@ internal partial class Module
 
 	public static unsafe void SeriesVectorTidy(std.vector_TSeries* a)
 	{
-		if (a->_Myhead != null)
+		if (a->_Myfirst != null)
 		{
-			SeriesVectorDestroyRange(a, a->_Myhead, a->_Mylast);
+			SeriesVectorDestroyRange(a, a->_Myfirst, a->_Mylast);
 
-			SeriesAllocatorDeallocate((std.allocator_TSeries*)a, a->_Myhead,
-				(uint)(a->_Myend - a->_Myhead));
+			SeriesAllocatorDeallocate((std.allocator_TSeries*)a, a->_Myfirst,
+				(uint)(a->_Myend - a->_Myfirst));
 		}
 
-		a->_Myhead = null;
+		a->_Myfirst = null;
 		a->_Mylast = null;
 		a->_Myend = null;
 	}
@@ -287,8 +287,8 @@ internal partial class Module
 
 	public static unsafe uint FPointVectorCapacity(std.vector_FPoint* a)
 	{
-		return a->_Myhead == null ? 0U :
-			(uint)(a->_Myend - a->_Myhead);
+		return a->_Myfirst == null ? 0U :
+			(uint)(a->_Myend - a->_Myfirst);
 	}
 
 	public static unsafe std.vector_FPoint.iterator* FPointVectorEnd(std.vector_FPoint* a,
@@ -697,7 +697,7 @@ internal partial class Module
 	public static unsafe std.vector_TSeriesPoint.const_iterator* SeriesPointVectorBegin(std.vector_TSeriesPoint* a,
 		std.vector_TSeriesPoint.const_iterator* ret)
 	{
-		InitSeriesPointVectorConstIterator(ret, a->_Myhead);
+		InitSeriesPointVectorConstIterator(ret, a->_Myfirst);
 		return ret;
 	}
 
@@ -717,7 +717,7 @@ internal partial class Module
 	public static unsafe std.vector_int.const_iterator* IntVectorBegin(std.vector_int* a,
 		std.vector_int.const_iterator* ret)
 	{
-		InitIntVectorConstIterator(ret, a->_Myhead);
+		InitIntVectorConstIterator(ret, a->_Myfirst);
 		return ret;
 	}
 
@@ -737,7 +737,7 @@ internal partial class Module
 	public static unsafe std.vector_TGraphLabel.const_iterator* GraphLabelVectorBegin(std.vector_TGraphLabel* a,
 		std.vector_TGraphLabel.const_iterator* ret)
 	{
-		InitGraphLabelVectorConstIterator(ret, a->_Myhead);
+		InitGraphLabelVectorConstIterator(ret, a->_Myfirst);
 		return ret;
 	}
 
@@ -954,34 +954,34 @@ internal partial class Module
 			}
 			else if (SeriesPointVectorSize(_Right) <= SeriesPointVectorSize(a))
 			{
-				TSeriesPoint* p = CopySeriesPoints(_Right->_Myhead,
-					_Right->_Mylast, a->_Myhead);
+				TSeriesPoint* p = CopySeriesPoints(_Right->_Myfirst,
+					_Right->_Mylast, a->_Myfirst);
 
 				SeriesPointVectorDestroyRange(a, p, a->_Mylast);
-				a->_Mylast = a->_Myhead + (int)SeriesPointVectorSize(_Right);
+				a->_Mylast = a->_Myfirst + (int)SeriesPointVectorSize(_Right);
 			}
 			else if (SeriesPointVectorSize(_Right) <= SeriesPointVectorCapacity(a))
 			{
-				TSeriesPoint* f = _Right->_Myhead + (int)SeriesPointVectorSize(a);
+				TSeriesPoint* f = _Right->_Myfirst + (int)SeriesPointVectorSize(a);
 
-				CopySeriesPoints(_Right->_Myhead, f, a->_Myhead);
+				CopySeriesPoints(_Right->_Myfirst, f, a->_Myfirst);
 				a->_Mylast = SeriesPointVectorUninitCopy(a, f, _Right->_Mylast,
 					a->_Mylast);
 			}
 			else
 			{
-				if (a->_Myhead != null)
+				if (a->_Myfirst != null)
 				{
-					SeriesPointVectorDestroyRange(a, a->_Myhead, a->_Mylast);
+					SeriesPointVectorDestroyRange(a, a->_Myfirst, a->_Mylast);
 
-					SeriesPointAllocatorDeallocate((std.allocator_TSeriesPoint*)a, a->_Myhead,
-						(uint)(a->_Myend - a->_Myhead));
+					SeriesPointAllocatorDeallocate((std.allocator_TSeriesPoint*)a, a->_Myfirst,
+						(uint)(a->_Myend - a->_Myfirst));
 				}
 
 				if (SeriesPointVectorBuy(a, SeriesPointVectorSize(_Right)))
 				{
-					a->_Mylast = SeriesPointVectorUninitCopy(a, _Right->_Myhead,
-						_Right->_Mylast, a->_Myhead);
+					a->_Mylast = SeriesPointVectorUninitCopy(a, _Right->_Myfirst,
+						_Right->_Mylast, a->_Myfirst);
 				}
 			}
 		}
@@ -1002,34 +1002,34 @@ internal partial class Module
 			}
 			else if (IntVectorSize(_Right) <= IntVectorSize(a))
 			{
-				int* p = CopyInts(_Right->_Myhead,
-					_Right->_Mylast, a->_Myhead);
+				int* p = CopyInts(_Right->_Myfirst,
+					_Right->_Mylast, a->_Myfirst);
 
 				IntVectorDestroyRange(a, p, a->_Mylast);
-				a->_Mylast = a->_Myhead + (int)IntVectorSize(_Right);
+				a->_Mylast = a->_Myfirst + (int)IntVectorSize(_Right);
 			}
 			else if (IntVectorSize(_Right) <= IntVectorCapacity(a))
 			{
-				int* f = _Right->_Myhead + (int)IntVectorSize(a);
+				int* f = _Right->_Myfirst + (int)IntVectorSize(a);
 
-				CopyInts(_Right->_Myhead, f, a->_Myhead);
+				CopyInts(_Right->_Myfirst, f, a->_Myfirst);
 				a->_Mylast = IntVectorUninitCopy(a, f, _Right->_Mylast,
 					a->_Mylast);
 			}
 			else
 			{
-				if (a->_Myhead != null)
+				if (a->_Myfirst != null)
 				{
-					IntVectorDestroyRange(a, a->_Myhead, a->_Mylast);
+					IntVectorDestroyRange(a, a->_Myfirst, a->_Mylast);
 
-					IntAllocatorDeallocate((std.allocator_int*)a, a->_Myhead,
-						(uint)(a->_Myend - a->_Myhead));
+					IntAllocatorDeallocate((std.allocator_int*)a, a->_Myfirst,
+						(uint)(a->_Myend - a->_Myfirst));
 				}
 
 				if (IntVectorBuy(a, IntVectorSize(_Right)))
 				{
-					a->_Mylast = IntVectorUninitCopy(a, _Right->_Myhead,
-						_Right->_Mylast, a->_Myhead);
+					a->_Mylast = IntVectorUninitCopy(a, _Right->_Myfirst,
+						_Right->_Mylast, a->_Myfirst);
 				}
 			}
 		}
@@ -1050,35 +1050,35 @@ internal partial class Module
 			}
 			else if (GraphLabelVectorSize(_Right) <= GraphLabelVectorSize(a))
 			{
-				TGraphLabel* p = CopyGraphLabels(_Right->_Myhead,
-					_Right->_Mylast, a->_Myhead);
+				TGraphLabel* p = CopyGraphLabels(_Right->_Myfirst,
+					_Right->_Mylast, a->_Myfirst);
 
 				GraphLabelVectorDestroyRange(a, p, a->_Mylast);
-				a->_Mylast = a->_Myhead + (int)GraphLabelVectorSize(_Right);
+				a->_Mylast = a->_Myfirst + (int)GraphLabelVectorSize(_Right);
 			}
 			else if (GraphLabelVectorSize(_Right) <= GraphLabelVectorCapacity(a))
 			{
-				TGraphLabel* f = _Right->_Myhead +
+				TGraphLabel* f = _Right->_Myfirst +
 					(int)GraphLabelVectorSize(a);
 
-				CopyGraphLabels(_Right->_Myhead, f, a->_Myhead);
+				CopyGraphLabels(_Right->_Myfirst, f, a->_Myfirst);
 				a->_Mylast = GraphLabelVectorUninitCopy(a, f, _Right->_Mylast,
 					a->_Mylast);
 			}
 			else
 			{
-				if (a->_Myhead != null)
+				if (a->_Myfirst != null)
 				{
-					GraphLabelVectorDestroyRange(a, a->_Myhead, a->_Mylast);
+					GraphLabelVectorDestroyRange(a, a->_Myfirst, a->_Mylast);
 
-					GraphLabelAllocatorDeallocate((std.allocator_TGraphLabel*)a, a->_Myhead,
-						(uint)(a->_Myend - a->_Myhead));
+					GraphLabelAllocatorDeallocate((std.allocator_TGraphLabel*)a, a->_Myfirst,
+						(uint)(a->_Myend - a->_Myfirst));
 				}
 
 				if (GraphLabelVectorBuy(a, GraphLabelVectorSize(_Right)))
 				{
-					a->_Mylast = GraphLabelVectorUninitCopy(a, _Right->_Myhead,
-						_Right->_Mylast, a->_Myhead);
+					a->_Mylast = GraphLabelVectorUninitCopy(a, _Right->_Myfirst,
+						_Right->_Mylast, a->_Myfirst);
 				}
 			}
 		}

@@ -57,7 +57,7 @@ namespace std
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
 		[FieldOffset(12)] int end;
-		public FPoint* _Myhead { get { return (FPoint*)head; } set { head = (int)value; } }
+		public FPoint* _Myfirst { get { return (FPoint*)head; } set { head = (int)value; } }
 		public FPoint* _Mylast { get { return (FPoint*)last; } set { last = (int)value; } }
 		public FPoint* _Myend { get { return (FPoint*)end; } set { end = (int)value; } }
 		public unsafe struct const_iterator
@@ -155,7 +155,7 @@ namespace std
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
 		[FieldOffset(12)] int end;
-		public TSeries* _Myhead { get { return (TSeries*)head; } set { head = (int)value; } }
+		public TSeries* _Myfirst { get { return (TSeries*)head; } set { head = (int)value; } }
 		public TSeries* _Mylast { get { return (TSeries*)last; } set { last = (int)value; } }
 		public TSeries* _Myend { get { return (TSeries*)end; } set { end = (int)value; } }
 		public unsafe struct const_iterator
@@ -175,7 +175,7 @@ namespace std
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
 		[FieldOffset(12)] int end;
-		public TSeriesPoint* _Myhead { get { return (TSeriesPoint*)head; } set { head = (int)value; } }
+		public TSeriesPoint* _Myfirst { get { return (TSeriesPoint*)head; } set { head = (int)value; } }
 		public TSeriesPoint* _Mylast { get { return (TSeriesPoint*)last; } set { last = (int)value; } }
 		public TSeriesPoint* _Myend { get { return (TSeriesPoint*)end; } set { end = (int)value; } }
 		public unsafe struct const_iterator
@@ -197,7 +197,7 @@ namespace std
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
 		[FieldOffset(12)] int end;
-		public int* _Myhead { get { return (int*)head; } set { head = (int)value; } }
+		public int* _Myfirst { get { return (int*)head; } set { head = (int)value; } }
 		public int* _Mylast { get { return (int*)last; } set { last = (int)value; } }
 		public int* _Myend { get { return (int*)end; } set { end = (int)value; } }
 		public unsafe struct const_iterator
@@ -218,7 +218,7 @@ namespace std
 		[FieldOffset(4)] int head;
 		[FieldOffset(8)] int last;
 		[FieldOffset(12)] int end;
-		public TGraphLabel* _Myhead { get { return (TGraphLabel*)head; } set { head = (int)value; } }
+		public TGraphLabel* _Myfirst { get { return (TGraphLabel*)head; } set { head = (int)value; } }
 		public TGraphLabel* _Mylast { get { return (TGraphLabel*)last; } set { last = (int)value; } }
 		public TGraphLabel* _Myend { get { return (TGraphLabel*)end; } set { end = (int)value; } }
 		public unsafe struct const_iterator

@@ -20,7 +20,7 @@ public unsafe class GraphTests
 		TSeries* series = Module.GraphModelSeries(Module.TopicGraphModel(inWindow.currentTopic()), 0);
 		double[][] points = new double[Module.SeriesPointCount(series)][];
 		for (int p = 0; p < points.Length; p++)
-			points[p] = new[] { *(double*)(series->FData._Myhead + p), *((double*)(series->FData._Myhead + p) + 1) };
+			points[p] = new[] { *(double*)(series->FData._Myfirst + p), *((double*)(series->FData._Myfirst + p) + 1) };
 		return points;
 	}
 
@@ -58,7 +58,7 @@ public unsafe class GraphTests
 			window.graphTabButton.PerformClick();
 			Points(window);
 			TGraphModel* model = Module.TopicGraphModel(window.currentTopic());
-			PointF point = Module.GraphPointToScreen(model, Module.GraphModelSeries(model, 0)->FData._Myhead + 1, window.graphView.ClientRectangle.Height);
+			PointF point = Module.GraphPointToScreen(model, Module.GraphModelSeries(model, 0)->FData._Myfirst + 1, window.graphView.ClientRectangle.Height);
 			UserDriver.Click(window.graphView, (int)point.X + 3, (int)point.Y - 2);
 			Assert.Equal(140.0, Module.GraphModelSelectedValue(model));
 

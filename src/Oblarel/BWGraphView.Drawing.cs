@@ -117,7 +117,7 @@ namespace Oblarel
 			{
 				for (int p = 0; p < Module.SeriesPointCount(inSeries); p++)
 				{
-					PointF point = Module.GraphPointToScreen(inGraphModel, inSeries->FData._Myhead + p, inClientRectHeight);
+					PointF point = Module.GraphPointToScreen(inGraphModel, inSeries->FData._Myfirst + p, inClientRectHeight);
 					if (inBars)
 						inGraphics.DrawLine(pen, point.X, point.Y, point.X, plot.Bottom);
 					else
@@ -134,7 +134,7 @@ namespace Oblarel
 			using (Pen pen = new Pen(colour, 1.5f))
 			{
 				for (int p = 0; p < points.Length; p++)
-					points[p] = Module.GraphPointToScreen(sDrawingModel, inSeries->FData._Myhead + p, inClientRectHeight);
+					points[p] = Module.GraphPointToScreen(sDrawingModel, inSeries->FData._Myfirst + p, inClientRectHeight);
 				inGraphics.DrawLines(pen, points);
 			}
 		}
@@ -153,7 +153,7 @@ namespace Oblarel
 			TSeries* series = rv_graph_model_series(model, *(int*)((int)model + 80));
 			if (series == null)
 				return;
-			PointF point = Module.GraphPointToScreen(model, series->FData._Myhead + *(int*)((int)model + 84), fClientRectHeight);
+			PointF point = Module.GraphPointToScreen(model, series->FData._Myfirst + *(int*)((int)model + 84), fClientRectHeight);
 			inGraphics.DrawEllipse(Pens.Black, point.X - 7, point.Y - 7, 14, 14);
 			inGraphics.DrawString(Module.GraphModelSelectedValue(model).ToString("0.##"), this.Font, Brushes.Black, point.X + 9, point.Y - 18);
 		}
