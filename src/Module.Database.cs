@@ -11,27 +11,15 @@ internal partial class Module {
     public static extern unsafe bool StringLess (std.basic_string *p0, std.basic_string *p1);
     public static unsafe TPrefsRecord * AssignPrefsRecord (TPrefsRecord *a, TPrefsRecord *b) {
         RecordAssign((TRecord *)a, (TRecord *)b);
-        TPrefsRecord *c;
-        c = a;
-        return c;
+        return a;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool HasOpenManager (TBerkeleyDBXML *a) {
-        int b;
-        if (*(int *)((nint)a + 36) != 0 && !DBEnvironmentFlag61((TDBEnvironment *)*(int *)((nint)a + 36)))
-            b = 1;
-        else
-            b = 0;
-        return b != 0;
+        return *(int *)((nint)a + 36) != 0 && !DBEnvironmentFlag61((TDBEnvironment *)*(int *)((nint)a + 36));
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool IsContainerOpen (TBerkeleyDBXML *a) {
-        int b;
-        if (*(int *)((nint)a + 36) != 0 && DBEnvironmentIsOpen((TDBEnvironment *)*(int *)((nint)a + 36)) && *(int *)((nint)a + 40) != 0 && DBContainerIsOpen((TDBContainer *)*(int *)((nint)a + 40)))
-            b = 1;
-        else
-            b = 0;
-        return b != 0;
+        return *(int *)((nint)a + 36) != 0 && DBEnvironmentIsOpen((TDBEnvironment *)*(int *)((nint)a + 36)) && *(int *)((nint)a + 40) != 0 && DBContainerIsOpen((TDBContainer *)*(int *)((nint)a + 40));
     }
     public static unsafe void SyncContainerIfDue (TBerkeleyDBXML *a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool inForceSync) {
         if (inForceSync || *(byte *)((nint)a + 128) != 0 && TimerElapsedSeconds((TTimer *)((nint)a + 120)) > 20d) {
@@ -46,9 +34,7 @@ internal partial class Module {
     }
     public static unsafe DbXml.XmlDocument * GetDocument (TBerkeleyDBXML *a, DbXml.XmlDocument *b, std.basic_string *inDocID) {
         XmlContainerGetDocument(b, *(int *)((nint)a + 40), inDocID);
-        DbXml.XmlDocument *d;
-        d = b;
-        return d;
+        return b;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool ContainsRecord (TRecord *inRecord, std.vector_TRecord *ioVectorOfRecords) {
@@ -73,15 +59,11 @@ internal partial class Module {
     }
     public static unsafe std.vector_TFolderItem.iterator * FolderItemsBegin (std.vector_TFolderItem *a, std.vector_TFolderItem.iterator *b) {
         InitFolderItemIterator(b, (TFolderItem *)*(int *)((nint)a + 4));
-        std.vector_TFolderItem.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe std.vector_TFolderItem.iterator * FolderItemsEnd (std.vector_TFolderItem *a, std.vector_TFolderItem.iterator *b) {
         InitFolderItemIterator(b, (TFolderItem *)*(int *)((nint)a + 8));
-        std.vector_TFolderItem.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe void ClearStringTree (std._Tree_string_string *a) {
         EraseStringTreeNodes(a, *StringTreeRoot(a));
@@ -95,36 +77,26 @@ internal partial class Module {
     }
     public static unsafe std._Tree_index_map.iterator * IndexMapBegin (std._Tree_index_map *a, std._Tree_index_map.iterator *b) {
         InitIndexMapIterator(b, *IndexMapLeftmost(a));
-        std._Tree_index_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe std._Tree_index_map.iterator * IndexMapEnd (std._Tree_index_map *a, std._Tree_index_map.iterator *b) {
         InitIndexMapIterator(b, (std._Tree_nod_index_map._Node *)*(int *)((nint)a + 4));
-        std._Tree_index_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe std.vector_TRecord.const_iterator * RecordsBegin (std.vector_TRecord *a, std.vector_TRecord.const_iterator *b) {
         InitRecordVectorConstIterator(b, *(int *)((nint)a + 4));
-        std.vector_TRecord.const_iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe std.vector_TRecord.const_iterator * RecordsEnd (std.vector_TRecord *a, std.vector_TRecord.const_iterator *b) {
         InitRecordVectorConstIterator(b, *(int *)((nint)a + 8));
-        std.vector_TRecord.const_iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe void DestroyNameMap (std._Tree_name_map *a) {
         NameMapDestruct(a);
     }
     public static unsafe std._Tree_name_map.iterator * NameMapEnd (std._Tree_name_map *a, std._Tree_name_map.iterator *b) {
         InitNameMapIterator(b, (std._Tree_nod_name_map._Node *)*(int *)((nint)a + 4));
-        std._Tree_name_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe void ClearNameMap (std._Tree_name_map *a) {
         EraseNameMapNodes(a, *NameMapRoot(a));
@@ -138,9 +110,7 @@ internal partial class Module {
     }
     public static unsafe std._Tree_value_map.iterator * ValueMapEnd (std._Tree_value_map *a, std._Tree_value_map.iterator *b) {
         InitValueMapIterator(b, (std._Tree_nod_value_map._Node *)*(int *)((nint)a + 4));
-        std._Tree_value_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe void ClearValueMap (std._Tree_value_map *a) {
         EraseValueMapNodes(a, *ValueMapRoot(a));
@@ -174,14 +144,11 @@ internal partial class Module {
     }
     public static unsafe std.vector_TFolderItem.iterator * IncrementFolderItemIterator (std.vector_TFolderItem.iterator *a) {
         *(int *)a = *(int *)a + 36;
-        std.vector_TFolderItem.iterator *b;
-        b = a;
-        return b;
+        return a;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool FolderItemIteratorsDiffer (std.vector_TFolderItem.const_iterator *a, std.vector_TFolderItem.const_iterator *_Right) {
-        byte b = !FolderItemIteratorsEqual(a, _Right) ? (byte)1 : (byte)0;
-        return b != 0;
+        return !FolderItemIteratorsEqual(a, _Right);
     }
     public static unsafe TRecord * DerefRecordIterator (std.vector_TRecord.iterator *a) {
         TRecord *b = RecordVectorIteratorValue(a);
@@ -193,8 +160,7 @@ internal partial class Module {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool ValueMapIteratorsEqual (std._Tree_value_map.const_iterator *a, std._Tree_value_map.const_iterator *_Right) {
-        byte b = *(int *)a == *(int *)_Right ? (byte)1 : (byte)0;
-        return b != 0;
+        return *(int *)a == *(int *)_Right;
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std._Tree_index_map.iterator * InitIndexMapIterator (std._Tree_index_map.iterator *a) {
@@ -207,24 +173,19 @@ internal partial class Module {
     }
     public static unsafe std._Tree_index_map.iterator * IncrementIndexMapIterator (std._Tree_index_map.iterator *a) {
         IncrementIndexMapConstIterator((std._Tree_index_map.const_iterator *)a);
-        std._Tree_index_map.iterator *b;
-        b = a;
-        return b;
+        return a;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool IndexMapIteratorsEqual (std._Tree_index_map.const_iterator *a, std._Tree_index_map.const_iterator *_Right) {
-        byte b = *(int *)a == *(int *)_Right ? (byte)1 : (byte)0;
-        return b != 0;
+        return *(int *)a == *(int *)_Right;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool IndexMapIteratorsDiffer (std._Tree_index_map.const_iterator *a, std._Tree_index_map.const_iterator *_Right) {
-        byte b = !IndexMapIteratorsEqual(a, _Right) ? (byte)1 : (byte)0;
-        return b != 0;
+        return !IndexMapIteratorsEqual(a, _Right);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool NameMapIteratorsDiffer (std._Tree_name_map.const_iterator *a, std._Tree_name_map.const_iterator *_Right) {
-        byte b = !NameMapIteratorsEqual(a, _Right) ? (byte)1 : (byte)0;
-        return b != 0;
+        return !NameMapIteratorsEqual(a, _Right);
     }
     public static unsafe void DestroyNameMapEntry (std.pair_name_map *a) {
         DestroyString((std.basic_string *)a);
@@ -267,9 +228,7 @@ internal partial class Module {
     }
     public static unsafe std._Tree_index_map.iterator * IndexMapLowerBound (std._Tree_index_map *a, std._Tree_index_map.iterator *b, std.basic_string *_Keyval) {
         InitIndexMapIterator(b, IndexMapLowerBoundNode(a, _Keyval));
-        std._Tree_index_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe std._Tree_nod_index_map._Node ** IndexMapLeftmost (std._Tree_index_map *a) {
         std._Tree_nod_index_map._Node **b;
@@ -291,9 +250,7 @@ internal partial class Module {
     }
     public static unsafe std._Tree_name_map.iterator * NameMapLowerBound (std._Tree_name_map *a, std._Tree_name_map.iterator *b, std.basic_string *_Keyval) {
         InitNameMapIterator(b, NameMapLowerBoundNode(a, _Keyval));
-        std._Tree_name_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe void EraseNameMapNodes (std._Tree_name_map *a, std._Tree_nod_name_map._Node *_Rootnode) {
         std._Tree_nod_name_map._Node *b;
@@ -331,9 +288,7 @@ internal partial class Module {
     }
     public static unsafe std._Tree_value_map.iterator * ValueMapLowerBound (std._Tree_value_map *a, std._Tree_value_map.iterator *b, std.basic_string *_Keyval) {
         InitValueMapIterator(b, ValueMapLowerBoundNode(a, _Keyval));
-        std._Tree_value_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe void EraseValueMapNodes (std._Tree_value_map *a, std._Tree_nod_value_map._Node *_Rootnode) {
         std._Tree_nod_value_map._Node *b;
@@ -375,15 +330,11 @@ internal partial class Module {
     }
     public static unsafe std.vector_TUserDatabase_ptr.iterator * DatabaseListBegin (std.vector_TUserDatabase_ptr *a, std.vector_TUserDatabase_ptr.iterator *b) {
         InitDatabaseListIterator(b, *(int *)((nint)a + 4));
-        std.vector_TUserDatabase_ptr.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe std.vector_TUserDatabase_ptr.iterator * DatabaseListEnd (std.vector_TUserDatabase_ptr *a, std.vector_TUserDatabase_ptr.iterator *b) {
         InitDatabaseListIterator(b, *(int *)((nint)a + 8));
-        std.vector_TUserDatabase_ptr.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool ReserveDatabaseList (std.vector_TUserDatabase_ptr *a, uint _Capacity) {
@@ -444,8 +395,7 @@ internal partial class Module {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool FolderItemIteratorsEqual (std.vector_TFolderItem.const_iterator *a, std.vector_TFolderItem.const_iterator *_Right) {
-        byte b = *(int *)a == *(int *)_Right ? (byte)1 : (byte)0;
-        return b != 0;
+        return *(int *)a == *(int *)_Right;
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std._Tree_value_map.iterator * InitValueMapIterator (std._Tree_value_map.iterator *a, std._Tree_nod_value_map._Node *_Pnode) {
@@ -476,9 +426,7 @@ internal partial class Module {
     }
     public static unsafe std._Tree_index_map.const_iterator * IncrementIndexMapConstIterator (std._Tree_index_map.const_iterator *a) {
         AdvanceIndexMapConstIterator(a);
-        std._Tree_index_map.const_iterator *b;
-        b = a;
-        return b;
+        return a;
     }
     public static unsafe std._Tree_nod_index_map._Node * IndexMapConstIteratorNode (std._Tree_index_map.const_iterator *a) {
         std._Tree_nod_index_map._Node *b = (std._Tree_nod_index_map._Node *)*(int *)a;
@@ -495,8 +443,7 @@ internal partial class Module {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool NameMapIteratorsEqual (std._Tree_name_map.const_iterator *a, std._Tree_name_map.const_iterator *_Right) {
-        byte b = *(int *)a == *(int *)_Right ? (byte)1 : (byte)0;
-        return b != 0;
+        return *(int *)a == *(int *)_Right;
     }
     public static unsafe std._Tree_nod_name_map._Node * NameMapConstIteratorNode (std._Tree_name_map.const_iterator *a) {
         std._Tree_nod_name_map._Node *b = (std._Tree_nod_name_map._Node *)*(int *)a;
@@ -563,9 +510,7 @@ internal partial class Module {
     }
     public static unsafe std._Tree_index_map.iterator * IndexMapSearch (std._Tree_index_map *a, std._Tree_index_map.iterator *b, std.basic_string *_Keyval) {
         InitIndexMapIterator(b, IndexMapNodeForKey(a, _Keyval));
-        std._Tree_index_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe void InitIndexMapHead (std._Tree_index_map *a) {
         *(int *)((nint)a + 4) = IndexMapBuyHeadNode(a);
@@ -587,9 +532,7 @@ internal partial class Module {
                 b = *IndexMapNodeLeft(b);
             }
         }
-        std._Tree_nod_index_map._Node *d;
-        d = c;
-        return d;
+        return c;
     }
     public static unsafe std._Tree_nod_index_map._Node ** IndexMapRightmost (std._Tree_index_map *a) {
         std._Tree_nod_index_map._Node **b;
@@ -634,9 +577,7 @@ internal partial class Module {
     }
     public static unsafe std._Tree_name_map.iterator * NameMapBegin (std._Tree_name_map *a, std._Tree_name_map.iterator *b) {
         InitNameMapIterator(b, *NameMapLeftmost(a));
-        std._Tree_name_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe uint NameMapSize (std._Tree_name_map *a) {
         int b = *(int *)((nint)a + 8);
@@ -662,9 +603,7 @@ internal partial class Module {
                 b = *NameMapNodeLeft(b);
             }
         }
-        std._Tree_nod_name_map._Node *d;
-        d = c;
-        return d;
+        return c;
     }
     public static unsafe std.basic_string * NameMapEntryKey (std.pair_name_map *_Val) {
         std.pair_name_map *a;
@@ -707,9 +646,7 @@ internal partial class Module {
     }
     public static unsafe std._Tree_value_map.iterator * ValueMapBegin (std._Tree_value_map *a, std._Tree_value_map.iterator *b) {
         InitValueMapIterator(b, *ValueMapLeftmost(a));
-        std._Tree_value_map.iterator *c;
-        c = b;
-        return c;
+        return b;
     }
     public static unsafe uint ValueMapSize (std._Tree_value_map *a) {
         int b = *(int *)((nint)a + 8);
@@ -735,9 +672,7 @@ internal partial class Module {
                 b = *ValueMapNodeLeft(b);
             }
         }
-        std._Tree_nod_value_map._Node *d;
-        d = c;
-        return d;
+        return c;
     }
     public static unsafe std.basic_string * ValueMapEntryKey (std.pair_value_map *_Val) {
         std.pair_value_map *a;
@@ -787,8 +722,6 @@ internal partial class Module {
     }
     public static unsafe std._Tree_value_map.iterator * IncrementValueMapIterator (std._Tree_value_map.iterator *a) {
         AdvanceValueMapConstIterator((std._Tree_value_map.const_iterator *)a);
-        std._Tree_value_map.iterator *b;
-        b = a;
-        return b;
+        return a;
     }
 }

@@ -70,92 +70,92 @@ internal partial class Module
         return (uint)count;
     }
 
-    public unsafe static void InitializeFieldDescriptionMinuteRate()
+    public static void InitializeFieldDescriptionMinuteRate()
     {
         gFieldDescriptionMinuteRate = gFieldDescriptionHourlyRate / 60d;
     }
 
-    public unsafe static void InitializeFieldDescriptionSecondSpan()
+    public static void InitializeFieldDescriptionSecondSpan()
     {
         gFieldDescriptionSecondSpan = 60d * gFieldDescriptionMinuteSpan;
     }
 
-    public unsafe static void InitializeFieldDescriptionTimeBaseReciprocal()
+    public static void InitializeFieldDescriptionTimeBaseReciprocal()
     {
         gFieldDescriptionTimeBaseReciprocal = 1d / gFieldDescriptionTimeBase;
     }
 
-    public unsafe static void InitializeFieldDescriptionHourSpanInMinutes()
+    public static void InitializeFieldDescriptionHourSpanInMinutes()
     {
         gFieldDescriptionHourSpanInMinutes = gFieldDescriptionHourSpan * 60d;
     }
 
-    public unsafe static void InitializeFieldDescriptionPrimaryFactorReciprocal()
+    public static void InitializeFieldDescriptionPrimaryFactorReciprocal()
     {
         gFieldDescriptionPrimaryFactorReciprocal = 1d / gFieldDescriptionPrimaryFactor;
     }
 
-    public unsafe static void InitializeFieldDescriptionSecondaryFactorReciprocal()
+    public static void InitializeFieldDescriptionSecondaryFactorReciprocal()
     {
         gFieldDescriptionSecondaryFactorReciprocal = 1d / gFieldDescriptionSecondaryFactor;
     }
 
-    public unsafe static void InitializeFieldDescriptionScaledSecondaryReciprocal()
+    public static void InitializeFieldDescriptionScaledSecondaryReciprocal()
     {
         gFieldDescriptionScaledSecondaryReciprocal = gFieldDescriptionSecondaryFactorReciprocal * gFieldDescriptionScaleFactor;
     }
 
-    public unsafe static void InitializeFieldDescriptionTertiaryFactorReciprocal()
+    public static void InitializeFieldDescriptionTertiaryFactorReciprocal()
     {
         gFieldDescriptionTertiaryFactorReciprocal = 1d / gFieldDescriptionTertiaryFactor;
     }
 
-    public unsafe static void InitializeFieldDescriptionCombinedRatio()
+    public static void InitializeFieldDescriptionCombinedRatio()
     {
         gFieldDescriptionCombinedRatio = gFieldDescriptionTertiaryFactorReciprocal / gFieldDescriptionPrimaryFactor;
     }
 
-    public unsafe static void InitializeFieldDescriptionCombinedRatioReciprocal()
+    public static void InitializeFieldDescriptionCombinedRatioReciprocal()
     {
         gFieldDescriptionCombinedRatioReciprocal = 1d / gFieldDescriptionCombinedRatio;
     }
 
-    public unsafe static void InitializeFieldDescriptionCombinedProduct()
+    public static void InitializeFieldDescriptionCombinedProduct()
     {
         gFieldDescriptionCombinedProduct = gFieldDescriptionCombinedRatio * gFieldDescriptionSecondaryFactor;
     }
 
-    public unsafe static void InitializeFieldDescriptionCombinedProductReciprocal()
+    public static void InitializeFieldDescriptionCombinedProductReciprocal()
     {
         gFieldDescriptionCombinedProductReciprocal = 1d / gFieldDescriptionCombinedProduct;
     }
 
-    public unsafe static void InitializeFieldDescriptionBaseLengthTimesTen()
+    public static void InitializeFieldDescriptionBaseLengthTimesTen()
     {
         gFieldDescriptionBaseLengthTimesTen = gFieldDescriptionBaseLength * 10d;
     }
 
-    public unsafe static void InitializeFieldDescriptionBaseLengthTimesTenReciprocal()
+    public static void InitializeFieldDescriptionBaseLengthTimesTenReciprocal()
     {
         gFieldDescriptionBaseLengthTimesTenReciprocal = 1d / gFieldDescriptionBaseLengthTimesTen;
     }
 
-    public unsafe static void InitializeFieldDescriptionLengthInFeet()
+    public static void InitializeFieldDescriptionLengthInFeet()
     {
         gFieldDescriptionLengthInFeet = gFieldDescriptionBaseLength * 12d / 100d;
     }
 
-    public unsafe static void InitializeFieldDescriptionLengthInMiles()
+    public static void InitializeFieldDescriptionLengthInMiles()
     {
         gFieldDescriptionLengthInMiles = gFieldDescriptionLengthInFeet * 5280d;
     }
 
-    public unsafe static void InitializeFieldDescriptionWeightedProduct()
+    public static void InitializeFieldDescriptionWeightedProduct()
     {
         gFieldDescriptionWeightedProduct = gFieldDescriptionCombinedProduct * gFieldDescriptionPrimaryFactor;
     }
 
-    public unsafe static void InitializeFieldDescriptionFractionComplement()
+    public static void InitializeFieldDescriptionFractionComplement()
     {
         gFieldDescriptionFractionComplement = 1d - gFieldDescriptionFraction;
     }
@@ -357,8 +357,7 @@ internal partial class Module
     public unsafe static float RecordEditorPanelWidth(WRecordEditor* editor)
     {
         Size clientSize = GetEditorPanel((ScrollableControlHandle*)((byte*)editor + 100)).ClientSize;
-        float width = clientSize.Width;
-        return width;
+        return clientSize.Width;
     }
 
     public unsafe static void RecordEditorFileDragEffect(WRecordEditor* editor, object sender, DragEventArgs e)

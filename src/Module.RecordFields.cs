@@ -390,7 +390,7 @@ partial class Module
         if (schema != null)
         {
             TFieldDescription* field = FindSchemaField(schema, inFieldName);
-            if (field != null && GetFieldType(field) == 4)
+            if (field != null && GetFieldType(field) == FieldNote)
             {
                 return inNodeNumber == 1;
             }
@@ -606,7 +606,7 @@ partial class Module
         {
             return 0f;
         }
-        if (inPreviousFieldType == 2 && GetFieldSpacingType(field) == 2)
+        if (inPreviousFieldType == FieldCheckbox && GetFieldSpacingType(field) == FieldCheckbox)
         {
             spacing = 0d;
         }
