@@ -12,7 +12,7 @@ internal partial class Module
 
 	public static void InitializeInteropCombinedProductReciprocal()
 	{
-		gInteropCombinedProductReciprocal = (double)1 / gInteropCombinedProduct;
+		gInteropCombinedProductReciprocal = 1.0 / gInteropCombinedProduct;
 	}
 
 	public static void InitializeInteropBaseLengthTimesTen()
@@ -22,7 +22,7 @@ internal partial class Module
 
 	public static void InitializeInteropBaseLengthTimesTenReciprocal()
 	{
-		gInteropBaseLengthTimesTenReciprocal = (double)1 / gInteropBaseLengthTimesTen;
+		gInteropBaseLengthTimesTenReciprocal = 1.0 / gInteropBaseLengthTimesTen;
 	}
 
 	public static void InitializeInteropLengthInFeet()
@@ -57,7 +57,7 @@ internal partial class Module
 
 	public static void InitializeCommonControllerTimeBaseReciprocal()
 	{
-		gCommonControllerTimeBaseReciprocal = (double)1 / gCommonControllerTimeBase;
+		gCommonControllerTimeBaseReciprocal = 1.0 / gCommonControllerTimeBase;
 	}
 
 	public static void InitializeCommonControllerHourSpanInMinutes()
@@ -67,12 +67,12 @@ internal partial class Module
 
 	public static void InitializeCommonControllerPrimaryFactorReciprocal()
 	{
-		gCommonControllerPrimaryFactorReciprocal = (double)1 / gCommonControllerPrimaryFactor;
+		gCommonControllerPrimaryFactorReciprocal = 1.0 / gCommonControllerPrimaryFactor;
 	}
 
 	public static void InitializeCommonControllerSecondaryFactorReciprocal()
 	{
-		gCommonControllerSecondaryFactorReciprocal = (double)1 / gCommonControllerSecondaryFactor;
+		gCommonControllerSecondaryFactorReciprocal = 1.0 / gCommonControllerSecondaryFactor;
 	}
 
 	public static void InitializeCommonControllerScaledSecondaryReciprocal()
@@ -82,7 +82,7 @@ internal partial class Module
 
 	public static void InitializeCommonControllerTertiaryFactorReciprocal()
 	{
-		gCommonControllerTertiaryFactorReciprocal = (double)1 / gCommonControllerTertiaryFactor;
+		gCommonControllerTertiaryFactorReciprocal = 1.0 / gCommonControllerTertiaryFactor;
 	}
 
 	public static void InitializeCommonControllerCombinedRatio()
@@ -92,7 +92,7 @@ internal partial class Module
 
 	public static void InitializeCommonControllerCombinedRatioReciprocal()
 	{
-		gCommonControllerCombinedRatioReciprocal = (double)1 / gCommonControllerCombinedRatio;
+		gCommonControllerCombinedRatioReciprocal = 1.0 / gCommonControllerCombinedRatio;
 	}
 
 	public static void InitializeCommonControllerCombinedProduct()
@@ -102,7 +102,7 @@ internal partial class Module
 
 	public static void InitializeCommonControllerCombinedProductReciprocal()
 	{
-		gCommonControllerCombinedProductReciprocal = (double)1 / gCommonControllerCombinedProduct;
+		gCommonControllerCombinedProductReciprocal = 1.0 / gCommonControllerCombinedProduct;
 	}
 
 	public static void InitializeCommonControllerBaseLengthTimesTen()
@@ -112,7 +112,7 @@ internal partial class Module
 
 	public static void InitializeCommonControllerBaseLengthTimesTenReciprocal()
 	{
-		gCommonControllerBaseLengthTimesTenReciprocal = (double)1 / gCommonControllerBaseLengthTimesTen;
+		gCommonControllerBaseLengthTimesTenReciprocal = 1.0 / gCommonControllerBaseLengthTimesTen;
 	}
 
 	public static void InitializeCommonControllerLengthInFeet()
@@ -162,7 +162,7 @@ internal partial class Module
 
 	public static void InitializeWebHistoryTimeBaseReciprocal()
 	{
-		gWebHistoryTimeBaseReciprocal = (double)1 / gWebHistoryTimeBase;
+		gWebHistoryTimeBaseReciprocal = 1.0 / gWebHistoryTimeBase;
 	}
 
 	public static void InitializeWebHistoryHourSpanInMinutes()
@@ -172,12 +172,12 @@ internal partial class Module
 
 	public static void InitializeWebHistoryPrimaryFactorReciprocal()
 	{
-		gWebHistoryPrimaryFactorReciprocal = (double)1 / gWebHistoryPrimaryFactor;
+		gWebHistoryPrimaryFactorReciprocal = 1.0 / gWebHistoryPrimaryFactor;
 	}
 
 	public static void InitializeWebHistorySecondaryFactorReciprocal()
 	{
-		gWebHistorySecondaryFactorReciprocal = (double)1 / gWebHistorySecondaryFactor;
+		gWebHistorySecondaryFactorReciprocal = 1.0 / gWebHistorySecondaryFactor;
 	}
 
 	public static void InitializeWebHistoryScaledSecondaryReciprocal()
@@ -187,7 +187,7 @@ internal partial class Module
 
 	public static void InitializeWebHistoryTertiaryFactorReciprocal()
 	{
-		gWebHistoryTertiaryFactorReciprocal = (double)1 / gWebHistoryTertiaryFactor;
+		gWebHistoryTertiaryFactorReciprocal = 1.0 / gWebHistoryTertiaryFactor;
 	}
 
 	public static void InitializeWebHistoryCombinedRatio()
@@ -197,7 +197,7 @@ internal partial class Module
 
 	public static void InitializeWebHistoryCombinedRatioReciprocal()
 	{
-		gWebHistoryCombinedRatioReciprocal = (double)1 / gWebHistoryCombinedRatio;
+		gWebHistoryCombinedRatioReciprocal = 1.0 / gWebHistoryCombinedRatio;
 	}
 
 	public static void InitializeWebHistoryCombinedProduct()
@@ -207,7 +207,7 @@ internal partial class Module
 
 	public static void InitializeWebHistoryCombinedProductReciprocal()
 	{
-		gWebHistoryCombinedProductReciprocal = (double)1 / gWebHistoryCombinedProduct;
+		gWebHistoryCombinedProductReciprocal = 1.0 / gWebHistoryCombinedProduct;
 	}
 
 	public static void InitializeWebHistoryBaseLengthTimesTen()
@@ -217,7 +217,7 @@ internal partial class Module
 
 	public static void InitializeWebHistoryBaseLengthTimesTenReciprocal()
 	{
-		gWebHistoryBaseLengthTimesTenReciprocal = (double)1 / gWebHistoryBaseLengthTimesTen;
+		gWebHistoryBaseLengthTimesTenReciprocal = 1.0 / gWebHistoryBaseLengthTimesTen;
 	}
 
 	public static void InitializeWebHistoryLengthInFeet()
@@ -272,16 +272,7 @@ internal partial class Module
 
 	public unsafe static bool CommonControllerURLFlagAt4(TCommonController* a, std.basic_string* inURL)
 	{
-		int result;
-		if (*(sbyte*)((ulong)a + 4L) != 0)
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return result != 0;
+		return *(sbyte*)((ulong)a + 4L) != 0;
 	}
 
 	public static void InitializeFolderOpeningMinuteRate()
@@ -296,7 +287,7 @@ internal partial class Module
 
 	public static void InitializeFolderOpeningTimeBaseReciprocal()
 	{
-		gFolderOpeningTimeBaseReciprocal = (double)1 / gFolderOpeningTimeBase;
+		gFolderOpeningTimeBaseReciprocal = 1.0 / gFolderOpeningTimeBase;
 	}
 
 	public static void InitializeFolderOpeningHourSpanInMinutes()
@@ -306,12 +297,12 @@ internal partial class Module
 
 	public static void InitializeFolderOpeningPrimaryFactorReciprocal()
 	{
-		gFolderOpeningPrimaryFactorReciprocal = (double)1 / gFolderOpeningPrimaryFactor;
+		gFolderOpeningPrimaryFactorReciprocal = 1.0 / gFolderOpeningPrimaryFactor;
 	}
 
 	public static void InitializeFolderOpeningSecondaryFactorReciprocal()
 	{
-		gFolderOpeningSecondaryFactorReciprocal = (double)1 / gFolderOpeningSecondaryFactor;
+		gFolderOpeningSecondaryFactorReciprocal = 1.0 / gFolderOpeningSecondaryFactor;
 	}
 
 	public static void InitializeFolderOpeningScaledSecondaryReciprocal()
@@ -321,7 +312,7 @@ internal partial class Module
 
 	public static void InitializeFolderOpeningTertiaryFactorReciprocal()
 	{
-		gFolderOpeningTertiaryFactorReciprocal = (double)1 / gFolderOpeningTertiaryFactor;
+		gFolderOpeningTertiaryFactorReciprocal = 1.0 / gFolderOpeningTertiaryFactor;
 	}
 
 	public static void InitializeFolderOpeningCombinedRatio()
@@ -331,7 +322,7 @@ internal partial class Module
 
 	public static void InitializeFolderOpeningCombinedRatioReciprocal()
 	{
-		gFolderOpeningCombinedRatioReciprocal = (double)1 / gFolderOpeningCombinedRatio;
+		gFolderOpeningCombinedRatioReciprocal = 1.0 / gFolderOpeningCombinedRatio;
 	}
 
 	public static void InitializeFolderOpeningCombinedProduct()
@@ -341,7 +332,7 @@ internal partial class Module
 
 	public static void InitializeFolderOpeningCombinedProductReciprocal()
 	{
-		gFolderOpeningCombinedProductReciprocal = (double)1 / gFolderOpeningCombinedProduct;
+		gFolderOpeningCombinedProductReciprocal = 1.0 / gFolderOpeningCombinedProduct;
 	}
 
 	public static void InitializeFolderOpeningBaseLengthTimesTen()
@@ -351,7 +342,7 @@ internal partial class Module
 
 	public static void InitializeFolderOpeningBaseLengthTimesTenReciprocal()
 	{
-		gFolderOpeningBaseLengthTimesTenReciprocal = (double)1 / gFolderOpeningBaseLengthTimesTen;
+		gFolderOpeningBaseLengthTimesTenReciprocal = 1.0 / gFolderOpeningBaseLengthTimesTen;
 	}
 
 	public static void InitializeFolderOpeningLengthInFeet()
@@ -412,7 +403,7 @@ internal partial class Module
 
 	public static void InitializeFolderRestoreTimeBaseReciprocal()
 	{
-		gFolderRestoreTimeBaseReciprocal = (double)1 / gFolderRestoreTimeBase;
+		gFolderRestoreTimeBaseReciprocal = 1.0 / gFolderRestoreTimeBase;
 	}
 
 	public static void InitializeFolderRestoreHourSpanInMinutes()
@@ -422,12 +413,12 @@ internal partial class Module
 
 	public static void InitializeFolderRestorePrimaryFactorReciprocal()
 	{
-		gFolderRestorePrimaryFactorReciprocal = (double)1 / gFolderRestorePrimaryFactor;
+		gFolderRestorePrimaryFactorReciprocal = 1.0 / gFolderRestorePrimaryFactor;
 	}
 
 	public static void InitializeFolderRestoreSecondaryFactorReciprocal()
 	{
-		gFolderRestoreSecondaryFactorReciprocal = (double)1 / gFolderRestoreSecondaryFactor;
+		gFolderRestoreSecondaryFactorReciprocal = 1.0 / gFolderRestoreSecondaryFactor;
 	}
 
 	public static void InitializeFolderRestoreScaledSecondaryReciprocal()
@@ -437,7 +428,7 @@ internal partial class Module
 
 	public static void InitializeFolderRestoreTertiaryFactorReciprocal()
 	{
-		gFolderRestoreTertiaryFactorReciprocal = (double)1 / gFolderRestoreTertiaryFactor;
+		gFolderRestoreTertiaryFactorReciprocal = 1.0 / gFolderRestoreTertiaryFactor;
 	}
 
 	public static void InitializeFolderRestoreCombinedRatio()
@@ -447,7 +438,7 @@ internal partial class Module
 
 	public static void InitializeFolderRestoreCombinedRatioReciprocal()
 	{
-		gFolderRestoreCombinedRatioReciprocal = (double)1 / gFolderRestoreCombinedRatio;
+		gFolderRestoreCombinedRatioReciprocal = 1.0 / gFolderRestoreCombinedRatio;
 	}
 
 	public static void InitializeFolderRestoreCombinedProduct()
@@ -457,7 +448,7 @@ internal partial class Module
 
 	public static void InitializeFolderRestoreCombinedProductReciprocal()
 	{
-		gFolderRestoreCombinedProductReciprocal = (double)1 / gFolderRestoreCombinedProduct;
+		gFolderRestoreCombinedProductReciprocal = 1.0 / gFolderRestoreCombinedProduct;
 	}
 
 	public static void InitializeFolderRestoreBaseLengthTimesTen()
@@ -467,7 +458,7 @@ internal partial class Module
 
 	public static void InitializeFolderRestoreBaseLengthTimesTenReciprocal()
 	{
-		gFolderRestoreBaseLengthTimesTenReciprocal = (double)1 / gFolderRestoreBaseLengthTimesTen;
+		gFolderRestoreBaseLengthTimesTenReciprocal = 1.0 / gFolderRestoreBaseLengthTimesTen;
 	}
 
 	public static void InitializeFolderRestoreLengthInFeet()
@@ -502,7 +493,7 @@ internal partial class Module
 
 	public static void InitializeHTMLModelTimeBaseReciprocal()
 	{
-		gHTMLModelTimeBaseReciprocal = (double)1 / gHTMLModelTimeBase;
+		gHTMLModelTimeBaseReciprocal = 1.0 / gHTMLModelTimeBase;
 	}
 
 	public static void InitializeHTMLModelHourSpanInMinutes()
@@ -512,12 +503,12 @@ internal partial class Module
 
 	public static void InitializeHTMLModelPrimaryFactorReciprocal()
 	{
-		gHTMLModelPrimaryFactorReciprocal = (double)1 / gHTMLModelPrimaryFactor;
+		gHTMLModelPrimaryFactorReciprocal = 1.0 / gHTMLModelPrimaryFactor;
 	}
 
 	public static void InitializeHTMLModelSecondaryFactorReciprocal()
 	{
-		gHTMLModelSecondaryFactorReciprocal = (double)1 / gHTMLModelSecondaryFactor;
+		gHTMLModelSecondaryFactorReciprocal = 1.0 / gHTMLModelSecondaryFactor;
 	}
 
 	public static void InitializeHTMLModelScaledSecondaryReciprocal()
@@ -527,7 +518,7 @@ internal partial class Module
 
 	public static void InitializeHTMLModelTertiaryFactorReciprocal()
 	{
-		gHTMLModelTertiaryFactorReciprocal = (double)1 / gHTMLModelTertiaryFactor;
+		gHTMLModelTertiaryFactorReciprocal = 1.0 / gHTMLModelTertiaryFactor;
 	}
 
 	public static void InitializeHTMLModelCombinedRatio()
@@ -537,7 +528,7 @@ internal partial class Module
 
 	public static void InitializeHTMLModelCombinedRatioReciprocal()
 	{
-		gHTMLModelCombinedRatioReciprocal = (double)1 / gHTMLModelCombinedRatio;
+		gHTMLModelCombinedRatioReciprocal = 1.0 / gHTMLModelCombinedRatio;
 	}
 
 	public static void InitializeHTMLModelCombinedProduct()
@@ -547,7 +538,7 @@ internal partial class Module
 
 	public static void InitializeHTMLModelCombinedProductReciprocal()
 	{
-		gHTMLModelCombinedProductReciprocal = (double)1 / gHTMLModelCombinedProduct;
+		gHTMLModelCombinedProductReciprocal = 1.0 / gHTMLModelCombinedProduct;
 	}
 
 	public static void InitializeHTMLModelBaseLengthTimesTen()
@@ -557,7 +548,7 @@ internal partial class Module
 
 	public static void InitializeHTMLModelBaseLengthTimesTenReciprocal()
 	{
-		gHTMLModelBaseLengthTimesTenReciprocal = (double)1 / gHTMLModelBaseLengthTimesTen;
+		gHTMLModelBaseLengthTimesTenReciprocal = 1.0 / gHTMLModelBaseLengthTimesTen;
 	}
 
 	public static void InitializeHTMLModelLengthInFeet()
@@ -582,8 +573,7 @@ internal partial class Module
 
 	public unsafe static bool HTMLModelIsValid(THTMLModel* a)
 	{
-		sbyte b = *(sbyte*)((ulong)a + 128L);
-		return b != 0;
+		return *(sbyte*)((ulong)a + 128L) != 0;
 	}
 
 	public unsafe static void TopicSetController(TTopic* a, TTopicController* inTopicController)
@@ -603,7 +593,7 @@ internal partial class Module
 
 	public static void InitializeTextBoxTimeBaseReciprocal()
 	{
-		gTextBoxTimeBaseReciprocal = (double)1 / gTextBoxTimeBase;
+		gTextBoxTimeBaseReciprocal = 1.0 / gTextBoxTimeBase;
 	}
 
 	public static void InitializeTextBoxHourSpanInMinutes()
@@ -613,12 +603,12 @@ internal partial class Module
 
 	public static void InitializeTextBoxPrimaryFactorReciprocal()
 	{
-		gTextBoxPrimaryFactorReciprocal = (double)1 / gTextBoxPrimaryFactor;
+		gTextBoxPrimaryFactorReciprocal = 1.0 / gTextBoxPrimaryFactor;
 	}
 
 	public static void InitializeTextBoxSecondaryFactorReciprocal()
 	{
-		gTextBoxSecondaryFactorReciprocal = (double)1 / gTextBoxSecondaryFactor;
+		gTextBoxSecondaryFactorReciprocal = 1.0 / gTextBoxSecondaryFactor;
 	}
 
 	public static void InitializeTextBoxScaledSecondaryReciprocal()
@@ -628,7 +618,7 @@ internal partial class Module
 
 	public static void InitializeTextBoxTertiaryFactorReciprocal()
 	{
-		gTextBoxTertiaryFactorReciprocal = (double)1 / gTextBoxTertiaryFactor;
+		gTextBoxTertiaryFactorReciprocal = 1.0 / gTextBoxTertiaryFactor;
 	}
 
 	public static void InitializeTextBoxCombinedRatio()
@@ -638,7 +628,7 @@ internal partial class Module
 
 	public static void InitializeTextBoxCombinedRatioReciprocal()
 	{
-		gTextBoxCombinedRatioReciprocal = (double)1 / gTextBoxCombinedRatio;
+		gTextBoxCombinedRatioReciprocal = 1.0 / gTextBoxCombinedRatio;
 	}
 
 	public static void InitializeTextBoxCombinedProduct()
@@ -648,7 +638,7 @@ internal partial class Module
 
 	public static void InitializeTextBoxCombinedProductReciprocal()
 	{
-		gTextBoxCombinedProductReciprocal = (double)1 / gTextBoxCombinedProduct;
+		gTextBoxCombinedProductReciprocal = 1.0 / gTextBoxCombinedProduct;
 	}
 
 	public static void InitializeTextBoxBaseLengthTimesTen()
@@ -658,7 +648,7 @@ internal partial class Module
 
 	public static void InitializeTextBoxBaseLengthTimesTenReciprocal()
 	{
-		gTextBoxBaseLengthTimesTenReciprocal = (double)1 / gTextBoxBaseLengthTimesTen;
+		gTextBoxBaseLengthTimesTenReciprocal = 1.0 / gTextBoxBaseLengthTimesTen;
 	}
 
 	public static void InitializeTextBoxLengthInFeet()
@@ -769,16 +759,7 @@ internal partial class Module
 
 	public unsafe static bool StringMapIteratorsDiffer(std._Tree_string_map.const_iterator* a, std._Tree_string_map.const_iterator* _Right)
 	{
-		int num;
-		if (!StringMapIteratorsEqual(a, _Right))
-		{
-			num = 1;
-		}
-		else
-		{
-			num = 0;
-		}
-		return num != 0;
+		return !StringMapIteratorsEqual(a, _Right);
 	}
 
 	public unsafe static void DestroyStringMapPair(std.pair_string_map* a)
@@ -835,16 +816,7 @@ internal partial class Module
 
 	public unsafe static bool StringMapIteratorsEqual(std._Tree_string_map.const_iterator* a, std._Tree_string_map.const_iterator* _Right)
 	{
-		int num;
-		if (*(int*)a == *(int*)_Right)
-		{
-			num = 1;
-		}
-		else
-		{
-			num = 0;
-		}
-		return num != 0;
+		return *(int*)a == *(int*)_Right;
 	}
 
 	public unsafe static std._Tree_nod_string_map._Node* StringMapIteratorNode(std._Tree_string_map.const_iterator* a)
@@ -1080,17 +1052,7 @@ internal partial class Module
 
 	public unsafe static uint StringMapAllocatorMaxSize(std.allocator_pair_string_map* a)
 	{
-		uint num = 134217727U;
-		uint result;
-		if (num > 0U)
-		{
-			result = num;
-		}
-		else
-		{
-			result = 1U;
-		}
-		return result;
+		return 134217727U;
 	}
 
 	public unsafe static std._Tree_nod_string_map._Node* StringMapNodeAllocate(std._Alnod_string_map* a, uint _Count)
@@ -1189,7 +1151,7 @@ internal partial class Module
 
 	public static void InitializeStringMapTimeBaseReciprocal()
 	{
-		gStringMapTimeBaseReciprocal = (double)1 / gStringMapTimeBase;
+		gStringMapTimeBaseReciprocal = 1.0 / gStringMapTimeBase;
 	}
 
 	public static void InitializeStringMapHourSpanInMinutes()
@@ -1199,12 +1161,12 @@ internal partial class Module
 
 	public static void InitializeStringMapPrimaryFactorReciprocal()
 	{
-		gStringMapPrimaryFactorReciprocal = (double)1 / gStringMapPrimaryFactor;
+		gStringMapPrimaryFactorReciprocal = 1.0 / gStringMapPrimaryFactor;
 	}
 
 	public static void InitializeStringMapSecondaryFactorReciprocal()
 	{
-		gStringMapSecondaryFactorReciprocal = (double)1 / gStringMapSecondaryFactor;
+		gStringMapSecondaryFactorReciprocal = 1.0 / gStringMapSecondaryFactor;
 	}
 
 	public static void InitializeStringMapScaledSecondaryReciprocal()
@@ -1214,7 +1176,7 @@ internal partial class Module
 
 	public static void InitializeStringMapTertiaryFactorReciprocal()
 	{
-		gStringMapTertiaryFactorReciprocal = (double)1 / gStringMapTertiaryFactor;
+		gStringMapTertiaryFactorReciprocal = 1.0 / gStringMapTertiaryFactor;
 	}
 
 	public static void InitializeStringMapCombinedRatio()
@@ -1224,7 +1186,7 @@ internal partial class Module
 
 	public static void InitializeStringMapCombinedRatioReciprocal()
 	{
-		gStringMapCombinedRatioReciprocal = (double)1 / gStringMapCombinedRatio;
+		gStringMapCombinedRatioReciprocal = 1.0 / gStringMapCombinedRatio;
 	}
 
 	public static void InitializeStringMapCombinedProduct()
@@ -1234,7 +1196,7 @@ internal partial class Module
 
 	public static void InitializeStringMapCombinedProductReciprocal()
 	{
-		gStringMapCombinedProductReciprocal = (double)1 / gStringMapCombinedProduct;
+		gStringMapCombinedProductReciprocal = 1.0 / gStringMapCombinedProduct;
 	}
 
 	public static void InitializeStringMapBaseLengthTimesTen()
@@ -1244,7 +1206,7 @@ internal partial class Module
 
 	public static void InitializeStringMapBaseLengthTimesTenReciprocal()
 	{
-		gStringMapBaseLengthTimesTenReciprocal = (double)1 / gStringMapBaseLengthTimesTen;
+		gStringMapBaseLengthTimesTenReciprocal = 1.0 / gStringMapBaseLengthTimesTen;
 	}
 
 	public static void InitializeStringMapLengthInFeet()
@@ -1279,7 +1241,7 @@ internal partial class Module
 
 	public static void InitializeAppDelegateTimeBaseReciprocal()
 	{
-		gAppDelegateTimeBaseReciprocal = (double)1 / gAppDelegateTimeBase;
+		gAppDelegateTimeBaseReciprocal = 1.0 / gAppDelegateTimeBase;
 	}
 
 	public static void InitializeAppDelegateHourSpanInMinutes()
@@ -1289,12 +1251,12 @@ internal partial class Module
 
 	public static void InitializeAppDelegatePrimaryFactorReciprocal()
 	{
-		gAppDelegatePrimaryFactorReciprocal = (double)1 / gAppDelegatePrimaryFactor;
+		gAppDelegatePrimaryFactorReciprocal = 1.0 / gAppDelegatePrimaryFactor;
 	}
 
 	public static void InitializeAppDelegateSecondaryFactorReciprocal()
 	{
-		gAppDelegateSecondaryFactorReciprocal = (double)1 / gAppDelegateSecondaryFactor;
+		gAppDelegateSecondaryFactorReciprocal = 1.0 / gAppDelegateSecondaryFactor;
 	}
 
 	public static void InitializeAppDelegateScaledSecondaryReciprocal()
@@ -1304,7 +1266,7 @@ internal partial class Module
 
 	public static void InitializeAppDelegateTertiaryFactorReciprocal()
 	{
-		gAppDelegateTertiaryFactorReciprocal = (double)1 / gAppDelegateTertiaryFactor;
+		gAppDelegateTertiaryFactorReciprocal = 1.0 / gAppDelegateTertiaryFactor;
 	}
 
 	public static void InitializeAppDelegateCombinedRatio()
@@ -1314,7 +1276,7 @@ internal partial class Module
 
 	public static void InitializeAppDelegateCombinedRatioReciprocal()
 	{
-		gAppDelegateCombinedRatioReciprocal = (double)1 / gAppDelegateCombinedRatio;
+		gAppDelegateCombinedRatioReciprocal = 1.0 / gAppDelegateCombinedRatio;
 	}
 
 	public static void InitializeAppDelegateCombinedProduct()
@@ -1324,7 +1286,7 @@ internal partial class Module
 
 	public static void InitializeAppDelegateCombinedProductReciprocal()
 	{
-		gAppDelegateCombinedProductReciprocal = (double)1 / gAppDelegateCombinedProduct;
+		gAppDelegateCombinedProductReciprocal = 1.0 / gAppDelegateCombinedProduct;
 	}
 
 	public static void InitializeAppDelegateBaseLengthTimesTen()
@@ -1334,7 +1296,7 @@ internal partial class Module
 
 	public static void InitializeAppDelegateBaseLengthTimesTenReciprocal()
 	{
-		gAppDelegateBaseLengthTimesTenReciprocal = (double)1 / gAppDelegateBaseLengthTimesTen;
+		gAppDelegateBaseLengthTimesTenReciprocal = 1.0 / gAppDelegateBaseLengthTimesTen;
 	}
 
 	public static void InitializeAppDelegateLengthInFeet()
@@ -1386,7 +1348,7 @@ internal partial class Module
 
 	public static void InitializeOptionKeyTimeBaseReciprocal()
 	{
-		gOptionKeyTimeBaseReciprocal = (double)1 / gOptionKeyTimeBase;
+		gOptionKeyTimeBaseReciprocal = 1.0 / gOptionKeyTimeBase;
 	}
 
 	public static void InitializeOptionKeyHourSpanInMinutes()
@@ -1396,12 +1358,12 @@ internal partial class Module
 
 	public static void InitializeOptionKeyPrimaryFactorReciprocal()
 	{
-		gOptionKeyPrimaryFactorReciprocal = (double)1 / gOptionKeyPrimaryFactor;
+		gOptionKeyPrimaryFactorReciprocal = 1.0 / gOptionKeyPrimaryFactor;
 	}
 
 	public static void InitializeOptionKeySecondaryFactorReciprocal()
 	{
-		gOptionKeySecondaryFactorReciprocal = (double)1 / gOptionKeySecondaryFactor;
+		gOptionKeySecondaryFactorReciprocal = 1.0 / gOptionKeySecondaryFactor;
 	}
 
 	public static void InitializeOptionKeyScaledSecondaryReciprocal()
@@ -1411,7 +1373,7 @@ internal partial class Module
 
 	public static void InitializeOptionKeyTertiaryFactorReciprocal()
 	{
-		gOptionKeyTertiaryFactorReciprocal = (double)1 / gOptionKeyTertiaryFactor;
+		gOptionKeyTertiaryFactorReciprocal = 1.0 / gOptionKeyTertiaryFactor;
 	}
 
 	public static void InitializeOptionKeyCombinedRatio()
@@ -1421,7 +1383,7 @@ internal partial class Module
 
 	public static void InitializeOptionKeyCombinedRatioReciprocal()
 	{
-		gOptionKeyCombinedRatioReciprocal = (double)1 / gOptionKeyCombinedRatio;
+		gOptionKeyCombinedRatioReciprocal = 1.0 / gOptionKeyCombinedRatio;
 	}
 
 	public static void InitializeOptionKeyCombinedProduct()
@@ -1431,7 +1393,7 @@ internal partial class Module
 
 	public static void InitializeOptionKeyCombinedProductReciprocal()
 	{
-		gOptionKeyCombinedProductReciprocal = (double)1 / gOptionKeyCombinedProduct;
+		gOptionKeyCombinedProductReciprocal = 1.0 / gOptionKeyCombinedProduct;
 	}
 
 	public static void InitializeOptionKeyBaseLengthTimesTen()
@@ -1441,7 +1403,7 @@ internal partial class Module
 
 	public static void InitializeOptionKeyBaseLengthTimesTenReciprocal()
 	{
-		gOptionKeyBaseLengthTimesTenReciprocal = (double)1 / gOptionKeyBaseLengthTimesTen;
+		gOptionKeyBaseLengthTimesTenReciprocal = 1.0 / gOptionKeyBaseLengthTimesTen;
 	}
 
 	public static void InitializeOptionKeyLengthInFeet()
@@ -1466,28 +1428,14 @@ internal partial class Module
 
 	public static bool IsOptionKeyDown()
 	{
-		int num;
-		if (Control.ModifierKeys == Keys.Alt)
-		{
-			num = 1;
-		}
-		else
-		{
-			num = 0;
-		}
-		return num != 0;
+		return Control.ModifierKeys == Keys.Alt;
 	}
 
 	public unsafe static byte[] MakeDotNetBuffer(void* inData, int inDataLength)
 	{
-		byte[] result = null;
-		byte[] array;
-		result = (array = new byte[inDataLength]);
-		array.Initialize();
-		byte[] array2 = result;
-		IntPtr source = default(IntPtr);
-		source = new IntPtr(inData);
-		Marshal.Copy(source, array2, 0, inDataLength);
+		byte[] result = new byte[inDataLength];
+		result.Initialize();
+		Marshal.Copy(new IntPtr(inData), result, 0, inDataLength);
 		return result;
 	}
 }

@@ -326,23 +326,10 @@ internal partial class Module
 
     public unsafe static uint ColourToRgb(TColour* a)
     {
-        uint result;
-        uint red;
-        uint green;
-        uint blue;
-        Double redValue = 255.0 * a->r;
-        Double greenValue = 255.0 * a->g;
-        Double blueValue = 255.0 * a->b;
-        red = (uint)redValue;
-        green = (uint)greenValue;
-        blue = (uint)blueValue;
-        red = red << 16;
-        green = green << 8;
-        result = 0;
-        result = result | red;
-        result = result | green;
-        result = result | blue;
-        return result;
+        uint red = (uint)(255.0 * a->r);
+        uint green = (uint)(255.0 * a->g);
+        uint blue = (uint)(255.0 * a->b);
+        return (red << 16) | (green << 8) | blue;
     }
 
     public unsafe static void ColourScale(TColour* a,
@@ -603,30 +590,12 @@ internal partial class Module
 
     public unsafe static uint BroadcasterVectorCapacity(std.vector_TBroadcaster_ptr* a)
     {
-        uint count;
-        if (a->m_head == null)
-        {
-            count = 0;
-        }
-        else
-        {
-            count = (uint)(a->m_end - a->m_head);
-        }
-        return count;
+        return a->m_head == null ? 0U : (uint)(a->m_end - a->m_head);
     }
 
     public unsafe static uint BroadcasterVectorSize(std.vector_TBroadcaster_ptr* a)
     {
-        uint count;
-        if (a->m_head == null)
-        {
-            count = 0;
-        }
-        else
-        {
-            count = (uint)(a->m_tail - a->m_head);
-        }
-        return count;
+        return a->m_head == null ? 0U : (uint)(a->m_tail - a->m_head);
     }
 
     public unsafe static bool BroadcasterVectorBuy(std.vector_TBroadcaster_ptr* a, uint _Capacity)
@@ -700,30 +669,12 @@ internal partial class Module
 
     public unsafe static uint ListenerVectorCapacity(std.vector_TListener_ptr* a)
     {
-        uint count;
-        if (a->m_head == null)
-        {
-            count = 0;
-        }
-        else
-        {
-            count = (uint)(a->m_end - a->m_head);
-        }
-        return count;
+        return a->m_head == null ? 0U : (uint)(a->m_end - a->m_head);
     }
 
     public unsafe static uint ListenerVectorSize(std.vector_TListener_ptr* a)
     {
-        uint count;
-        if (a->m_head == null)
-        {
-            count = 0;
-        }
-        else
-        {
-            count = (uint)(a->m_tail - a->m_head);
-        }
-        return count;
+        return a->m_head == null ? 0U : (uint)(a->m_tail - a->m_head);
     }
 
     public unsafe static bool ListenerVectorBuy(std.vector_TListener_ptr* a, uint _Capacity)

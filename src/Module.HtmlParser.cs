@@ -508,7 +508,7 @@ partial class Module
         int count = 0;
         for (uint index = 0u; index < size; index++)
         {
-            TParagraphItem* item = *(TParagraphItem**)ParagraphItemVectorAt(items, index);
+            TParagraphItem* item = *ParagraphItemVectorAt(items, index);
             if (*((byte*)item + 192) == 0)
             {
                 if (StringVectorIndexOf((std.vector_string*)((byte*)item + 116), inParent, true) >= 0)
@@ -527,7 +527,7 @@ partial class Module
         int count = 0;
         for (uint index = 0u; index < size; index++)
         {
-            TParagraphItem* item = *(TParagraphItem**)ParagraphItemVectorAt(items, index);
+            TParagraphItem* item = *ParagraphItemVectorAt(items, index);
             if (*((byte*)item + 192) == 0)
             {
                 count++;

@@ -596,8 +596,7 @@ internal partial class Module
 
 	public static unsafe uint SeriesPointAllocatorMaxSize(std.allocator_TSeriesPoint* a)
 	{
-		uint ret = 48806446U;
-		return ret > 0U ? ret : 1U;
+		return 48806446U;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
@@ -605,8 +604,7 @@ internal partial class Module
 
 	public static unsafe uint IntAllocatorMaxSize(std.allocator_int* a)
 	{
-		uint ret = 1073741823U;
-		return ret > 0U ? ret : 1U;
+		return 1073741823U;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
@@ -614,8 +612,7 @@ internal partial class Module
 
 	public static unsafe uint GraphLabelAllocatorMaxSize(std.allocator_TGraphLabel* a)
 	{
-		uint ret = 89478485U;
-		return ret > 0U ? ret : 1U;
+		return 89478485U;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
@@ -623,8 +620,7 @@ internal partial class Module
 
 	public static unsafe uint SeriesAllocatorMaxSize(std.allocator_TSeries* a)
 	{
-		uint ret = 8801162U;
-		return ret > 0U ? ret : 1U;
+		return 8801162U;
 	}
 
 	/////////////////////////////////////////////////////////////////////////
