@@ -49,8 +49,7 @@ internal partial class Module
 
 	public static unsafe std._Nonscalar_ptr_iterator_tag GetStringIteratorCategory(std.vector_string.const_iterator* iterator, std.basic_string** element)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	public static unsafe std.basic_string* CopyStringRange(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Dest, std._Nonscalar_ptr_iterator_tag iteratorTag)
@@ -362,8 +361,7 @@ internal partial class Module
 
 	public static unsafe uint PointVectorSize(std.vector_FPoint* self)
 	{
-		int num = ((*(int*)((long)self + 4L) != 0) ? *(int*)((long)self + 8L) - *(int*)((long)self + 4L) >> 4 : 0);
-		return (uint)num;
+		return (uint)((*(int*)((long)self + 4L) != 0) ? *(int*)((long)self + 8L) - *(int*)((long)self + 4L) >> 4 : 0);
 	}
 
 	public static unsafe std.vector_FPoint.iterator* PointVectorBegin(std.vector_FPoint* self, std.vector_FPoint.iterator* iterator)
@@ -466,17 +464,7 @@ internal partial class Module
 
 	public static unsafe uint GetPointAllocatorMaxSize(std.allocator_FPoint* self)
 	{
-		const uint num = uint.MaxValue / 16u;
-		uint result;
-		if (0u < num)
-		{
-			result = num;
-		}
-		else
-		{
-			result = 1u;
-		}
-		return result;
+		return uint.MaxValue / 16u;
 	}
 
 	public static unsafe std.vector_FPoint.const_iterator* InitPointConstIterator(std.vector_FPoint.const_iterator* self, FPoint* _Ptr)
@@ -487,14 +475,12 @@ internal partial class Module
 
 	public static unsafe FPoint* AllocatePointStorage(uint _Count, FPoint* hint)
 	{
-		void* ptr = @new(_Count * 16);
-		return (FPoint*)ptr;
+		return (FPoint*)@new(_Count * 16);
 	}
 
 	public static unsafe std._Nonscalar_ptr_iterator_tag GetPointIteratorCategory(FPoint** first, FPoint** second)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	public static unsafe void DestroyPoints(FPoint* _First, FPoint* _Last, std.allocator_FPoint* _Al, std._Nonscalar_ptr_iterator_tag iteratorTag)
@@ -1061,29 +1047,27 @@ internal partial class Module
 
 	public static unsafe double FolderControllerVisibleHeight(WFolderController* self)
 	{
-		int height = ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Height;
-		if (((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Bottom > ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView).Bottom)
+		int height = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Height;
+		if (TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Bottom > TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView.Bottom)
 		{
-			height -= ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Bottom - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView).Bottom;
+			height -= TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Bottom - TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView.Bottom;
 		}
-		double result = height;
-		return result;
+		return height;
 	}
 
 	public static unsafe bool IsFolderViewHidden(WFolderController* self)
 	{
-		return !((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Visible;
+		return !TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Visible;
 	}
 
 	public static unsafe int FolderControllerMaxFolderTop(WFolderController* self)
 	{
-		int result = ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView).Bottom - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Top - (int)WebViewMinHeight;
-		return result;
+		return TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView.Bottom - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Top - WebViewMinHeight;
 	}
 
 	public static unsafe void FolderControllerSetFolderTop(WFolderController* self, double inFolderTop)
 	{
-		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).SuspendLayout();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.SuspendLayout();
 		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).SuspendLayout();
 		int num = (int)inFolderTop;
 		int num3 = FolderControllerMaxFolderTop(self);
@@ -1100,21 +1084,11 @@ internal partial class Module
 		{
 			num = num2;
 		}
-		int num4;
-		if (num < FolderViewMinHeight)
-		{
-			num4 = (int)FolderViewMinHeight;
-		}
-		else
-		{
-			num4 = num;
-		}
-		int num5 = num4;
-		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Height = num5;
-		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Top = ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView).Bottom - num;
-		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Height = ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).Top - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Top - 1;
-		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).ResumeLayout(true);
-		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView).PerformLayout();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Height = num < FolderViewMinHeight ? FolderViewMinHeight : num;
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Top = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView.Bottom - num;
+		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Height = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Top - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Top - 1;
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.ResumeLayout(true);
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.PerformLayout();
 		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).ResumeLayout(true);
 		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).setFolderArrowImage();
 	}

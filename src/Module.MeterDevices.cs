@@ -11,7 +11,7 @@ internal partial class Module {
     {
       if (outData == null || outDataSize == null)
         return false;
-      *outData = (byte*) BufferData((TBuffer*) ((IntPtr) a + 4));
+      *outData = BufferData((TBuffer*) ((IntPtr) a + 4));
       *outDataSize = BufferDataSize((TBuffer*) ((IntPtr) a + 4));
       return *outData != null && *outDataSize > 0;
     }
@@ -412,7 +412,7 @@ internal partial class Module {
 
     public static unsafe void InitDayRecordsTree(std._Tree_string_TOneDaysBloodSugar* a)
     {
-      *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4) = (std._Tree_nod_string_TOneDaysBloodSugar._Node*) DayRecordsTreeBuyHeadNode(a);
+      *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4) = DayRecordsTreeBuyHeadNode(a);
       *DayRecordsNodeIsNil(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4)) = (sbyte) 1;
       *DayRecordsTreeRoot(a) = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
       *DayRecordsTreeLeftmost(a) = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
@@ -426,7 +426,7 @@ internal partial class Module {
     {
       std._Tree_nod_string_TOneDaysBloodSugar._Node* node = *DayRecordsTreeRootConst(a);
       std._Tree_nod_string_TOneDaysBloodSugar._Node* nodePtr = *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) ((IntPtr) a + 4);
-      while (*DayRecordsNodeIsNil(node) == (sbyte) 0)
+      while (*DayRecordsNodeIsNil(node) == 0)
       {
         if (StringKeyLessThan((std.less_string*) a, DayRecordsNodeKey(node), _Keyval))
         {
@@ -476,16 +476,16 @@ internal partial class Module {
 
     public static unsafe void DayRecordsIteratorStepForward(std._Tree_string_TOneDaysBloodSugar.const_iterator* a)
     {
-      if (*DayRecordsNodeIsNil(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a) != (sbyte) 0)
+      if (*DayRecordsNodeIsNil(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a) != 0)
         return;
-      if (*DayRecordsNodeIsNil(*DayRecordsNodeRight(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == (sbyte) 0)
+      if (*DayRecordsNodeIsNil(*DayRecordsNodeRight(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == 0)
       {
         *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = DayRecordsTreeMinNode(*DayRecordsNodeRight(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a));
       }
       else
       {
         std._Tree_nod_string_TOneDaysBloodSugar._Node* node;
-        while (*DayRecordsNodeIsNil(node = *DayRecordsNodeParent(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == (sbyte) 0 && *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a == *DayRecordsNodeRight(node))
+        while (*DayRecordsNodeIsNil(node = *DayRecordsNodeParent(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == 0 && *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a == *DayRecordsNodeRight(node))
           *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = node;
         *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = node;
       }
@@ -508,7 +508,7 @@ internal partial class Module {
     {
       std._Tree_nod_string_TOneDaysBloodSugar._Node* node = *DayRecordsNodeRight(_Wherenode);
       *DayRecordsNodeRight(_Wherenode) = *DayRecordsNodeLeft(node);
-      if (*DayRecordsNodeIsNil(*DayRecordsNodeLeft(node)) == (sbyte) 0)
+      if (*DayRecordsNodeIsNil(*DayRecordsNodeLeft(node)) == 0)
         *DayRecordsNodeParent(*DayRecordsNodeLeft(node)) = _Wherenode;
       *DayRecordsNodeParent(node) = *DayRecordsNodeParent(_Wherenode);
       if (_Wherenode == *DayRecordsTreeRoot(a))
@@ -524,7 +524,7 @@ internal partial class Module {
     public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* DayRecordsTreeMinNode(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode)
     {
       std._Tree_nod_string_TOneDaysBloodSugar._Node* node = _Pnode;
-      for (; *DayRecordsNodeIsNil(*DayRecordsNodeLeft(node)) == (sbyte) 0; node = *DayRecordsNodeLeft(node))
+      for (; *DayRecordsNodeIsNil(*DayRecordsNodeLeft(node)) == 0; node = *DayRecordsNodeLeft(node))
         _Pnode = *DayRecordsNodeLeft(node);
       return _Pnode;
     }
@@ -537,7 +537,7 @@ internal partial class Module {
     {
       std._Tree_nod_string_TOneDaysBloodSugar._Node* node = *DayRecordsNodeLeft(_Wherenode);
       *DayRecordsNodeLeft(_Wherenode) = *DayRecordsNodeRight(node);
-      if (*DayRecordsNodeIsNil(*DayRecordsNodeRight(node)) == (sbyte) 0)
+      if (*DayRecordsNodeIsNil(*DayRecordsNodeRight(node)) == 0)
         *DayRecordsNodeParent(*DayRecordsNodeRight(node)) = _Wherenode;
       *DayRecordsNodeParent(node) = *DayRecordsNodeParent(_Wherenode);
       if (_Wherenode == *DayRecordsTreeRoot(a))
@@ -558,7 +558,7 @@ internal partial class Module {
 
     public static unsafe void EraseDayRecordsSubtree(std._Tree_string_TOneDaysBloodSugar* a, std._Tree_nod_string_TOneDaysBloodSugar._Node* _Rootnode)
     {
-      while (*DayRecordsNodeIsNil(_Rootnode) == (sbyte) 0)
+      while (*DayRecordsNodeIsNil(_Rootnode) == 0)
       {
         std._Tree_nod_string_TOneDaysBloodSugar._Node* node = _Rootnode;
         EraseDayRecordsSubtree(a, *DayRecordsNodeRight(_Rootnode));
@@ -570,7 +570,7 @@ internal partial class Module {
 
     public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* DayRecordsTreeMaxNode(std._Tree_nod_string_TOneDaysBloodSugar._Node* _Pnode)
     {
-      while (*DayRecordsNodeIsNil(*DayRecordsNodeRight(_Pnode)) == (sbyte) 0)
+      while (*DayRecordsNodeIsNil(*DayRecordsNodeRight(_Pnode)) == 0)
         _Pnode = *DayRecordsNodeRight(_Pnode);
       return _Pnode;
     }
@@ -588,15 +588,14 @@ internal partial class Module {
 
     public static unsafe uint DayRecordsAllocatorMaxSize(std.allocator_pair_string_TOneDaysBloodSugar* a)
     {
-      uint num = 24970740;
-      return num <= 1U ? 1U : num;
+      return 24970740;
     }
 
     public static unsafe std._Tree_nod_string_TOneDaysBloodSugar._Node* AllocateDayRecordsNodes(
       std._Alnod_string_TOneDaysBloodSugar* a,
       uint _Count)
     {
-      return AllocateDayRecordsNodeStorage(_Count, (std._Tree_nod_string_TOneDaysBloodSugar._Node*) null);
+      return AllocateDayRecordsNodeStorage(_Count, null);
     }
 
     public static unsafe void DestroyDayRecordsNode(std._Alnod_string_TOneDaysBloodSugar* a, std._Tree_nod_string_TOneDaysBloodSugar._Node* _Ptr) => DestructDayRecordsNode(_Ptr);
@@ -605,18 +604,18 @@ internal partial class Module {
 
     public static unsafe void DayRecordsIteratorStepBack(std._Tree_string_TOneDaysBloodSugar.const_iterator* a)
     {
-      if (*DayRecordsNodeIsNil(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a) != (sbyte) 0)
+      if (*DayRecordsNodeIsNil(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a) != 0)
         *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = *DayRecordsNodeRight(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a);
-      else if (*DayRecordsNodeIsNil(*DayRecordsNodeLeft(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == (sbyte) 0)
+      else if (*DayRecordsNodeIsNil(*DayRecordsNodeLeft(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == 0)
       {
         *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = DayRecordsTreeMaxNode(*DayRecordsNodeLeft(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a));
       }
       else
       {
         std._Tree_nod_string_TOneDaysBloodSugar._Node* node;
-        while (*DayRecordsNodeIsNil(node = *DayRecordsNodeParent(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == (sbyte) 0 && *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a == *DayRecordsNodeLeft(node))
+        while (*DayRecordsNodeIsNil(node = *DayRecordsNodeParent(*(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a)) == 0 && *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a == *DayRecordsNodeLeft(node))
           *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = node;
-        if (*DayRecordsNodeIsNil(node) != (sbyte) 0)
+        if (*DayRecordsNodeIsNil(node) != 0)
           return;
         *(std._Tree_nod_string_TOneDaysBloodSugar._Node**) a = node;
       }
