@@ -12,11 +12,8 @@ internal partial class Module
     
     public static unsafe std.basic_string* StringConvertedFrom(std.basic_string* a, std.basic_string* src)
     {
-        uint b = 0u;
         InitStringFrom(a, src);
-        b = b | 1u;
-        std.basic_string* c = a;
-        return c;
+        return a;
     }
     
     
@@ -45,8 +42,7 @@ internal partial class Module
     /// </summary>
     public static unsafe int StringCountSpaces(std.basic_string* inString)
     {
-        int spaceCount = StringCountChar(inString, 32);
-        return spaceCount;
+        return StringCountChar(inString, 32);
     }
     
     /// <summary>
@@ -76,8 +72,7 @@ internal partial class Module
     /// </summary>
     public static unsafe ushort* UTF8ToXMLChWideText(UTF8ToXMLCh* a)
     {
-        ushort* b = *(ushort**)((nint)a + 4);
-        return b;
+        return *(ushort**)((nint)a + 4);
     }
     
     
@@ -88,8 +83,7 @@ internal partial class Module
     
     public static unsafe sbyte* XMLChToUTF8Text(XMLChToUTF8* a)
     {
-        sbyte* b = *(sbyte**)a;
-        return b;
+        return *(sbyte**)a;
     }
     
     public static unsafe void InitGlobalUIntFromPointer()
@@ -100,14 +94,12 @@ internal partial class Module
     
     public static unsafe sbyte* DerefStringIterator(std.basic_string.iterator* a)
     {
-        sbyte* b = DerefStringConstIterator((std.basic_string.const_iterator*)a);
-        return b;
+        return DerefStringConstIterator((std.basic_string.const_iterator*)a);
     }
     
     public static unsafe sbyte* DerefStringConstIterator(std.basic_string.const_iterator* a)
     {
-        sbyte* b = *(sbyte**)a;
-        return b;
+        return *(sbyte**)a;
     }
     
     /// <summary>
@@ -116,15 +108,13 @@ internal partial class Module
     public static unsafe std.vector_string.const_iterator* AdvanceStringVectorConstIterator(std.vector_string.const_iterator* a, int _Off)
     {
         *(int*)a = *(int*)a + _Off * 28;
-        std.vector_string.const_iterator* b = a;
-        return b;
+        return a;
     }
     
     public static unsafe std.basic_string.iterator* IncrementStringIterator(std.basic_string.iterator* a)
     {
         *(int*)a = *(int*)a + 1;
-        std.basic_string.iterator* b = a;
-        return b;
+        return a;
     }
     
     /// <summary>
@@ -133,15 +123,13 @@ internal partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool StringIteratorsEqual(std.basic_string.const_iterator* a, std.basic_string.const_iterator* _Right)
     {
-        byte b = (byte)(*(int*)a == *(int*)_Right ? 1 : 0);
-        return b != 0;
+        return *(int*)a == *(int*)_Right;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool StringIteratorsDiffer(std.basic_string.const_iterator* a, std.basic_string.const_iterator* _Right)
     {
-        byte b = (byte)(!StringIteratorsEqual(a, _Right) ? 1 : 0);
-        return b != 0;
+        return !StringIteratorsEqual(a, _Right);
     }
     
     /// <summary>
@@ -255,27 +243,22 @@ internal partial class Module
     
     public static unsafe int DateTimeWeekday(OblarelDateTime* a)
     {
-        int b = *(int*)((nint)a + 40);
-        return b;
+        return *(int*)((nint)a + 40);
     }
     
     
     public static unsafe OblarelDateTime* DateTimeCopyFromLocal(OblarelDateTime* a,
                                                  OblarelDateTime* inDateTimeLocal)
     {
-        uint b = 0u;
         DateTimeSetComponents(a, DateTimeYear(inDateTimeLocal), DateTimeMonth(inDateTimeLocal), DateTimeDay(inDateTimeLocal),
              DateTimeHour(inDateTimeLocal), DateTimeMinute(inDateTimeLocal), DateTimeSecond(inDateTimeLocal));
-        b = b | 1u;
-        OblarelDateTime* c = a;
-        return c;
+        return a;
     }
     
     public static unsafe double DateTimeDifferenceDays(OblarelDateTime* inDateTime1,
                                      OblarelDateTime* inDateTime2)
     {
-        double a = DateTimeJulian(inDateTime1) - DateTimeJulian(inDateTime2);
-        return a;
+        return DateTimeJulian(inDateTime1) - DateTimeJulian(inDateTime2);
     }
     
     /// <summary>
@@ -285,8 +268,7 @@ internal partial class Module
     {
         double a = CurrentUnixSeconds();
         
-        double b = a / gSecondsPerDay + gJulianDateOf1970;
-        return b;
+        return a / gSecondsPerDay + gJulianDateOf1970;
     }
     
     /// <summary>
@@ -334,9 +316,7 @@ internal partial class Module
             }
         }
         
-        double e = b;
-        
-        return e;
+        return b;
     }
     
     /// <summary>
@@ -404,11 +384,11 @@ internal partial class Module
         
         double r, t;
         
-        double @as = 588829d;
+        double centuryCorrectionStart = 588829d;
         
         // The correction 2 - e + floor(e / 4) is added only when d + 31 * (m + 12 * y) reaches
         // 588829. The test uses the adjusted y, not c.
-        if (d + 31d * (m + 12d * y) >= @as)
+        if (d + 31d * (m + 12d * y) >= centuryCorrectionStart)
         {
             e = floor(0.01 * c);
             a = a + (2d - e + floor(0.25 * e));
@@ -427,9 +407,7 @@ internal partial class Module
         t = b + (mn + s / 60d) / 60d / 24d;
         r = a + t;
         
-        double by = r;
-        
-        return by;
+        return r;
     }
     
     /// <summary>
@@ -459,33 +437,33 @@ internal partial class Module
             
             double y;
             
-            int @as, by, @do, id;
+            int yearDays, by, correctedDay, id;
             
-            double @if;
+            double seconds;
             
             // This is the part of the civil day since midnight, always in [0, 1). Hours, minutes
             // and seconds are all taken from it.
-            double @in = inJulianDate + 0.5 - c;
+            double dayFraction = inJulianDate + 0.5 - c;
             
-            @do = c;
+            correctedDay = c;
             
-            // The century correction is applied only from this day number onward. Below it, @do
-            // stays equal to c. This mirrors the 588829 test in JulianDateFromParts.
+            // The century correction is applied only from this day number onward. Below it,
+            // correctedDay stays equal to c. This mirrors the 588829 test in JulianDateFromParts.
             if (c >= 2299161)
             {
                 by = (int)((c - 1.86721625e+06) / 36524.25);
-                @do = c + 1 + by - (by >> 2);
+                correctedDay = c + 1 + by - (by >> 2);
             }
             
-            m = @do + 1524;
+            m = correctedDay + 1524;
             
             h = (int)((m - 122.1) / 365.25);
             
-            @as = (int)(h * 365.25);
+            yearDays = (int)(h * 365.25);
             
-            e = (int)((m - @as) / 30.6001);
+            e = (int)((m - yearDays) / 30.6001);
             
-            g = m - @as - (int)(e * 30.6001);
+            g = m - yearDays - (int)(e * 30.6001);
             
             // e counts months from March, so e of 14 or 15 gives January or February. This is why
             // the year below is one higher for those months.
@@ -530,7 +508,7 @@ internal partial class Module
             
             // Example: a fraction of 0.75 gives 18.0 hours, so t = 18, r = 0 and seconds = 0.
             // Seconds keep their fraction as a double.
-            y = @in * 24d;
+            y = dayFraction * 24d;
             
             t = (int)y;
             
@@ -538,7 +516,7 @@ internal partial class Module
             
             r = (int)s;
             
-            @if = (s - r) * 60d;
+            seconds = (s - r) * 60d;
             
             // Weekday is (day number + 1) mod 7. c is never negative here, so id is always in
             // 0..6. The fields are then written at +8 year, +12 month, +16 day, +20 hour, +24
@@ -555,7 +533,7 @@ internal partial class Module
             
             *(int*)((nint)a + 24) = r;
             
-            *(double*)((nint)a + 32) = @if;
+            *(double*)((nint)a + 32) = seconds;
             
             *(int*)((nint)a + 40) = id;
         }
@@ -584,17 +562,14 @@ internal partial class Module
         
         DateTimeNormalise(a);
         
-        OblarelDateTime* b = a;
-        
-        return b;
+        return a;
     }
     
     public static unsafe OblarelDateTime* DateTimeAssign(OblarelDateTime* a,
                                                  double inJulian)
     {
         DateTimeSetJulian(a, inJulian);
-        OblarelDateTime* b = a;
-        return b;
+        return a;
     }
     
     /// <summary>
@@ -615,17 +590,8 @@ internal partial class Module
         
         b = DateTimeJulian(inDateTime);
         
-        int d;
         // Two instants count as equal when their Julian dates differ by less than gDateTimeTolerance days.
-        if (fabs(c - b) < gDateTimeTolerance)
-        {
-            d = 1;
-        }
-        else
-        {
-            d = 0;
-        }
-        return d != 0;
+        return fabs(c - b) < gDateTimeTolerance;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -634,43 +600,29 @@ internal partial class Module
     {
         double b = DateTimeJulian(a);
         
-        int c;
-        if (fabs(b - inJulian) < gDateTimeTolerance)
-        {
-            c = 1;
-        }
-        else
-        {
-            c = 0;
-        }
-        return c != 0;
+        return fabs(b - inJulian) < gDateTimeTolerance;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool DateTimeNotEquals(OblarelDateTime* a,
                                    OblarelDateTime* inDateTime)
     {
-        byte b = (byte)(!DateTimeEquals(a, inDateTime) ? 1 : 0);
-        return b != 0;
+        return !DateTimeEquals(a, inDateTime);
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool DateTimeNotEquals(OblarelDateTime* a,
                                    double inJulian)
     {
-        byte b = (byte)(!DateTimeEquals(a, inJulian) ? 1 : 0);
-        return b != 0;
+        return !DateTimeEquals(a, inJulian);
     }
     
     public static unsafe std.basic_string* DateTimeToStringWithAccuracy(OblarelDateTime* a,
                                      std.basic_string* b,
                                      std.basic_string* inDateAccuracy)
     {
-        uint c = 0u;
         DateTimeFormatWithAccuracy(b, a, inDateAccuracy);
-        c = c | 1u;
-        std.basic_string* d = b;
-        return d;
+        return b;
     }
     
     /// <summary>
@@ -679,17 +631,7 @@ internal partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool DateTimeYearInRange(OblarelDateTime* a)
     {
-        int b;
-        
-        if (*(int*)((nint)a + 8) > 3000 || *(int*)((nint)a + 8) < 500)
-        {
-            b = 0;
-        }
-        else
-        {
-            b = 1;
-        }
-        return b != 0;
+        return !(*(int*)((nint)a + 8) > 3000 || *(int*)((nint)a + 8) < 500);
     }
     
     /// <summary>
@@ -722,8 +664,7 @@ internal partial class Module
             b = b - 1;
         }
         
-        int d = b;
-        return d;
+        return b;
     }
     
     /// <summary>
@@ -747,8 +688,7 @@ internal partial class Module
             b = b - 1;
         }
         
-        int d = b;
-        return d;
+        return b;
     }
     
     /// <summary>
@@ -758,8 +698,7 @@ internal partial class Module
     public static unsafe double DateTimeSecondsSince1970(OblarelDateTime* a)
     {
         double b = DateTimeJulian(a);
-        double c = (b - gJulianDateOf1970) * gSecondsPerDay;
-        return c;
+        return (b - gJulianDateOf1970) * gSecondsPerDay;
     }
     
     public static unsafe void DateTimeSetSecondsSince1970(OblarelDateTime* a,
@@ -771,9 +710,7 @@ internal partial class Module
     
     public static unsafe double DateTimeJulian(OblarelDateTime* a)
     {
-        double b = JulianDateFromParts(*(int*)((nint)a + 8), *(int*)((nint)a + 12), *(int*)((nint)a + 16), *(int*)((nint)a + 20), *(int*)((nint)a + 24), *(double*)((nint)a + 32));
-        double c = b;
-        return c;
+        return JulianDateFromParts(*(int*)((nint)a + 8), *(int*)((nint)a + 12), *(int*)((nint)a + 16), *(int*)((nint)a + 20), *(int*)((nint)a + 24), *(double*)((nint)a + 32));
     }
     
     public static unsafe void DateTimeSetNow(OblarelDateTime* a)
@@ -789,21 +726,8 @@ internal partial class Module
     public static unsafe bool DateTimeSameDay(OblarelDateTime* a,
                                    OblarelDateTime* inDate)
     {
-        int b;
-        
-        if (DateTimeYear(inDate) == DateTimeYear(a) && DateTimeMonth(inDate) == DateTimeMonth(a) &&
-            DateTimeDay(inDate) == DateTimeDay(a))
-        {
-            b = 1;
-        }
-        else
-        {
-            b = 0;
-        }
-        
-        byte c = (byte)b;
-        
-        return c != 0;
+        return DateTimeYear(inDate) == DateTimeYear(a) && DateTimeMonth(inDate) == DateTimeMonth(a) &&
+            DateTimeDay(inDate) == DateTimeDay(a);
     }
     
     /// <summary>
@@ -1053,19 +977,15 @@ internal partial class Module
     
     public static unsafe void* CurlEasyHandle(TCurl* a)
     {
-        void* b = *(void**)a;
-        return b;
+        return *(void**)a;
     }
     
     
     public static unsafe std.basic_string* CurlBuffer28Text(TCurl* a,
                                      std.basic_string* b)
     {
-        uint c = 0u;
         StringConstruct(b, *(int*)((nint)a + 28));
-        c = c | 1u;
-        std.basic_string* d = b;
-        return d;
+        return b;
     }
     
     public static unsafe void DestroyCurlGlobal(TCurlGlobal* a)
@@ -1122,8 +1042,7 @@ internal partial class Module
             *(int*)((nint)a + 4) = *(int*)((nint)a + 4) + (int)b;
         }
         
-        uint d = b;
-        return d;
+        return b;
     }
     
     public static unsafe void DownloadTopicLinksForwardToRequest(TDownloadTopicLinks* a)
@@ -1144,8 +1063,7 @@ internal partial class Module
             delete((void*)a);
         }
         
-        TCurl* c = a;
-        return (void*)c;
+        return (void*)a;
     }
     
     /// <summary>
@@ -1161,15 +1079,13 @@ internal partial class Module
             delete((void*)a);
         }
         
-        std.vector_XmlDocument* c = a;
-        return (void*)c;
+        return (void*)a;
     }
     
     
     public static unsafe std.basic_string* DerefStringVectorIterator(std.vector_string.iterator* a)
     {
-        std.basic_string* b = StringVectorIteratorValue(a);
-        return b;
+        return StringVectorIteratorValue(a);
     }
     
     public static unsafe void DestroyXmlDocumentVector(std.vector_XmlDocument* a)
@@ -1218,16 +1134,14 @@ internal partial class Module
                                                std.vector_XmlDocument.iterator* b)
     {
         InitXmlDocumentIterator(b, *(DbXml.XmlDocument**)((nint)a + 4));
-        std.vector_XmlDocument.iterator* c = b;
-        return c;
+        return b;
     }
     
     public static unsafe std.vector_XmlDocument.iterator* XmlDocumentVectorEnd(std.vector_XmlDocument* a,
                                                std.vector_XmlDocument.iterator* b)
     {
         InitXmlDocumentIterator(b, *(DbXml.XmlDocument**)((nint)a + 8));
-        std.vector_XmlDocument.iterator* c = b;
-        return c;
+        return b;
     }
     
     
@@ -1244,11 +1158,11 @@ internal partial class Module
         
         *(int*)((nint)a + 12) = 0;
         
-        int b;
+        bool b;
         
         if (_Capacity == 0u)
         {
-            b = 0;
+            b = false;
         }
         else
         {
@@ -1265,10 +1179,10 @@ internal partial class Module
                 *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 8;
             }
             
-            b = 1;
+            b = true;
         }
         
-        return b != 0;
+        return b;
     }
     
     /// <summary>
@@ -1322,15 +1236,12 @@ internal partial class Module
     
     public static unsafe DbXml.XmlDocument* DerefXmlDocumentIterator(std.vector_XmlDocument.iterator* a)
     {
-        DbXml.XmlDocument* b = DerefXmlDocumentConstIterator((std.vector_XmlDocument.const_iterator*)a);
-        return b;
+        return DerefXmlDocumentConstIterator((std.vector_XmlDocument.const_iterator*)a);
     }
     
     public static unsafe uint XmlDocumentVectorMaxSize(std.vector_XmlDocument* a)
     {
-        uint b = XmlDocumentAllocatorMaxSize((std.allocator_XmlDocument*)a);
-        
-        return b;
+        return XmlDocumentAllocatorMaxSize((std.allocator_XmlDocument*)a);
     }
     
     public static unsafe void DestroyXmlDocumentRange(std.vector_XmlDocument* a,
@@ -1358,9 +1269,7 @@ internal partial class Module
     public static unsafe DbXml.XmlDocument* AllocateXmlDocuments(std.allocator_XmlDocument* a,
                                                  uint _Count)
     {
-        DbXml.XmlDocument* b = AllocateXmlDocumentStorage(_Count, null);
-        
-        return b;
+        return AllocateXmlDocumentStorage(_Count, null);
     }
     
     [System.Runtime.CompilerServices.SpecialName]
@@ -1378,33 +1287,20 @@ internal partial class Module
                                                int _Off)
     {
         *(int*)a = *(int*)a + _Off * 8;
-        std.vector_XmlDocument.iterator* b = a;
-        return b;
+        return a;
     }
     
     public static unsafe DbXml.XmlDocument* DerefXmlDocumentConstIterator(std.vector_XmlDocument.const_iterator* a)
     {
-        DbXml.XmlDocument* b = *(DbXml.XmlDocument**)a;
-        return b;
+        return *(DbXml.XmlDocument**)a;
     }
     
     /// <summary>
     /// 536870911 * 8 = 4294967288, the largest element count whose byte size still fits in 32 bits.
-    /// The 0u &lt; b test always picks it.
     /// </summary>
     public static unsafe uint XmlDocumentAllocatorMaxSize(std.allocator_XmlDocument* a)
     {
-        uint b = 536870911u;
-        uint c;
-        if (0u < b)
-        {
-            c = b;
-        }
-        else
-        {
-            c = 1u;
-        }
-        return c;
+        return 536870911u;
     }
     
     [System.Runtime.CompilerServices.SpecialName]
@@ -1422,8 +1318,7 @@ internal partial class Module
     public static unsafe int XmlDocumentIteratorDistance(std.vector_XmlDocument.const_iterator* a,
                                   std.vector_XmlDocument.const_iterator* _Right)
     {
-        int b = *(int*)a - *(int*)_Right >> 3;
-        return b;
+        return *(int*)a - *(int*)_Right >> 3;
     }
     
     public static unsafe DbXml.XmlDocument* XmlDocumentVectorUninitCopy(std.vector_XmlDocument* a,
@@ -1431,8 +1326,7 @@ internal partial class Module
                                                  DbXml.XmlDocument* _Last,
                                                  DbXml.XmlDocument* _Ptr)
     {
-        DbXml.XmlDocument* b = UninitCopyXmlDocuments(_First, _Last, _Ptr, (std.allocator_XmlDocument*)a);
-        return b;
+        return UninitCopyXmlDocuments(_First, _Last, _Ptr, (std.allocator_XmlDocument*)a);
     }
     
     
@@ -1453,16 +1347,13 @@ internal partial class Module
     public static unsafe DbXml.XmlDocument* AllocateXmlDocumentStorage(uint _Count,
                                                  DbXml.XmlDocument* __unnamed001)
     {
-        void* a = @new(_Count * 8u);
-        return (DbXml.XmlDocument*)a;
+        return (DbXml.XmlDocument*)@new(_Count * 8u);
     }
     
     public static unsafe std._Nonscalar_ptr_iterator_tag XmlDocumentPtrCategory(DbXml.XmlDocument** __unnamed000,
                                                               DbXml.XmlDocument** __unnamed001)
     {
-        std._Nonscalar_ptr_iterator_tag a;
-        std._Nonscalar_ptr_iterator_tag b = a;
-        return b;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
     
     
@@ -1498,9 +1389,7 @@ internal partial class Module
             XmlDocumentAssign(_Dest, _Last);
         }
         
-        DbXml.XmlDocument* a = _Dest;
-        
-        return a;
+        return _Dest;
     }
     
     public static unsafe void ConstructXmlDocumentAt(std.allocator_XmlDocument* a,
@@ -1541,9 +1430,7 @@ internal partial class Module
             *_errno() = 9;
         }
         
-        int b = a;
-        
-        return b;
+        return a;
     }
     
     /// <summary>
@@ -1581,9 +1468,7 @@ internal partial class Module
             *_errno() = 9;
         }
         
-        dirent* b = a;
-        
-        return b;
+        return a;
     }
     
     
@@ -1799,26 +1684,19 @@ internal partial class Module
     public static unsafe DbXml.XmlModify* QueryMachineCreateModify(TDOMNodeXPathQueryMachine* a,
                                                DbXml.XmlModify* b)
     {
-        uint c = 0u;
         XmlManagerCreateModify((DbXml.XmlManager*)((nint)a + 52), b);
-        c = c | 1u;
-        DbXml.XmlModify* d = b;
-        return d;
+        return b;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool XmlValueIsDocument(DbXml.XmlValue* inValue)
     {
-        bool a = XmlValueHoldsDocument(inValue);
-        return a;
+        return XmlValueHoldsDocument(inValue);
     }
     
     public static unsafe DbXml.XmlDocument* NewXmlDocumentFromGlobal(DbXml.XmlDocument* a)
     {
-        uint b = 0u;
         XmlDocumentInitFromGlobal(XmlDocumentInitArgument, a);
-        b = b | 1u;
-        DbXml.XmlDocument* c = a;
-        return c;
+        return a;
     }
 }

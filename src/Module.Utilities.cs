@@ -3,9 +3,9 @@ internal partial class Module {
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
-        int succeeded;
+        bool succeeded;
         if (_Capacity == 0u) {
-            succeeded = 0;
+            succeeded = false;
         } else {
             if (BackForwardVectorMaxSize(a) < _Capacity) {
                 BackForwardVectorLengthError(a);
@@ -14,9 +14,9 @@ internal partial class Module {
                 *(int*)((nint)a + 8) = *(int*)((nint)a + 4);
                 *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 56;
             }
-            succeeded = 1;
+            succeeded = true;
         }
-        return succeeded != 0;
+        return succeeded;
     }
     public static unsafe void TidyBackForwardVector(std.vector_BackForwardEntry* a) {
         if (*(int*)((nint)a + 4) != 0) {
@@ -41,12 +41,10 @@ internal partial class Module {
         return a;
     }
     public static unsafe bool BackForwardIteratorsDiffer(std.vector_BackForwardEntry.const_iterator* a, std.vector_BackForwardEntry.const_iterator* _Right) {
-        bool result = 0 == (BackForwardIteratorsEqual(a, _Right) ? 1u : 0u);
-        return result;
+        return !BackForwardIteratorsEqual(a, _Right);
     }
     public static unsafe bool BackForwardIteratorsEqual(std.vector_BackForwardEntry.const_iterator* a, std.vector_BackForwardEntry.const_iterator* _Right) {
-        bool result = *(int*)a == *(int*)_Right;
-        return result;
+        return *(int*)a == *(int*)_Right;
     }
     public static void InitializeMessageSenderMinuteRate() {
         gMessageSenderMinuteRate = gMessageSenderHourlyRate / 60d;
@@ -107,19 +105,16 @@ internal partial class Module {
         if ((b & 1u) != 0u) {
             delete((void*)a);
         }
-        TMessageSender* self = a;
-        return (void*)self;
+        return (void*)a;
     }
     public static unsafe void DestroyMessageSender(TMessageSender* a) {
         FreeObjectHandle((ManagedObjectHandle*)a);
     }
     public static unsafe int TabDelimitedFileField4(TTabDeimitedFile* a) {
-        int result = *(int*)((nint)a + 4);
-        return result;
+        return *(int*)((nint)a + 4);
     }
     public static unsafe int TabDelimitedFileField8(TTabDeimitedFile* a) {
-        int result = *(int*)((nint)a + 8);
-        return result;
+        return *(int*)((nint)a + 8);
     }
     public static void InitializeStringTableMinuteRate() {
         gStringTableMinuteRate = gStringTableHourlyRate / 60d;
@@ -176,7 +171,7 @@ internal partial class Module {
         gStringTableFractionComplement = 1d - gStringTableFraction;
     }
     public static unsafe bool IsEmpty(DbXml.XmlDocument* inDoc) {
-        return 0 == (HasContent(inDoc) ? 1u : 0u);
+        return !HasContent(inDoc);
     }
     public static unsafe void DestroyStringTable(std.vector_vector_string* a) {
         TidyStringTable(a);
@@ -185,9 +180,9 @@ internal partial class Module {
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
-        int succeeded;
+        bool succeeded;
         if (_Capacity == 0u) {
-            succeeded = 0;
+            succeeded = false;
         } else {
             if (StringTableMaxSize(a) < _Capacity) {
                 StringTableLengthError(a);
@@ -196,9 +191,9 @@ internal partial class Module {
                 *(int*)((nint)a + 8) = *(int*)((nint)a + 4);
                 *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 16;
             }
-            succeeded = 1;
+            succeeded = true;
         }
-        return succeeded != 0;
+        return succeeded;
     }
     public static unsafe void TidyStringTable(std.vector_vector_string* a) {
         if (*(int*)((nint)a + 4) != 0) {
@@ -219,8 +214,7 @@ internal partial class Module {
         return a;
     }
     public static unsafe uint StringTableMaxSize(std.vector_vector_string* a) {
-        uint maxSize = StringTableAllocatorMaxSize((std.allocator_vector_string*)a);
-        return maxSize;
+        return StringTableAllocatorMaxSize((std.allocator_vector_string*)a);
     }
     public static unsafe void DestroyStringTableRange(std.vector_vector_string* a, std.vector_string* _First, std.vector_string* _Last) {
         DestroyStringVectors(_First, _Last, (std.allocator_vector_string*)a, StringVectorPtrCategory(&_First, &_Last));
@@ -229,27 +223,16 @@ internal partial class Module {
         delete((void*)_Ptr);
     }
     public static unsafe std.vector_string* AllocateStringVectors(std.allocator_vector_string* a, uint _Count) {
-        std.vector_string* items = AllocateStringVectorStorage(_Count, null);
-        return items;
+        return AllocateStringVectorStorage(_Count, null);
     }
     public static unsafe uint StringTableAllocatorMaxSize(std.allocator_vector_string* a) {
-        uint maxCount = 268435455u;
-        uint result;
-        if (0u < maxCount) {
-            result = maxCount;
-        } else {
-            result = 1u;
-        }
-        return result;
+        return 268435455u;
     }
     public static unsafe std.vector_string* AllocateStringVectorStorage(uint _Count, std.vector_string* __unnamed001) {
-        void* memory = @new(_Count * 16u);
-        return (std.vector_string*)memory;
+        return (std.vector_string*)@new(_Count * 16u);
     }
     public static unsafe std._Nonscalar_ptr_iterator_tag StringVectorPtrCategory(std.vector_string** __unnamed000, std.vector_string** __unnamed001) {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        std._Nonscalar_ptr_iterator_tag result = tag;
-        return result;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
     public static unsafe void DestroyStringVectors(std.vector_string* _First, std.vector_string* _Last, std.allocator_vector_string* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
         while ((nint)_First != (nint)_Last) {
@@ -268,8 +251,7 @@ internal partial class Module {
         if ((b & 1u) != 0u) {
             delete((void*)a);
         }
-        std.vector_string* self = a;
-        return (void*)self;
+        return (void*)a;
     }
     public static void InitializeBufferMinuteRate() {
         gBufferMinuteRate = gBufferHourlyRate / 60d;
@@ -326,12 +308,10 @@ internal partial class Module {
         gBufferFractionComplement = 1d - gBufferFraction;
     }
     public static unsafe int BufferAllocatedSize(TBuffer* a) {
-        int bufferSize = *(int*)((nint)a + 8);
-        return bufferSize;
+        return *(int*)((nint)a + 8);
     }
     public static unsafe int BufferGrowBy(TBuffer* a, int inBufferSize) {
-        int result = BufferSetSize(a, BufferAllocatedSize(a) + inBufferSize);
-        return result;
+        return BufferSetSize(a, BufferAllocatedSize(a) + inBufferSize);
     }
     public static unsafe byte* BufferWritePointer(TBuffer* a) {
         int address = *(int*)((nint)a + 4) + *(int*)((nint)a + 12);
@@ -341,20 +321,16 @@ internal partial class Module {
         if (BufferFreeSpace(a) < inDataSize) {
             BufferGrowBy(a, inDataSize - BufferFreeSpace(a));
         }
-        int available = BufferFreeSpace(a);
-        return available;
+        return BufferFreeSpace(a);
     }
     public static unsafe int BufferFreeSpace(TBuffer* a) {
-        int available = *(int*)((nint)a + 8) - *(int*)((nint)a + 12);
-        return available;
+        return *(int*)((nint)a + 8) - *(int*)((nint)a + 12);
     }
     public static unsafe int BufferDataSize(TBuffer* a) {
-        int dataSize = *(int*)((nint)a + 12);
-        return dataSize;
+        return *(int*)((nint)a + 12);
     }
     public static unsafe int BufferAddToDataSize(TBuffer* a, int inDataSize) {
-        int result = BufferSetDataSize(a, BufferDataSize(a) + inDataSize);
-        return result;
+        return BufferSetDataSize(a, BufferDataSize(a) + inDataSize);
     }
     public static unsafe bool BufferAppend(TBuffer* a, byte* inData, int inDataSize) {
         bool succeeded = true;
@@ -366,8 +342,7 @@ internal partial class Module {
                 succeeded = false;
             }
         }
-        bool result = succeeded;
-        return result;
+        return succeeded;
     }
     public static void InitializeBufferAppendMinuteRate() {
         gBufferAppendMinuteRate = gBufferAppendHourlyRate / 60d;
@@ -479,28 +454,22 @@ internal partial class Module {
     }
     public static unsafe std.basic_string* PathStringCopyConstruct(std.basic_string* a, std.basic_string* inPath) {
         StringConstruct(a, inPath);
-        std.basic_string* result = a;
-        return result;
+        return a;
     }
     public static unsafe std.basic_string* PathStringConstructNative(std.basic_string* a, std.basic_string* inPath) {
         InitStringFromPath(a, inPath);
-        std.basic_string* result = a;
-        return result;
+        return a;
     }
     public static unsafe bool RenameFileAtPath(std.basic_string* inCurrentFullPath, std.basic_string* inNewFullPath) {
         int status = PreparePathForRename(inNewFullPath);
-        int succeeded;
+        bool succeeded;
         if (status == 0) {
             status = rename(StringCStr(inCurrentFullPath), StringCStr(inNewFullPath));
-            if (status == 0) {
-                succeeded = 1;
-            } else {
-                succeeded = 0;
-            }
+            succeeded = status == 0;
         } else {
-            succeeded = 0;
+            succeeded = false;
         }
-        return succeeded != 0;
+        return succeeded;
     }
     public static void SetFileAttributeNormalRecursive(string inSource) {
         if (!System.IO.Directory.Exists(inSource)) {
@@ -521,29 +490,19 @@ internal partial class Module {
         }
     }
     public static unsafe bool CopyFileFolderOverwriting(std.basic_string* inSourcePath, std.basic_string* inDestinationPath) {
-        bool copied = CopyFileFolderDotNet(inSourcePath, inDestinationPath, true);
-        return copied;
+        return CopyFileFolderDotNet(inSourcePath, inDestinationPath, true);
     }
     public static unsafe bool CopyFileFolderNoOverwrite(std.basic_string* inSourcePath, std.basic_string* inDestinationPath) {
-        bool copied = CopyFileFolderDotNet(inSourcePath, inDestinationPath, false);
-        return copied;
+        return CopyFileFolderDotNet(inSourcePath, inDestinationPath, false);
     }
     public static unsafe bool SetPathAttributesNormal(std.basic_string* inDestinationPath) {
-        string path = null;
-        path = StdToOSString(inDestinationPath);
+        string path = StdToOSString(inDestinationPath);
         SetFileAttributeNormalRecursive(path);
-        bool result = true;
-        return result;
+        return true;
     }
     public static unsafe bool DeleteFileAtPath(std.basic_string* inFullPathToFile) {
         int status = @remove(StringCStr(inFullPathToFile));
-        int succeeded;
-        if (status == 0) {
-            succeeded = 1;
-        } else {
-            succeeded = 0;
-        }
-        return succeeded != 0;
+        return status == 0;
     }
     public static unsafe uint StringTableSize(std.vector_vector_string* a) {
         int count;
@@ -568,13 +527,11 @@ internal partial class Module {
     }
     public static unsafe std.vector_vector_string.iterator* StringTableBegin(std.vector_vector_string* a, std.vector_vector_string.iterator* b) {
         InitStringTableIterator(b, (std.vector_string*)(*(int*)((nint)a + 4)));
-        std.vector_vector_string.iterator* result = b;
-        return result;
+        return b;
     }
     public static unsafe std.vector_vector_string.iterator* StringTableEnd(std.vector_vector_string* a, std.vector_vector_string.iterator* b) {
         InitStringTableIterator(b, (std.vector_string*)(*(int*)((nint)a + 8)));
-        std.vector_vector_string.iterator* result = b;
-        return result;
+        return b;
     }
     public static unsafe std.vector_string* StringTableUninitFill(std.vector_vector_string* a, std.vector_string* _Ptr, uint _Count, std.vector_string* _Val) {
         UninitFillStringVectors(_Ptr, _Count, _Val, (std.allocator_vector_string*)a);
@@ -603,9 +560,9 @@ internal partial class Module {
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 8) = 0;
         *(int*)((nint)a + 12) = 0;
-        int succeeded;
+        bool succeeded;
         if (_Capacity == 0u) {
-            succeeded = 0;
+            succeeded = false;
         } else {
             if (FolderItemVectorMaxSize(a) < _Capacity) {
                 FolderItemVectorLengthError(a);
@@ -614,9 +571,9 @@ internal partial class Module {
                 *(int*)((nint)a + 8) = *(int*)((nint)a + 4);
                 *(int*)((nint)a + 12) = *(int*)((nint)a + 4) + (int)_Capacity * 36;
             }
-            succeeded = 1;
+            succeeded = true;
         }
-        return succeeded != 0;
+        return succeeded;
     }
     public static unsafe void TidyFolderItemVector(std.vector_TFolderItem* a) {
         if (*(int*)((nint)a + 4) != 0) {
@@ -642,12 +599,10 @@ internal partial class Module {
         return a;
     }
     public static unsafe std.vector_string* DerefStringTableIterator(std.vector_vector_string.iterator* a) {
-        std.vector_string* pointer = DerefStringTableConstIterator((std.vector_vector_string.const_iterator*)a);
-        return pointer;
+        return DerefStringTableConstIterator((std.vector_vector_string.const_iterator*)a);
     }
     public static unsafe uint FolderItemVectorMaxSize(std.vector_TFolderItem* a) {
-        uint maxSize = FolderItemAllocatorMaxSize((std.allocator_TFolderItem*)a);
-        return maxSize;
+        return FolderItemAllocatorMaxSize((std.allocator_TFolderItem*)a);
     }
     public static unsafe void DestroyFolderItemRange(std.vector_TFolderItem* a, TFolderItem* _First, TFolderItem* _Last) {
         DestroyFolderItems(_First, _Last, (std.allocator_TFolderItem*)a, FolderItemPtrCategory(&_First, &_Last));
@@ -660,8 +615,7 @@ internal partial class Module {
         delete((void*)_Ptr);
     }
     public static unsafe TFolderItem* AllocateFolderItems(std.allocator_TFolderItem* a, uint _Count) {
-        TFolderItem* items = AllocateFolderItemStorage(_Count, null);
-        return items;
+        return AllocateFolderItemStorage(_Count, null);
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.vector_vector_string.iterator* InitStringTableIterator(std.vector_vector_string.iterator* a, std.vector_string* _Ptr) {
@@ -670,31 +624,21 @@ internal partial class Module {
     }
     public static unsafe std.vector_vector_string.iterator* AdvanceStringTableIterator(std.vector_vector_string.iterator* a, int _Off) {
         *(int*)a = *(int*)a + _Off * 16;
-        std.vector_vector_string.iterator* result = a;
-        return result;
+        return a;
     }
     public static unsafe std.vector_string* DerefStringTableConstIterator(std.vector_vector_string.const_iterator* a) {
         int address = *(int*)a;
         return (std.vector_string*)address;
     }
     public static unsafe uint FolderItemAllocatorMaxSize(std.allocator_TFolderItem* a) {
-        uint maxCount = 119304647u;
-        uint result;
-        if (0u < maxCount) {
-            result = maxCount;
-        } else {
-            result = 1u;
-        }
-        return result;
+        return 119304647u;
     }
     public static unsafe std.vector_TFolderItem.iterator* AdvanceFolderItemIterator(std.vector_TFolderItem.iterator* a, int _Off) {
         *(int*)a = *(int*)a + _Off * 36;
-        std.vector_TFolderItem.iterator* result = a;
-        return result;
+        return a;
     }
     public static unsafe int FolderItemIteratorDistance(std.vector_TFolderItem.const_iterator* a, std.vector_TFolderItem.const_iterator* _Right) {
-        int distance = (*(int*)a - *(int*)_Right) / 36;
-        return distance;
+        return (*(int*)a - *(int*)_Right) / 36;
     }
     [System.Runtime.CompilerServices.SpecialName]
     public static unsafe std.vector_vector_string.const_iterator* InitStringTableConstIterator(std.vector_vector_string.const_iterator* a, std.vector_string* _Ptr) {
@@ -702,12 +646,10 @@ internal partial class Module {
         return a;
     }
     public static unsafe int StringTableIteratorDistance(std.vector_vector_string.const_iterator* a, std.vector_vector_string.const_iterator* _Right) {
-        int distance = *(int*)a - *(int*)_Right >> 4;
-        return distance;
+        return *(int*)a - *(int*)_Right >> 4;
     }
     public static unsafe std.vector_string* StringTableUninitCopy(std.vector_vector_string* a, std.vector_string* _First, std.vector_string* _Last, std.vector_string* _Ptr) {
-        std.vector_string* result = UninitCopyStringVectors(_First, _Last, _Ptr, (std.allocator_vector_string*)a);
-        return result;
+        return UninitCopyStringVectors(_First, _Last, _Ptr, (std.allocator_vector_string*)a);
     }
     public static unsafe void FillStringVectors(std.vector_string* _First, std.vector_string* _Last, std.vector_string* _Val) {
         while ((nint)_First != (nint)_Last) {
@@ -716,8 +658,7 @@ internal partial class Module {
         }
     }
     public static unsafe TFolderItem* FolderItemVectorUninitCopy(std.vector_TFolderItem* a, TFolderItem* _First, TFolderItem* _Last, TFolderItem* _Ptr) {
-        TFolderItem* result = UninitCopyFolderItems(_First, _Last, _Ptr, (std.allocator_TFolderItem*)a);
-        return result;
+        return UninitCopyFolderItems(_First, _Last, _Ptr, (std.allocator_TFolderItem*)a);
     }
     public static unsafe void FillFolderItems(TFolderItem* _First, TFolderItem* _Last, TFolderItem* _Val) {
         while ((nint)_First != (nint)_Last) {
@@ -726,19 +667,15 @@ internal partial class Module {
         }
     }
     public static unsafe TFolderItem* AllocateFolderItemStorage(uint _Count, TFolderItem* __unnamed001) {
-        void* memory = @new(_Count * 36u);
-        return (TFolderItem*)memory;
+        return (TFolderItem*)@new(_Count * 36u);
     }
     public static unsafe TFolderItem* AssignFolderItem(TFolderItem* a, TFolderItem* b) {
         StringAssignFrom((std.basic_string*)((nint)a + 4), (std.basic_string*)((nint)b + 4));
         *(int*)((nint)a + 32) = *(int*)((nint)b + 32);
-        TFolderItem* result = a;
-        return result;
+        return a;
     }
     public static unsafe std._Nonscalar_ptr_iterator_tag FolderItemPtrCategory(TFolderItem** __unnamed000, TFolderItem** __unnamed001) {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        std._Nonscalar_ptr_iterator_tag result = tag;
-        return result;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
     public static unsafe std.vector_string* CopyStringVectorsBackward(std.vector_string* _First, std.vector_string* _Last, std.vector_string* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003) {
         while ((nint)_First != (nint)_Last) {
@@ -746,8 +683,7 @@ internal partial class Module {
             _Dest = (std.vector_string*)((nint)_Dest - 16);
             StringVectorAssign(_Dest, _Last);
         }
-        std.vector_string* result = _Dest;
-        return result;
+        return _Dest;
     }
     public static unsafe void DestroyFolderItems(TFolderItem* _First, TFolderItem* _Last, std.allocator_TFolderItem* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
         while ((nint)_First != (nint)_Last) {
@@ -761,8 +697,7 @@ internal partial class Module {
             _Dest = (TFolderItem*)((nint)_Dest - 36);
             AssignFolderItem(_Dest, _Last);
         }
-        TFolderItem* result = _Dest;
-        return result;
+        return _Dest;
     }
     public static unsafe void ConstructStringVectorAt(std.allocator_vector_string* a, std.vector_string* _Ptr, std.vector_string* _Val) {
         StringVectorCopyConstruct(_Ptr, _Val);
@@ -831,8 +766,7 @@ internal partial class Module {
         } else {
             smaller = b;
         }
-        double result = smaller;
-        return result;
+        return smaller;
     }
     public static unsafe double RectMaxValue(FRect* c, double a, double b) {
         double larger;
@@ -841,8 +775,7 @@ internal partial class Module {
         } else {
             larger = b;
         }
-        double result = larger;
-        return result;
+        return larger;
     }
     public static unsafe double RandomFraction() {
         if (RandomGeneratorState == 0ul) {
@@ -851,9 +784,7 @@ internal partial class Module {
             RandomGeneratorState = (ulong)time(0);
         }
         RandomGeneratorState = RandomGeneratorState * RandomGeneratorMultiplier + 1ul;
-        double value = RandomGeneratorState / 1.8446744073709552e+19;
-        double result = value;
-        return result;
+        return RandomGeneratorState / 1.8446744073709552e+19;
     }
     public static unsafe void PinDoubleToRange(double* ioInput, double inMinValue, double inMaxValue) {
         if (*ioInput < inMinValue) {
@@ -911,13 +842,11 @@ internal partial class Module {
     public static unsafe FPoint* PointAddInPlace(FPoint* a, FPoint* pt) {
         *(double*)a = *(double*)a + *(double*)pt;
         *(double*)((nint)a + 8) = *(double*)((nint)a + 8) + *(double*)((nint)pt + 8);
-        FPoint* result = a;
-        return result;
+        return a;
     }
     public static unsafe FPoint* PointSubtractInPlace(FPoint* a, FPoint* pt) {
         *(double*)a = *(double*)a - *(double*)pt;
         *(double*)((nint)a + 8) = *(double*)((nint)a + 8) - *(double*)((nint)pt + 8);
-        FPoint* result = a;
-        return result;
+        return a;
     }
 }
