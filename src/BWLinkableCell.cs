@@ -47,7 +47,7 @@ public class BWLinkableCell : DataGridTextBoxColumn
 			aStarArea = Rectangle.FromLTRB(ioTextArea.Right - aBitmapWidthInPixels, ioTextArea.Top, ioTextArea.Right, ioTextArea.Bottom);
 			outIconArea = aStarArea;
 			
-			ioTextArea.Width = ioTextArea.Width-16;
+			ioTextArea.Width = ioTextArea.Width-aBitmapWidthInPixels;
 			if (ioTextArea.Width < 0) ioTextArea.Width = 0;
 		}
 	}

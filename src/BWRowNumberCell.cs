@@ -17,7 +17,7 @@ public partial class BWRowNumberCell : System.IComparable
 	/// </summary>
 	public int Value
 	{
-		get {int aValue = fOriginalRow; return aValue;}
+		get {return fOriginalRow;}
 
 		set {fOriginalRow = value;}
 	}

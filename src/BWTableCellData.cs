@@ -17,14 +17,13 @@ partial class BWTableCellData: System.IComparable
 	/// </summary>
 	public string Value
 	{
-		get { string aValueStr = ToString(); return aValueStr;}
+		get { return ToString();}
 		set {}
 	}
 
     override public string ToString()
     {
-		string aValueStr = GetStringForDisplay();
-		return aValueStr;
+		return GetStringForDisplay();
 	}
 
 	public int CompareTo(object inOther)

@@ -10,19 +10,15 @@ internal partial class Module
 {
 	public static unsafe TopicPickerControllerHandle* AssignTopicPickerController(TopicPickerControllerHandle* a, BWTopicPickerController t)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		gCHandle1.Target = t;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		gCHandle.Target = t;
 		return a;
 	}
 
 	public static unsafe BWTopicPickerController GetTopicPickerController(TopicPickerControllerHandle* a)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		return (BWTopicPickerController)gCHandle1.Target;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		return (BWTopicPickerController)gCHandle.Target;
 	}
 
 	public static void InitializeTopicValueMinuteRate()
@@ -117,23 +113,18 @@ internal partial class Module
 
 	public static unsafe double GetTopicValue(TTopic* a)
 	{
-		double num = *(double*)((int)a + 1352);
-		return num;
+		return *(double*)((int)a + 1352);
 	}
 
 	public static unsafe std.basic_string* CopyUserFirstString(TUser* a, std.basic_string* b)
 	{
-		uint num = 0;
 		StringConstruct(b, (std.basic_string*)((int)a + 4));
-		num = num | 1;
 		return b;
 	}
 
 	public static unsafe std.basic_string* CopyUserSecondString(TUser* a, std.basic_string* b)
 	{
-		uint num = 0;
 		StringConstruct(b, (std.basic_string*)((int)a + 32));
-		num = num | 1;
 		return b;
 	}
 
@@ -236,53 +227,23 @@ internal partial class Module
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool IsParentButtonSelected(WTopicController* a)
 	{
-		Color color1;
-		Color color2;
-		Color color3;
-		Color color5;
-		Color color6;
 		Color selectionBackColor = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).recordsTable.SelectionBackColor;
-		color6 = selectionBackColor;
-		Color color7 = color6;
-		Color color8 = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).recordsTable.SelectionBackColor;
-		color5 = color8;
-		color3 = color5;
 		Color backColor = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.BackColor;
-		color2 = backColor;
-		color1 = color2;
-		bool flag = color1 == color3;
-		return flag;
+		return backColor == selectionBackColor;
 	}
 
 	public static unsafe void SetParentButtonSelected(WTopicController* a, [MarshalAs(UnmanagedType.U1)] bool inSelected)
 	{
-		Color color;
-		Color color1;
-		Color color2;
-		Color color3;
-		Color color4;
-		Color color5;
 		if (!inSelected)
 		{
-			Color white = Color.White;
-			color4 = white;
-			color2 = color4;
-			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.BackColor = color2;
-			Color controlText = SystemColors.ControlText;
-			color1 = controlText;
-			color = color1;
-			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.ForeColor = color;
+			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.BackColor = Color.White;
+			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.ForeColor = SystemColors.ControlText;
 		}
 		else
 		{
 			Color selectionBackColor = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).recordsTable.SelectionBackColor;
-			color5 = selectionBackColor;
-			Color color6 = color5;
-			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.BackColor = color6;
-			Color white1 = Color.White;
-			color3 = white1;
-			Color color7 = color3;
-			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.ForeColor = color7;
+			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.BackColor = selectionBackColor;
+			TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((int)a + 64)).parentButton.ForeColor = Color.White;
 		}
 	}
 
@@ -331,10 +292,8 @@ internal partial class Module
 
 	public static unsafe ManagedObjectHandle* AssignObjectHandle(ManagedObjectHandle* a, object t)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		gCHandle1.Target = t;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		gCHandle.Target = t;
 		return a;
 	}
 
@@ -347,123 +306,87 @@ internal partial class Module
 	[SpecialName]
 	public static unsafe TopicWindowControllerHandle* InitTopicWindowHandle(TopicWindowControllerHandle* a)
 	{
-		IntPtr intPtr;
-		GCHandle gCHandle1 = GCHandle.Alloc(null);
-		GCHandle handleCopy = gCHandle1;
-		GCHandle handleValue = handleCopy;
-		intPtr = (IntPtr)handleValue;
-		IntPtr intPtr1 = intPtr;
-		*(int*)a = intPtr1.ToInt32();
+		GCHandle gCHandle = GCHandle.Alloc(null);
+		IntPtr intPtr = (IntPtr)gCHandle;
+		*(int*)a = intPtr.ToInt32();
 		return a;
 	}
 
 	public static unsafe TopicWindowControllerHandle* AssignTopicWindowController(TopicWindowControllerHandle* a, BWTopicWindowController t)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		gCHandle1.Target = t;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		gCHandle.Target = t;
 		return a;
 	}
 
 	public static unsafe BWTopicWindowController GetTopicWindowController(TopicWindowControllerHandle* a)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		return (BWTopicWindowController)gCHandle1.Target;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		return (BWTopicWindowController)gCHandle.Target;
 	}
 
 	[SpecialName]
 	public static unsafe EditorWindowHandle* InitEditorWindowHandle(EditorWindowHandle* a)
 	{
-		IntPtr intPtr;
-		GCHandle gCHandle1 = GCHandle.Alloc(null);
-		GCHandle handleCopy = gCHandle1;
-		GCHandle handleValue = handleCopy;
-		intPtr = (IntPtr)handleValue;
-		IntPtr intPtr1 = intPtr;
-		*(int*)a = intPtr1.ToInt32();
+		GCHandle gCHandle = GCHandle.Alloc(null);
+		IntPtr intPtr = (IntPtr)gCHandle;
+		*(int*)a = intPtr.ToInt32();
 		return a;
 	}
 
 	public static unsafe void FreeEditorWindowHandle(EditorWindowHandle* a)
 	{
-		GCHandle gCHandle;
-		IntPtr intPtr;
-		intPtr = (IntPtr)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = (GCHandle)intPtr;
-		gCHandle = gCHandle1;
-		GCHandle gCHandle2 = gCHandle;
-		gCHandle2.Free();
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		gCHandle.Free();
 		*(int*)a = 0;
 	}
 
 	public static unsafe EditorWindowHandle* AssignEditorWindow(EditorWindowHandle* a, BWEditorWindow t)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		gCHandle1.Target = t;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		gCHandle.Target = t;
 		return a;
 	}
 
 	public static unsafe BWEditorWindow GetEditorWindow(EditorWindowHandle* a)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		return (BWEditorWindow)gCHandle1.Target;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		return (BWEditorWindow)gCHandle.Target;
 	}
 
 	[SpecialName]
 	public static unsafe TaggedMenuItemHandle* InitMenuItemHandle(TaggedMenuItemHandle* a)
 	{
-		IntPtr intPtr;
-		GCHandle gCHandle1 = GCHandle.Alloc(null);
-		GCHandle handleCopy = gCHandle1;
-		GCHandle handleValue = handleCopy;
-		intPtr = (IntPtr)handleValue;
-		IntPtr intPtr1 = intPtr;
-		*(int*)a = intPtr1.ToInt32();
+		GCHandle gCHandle = GCHandle.Alloc(null);
+		IntPtr intPtr = (IntPtr)gCHandle;
+		*(int*)a = intPtr.ToInt32();
 		return a;
 	}
 
 	public static unsafe void FreeMenuItemHandle(TaggedMenuItemHandle* a)
 	{
-		GCHandle gCHandle;
-		IntPtr intPtr;
-		intPtr = (IntPtr)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = (GCHandle)intPtr;
-		gCHandle = gCHandle1;
-		GCHandle gCHandle2 = gCHandle;
-		gCHandle2.Free();
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		gCHandle.Free();
 		*(int*)a = 0;
 	}
 
 	public static unsafe TaggedMenuItemHandle* AssignMenuItem(TaggedMenuItemHandle* a, BWTaggedMenuItem t)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		gCHandle1.Target = t;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		gCHandle.Target = t;
 		return a;
 	}
 
 	public static unsafe BWTaggedMenuItem GetMenuItem(TaggedMenuItemHandle* a)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		return (BWTaggedMenuItem)gCHandle1.Target;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		return (BWTaggedMenuItem)gCHandle.Target;
 	}
 
 	public static unsafe BWTaggedMenuItem PeekMenuItem(TaggedMenuItemHandle* a)
 	{
-		GCHandle gCHandle = default(GCHandle);
-		gCHandle = (GCHandle)(new IntPtr(*(int*)a));
-		GCHandle gCHandle1 = gCHandle;
-		return (BWTaggedMenuItem)gCHandle1.Target;
+		GCHandle gCHandle = (GCHandle)(new IntPtr(*(int*)a));
+		return (BWTaggedMenuItem)gCHandle.Target;
 	}
 
 	public static unsafe void DestroyColourVector(std.vector_TColour* a)
@@ -481,15 +404,13 @@ internal partial class Module
 	public static unsafe std.vector_TRecord.iterator* AdvanceVectorIterator(std.vector_TRecord.iterator* a)
 	{
 		*(int*)a = *(int*)a + 8;
-		std.vector_TRecord.iterator* iterator = a;
-		return iterator;
+		return a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool VectorIteratorsDiffer(std.vector_TRecord.const_iterator* a, std.vector_TRecord.const_iterator* _Right)
 	{
-		byte num = (byte)(!VectorIteratorsEqual(a, _Right) ? 1 : 0);
-		return num != 0;
+		return !VectorIteratorsEqual(a, _Right);
 	}
 
 	public static unsafe std.vector_TColour.iterator* GetColourVectorBegin(std.vector_TColour* a, std.vector_TColour.iterator* b)
@@ -576,20 +497,17 @@ internal partial class Module
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool VectorIteratorsEqual(std.vector_TRecord.const_iterator* a, std.vector_TRecord.const_iterator* _Right)
 	{
-		byte num = (byte)(*(int*)a == *(int*)_Right ? 1 : 0);
-		return num != 0;
+		return *(int*)a == *(int*)_Right;
 	}
 
 	public static unsafe TColour* GetColourAtIterator(std.vector_TColour.iterator* a)
 	{
-		TColour* colour = GetColourIteratorPointer((std.vector_TColour.const_iterator*)a);
-		return colour;
+		return GetColourIteratorPointer((std.vector_TColour.const_iterator*)a);
 	}
 
 	public static unsafe uint GetColourVectorMaxSize(std.vector_TColour* a)
 	{
-		uint num = GetAllocatorMaxSize((std.allocator_TColour*)a);
-		return num;
+		return GetAllocatorMaxSize((std.allocator_TColour*)a);
 	}
 
 	public static unsafe void DestroyColourRange(std.vector_TColour* a, TColour* _First, TColour* _Last)
@@ -610,8 +528,7 @@ internal partial class Module
 
 	public static unsafe TColour* AllocateColours(std.allocator_TColour* a, uint _Count)
 	{
-		TColour* colour = AllocateColourStorage(_Count, (TColour*)null);
-		return colour;
+		return AllocateColourStorage(_Count, (TColour*)null);
 	}
 
 	[SpecialName]
@@ -624,14 +541,12 @@ internal partial class Module
 	public static unsafe std.vector_TColour.iterator* AdvanceColourIterator(std.vector_TColour.iterator* a, int _Off)
 	{
 		*(int*)a = *(int*)a + _Off * 32;
-		std.vector_TColour.iterator* iterator = a;
-		return iterator;
+		return a;
 	}
 
 	public static unsafe TColour* GetColourIteratorPointer(std.vector_TColour.const_iterator* a)
 	{
-		int num = *(int*)a;
-		return (TColour*)num;
+		return (TColour*)*(int*)a;
 	}
 
 	public static unsafe uint GetAllocatorMaxSize(std.allocator_TColour* a)
@@ -658,15 +573,12 @@ internal partial class Module
 
 	public static unsafe TColour* AllocateColourStorage(uint _Count, TColour* typeHint)
 	{
-		void* voidPtr = @new(_Count * 32);
-		return (TColour*)voidPtr;
+		return (TColour*)@new(_Count * 32);
 	}
 
 	public static unsafe std._Nonscalar_ptr_iterator_tag GetColourIteratorCategory(TColour** first, TColour** last)
 	{
-		std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-		std._Nonscalar_ptr_iterator_tag tag1 = tag;
-		return tag1;
+		return new std._Nonscalar_ptr_iterator_tag();
 	}
 
 	public static unsafe void DestroyColours(TColour* _First, TColour* _Last, std.allocator_TColour* _Al, std._Nonscalar_ptr_iterator_tag category)
@@ -779,27 +691,15 @@ internal partial class Module
 
 	public static unsafe void StartDownloadThread(TDownloadRequest* inDownloadHandler)
 	{
-		Thread thread;
-		TWorkerThread tWorkerThread = null;
-		thread = null;
-		tWorkerThread = new TWorkerThread(inDownloadHandler);
-		thread = new Thread(new ThreadStart(tWorkerThread.DoWork));
+		TWorkerThread tWorkerThread = new TWorkerThread(inDownloadHandler);
+		Thread thread = new Thread(new ThreadStart(tWorkerThread.DoWork));
 		thread.Start();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static bool IsMainThread()
 	{
-		bool flag;
-		if (gMainThread == GetCurrentThreadId())
-		{
-			flag = true;
-		}
-		else
-		{
-			flag = false;
-		}
-		return flag;
+		return gMainThread == GetCurrentThreadId();
 	}
 
 	public static void CheckMainThread()
@@ -989,9 +889,7 @@ internal partial class Module
 
 	public static unsafe std.basic_string* GetFieldDescriptionText(TFieldDescription* a, std.basic_string* b)
 	{
-		uint num = 0;
 		CopyFieldDescriptionText(a, b);
-		num = num | 1;
 		return b;
 	}
 
@@ -1087,17 +985,14 @@ internal partial class Module
 
 	public static unsafe std.basic_string* GetFieldString324(TFieldDescription* a, std.basic_string* b)
 	{
-		uint num = 0;
 		StringConstruct(b, (std.basic_string*)((int)a + 324));
-		num = num | 1;
 		return b;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool FieldHasListValues(TFieldDescription* a)
 	{
-		byte num = (byte)(StringVectorSize((std.vector_string*)((int)a + 544)) != 0 ? 1 : 0);
-		return num != 0;
+		return StringVectorSize((std.vector_string*)((int)a + 544)) != 0;
 	}
 
 	public static unsafe void SetShowRecordTitle(TRecordEditor* a, [MarshalAs(UnmanagedType.U1)] bool inShowRecordTitle)
@@ -1140,8 +1035,7 @@ internal partial class Module
 
 	public static unsafe float GetHtmlEditorMargin(THtmlRecordEditor* a)
 	{
-		float margin = 10f;
-		return margin;
+		return 10f;
 	}
 
 	public static void InitializeFieldNameMinuteRate()
@@ -1236,40 +1130,31 @@ internal partial class Module
 
 	public static unsafe std.basic_string* GetFieldString196(TFieldDescription* a, std.basic_string* b)
 	{
-		uint num = 0;
 		StringConstruct(b, (std.basic_string*)((int)a + 196));
-		num = num | 1;
 		return b;
 	}
 
 	public static unsafe std.basic_string* GetFieldString380(TFieldDescription* a, std.basic_string* b)
 	{
-		uint num = 0;
 		StringConstruct(b, (std.basic_string*)((int)a + 380));
-		num = num | 1;
 		return b;
 	}
 
 	public static unsafe std.basic_string* GetFieldString408(TFieldDescription* a, std.basic_string* b)
 	{
-		uint num = 0;
 		StringConstruct(b, (std.basic_string*)((int)a + 408));
-		num = num | 1;
 		return b;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool CheckFieldName(TFieldDescription* a)
 	{
-		byte num = (byte)(StringLength((std.basic_string*)((int)a + 40)) != 0 ? 1 : 0);
-		return num != 0;
+		return StringLength((std.basic_string*)((int)a + 40)) != 0;
 	}
 
 	public static unsafe std.basic_string* GetFieldName(TFieldDescription* a, std.basic_string* b)
 	{
-		uint num = 0;
 		StringConstruct(b, (std.basic_string*)((int)a + 40));
-		num = num | 1;
 		return b;
 	}
 
@@ -1281,15 +1166,13 @@ internal partial class Module
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool GetFieldFlag80(TFieldDescription* a)
 	{
-		byte value = *(byte*)((int)a + 80);
-		return value != 0;
+		return *(byte*)((int)a + 80) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool GetFieldFlag84(TFieldDescription* a)
 	{
-		byte value = *(byte*)((int)a + 84);
-		return value != 0;
+		return *(byte*)((int)a + 84) != 0;
 	}
 
 	public static unsafe int GetFieldInt96(TFieldDescription* a)
@@ -1299,8 +1182,7 @@ internal partial class Module
 
 	public static unsafe int GetSchemaFieldCount(TRecordSchema* a)
 	{
-		uint num = FieldVectorSize((std.vector_TFieldDescription*)((int)a + 176));
-		return (int)num;
+		return (int)FieldVectorSize((std.vector_TFieldDescription*)((int)a + 176));
 	}
 
 	public static unsafe void ClearDataBrowserFlag(TDataBrowserModel* a)

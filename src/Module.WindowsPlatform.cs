@@ -53,27 +53,15 @@ internal partial class Module
 	// UI methods
 
 	public unsafe static int NotifyUser(std.basic_string* inDialogTitle, std.basic_string* inDialogMessage, std.basic_string* inPathToPictureIcon, std.basic_string* inOKButton, std.basic_string* inCancelButton, std.basic_string* inThirdButton){
-		int result;
-
-		result = UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
-
-		return result;
+		return UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
 	}
 
 	public unsafe static int AlertUser(std.basic_string* inDialogTitle, std.basic_string* inDialogMessage, std.basic_string* inPathToPictureIcon, std.basic_string* inOKButton, std.basic_string* inCancelButton, std.basic_string* inThirdButton){
-		int result;
-
-		result = UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
-
-		return result;
+		return UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
 	}
 
 	public unsafe static int AlertUserCritical(std.basic_string* inDialogTitle, std.basic_string* inDialogMessage, std.basic_string* inPathToPictureIcon, std.basic_string* inOKButton, std.basic_string* inCancelButton, std.basic_string* inThirdButton){
-		int result;
-
-		result = UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
-
-		return result;
+		return UserDialog(inDialogTitle, inDialogMessage, inPathToPictureIcon, inOKButton, inCancelButton, inThirdButton);
 	}
 
 

@@ -66,9 +66,7 @@ namespace Oblarel
 		#endregion
 		unsafe public TTopic* currentTopic()
 		{
-			TTopic* result;
-			result = rv_current_topic(fCommonController);
-			return result;
+			return rv_current_topic(fCommonController);
 		}
 		
 		public virtual void enableDisableNavButtons()

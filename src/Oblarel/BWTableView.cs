@@ -70,19 +70,13 @@ namespace Oblarel
 		#region Selection
 		unsafe public bool bw_IsSelected(int row)
 		{
-			bool result;
 			TDataBrowserModel* model;
 			int rowInDataTable;
 			
 			model = GetDataBrowserModel();
 			rowInDataTable = fController.UIRowToDataTableRow(row);
 			
-			if ((model != null) && rv_row_is_selected(model, rowInDataTable))
-				result = true;
-			else
-				result = false;
-			
-			return result;
+			return (model != null) && rv_row_is_selected(model, rowInDataTable);
 		}
 		unsafe public void bw_ResetSelection()
 		{

@@ -27,8 +27,7 @@ namespace Oblarel
 		/// <summary> Returns the tag field</summary>
 		public int GetTag()
 		{
-			int result = fTag;
-			return result;
+			return fTag;
 		}
 		/// <summary> Sets the tag field</summary>
 		public void SetTag(int inTag)
@@ -39,8 +38,7 @@ namespace Oblarel
 		/// <summary> Returns the tagString field</summary>
 		public String GetTagString()
 		{
-			String result = fTagString;
-			return result;
+			return fTagString;
 		}
 		/// <summary>Sets the tagString field</summary>
 		public void SetTagString(String inTagString)

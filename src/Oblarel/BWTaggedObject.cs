@@ -41,8 +41,7 @@ namespace Oblarel
 		/// </summary>
 		public int GetTag()
 		{
-			int result = fTag;
-			return result;
+			return fTag;
 		}
 		
 		/// <summary>

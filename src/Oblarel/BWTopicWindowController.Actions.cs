@@ -16,10 +16,6 @@ namespace Oblarel
 		}
 
 		/// <summary>
-		/// A button bar button shows its hover look while the mouse is over it; the selected one
-		/// keeps its selected look.
-		/// </summary>
-		/// <summary>
 		/// Shows a page of HTML in the web view (through a page file, as a browser loads pages).
 		/// </summary>
 		public void showPage(string inHTML)
@@ -189,6 +185,10 @@ namespace Oblarel
 			Module.EnableDeleteRecordButton(this.fTopicController, false);
 		}
 
+		/// <summary>
+		/// A button bar button shows its hover look while the mouse is over it; the selected one
+		/// keeps its selected look.
+		/// </summary>
 		void Hover(Wiseworx.Windows.UI.XButton inButton, bool inHovering)
 		{
 			if (inButton == this._currentlySelectedButtonBarButton)

@@ -298,8 +298,7 @@ namespace Oblarel
 			else
 			{
 				TDataBrowserModel* model = basic.BWTopicWindowController_dataBrowserModelForCurrentTopic(this.currentTopic());
-				int numColumns = basic.TDataBrowserModel_numberOfVisibleRows(model);
-				return numColumns;
+				return basic.TDataBrowserModel_numberOfVisibleRows(model);
 			}
 
 		}
@@ -320,8 +319,7 @@ namespace Oblarel
 			rowNumber = row["RowNumber"] as BWRowNumberCell;
 			if (rowNumber != null)
 			{
-				int originalRow = rowNumber.fOriginalRow;
-				return originalRow;
+				return rowNumber.fOriginalRow;
 			}
 			return 0;
 		}
@@ -342,8 +340,7 @@ namespace Oblarel
 		private BWTableCellData GetCellDataUI(int inRow, int inColumn)
 		{
 			int row = UIRowToDataTableRow(inRow);
-			BWTableCellData cellValue = GetCellData(row, inColumn);
-			return cellValue;
+			return GetCellData(row, inColumn);
 		}
 
 		public void addFolderMoveHandlers(Control control)
