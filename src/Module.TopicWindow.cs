@@ -990,7 +990,7 @@ internal partial class Module
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool FieldHasListValues(TFieldDescription* a)
+	public static unsafe bool FieldHasUnits(TFieldDescription* a)
 	{
 		return StringVectorSize((std.vector_string*)((int)a + 544)) != 0;
 	}
