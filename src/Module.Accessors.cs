@@ -1062,13 +1062,13 @@ internal partial class Module
 
 	public static unsafe int FolderControllerMaxFolderTop(WFolderController* self)
 	{
-		return TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView.Bottom - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Top - WebViewMinHeight;
+		return TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView.Bottom - TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView.Top - WebViewMinHeight;
 	}
 
 	public static unsafe void FolderControllerSetFolderTop(WFolderController* self, double inFolderTop)
 	{
 		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.SuspendLayout();
-		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).SuspendLayout();
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView.SuspendLayout();
 		int num = (int)inFolderTop;
 		int num3 = FolderControllerMaxFolderTop(self);
 		if (num > num3)
@@ -1086,10 +1086,10 @@ internal partial class Module
 		}
 		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Height = num < FolderViewMinHeight ? FolderViewMinHeight : num;
 		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Top = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).flapView.Bottom - num;
-		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Height = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Top - ((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).Top - 1;
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView.Height = TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.Top - TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView.Top - 1;
 		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.ResumeLayout(true);
 		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).folderView.PerformLayout();
-		((System.Windows.Forms.Control)TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView).ResumeLayout(true);
+		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).webView.ResumeLayout(true);
 		TopicWindowControllerFromHandle((TopicWindowControllerHandle*)((long)self + 4L)).setFolderArrowImage();
 	}
 

@@ -1434,7 +1434,6 @@ internal partial class Module
 	public unsafe static byte[] MakeDotNetBuffer(void* inData, int inDataLength)
 	{
 		byte[] result = new byte[inDataLength];
-		result.Initialize();
 		Marshal.Copy(new IntPtr(inData), result, 0, inDataLength);
 		return result;
 	}
