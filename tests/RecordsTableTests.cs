@@ -55,6 +55,36 @@ public class RecordsTableTests
 	}
 
 	[Fact]
+	public void AfterASortByTheValueColumnAClickedRowOpensWithEnter()
+	{
+		UserDriver.FreshHome();
+		UserDriver.Records("<record id='a' kind='weight' created='2026-01-01'><date>" + DateTime.Today.AddDays(-20).ToString("yyyy-MM-dd") + "</date><value units='kg'>72.5</value></record>" +
+			"<record id='b' kind='weight' created='2026-01-01'><date>" + DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd") + "</date><value units='kg'>74</value></record>");
+		UserDriver.WithMainWindow(window =>
+		{
+			UserDriver.Field<Button>(window, "monitoringButton").PerformClick();
+			window.reloadDataIfNeeded();
+			// the Date column's header, then the value column's: each time the first row opens with Enter
+			var opened = new System.Collections.Generic.List<string>();
+			foreach (int column in new[] { 1, 2 })
+			{
+				Rectangle header = window.recordsTable.GetCellBounds(0, column);
+				UserDriver.Click(window.recordsTable, header.X + 5, header.Y - 5);
+				window.reloadDataIfNeeded();
+				UserDriver.WhenDialog<BWEditorWindow>(editor =>
+				{
+					opened.Add(string.Join(" ", editor.editPanel.Controls.OfType<TextBox>().Select(t => t.Text)));
+					editor.cancelButton.PerformClick();
+				});
+				ClickRow(window, 0);
+				UserDriver.Keys("Return");
+			}
+			Assert.Equal(2, opened.Count);
+			Assert.Contains(" 72.5 ", opened[1]);
+		});
+	}
+
+	[Fact]
 	public void TimeRangeHidesOlderRecordsAndTheCountFollows()
 	{
 		UserDriver.FreshHome();

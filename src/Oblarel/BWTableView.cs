@@ -120,7 +120,7 @@ namespace Oblarel
 			
 					base.OnMouseDown (e);
 				}
-				else
+				else if (hitTestInfo.Type != System.Windows.Forms.DataGrid.HitTestType.ColumnHeader)
 					base.OnMouseDown (e);
 			}
 			else
